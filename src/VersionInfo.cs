@@ -1,0 +1,1 @@
+[assembly: System.Reflection.AssemblyVersion("2.1.0.20")]

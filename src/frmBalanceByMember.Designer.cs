@@ -1,0 +1,866 @@
+namespace Retail.Main.BackOffice
+{
+    partial class frmBalanceByMember
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBalanceByMember));
+            this.uLayoutTable1 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.ucCommandBarExt1 = new Retail.Component.Extend.ucCommandBarExt();
+            this.uGroupBox1 = new Retail.Component.Base.UGroupBox(this.components);
+            this.uLayoutTable2 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.uLabel1 = new Retail.Component.Base.ULabel(this.components);
+            this.ucCustomerSearch1 = new Retail.Component.Extend.ucCustomerSearch_Simple();
+            this.chkNoBalance = new Retail.Component.Base.UCheckBox(this.components);
+            this.uMonthCalender1 = new Retail.Component.Base.UMonthCalender(this.components);
+            this.gridBalanceByMember = new Retail.Component.Base.UGridControl(this.components);
+            this.gvBalanceByMember = new Retail.Component.Base.UGridView(this.components);
+            this.gridBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colStore_Name = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colCustomer_CODE = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colCustomer_Name = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand2 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colBeforeRemain = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colBeforeTotalAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colBeforeCollectAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colBeforeInAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colBeforePaymentAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand3 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colAfterRemain = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colAfterTotalAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colAfterCollectAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colAfterInAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colAfterPaymentAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand4 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colBalance = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colStore_CODE = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPhone = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colFax = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colMobile = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colAddress = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colMail = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridView2 = new Retail.Component.Base.UGridView(this.components);
+            this.uLayoutTable1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).BeginInit();
+            this.uGroupBox1.SuspendLayout();
+            this.uLayoutTable2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chkNoBalance.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uMonthCalender1.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uMonthCalender1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridBalanceByMember)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvBalanceByMember)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
+            this.SuspendLayout();
+            this.btnKeyboard.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("btnKeyboard.Appearance.Image")));
+            this.uLayoutTable1.CausesValidation = false;
+            this.uLayoutTable1.ColumnCount = 1;
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable1.Controls.Add(this.ucCommandBarExt1, 0, 0);
+            this.uLayoutTable1.Controls.Add(this.uGroupBox1, 0, 1);
+            this.uLayoutTable1.Controls.Add(this.gridBalanceByMember, 0, 2);
+            this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable1.IsDock = false;
+            this.uLayoutTable1.IsInitiate = true;
+            this.uLayoutTable1.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTable1.Name = "uLayoutTable1";
+            this.uLayoutTable1.RowCount = 3;
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.uLayoutTable1.Size = new System.Drawing.Size(1092, 566);
+            this.uLayoutTable1.TabIndex = 56;
+            this.uLayoutTable1.TagExtend = null;
+            this.uLayoutTable1.TagInfomation1 = null;
+            this.uLayoutTable1.TagInfomation2 = null;
+            // 
+            // ucCommandBarExt1
+            // 
+            this.ucCommandBarExt1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucCommandBarExt1.Appearance.Options.UseFont = true;
+            this.ucCommandBarExt1.BarBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.ucCommandBarExt1.ButtonBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.None;
+            this.ucCommandBarExt1.DeleteButtonLanguageCode = "2154";
+            this.ucCommandBarExt1.DeleteButtonText = "Delete(&D)";
+            this.ucCommandBarExt1.DeleteButtonVisible = false;
+            this.ucCommandBarExt1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucCommandBarExt1.IAccessLayer = null;
+            this.ucCommandBarExt1.IsInitiate = true;
+            this.ucCommandBarExt1.IsStoreHide = true;
+            this.ucCommandBarExt1.LanguageCode = null;
+            this.ucCommandBarExt1.Location = new System.Drawing.Point(0, 0);
+            this.ucCommandBarExt1.Margin = new System.Windows.Forms.Padding(0);
+            this.ucCommandBarExt1.Name = "ucCommandBarExt1";
+            this.ucCommandBarExt1.NewButtonLanguageCode = "2153";
+            this.ucCommandBarExt1.NewButtonText = "New(&N)";
+            this.ucCommandBarExt1.NewButtonVisible = false;
+            this.ucCommandBarExt1.PrintButtonLanguageCode = "2152";
+            this.ucCommandBarExt1.PrintButtonText = "Print(&P)";
+            this.ucCommandBarExt1.PrintButtonVisible = false;
+            this.ucCommandBarExt1.ProgramTitle = "";
+            this.ucCommandBarExt1.ProgramTitleLanguageCode = null;
+            this.ucCommandBarExt1.RefreshButtonLanguageCode = "5114";
+            this.ucCommandBarExt1.RefreshButtonText = "Refresh(&R)";
+            this.ucCommandBarExt1.RefreshButtonVisible = false;
+            this.ucCommandBarExt1.SaveButtonLanguageCode = "2155";
+            this.ucCommandBarExt1.SaveButtonText = "Save(&S)";
+            this.ucCommandBarExt1.SaveButtonVisible = false;
+            this.ucCommandBarExt1.SearchButtonLanguageCode = "2607";
+            this.ucCommandBarExt1.SearchButtonText = "Search(&F)";
+            this.ucCommandBarExt1.SearchButtonVisible = true;
+            this.ucCommandBarExt1.Size = new System.Drawing.Size(1092, 36);
+            this.ucCommandBarExt1.StoreCode = "";
+            this.ucCommandBarExt1.StoreName = "";
+            this.ucCommandBarExt1.StoreObjectLabelWidth = 0F;
+            this.ucCommandBarExt1.StoreObjectWidth = 144;
+            this.ucCommandBarExt1.TabIndex = 0;
+            this.ucCommandBarExt1.UserButton1Image = null;
+            this.ucCommandBarExt1.UserButton1LanguageCode = null;
+            this.ucCommandBarExt1.UserButton1Text = "uButton1";
+            this.ucCommandBarExt1.UserButton1Visible = false;
+            this.ucCommandBarExt1.UserButton2Image = null;
+            this.ucCommandBarExt1.UserButton2LanguageCode = null;
+            this.ucCommandBarExt1.UserButton2Text = "uButton2";
+            this.ucCommandBarExt1.UserButton2Visible = false;
+            this.ucCommandBarExt1.UserButton3Image = null;
+            this.ucCommandBarExt1.UserButton3LanguageCode = null;
+            this.ucCommandBarExt1.UserButton3Text = "uButton1";
+            this.ucCommandBarExt1.UserButton3Visible = false;
+            this.ucCommandBarExt1.UserButton4Image = null;
+            this.ucCommandBarExt1.UserButton4LanguageCode = null;
+            this.ucCommandBarExt1.UserButton4Text = "uButton2";
+            this.ucCommandBarExt1.UserButton4Visible = false;
+            // 
+            // uGroupBox1
+            // 
+            this.uGroupBox1.CaptionLocation = DevExpress.Utils.Locations.Left;
+            this.uGroupBox1.Controls.Add(this.uLayoutTable2);
+            this.uGroupBox1.CurrentColor = System.Drawing.Color.Empty;
+            this.uGroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uGroupBox1.IsInitiate = true;
+            this.uGroupBox1.LanguageCode = null;
+            this.uGroupBox1.Location = new System.Drawing.Point(0, 36);
+            this.uGroupBox1.Margin = new System.Windows.Forms.Padding(0);
+            this.uGroupBox1.Name = "uGroupBox1";
+            this.uGroupBox1.NoUseUserDefineChange = false;
+            this.uGroupBox1.Size = new System.Drawing.Size(1092, 40);
+            this.uGroupBox1.TabIndex = 1;
+            this.uGroupBox1.TagExtend = null;
+            this.uGroupBox1.TagInfomation1 = null;
+            this.uGroupBox1.TagInfomation2 = null;
+            this.uGroupBox1.UserDefineChangeable = false;
+            // 
+            // uLayoutTable2
+            // 
+            this.uLayoutTable2.CausesValidation = false;
+            this.uLayoutTable2.ColumnCount = 5;
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 260F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 208F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable2.Controls.Add(this.uLabel1, 0, 0);
+            this.uLayoutTable2.Controls.Add(this.ucCustomerSearch1, 2, 0);
+            this.uLayoutTable2.Controls.Add(this.chkNoBalance, 3, 0);
+            this.uLayoutTable2.Controls.Add(this.uMonthCalender1, 1, 0);
+            this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable2.IsDock = false;
+            this.uLayoutTable2.IsInitiate = true;
+            this.uLayoutTable2.Location = new System.Drawing.Point(21, 2);
+            this.uLayoutTable2.Name = "uLayoutTable2";
+            this.uLayoutTable2.RowCount = 1;
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable2.Size = new System.Drawing.Size(1069, 36);
+            this.uLayoutTable2.TabIndex = 0;
+            this.uLayoutTable2.TagExtend = null;
+            this.uLayoutTable2.TagInfomation1 = null;
+            this.uLayoutTable2.TagInfomation2 = null;
+            // 
+            // uLabel1
+            // 
+            this.uLabel1.Appearance.TextOptions.HAlignment = ((DevExpress.Utils.HorzAlignment)(((DevExpress.Utils.HorzAlignment.Default | DevExpress.Utils.HorzAlignment.Near)
+                        | DevExpress.Utils.HorzAlignment.Far)));
+            this.uLabel1.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.uLabel1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.uLabel1.CurrentColor = System.Drawing.Color.Empty;
+            this.uLabel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLabel1.IsInitiate = false;
+            this.uLabel1.LanguageCode = "5757";
+            this.uLabel1.Location = new System.Drawing.Point(3, 3);
+            this.uLabel1.Name = "uLabel1";
+            this.uLabel1.NoUseUserDefineChange = false;
+            this.uLabel1.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uLabel1.Size = new System.Drawing.Size(144, 30);
+            this.uLabel1.TabIndex = 4;
+            this.uLabel1.TagExtend = null;
+            this.uLabel1.TagInfomation1 = null;
+            this.uLabel1.TagInfomation2 = null;
+            this.uLabel1.Text = "Date";
+            this.uLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.uLabel1.UserDefineChangeable = false;
+            // 
+            // ucCustomerSearch1
+            // 
+            this.ucCustomerSearch1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucCustomerSearch1.Appearance.Options.UseFont = true;
+            this.ucCustomerSearch1.ConnectType = Retail.Component.Extend.ucCustomerSearch_Simple.E_ConnectType.Hide;
+            this.ucCustomerSearch1.Customer = null;
+            this.ucCustomerSearch1.CustomerCode = "";
+            this.ucCustomerSearch1.CustomerName = "";
+            this.ucCustomerSearch1.CustomerType = Retail.Object.E_CustomerType.Customer;
+            this.ucCustomerSearch1.DesingType = Retail.Component.Extend.ucCustomerSearch_Simple.E_DesingType.Control;
+            this.ucCustomerSearch1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucCustomerSearch1.IAccessLayer = null;
+            this.ucCustomerSearch1.IsInitiate = true;
+            this.ucCustomerSearch1.IsLabelShow = true;
+            this.ucCustomerSearch1.IsUseEmployee = true;
+            this.ucCustomerSearch1.IsUseMember = true;
+            this.ucCustomerSearch1.IsUseStore = false;
+            this.ucCustomerSearch1.IsUseVendor = true;
+            this.ucCustomerSearch1.LabelLanguage = "2693";
+            this.ucCustomerSearch1.LabelText = "Name";
+            this.ucCustomerSearch1.LabelWidth = 150F;
+            this.ucCustomerSearch1.LanguageCode = null;
+            this.ucCustomerSearch1.Location = new System.Drawing.Point(263, 0);
+            this.ucCustomerSearch1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.ucCustomerSearch1.Name = "ucCustomerSearch1";
+            this.ucCustomerSearch1.ReadOnly = false;
+            this.ucCustomerSearch1.Size = new System.Drawing.Size(254, 36);
+            this.ucCustomerSearch1.StoreCode = null;
+            this.ucCustomerSearch1.TabIndex = 2;
+            this.ucCustomerSearch1.TextEnabled = true;
+            this.ucCustomerSearch1.UserGroup = null;
+            // 
+            // chkNoBalance
+            // 
+            this.chkNoBalance.CurrentColor = System.Drawing.Color.Empty;
+            this.chkNoBalance.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chkNoBalance.EnterNextFocus = true;
+            this.chkNoBalance.IsInitiate = true;
+            this.chkNoBalance.LanguageCode = "6862";
+            this.chkNoBalance.Location = new System.Drawing.Point(523, 8);
+            this.chkNoBalance.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
+            this.chkNoBalance.Name = "chkNoBalance";
+            this.chkNoBalance.NoUseUserDefineChange = false;
+            this.chkNoBalance.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.chkNoBalance.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.chkNoBalance.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.chkNoBalance.Properties.Caption = "No Balance";
+            this.chkNoBalance.Size = new System.Drawing.Size(202, 19);
+            this.chkNoBalance.TabIndex = 3;
+            this.chkNoBalance.TagExtend = null;
+            this.chkNoBalance.TagInfomation1 = null;
+            this.chkNoBalance.TagInfomation2 = null;
+            this.chkNoBalance.UserDefineChangeable = false;
+            // 
+            // uMonthCalender1
+            // 
+            this.uMonthCalender1.AutoWidth = true;
+            this.uMonthCalender1.Dash = false;
+            this.uMonthCalender1.DateTimeFormat = Retail.Util.DateUtil.DateTimeFormat.YEARONLY;
+            this.uMonthCalender1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uMonthCalender1.EditValue = null;
+            this.uMonthCalender1.EnterMoveNextControl = true;
+            this.uMonthCalender1.EnterNextFocus = true;
+            this.uMonthCalender1.FocusColor = System.Drawing.Color.Empty;
+            this.uMonthCalender1.IsInitiate = true;
+            this.uMonthCalender1.IsNoUseFocusBorder = false;
+            this.uMonthCalender1.IsPOSStyle = false;
+            this.uMonthCalender1.LanguageCode = null;
+            this.uMonthCalender1.Location = new System.Drawing.Point(153, 8);
+            this.uMonthCalender1.Margin = new System.Windows.Forms.Padding(3, 8, 3, 3);
+            this.uMonthCalender1.Name = "uMonthCalender1";
+            this.uMonthCalender1.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uMonthCalender1.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.uMonthCalender1.Properties.Appearance.Options.UseFont = true;
+            this.uMonthCalender1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.uMonthCalender1.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.uMonthCalender1.Properties.CalendarView = DevExpress.XtraEditors.Repository.CalendarView.Classic;
+            this.uMonthCalender1.Properties.DisplayFormat.FormatString = "Y";
+            this.uMonthCalender1.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.uMonthCalender1.Properties.EditFormat.FormatString = "Y";
+            this.uMonthCalender1.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.uMonthCalender1.Properties.Mask.EditMask = "Y";
+            this.uMonthCalender1.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.uMonthCalender1.Properties.ShowToday = false;
+            this.uMonthCalender1.Properties.VistaDisplayMode = DevExpress.Utils.DefaultBoolean.True;
+            this.uMonthCalender1.Size = new System.Drawing.Size(104, 20);
+            this.uMonthCalender1.TabIndex = 5;
+            this.uMonthCalender1.TagExtend = null;
+            this.uMonthCalender1.TagInfomation1 = null;
+            this.uMonthCalender1.TagInfomation2 = null;
+            // 
+            // gridBalanceByMember
+            // 
+            this.gridBalanceByMember.AllowFocus = true;
+            this.gridBalanceByMember.CurrentColor = System.Drawing.Color.Empty;
+            this.gridBalanceByMember.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridBalanceByMember.GridBackColor = System.Drawing.SystemColors.Control;
+            this.gridBalanceByMember.IsFocusSelect = Retail.Component.Base.UGridControl.E_NextFocus.SelectFocuseRow;
+            this.gridBalanceByMember.IsInitiate = true;
+            this.gridBalanceByMember.LanguageCode = null;
+            this.gridBalanceByMember.Location = new System.Drawing.Point(0, 76);
+            this.gridBalanceByMember.MainView = this.gvBalanceByMember;
+            this.gridBalanceByMember.Margin = new System.Windows.Forms.Padding(0);
+            this.gridBalanceByMember.Name = "gridBalanceByMember";
+            this.gridBalanceByMember.NoUseUserDefineChange = false;
+            this.gridBalanceByMember.Size = new System.Drawing.Size(1092, 490);
+            this.gridBalanceByMember.TabIndex = 2;
+            this.gridBalanceByMember.TagExtend = null;
+            this.gridBalanceByMember.TagInfomation1 = null;
+            this.gridBalanceByMember.TagInfomation2 = null;
+            this.gridBalanceByMember.UserDefineChangeable = false;
+            this.gridBalanceByMember.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvBalanceByMember,
+            this.gridView2});
+            // 
+            // gvBalanceByMember
+            // 
+            this.gvBalanceByMember.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gvBalanceByMember.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gvBalanceByMember.BandPanelRowHeight = 20;
+            this.gvBalanceByMember.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.gridBand1,
+            this.gridBand2,
+            this.gridBand3,
+            this.gridBand4});
+            this.gvBalanceByMember.ColumnPanelRowHeight = 30;
+            this.gvBalanceByMember.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
+            this.colStore_CODE,
+            this.colStore_Name,
+            this.colCustomer_CODE,
+            this.colCustomer_Name,
+            this.colPhone,
+            this.colFax,
+            this.colMobile,
+            this.colAddress,
+            this.colMail,
+            this.colBeforeRemain,
+            this.colBeforeTotalAmount,
+            this.colBeforeCollectAmount,
+            this.colBeforeInAmount,
+            this.colBeforePaymentAmount,
+            this.colAfterRemain,
+            this.colAfterTotalAmount,
+            this.colAfterCollectAmount,
+            this.colAfterInAmount,
+            this.colAfterPaymentAmount,
+            this.colBalance});
+            this.gvBalanceByMember.CurrentColor = System.Drawing.Color.Empty;
+            this.gvBalanceByMember.CustomizationFormBounds = new System.Drawing.Rectangle(1056, 340, 215, 278);
+            this.gvBalanceByMember.FooterPanelHeight = 25;
+            this.gvBalanceByMember.GridControl = this.gridBalanceByMember;
+            this.gvBalanceByMember.GridViewName = "gvBalanceByMember";
+            this.gvBalanceByMember.GroupRowHeight = 25;
+            this.gvBalanceByMember.IsAddColumn = true;
+            this.gvBalanceByMember.IsBandPreview = false;
+            this.gvBalanceByMember.IsBandShow = true;
+            this.gvBalanceByMember.IsColumnAutoWidth = true;
+            this.gvBalanceByMember.IsGroupDelete = false;
+            this.gvBalanceByMember.IsImportExport = true;
+            this.gvBalanceByMember.IsNoUseAutoFilterMenu = false;
+            this.gvBalanceByMember.IsRefreshRowStop = false;
+            this.gvBalanceByMember.IsRestoreHide = false;
+            this.gvBalanceByMember.IsShowIndicator = false;
+            this.gvBalanceByMember.IsShowIndicatorNumber = Retail.Component.Base.UGridView.E_Increment.Default;
+            this.gvBalanceByMember.IsUseExcelExportMenu = true;
+            this.gvBalanceByMember.IsUsePreview = true;
+            this.gvBalanceByMember.IsUserDefineCustomFilter = false;
+            this.gvBalanceByMember.IsUseSearchMenu = true;
+            this.gvBalanceByMember.IsUseSpinButton = false;
+            this.gvBalanceByMember.LanguageCode = null;
+            this.gvBalanceByMember.Name = "gvBalanceByMember";
+            this.gvBalanceByMember.NoUseUserDefineChange = false;
+            this.gvBalanceByMember.OptionsBehavior.Editable = false;
+            this.gvBalanceByMember.OptionsLayout.StoreAllOptions = true;
+            this.gvBalanceByMember.OptionsMenu.ShowGroupSummaryEditorItem = true;
+            this.gvBalanceByMember.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gvBalanceByMember.OptionsNavigation.UseTabKey = false;
+            this.gvBalanceByMember.OptionsView.EnableAppearanceOddRow = true;
+            this.gvBalanceByMember.OptionsView.ShowDetailButtons = false;
+            this.gvBalanceByMember.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gvBalanceByMember.OptionsView.ShowGroupPanel = false;
+            this.gvBalanceByMember.OptionsView.ShowIndicator = false;
+            this.gvBalanceByMember.PreviewFooterLeft = null;
+            this.gvBalanceByMember.PreviewFooterMiddle = null;
+            this.gvBalanceByMember.PreviewFooterRight = null;
+            this.gvBalanceByMember.PreviewHeaderLeft = null;
+            this.gvBalanceByMember.PreviewHeaderMiddle = null;
+            this.gvBalanceByMember.PreviewHeaderRight = null;
+            this.gvBalanceByMember.RowHeight = 25;
+            this.gvBalanceByMember.SelectObject = null;
+            this.gvBalanceByMember.TagExtend = null;
+            this.gvBalanceByMember.TagInfomation1 = null;
+            this.gvBalanceByMember.TagInfomation2 = null;
+            this.gvBalanceByMember.UserDefineChangeable = false;
+            // 
+            // gridBand1
+            // 
+            this.gridBand1.Caption = "gridBand1";
+            this.gridBand1.Columns.Add(this.colStore_Name);
+            this.gridBand1.Columns.Add(this.colCustomer_CODE);
+            this.gridBand1.Columns.Add(this.colCustomer_Name);
+            this.gridBand1.MinWidth = 20;
+            this.gridBand1.Name = "gridBand1";
+            this.gridBand1.OptionsBand.ShowCaption = false;
+            this.gridBand1.VisibleIndex = 0;
+            this.gridBand1.Width = 225;
+            // 
+            // colStore_Name
+            // 
+            this.colStore_Name.AppearanceCell.Options.UseTextOptions = true;
+            this.colStore_Name.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colStore_Name.AppearanceHeader.Options.UseTextOptions = true;
+            this.colStore_Name.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colStore_Name.Caption = "Store";
+            this.colStore_Name.FieldName = "Store_Name";
+            this.colStore_Name.ImageIndex = 1854;
+            this.colStore_Name.Name = "colStore_Name";
+            this.colStore_Name.OptionsColumn.AllowEdit = false;
+            this.colStore_Name.OptionsColumn.AllowFocus = false;
+            this.colStore_Name.Visible = true;
+            // 
+            // colCustomer_CODE
+            // 
+            this.colCustomer_CODE.AppearanceCell.Options.UseTextOptions = true;
+            this.colCustomer_CODE.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colCustomer_CODE.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCustomer_CODE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCustomer_CODE.Caption = "Membership#";
+            this.colCustomer_CODE.FieldName = "Customer_CODE";
+            this.colCustomer_CODE.ImageIndex = 2691;
+            this.colCustomer_CODE.Name = "colCustomer_CODE";
+            this.colCustomer_CODE.OptionsColumn.AllowEdit = false;
+            this.colCustomer_CODE.OptionsColumn.AllowFocus = false;
+            this.colCustomer_CODE.Visible = true;
+            // 
+            // colCustomer_Name
+            // 
+            this.colCustomer_Name.AppearanceCell.Options.UseTextOptions = true;
+            this.colCustomer_Name.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colCustomer_Name.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCustomer_Name.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCustomer_Name.Caption = "Name";
+            this.colCustomer_Name.FieldName = "Customer_Name";
+            this.colCustomer_Name.ImageIndex = 2693;
+            this.colCustomer_Name.Name = "colCustomer_Name";
+            this.colCustomer_Name.OptionsColumn.AllowEdit = false;
+            this.colCustomer_Name.OptionsColumn.AllowFocus = false;
+            this.colCustomer_Name.Visible = true;
+            // 
+            // gridBand2
+            // 
+            this.gridBand2.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand2.Caption = "LastMonth";
+            this.gridBand2.Columns.Add(this.colBeforeRemain);
+            this.gridBand2.Columns.Add(this.colBeforeTotalAmount);
+            this.gridBand2.Columns.Add(this.colBeforeCollectAmount);
+            this.gridBand2.Columns.Add(this.colBeforeInAmount);
+            this.gridBand2.Columns.Add(this.colBeforePaymentAmount);
+            this.gridBand2.ImageIndex = 6879;
+            this.gridBand2.MinWidth = 20;
+            this.gridBand2.Name = "gridBand2";
+            this.gridBand2.VisibleIndex = 1;
+            this.gridBand2.Width = 375;
+            // 
+            // colBeforeRemain
+            // 
+            this.colBeforeRemain.AppearanceCell.Options.UseTextOptions = true;
+            this.colBeforeRemain.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colBeforeRemain.AppearanceHeader.Options.UseTextOptions = true;
+            this.colBeforeRemain.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colBeforeRemain.Caption = "Carry Over";
+            this.colBeforeRemain.FieldName = "BeforeRemain";
+            this.colBeforeRemain.ImageIndex = 6861;
+            this.colBeforeRemain.Name = "colBeforeRemain";
+            this.colBeforeRemain.OptionsColumn.AllowEdit = false;
+            this.colBeforeRemain.OptionsColumn.AllowFocus = false;
+            this.colBeforeRemain.Visible = true;
+            // 
+            // colBeforeTotalAmount
+            // 
+            this.colBeforeTotalAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colBeforeTotalAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colBeforeTotalAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colBeforeTotalAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colBeforeTotalAmount.Caption = "Sales";
+            this.colBeforeTotalAmount.FieldName = "BeforeTotalAmount";
+            this.colBeforeTotalAmount.ImageIndex = 4033;
+            this.colBeforeTotalAmount.Name = "colBeforeTotalAmount";
+            this.colBeforeTotalAmount.OptionsColumn.AllowEdit = false;
+            this.colBeforeTotalAmount.OptionsColumn.AllowFocus = false;
+            this.colBeforeTotalAmount.Visible = true;
+            // 
+            // colBeforeCollectAmount
+            // 
+            this.colBeforeCollectAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colBeforeCollectAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colBeforeCollectAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colBeforeCollectAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colBeforeCollectAmount.Caption = "Paid";
+            this.colBeforeCollectAmount.FieldName = "BeforeCollectAmount";
+            this.colBeforeCollectAmount.ImageIndex = 4165;
+            this.colBeforeCollectAmount.Name = "colBeforeCollectAmount";
+            this.colBeforeCollectAmount.OptionsColumn.AllowEdit = false;
+            this.colBeforeCollectAmount.OptionsColumn.AllowFocus = false;
+            this.colBeforeCollectAmount.Visible = true;
+            // 
+            // colBeforeInAmount
+            // 
+            this.colBeforeInAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colBeforeInAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colBeforeInAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colBeforeInAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colBeforeInAmount.Caption = "Receive";
+            this.colBeforeInAmount.FieldName = "BeforeInAmount";
+            this.colBeforeInAmount.ImageIndex = 4034;
+            this.colBeforeInAmount.Name = "colBeforeInAmount";
+            this.colBeforeInAmount.OptionsColumn.AllowEdit = false;
+            this.colBeforeInAmount.OptionsColumn.AllowFocus = false;
+            this.colBeforeInAmount.Visible = true;
+            // 
+            // colBeforePaymentAmount
+            // 
+            this.colBeforePaymentAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colBeforePaymentAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colBeforePaymentAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colBeforePaymentAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colBeforePaymentAmount.Caption = "Payment";
+            this.colBeforePaymentAmount.FieldName = "BeforePaymentAmount";
+            this.colBeforePaymentAmount.ImageIndex = 5433;
+            this.colBeforePaymentAmount.Name = "colBeforePaymentAmount";
+            this.colBeforePaymentAmount.OptionsColumn.AllowEdit = false;
+            this.colBeforePaymentAmount.OptionsColumn.AllowFocus = false;
+            this.colBeforePaymentAmount.Visible = true;
+            // 
+            // gridBand3
+            // 
+            this.gridBand3.AppearanceHeader.Options.UseTextOptions = true;
+            this.gridBand3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridBand3.Caption = "The month";
+            this.gridBand3.Columns.Add(this.colAfterRemain);
+            this.gridBand3.Columns.Add(this.colAfterTotalAmount);
+            this.gridBand3.Columns.Add(this.colAfterCollectAmount);
+            this.gridBand3.Columns.Add(this.colAfterInAmount);
+            this.gridBand3.Columns.Add(this.colAfterPaymentAmount);
+            this.gridBand3.ImageIndex = 6890;
+            this.gridBand3.MinWidth = 20;
+            this.gridBand3.Name = "gridBand3";
+            this.gridBand3.VisibleIndex = 2;
+            this.gridBand3.Width = 375;
+            // 
+            // colAfterRemain
+            // 
+            this.colAfterRemain.AppearanceCell.Options.UseTextOptions = true;
+            this.colAfterRemain.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colAfterRemain.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAfterRemain.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAfterRemain.Caption = "Carry Over";
+            this.colAfterRemain.FieldName = "AfterRemain";
+            this.colAfterRemain.ImageIndex = 6861;
+            this.colAfterRemain.Name = "colAfterRemain";
+            this.colAfterRemain.OptionsColumn.AllowEdit = false;
+            this.colAfterRemain.OptionsColumn.AllowFocus = false;
+            this.colAfterRemain.Visible = true;
+            // 
+            // colAfterTotalAmount
+            // 
+            this.colAfterTotalAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colAfterTotalAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colAfterTotalAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAfterTotalAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAfterTotalAmount.Caption = "Sales";
+            this.colAfterTotalAmount.FieldName = "AfterTotalAmount";
+            this.colAfterTotalAmount.ImageIndex = 4033;
+            this.colAfterTotalAmount.Name = "colAfterTotalAmount";
+            this.colAfterTotalAmount.OptionsColumn.AllowEdit = false;
+            this.colAfterTotalAmount.OptionsColumn.AllowFocus = false;
+            this.colAfterTotalAmount.Visible = true;
+            // 
+            // colAfterCollectAmount
+            // 
+            this.colAfterCollectAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colAfterCollectAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colAfterCollectAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAfterCollectAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAfterCollectAmount.Caption = "Paid";
+            this.colAfterCollectAmount.FieldName = "AfterCollectAmount";
+            this.colAfterCollectAmount.ImageIndex = 4165;
+            this.colAfterCollectAmount.Name = "colAfterCollectAmount";
+            this.colAfterCollectAmount.OptionsColumn.AllowEdit = false;
+            this.colAfterCollectAmount.OptionsColumn.AllowFocus = false;
+            this.colAfterCollectAmount.Visible = true;
+            // 
+            // colAfterInAmount
+            // 
+            this.colAfterInAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colAfterInAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colAfterInAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAfterInAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAfterInAmount.Caption = "Receive";
+            this.colAfterInAmount.FieldName = "AfterInAmount";
+            this.colAfterInAmount.ImageIndex = 4034;
+            this.colAfterInAmount.Name = "colAfterInAmount";
+            this.colAfterInAmount.OptionsColumn.AllowEdit = false;
+            this.colAfterInAmount.OptionsColumn.AllowFocus = false;
+            this.colAfterInAmount.Visible = true;
+            // 
+            // colAfterPaymentAmount
+            // 
+            this.colAfterPaymentAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colAfterPaymentAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colAfterPaymentAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAfterPaymentAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAfterPaymentAmount.Caption = "Payment";
+            this.colAfterPaymentAmount.FieldName = "AfterPaymentAmount";
+            this.colAfterPaymentAmount.ImageIndex = 5433;
+            this.colAfterPaymentAmount.Name = "colAfterPaymentAmount";
+            this.colAfterPaymentAmount.OptionsColumn.AllowEdit = false;
+            this.colAfterPaymentAmount.OptionsColumn.AllowFocus = false;
+            this.colAfterPaymentAmount.Visible = true;
+            // 
+            // gridBand4
+            // 
+            this.gridBand4.Caption = "gridBand4";
+            this.gridBand4.Columns.Add(this.colBalance);
+            this.gridBand4.MinWidth = 20;
+            this.gridBand4.Name = "gridBand4";
+            this.gridBand4.OptionsBand.ShowCaption = false;
+            this.gridBand4.VisibleIndex = 3;
+            this.gridBand4.Width = 75;
+            // 
+            // colBalance
+            // 
+            this.colBalance.AppearanceCell.Options.UseTextOptions = true;
+            this.colBalance.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colBalance.AppearanceHeader.Options.UseTextOptions = true;
+            this.colBalance.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colBalance.Caption = "Balance";
+            this.colBalance.FieldName = "Balance";
+            this.colBalance.ImageIndex = 4919;
+            this.colBalance.Name = "colBalance";
+            this.colBalance.OptionsColumn.AllowEdit = false;
+            this.colBalance.OptionsColumn.AllowFocus = false;
+            this.colBalance.Visible = true;
+            // 
+            // colStore_CODE
+            // 
+            this.colStore_CODE.AppearanceCell.Options.UseTextOptions = true;
+            this.colStore_CODE.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colStore_CODE.AppearanceHeader.Options.UseTextOptions = true;
+            this.colStore_CODE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colStore_CODE.Caption = "Store Code";
+            this.colStore_CODE.FieldName = "Store_CODE";
+            this.colStore_CODE.ImageIndex = 1993;
+            this.colStore_CODE.Name = "colStore_CODE";
+            this.colStore_CODE.OptionsColumn.AllowEdit = false;
+            this.colStore_CODE.OptionsColumn.AllowFocus = false;
+            this.colStore_CODE.Visible = true;
+            // 
+            // colPhone
+            // 
+            this.colPhone.AppearanceCell.Options.UseTextOptions = true;
+            this.colPhone.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colPhone.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPhone.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPhone.Caption = "Phone";
+            this.colPhone.FieldName = "Phone";
+            this.colPhone.ImageIndex = 2001;
+            this.colPhone.Name = "colPhone";
+            this.colPhone.OptionsColumn.AllowEdit = false;
+            this.colPhone.OptionsColumn.AllowFocus = false;
+            this.colPhone.Visible = true;
+            // 
+            // colFax
+            // 
+            this.colFax.AppearanceCell.Options.UseTextOptions = true;
+            this.colFax.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colFax.AppearanceHeader.Options.UseTextOptions = true;
+            this.colFax.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colFax.Caption = "Fax";
+            this.colFax.FieldName = "Fax";
+            this.colFax.ImageIndex = 2002;
+            this.colFax.Name = "colFax";
+            this.colFax.OptionsColumn.AllowEdit = false;
+            this.colFax.OptionsColumn.AllowFocus = false;
+            // 
+            // colMobile
+            // 
+            this.colMobile.AppearanceCell.Options.UseTextOptions = true;
+            this.colMobile.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colMobile.AppearanceHeader.Options.UseTextOptions = true;
+            this.colMobile.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colMobile.Caption = "Mobile Phone";
+            this.colMobile.FieldName = "Mobile";
+            this.colMobile.ImageIndex = 2570;
+            this.colMobile.Name = "colMobile";
+            this.colMobile.OptionsColumn.AllowEdit = false;
+            this.colMobile.OptionsColumn.AllowFocus = false;
+            // 
+            // colAddress
+            // 
+            this.colAddress.AppearanceCell.Options.UseTextOptions = true;
+            this.colAddress.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colAddress.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAddress.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAddress.Caption = "Address";
+            this.colAddress.FieldName = "Address";
+            this.colAddress.ImageIndex = 2489;
+            this.colAddress.Name = "colAddress";
+            this.colAddress.OptionsColumn.AllowEdit = false;
+            this.colAddress.OptionsColumn.AllowFocus = false;
+            // 
+            // colMail
+            // 
+            this.colMail.AppearanceCell.Options.UseTextOptions = true;
+            this.colMail.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colMail.AppearanceHeader.Options.UseTextOptions = true;
+            this.colMail.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colMail.Caption = "Email";
+            this.colMail.FieldName = "Mail";
+            this.colMail.ImageIndex = 2011;
+            this.colMail.Name = "colMail";
+            this.colMail.OptionsColumn.AllowEdit = false;
+            this.colMail.OptionsColumn.AllowFocus = false;
+            // 
+            // gridView2
+            // 
+            this.gridView2.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridView2.BandPanelRowHeight = 20;
+            this.gridView2.ColumnPanelRowHeight = 30;
+            this.gridView2.CurrentColor = System.Drawing.Color.Empty;
+            this.gridView2.FooterPanelHeight = 25;
+            this.gridView2.GridControl = this.gridBalanceByMember;
+            this.gridView2.GridViewName = "gridView2";
+            this.gridView2.GroupRowHeight = 25;
+            this.gridView2.IsAddColumn = true;
+            this.gridView2.IsBandPreview = false;
+            this.gridView2.IsBandShow = false;
+            this.gridView2.IsColumnAutoWidth = true;
+            this.gridView2.IsGroupDelete = false;
+            this.gridView2.IsImportExport = true;
+            this.gridView2.IsNoUseAutoFilterMenu = false;
+            this.gridView2.IsRefreshRowStop = false;
+            this.gridView2.IsRestoreHide = false;
+            this.gridView2.IsShowIndicator = false;
+            this.gridView2.IsShowIndicatorNumber = Retail.Component.Base.UGridView.E_Increment.Default;
+            this.gridView2.IsUseExcelExportMenu = true;
+            this.gridView2.IsUsePreview = true;
+            this.gridView2.IsUserDefineCustomFilter = false;
+            this.gridView2.IsUseSearchMenu = true;
+            this.gridView2.IsUseSpinButton = false;
+            this.gridView2.LanguageCode = null;
+            this.gridView2.Name = "gridView2";
+            this.gridView2.NoUseUserDefineChange = false;
+            this.gridView2.OptionsLayout.StoreAllOptions = true;
+            this.gridView2.OptionsMenu.ShowGroupSummaryEditorItem = true;
+            this.gridView2.OptionsView.ShowBands = false;
+            this.gridView2.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gridView2.OptionsView.ShowIndicator = false;
+            this.gridView2.PreviewFooterLeft = null;
+            this.gridView2.PreviewFooterMiddle = null;
+            this.gridView2.PreviewFooterRight = null;
+            this.gridView2.PreviewHeaderLeft = null;
+            this.gridView2.PreviewHeaderMiddle = null;
+            this.gridView2.PreviewHeaderRight = null;
+            this.gridView2.RowHeight = 25;
+            this.gridView2.SelectObject = null;
+            this.gridView2.TagExtend = null;
+            this.gridView2.TagInfomation1 = null;
+            this.gridView2.TagInfomation2 = null;
+            this.gridView2.UserDefineChangeable = false;
+            // 
+            // frmBalanceByMember
+            // 
+            this.Appearance.Font = new System.Drawing.Font("Malgun Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1092, 566);
+            this.Controls.Add(this.uLayoutTable1);
+            this.LookAndFeel.SkinName = "Office 2007 Blue";
+            this.Name = "frmBalanceByMember";
+            this.Opacity = 1D;
+            this.Text = "frmBalanceByMember";
+            this.Controls.SetChildIndex(this.uLayoutTable1, 0);
+            this.Controls.SetChildIndex(this.btnKeyboard, 0);
+            this.uLayoutTable1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).EndInit();
+            this.uGroupBox1.ResumeLayout(false);
+            this.uLayoutTable2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.chkNoBalance.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uMonthCalender1.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uMonthCalender1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridBalanceByMember)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvBalanceByMember)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Retail.Component.Base.ULayoutTable uLayoutTable1;
+        private Retail.Component.Extend.ucCommandBarExt ucCommandBarExt1;
+        private Retail.Component.Base.UGroupBox uGroupBox1;
+        private Retail.Component.Base.ULayoutTable uLayoutTable2;
+        private Retail.Component.Base.UGridControl gridBalanceByMember;
+        private Retail.Component.Base.UGridView gvBalanceByMember;
+        private Retail.Component.Base.UGridView gridView2;
+        private Retail.Component.Extend.ucCustomerSearch_Simple ucCustomerSearch1;
+        private Retail.Component.Base.UCheckBox chkNoBalance;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCustomer_CODE;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCustomer_Name;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMobile;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAddress;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colFax;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMail;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBeforeTotalAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBeforeInAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBeforePaymentAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBeforeRemain;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBeforeCollectAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAfterRemain;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAfterTotalAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAfterCollectAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAfterInAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAfterPaymentAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBalance;
+        private Retail.Component.Base.ULabel uLabel1;
+        private Retail.Component.Base.UMonthCalender uMonthCalender1;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand2;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand3;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand4;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colStore_CODE;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colStore_Name;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPhone;
+    }
+}

@@ -1,0 +1,514 @@
+namespace Retail.Main.BackOffice {
+    partial class frmBarcodeSlip {
+
+        #region Windows Form Designer generated code
+        private void InitializeComponentPart4() {
+
+            this.uLabel53.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uLabel53.setSize = new System.Drawing.Size(62, 14);
+            this.uLabel53.Size = new System.Drawing.Size(62, 14);
+            this.uLabel53.TabIndex = 16;
+            this.uLabel53.TagExtend = null;
+            this.uLabel53.TagInfomation1 = null;
+            this.uLabel53.TagInfomation2 = null;
+            this.uLabel53.Text = "Item price";
+            this.uLabel53.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.uLabel53.UserDefineChangeable = false;
+            this.uStorePhoneX.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uStorePhoneX.EditValue = 0M;
+            this.uStorePhoneX.EnterNextFocus = false;
+            this.uStorePhoneX.FocusColor = System.Drawing.Color.Empty;
+            this.uStorePhoneX.IsInitiate = false;
+            this.uStorePhoneX.IsNoUseFocusBorder = false;
+            this.uStorePhoneX.IsUseEditBufferMode = false;
+            this.uStorePhoneX.IsUseSpinButton = true;
+            this.uStorePhoneX.LanguageCode = null;
+            this.uStorePhoneX.Location = new System.Drawing.Point(407, 60);
+            this.uStorePhoneX.Name = "uStorePhoneX";
+            this.uStorePhoneX.NumericPoint = Retail.Object.E_NumericPoint.Two;
+            this.uStorePhoneX.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uStorePhoneX.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.uStorePhoneX.Properties.Appearance.Options.UseFont = true;
+            this.uStorePhoneX.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.uStorePhoneX.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.uStorePhoneX.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.uStorePhoneX.Properties.IsFloatValue = false;
+            this.uStorePhoneX.Properties.Mask.BeepOnError = true;
+            this.uStorePhoneX.Properties.Mask.EditMask = null;
+            this.uStorePhoneX.Properties.Mask.SaveLiteral = false;
+            this.uStorePhoneX.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.uStorePhoneX.Properties.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+            this.uStorePhoneX.Size = new System.Drawing.Size(60, 20);
+            this.uStorePhoneX.TabIndex = 21;
+            this.uStorePhoneX.TagExtend = null;
+            this.uStorePhoneX.TagInfomation1 = null;
+            this.uStorePhoneX.TagInfomation2 = null;
+            this.uLabel54.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uLabel54.Appearance.Font = new System.Drawing.Font("Tahoma", 9.25F, System.Drawing.FontStyle.Bold);
+            this.uLabel54.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.uLabel54.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.uLabel54.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.uLabel54.CurrentColor = System.Drawing.Color.Empty;
+            this.uLabel54.IsInitiate = false;
+            this.uLabel54.LanguageCode = "7636";
+            this.uLabel54.Location = new System.Drawing.Point(179, 203);
+            this.uLabel54.Margin = new System.Windows.Forms.Padding(0);
+            this.uLabel54.Name = "uLabel54";
+            this.uLabel54.NoUseUserDefineChange = false;
+            this.uLabel54.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uLabel54.setSize = new System.Drawing.Size(100, 14);
+            this.uLabel54.Size = new System.Drawing.Size(100, 14);
+            this.uLabel54.TabIndex = 17;
+            this.uLabel54.TagExtend = null;
+            this.uLabel54.TagInfomation1 = null;
+            this.uLabel54.TagInfomation2 = null;
+            this.uLabel54.Text = "Style/Item code";
+            this.uLabel54.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.uLabel54.UserDefineChangeable = false;
+            this.uStoreNameX.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uStoreNameX.EditValue = 0M;
+            this.uStoreNameX.EnterNextFocus = false;
+            this.uStoreNameX.FocusColor = System.Drawing.Color.Empty;
+            this.uStoreNameX.IsInitiate = false;
+            this.uStoreNameX.IsNoUseFocusBorder = false;
+            this.uStoreNameX.IsUseEditBufferMode = false;
+            this.uStoreNameX.IsUseSpinButton = true;
+            this.uStoreNameX.LanguageCode = null;
+            this.uStoreNameX.Location = new System.Drawing.Point(407, 32);
+            this.uStoreNameX.Name = "uStoreNameX";
+            this.uStoreNameX.NumericPoint = Retail.Object.E_NumericPoint.Two;
+            this.uStoreNameX.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uStoreNameX.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.uStoreNameX.Properties.Appearance.Options.UseFont = true;
+            this.uStoreNameX.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.uStoreNameX.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.uStoreNameX.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.uStoreNameX.Properties.IsFloatValue = false;
+            this.uStoreNameX.Properties.Mask.BeepOnError = true;
+            this.uStoreNameX.Properties.Mask.EditMask = null;
+            this.uStoreNameX.Properties.Mask.SaveLiteral = false;
+            this.uStoreNameX.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.uStoreNameX.Properties.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+            this.uStoreNameX.Size = new System.Drawing.Size(60, 20);
+            this.uStoreNameX.TabIndex = 20;
+            this.uStoreNameX.TagExtend = null;
+            this.uStoreNameX.TagInfomation1 = null;
+            this.uStoreNameX.TagInfomation2 = null;
+            this.uItemPriceFont.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uItemPriceFont.EditValue = 0M;
+            this.uItemPriceFont.EnterNextFocus = false;
+            this.uItemPriceFont.FocusColor = System.Drawing.Color.Empty;
+            this.uItemPriceFont.IsInitiate = false;
+            this.uItemPriceFont.IsNoUseFocusBorder = false;
+            this.uItemPriceFont.IsUseEditBufferMode = false;
+            this.uItemPriceFont.IsUseSpinButton = true;
+            this.uItemPriceFont.LanguageCode = null;
+            this.uItemPriceFont.Location = new System.Drawing.Point(792, 172);
+            this.uItemPriceFont.Name = "uItemPriceFont";
+            this.uItemPriceFont.NumericPoint = Retail.Object.E_NumericPoint.Two;
+            this.uItemPriceFont.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uItemPriceFont.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.uItemPriceFont.Properties.Appearance.Options.UseFont = true;
+            this.uItemPriceFont.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.uItemPriceFont.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.uItemPriceFont.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.uItemPriceFont.Properties.Mask.BeepOnError = true;
+            this.uItemPriceFont.Properties.Mask.EditMask = null;
+            this.uItemPriceFont.Properties.Mask.SaveLiteral = false;
+            this.uItemPriceFont.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.uItemPriceFont.Properties.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+            this.uItemPriceFont.Size = new System.Drawing.Size(60, 20);
+            this.uItemPriceFont.TabIndex = 39;
+            this.uItemPriceFont.TagExtend = null;
+            this.uItemPriceFont.TagInfomation1 = null;
+            this.uItemPriceFont.TagInfomation2 = null;
+            this.uItemBarcodeHeight.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uItemBarcodeHeight.EditValue = 16M;
+            this.uItemBarcodeHeight.EnterNextFocus = false;
+            this.uItemBarcodeHeight.FocusColor = System.Drawing.Color.Empty;
+            this.uItemBarcodeHeight.IsInitiate = false;
+            this.uItemBarcodeHeight.IsNoUseFocusBorder = false;
+            this.uItemBarcodeHeight.IsUseEditBufferMode = false;
+            this.uItemBarcodeHeight.IsUseSpinButton = true;
+            this.uItemBarcodeHeight.LanguageCode = null;
+            this.uItemBarcodeHeight.Location = new System.Drawing.Point(940, 144);
+            this.uItemBarcodeHeight.Name = "uItemBarcodeHeight";
+            this.uItemBarcodeHeight.NumericPoint = Retail.Object.E_NumericPoint.Two;
+            this.uItemBarcodeHeight.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uItemBarcodeHeight.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.uItemBarcodeHeight.Properties.Appearance.Options.UseFont = true;
+            this.uItemBarcodeHeight.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.uItemBarcodeHeight.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.uItemBarcodeHeight.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.uItemBarcodeHeight.Properties.IsFloatValue = false;
+            this.uItemBarcodeHeight.Properties.Mask.BeepOnError = true;
+            this.uItemBarcodeHeight.Properties.Mask.EditMask = null;
+            this.uItemBarcodeHeight.Properties.Mask.SaveLiteral = false;
+            this.uItemBarcodeHeight.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.uItemBarcodeHeight.Properties.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+            this.uItemBarcodeHeight.Properties.MinValue = new decimal(new int[] {
+            16,
+            0,
+            0,
+            0});
+            this.uItemBarcodeHeight.Size = new System.Drawing.Size(60, 20);
+            this.uItemBarcodeHeight.TabIndex = 45;
+            this.uItemBarcodeHeight.TagExtend = null;
+            this.uItemBarcodeHeight.TagInfomation1 = null;
+            this.uItemBarcodeHeight.TagInfomation2 = null;
+            this.uPanel1.AutoScroll = true;
+            this.uPanel1.AutoSize = true;
+            this.uPanel1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.uPanel1.Controls.Add(this.uBarcodeLayoutLabel);
+            this.uPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uPanel1.IsInitiate = false;
+            this.uPanel1.Location = new System.Drawing.Point(0, 0);
+            this.uPanel1.Name = "uPanel1";
+            this.uPanel1.Size = new System.Drawing.Size(1051, 615);
+            this.uPanel1.TabIndex = 1;
+            this.uPanel1.TagExtend = null;
+            this.uPanel1.TagInfomation1 = null;
+            this.uPanel1.TagInfomation2 = null;
+            this.uBarcodeLayoutLabel.Alignment = Retail.Object.ReceiptFormat.LabelHAlign.Center;
+            this.uBarcodeLayoutLabel.AllowDrop = true;
+            this.uBarcodeLayoutLabel.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uBarcodeLayoutLabel.Appearance.BackColor = System.Drawing.Color.White;
+            this.uBarcodeLayoutLabel.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.uBarcodeLayoutLabel.Appearance.Options.UseBackColor = true;
+            this.uBarcodeLayoutLabel.Appearance.Options.UseFont = true;
+            this.uBarcodeLayoutLabel.AutoScroll = true;
+            this.uBarcodeLayoutLabel.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
+            this.uBarcodeLayoutLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.uBarcodeLayoutLabel.Controls.Add(this.pnlReceiptLabelLayout);
+            this.uBarcodeLayoutLabel.Controls.Add(this.uPanel5);
+            this.uBarcodeLayoutLabel.Controls.Add(this.uPanel6);
+            this.uBarcodeLayoutLabel.FontType = Retail.Object.ReceiptFormat.PanelFontType.Receipt;
+            this.uBarcodeLayoutLabel.IAccessLayer = null;
+            this.uBarcodeLayoutLabel.IsDesign = true;
+            this.uBarcodeLayoutLabel.IsInitiate = true;
+            this.uBarcodeLayoutLabel.IsShowLine = false;
+            this.uBarcodeLayoutLabel.Labeltype = Retail.Object.ReceiptFormat.LabelType.CustomerInformation_Set_1;
+            this.uBarcodeLayoutLabel.LanguageCode = null;
+            this.uBarcodeLayoutLabel.Location = new System.Drawing.Point(468, 61);
+            this.uBarcodeLayoutLabel.Name = "uBarcodeLayoutLabel";
+            this.uBarcodeLayoutLabel.Size = new System.Drawing.Size(94, 74);
+            this.uBarcodeLayoutLabel.TabIndex = 11;
+            this.pnlReceiptLabelLayout.AllowDrop = true;
+            this.pnlReceiptLabelLayout.BackColor = System.Drawing.Color.White;
+            this.pnlReceiptLabelLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlReceiptLabelLayout.IsInitiate = true;
+            this.pnlReceiptLabelLayout.Location = new System.Drawing.Point(0, 0);
+            this.pnlReceiptLabelLayout.Name = "pnlReceiptLabelLayout";
+            this.pnlReceiptLabelLayout.Size = new System.Drawing.Size(92, 72);
+            this.pnlReceiptLabelLayout.TabIndex = 0;
+            this.pnlReceiptLabelLayout.TagExtend = null;
+            this.pnlReceiptLabelLayout.TagInfomation1 = null;
+            this.pnlReceiptLabelLayout.TagInfomation2 = null;
+            this.uPanel5.AllowDrop = true;
+            this.uPanel5.BackColor = System.Drawing.Color.White;
+            this.uPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uPanel5.IsInitiate = true;
+            this.uPanel5.Location = new System.Drawing.Point(0, 0);
+            this.uPanel5.Name = "uPanel5";
+            this.uPanel5.Size = new System.Drawing.Size(92, 72);
+            this.uPanel5.TabIndex = 0;
+            this.uPanel5.TagExtend = null;
+            this.uPanel5.TagInfomation1 = null;
+            this.uPanel5.TagInfomation2 = null;
+            this.uPanel6.AllowDrop = true;
+            this.uPanel6.BackColor = System.Drawing.Color.White;
+            this.uPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uPanel6.IsInitiate = true;
+            this.uPanel6.Location = new System.Drawing.Point(0, 0);
+            this.uPanel6.Name = "uPanel6";
+            this.uPanel6.Size = new System.Drawing.Size(92, 72);
+            this.uPanel6.TabIndex = 0;
+            this.uPanel6.TagExtend = null;
+            this.uPanel6.TagInfomation1 = null;
+            this.uPanel6.TagInfomation2 = null;
+            this.uCboBatchDetails.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uCboBatchDetails.CurrentColor = System.Drawing.Color.Empty;
+            this.uCboBatchDetails.EnterNextFocus = false;
+            this.uCboBatchDetails.IsInitiate = false;
+            this.uCboBatchDetails.LanguageCode = null;
+            this.uCboBatchDetails.Location = new System.Drawing.Point(53, 229);
+            this.uCboBatchDetails.Name = "uCboBatchDetails";
+            this.uCboBatchDetails.NoUseUserDefineChange = false;
+            this.uCboBatchDetails.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uCboBatchDetails.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.uCboBatchDetails.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.uCboBatchDetails.Properties.Caption = "";
+            this.uCboBatchDetails.Size = new System.Drawing.Size(19, 19);
+            this.uCboBatchDetails.TabIndex = 46;
+            this.uCboBatchDetails.TagExtend = null;
+            this.uCboBatchDetails.TagInfomation1 = null;
+            this.uCboBatchDetails.TagInfomation2 = null;
+            this.uCboBatchDetails.UserDefineChangeable = false;
+            this.uCboBatchExpiryDate.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uCboBatchExpiryDate.CurrentColor = System.Drawing.Color.Empty;
+            this.uCboBatchExpiryDate.EnterNextFocus = false;
+            this.uCboBatchExpiryDate.IsInitiate = false;
+            this.uCboBatchExpiryDate.LanguageCode = null;
+            this.uCboBatchExpiryDate.Location = new System.Drawing.Point(53, 257);
+            this.uCboBatchExpiryDate.Name = "uCboBatchExpiryDate";
+            this.uCboBatchExpiryDate.NoUseUserDefineChange = false;
+            this.uCboBatchExpiryDate.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uCboBatchExpiryDate.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.uCboBatchExpiryDate.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.uCboBatchExpiryDate.Properties.Caption = "";
+            this.uCboBatchExpiryDate.Size = new System.Drawing.Size(19, 19);
+            this.uCboBatchExpiryDate.TabIndex = 47;
+            this.uCboBatchExpiryDate.TagExtend = null;
+            this.uCboBatchExpiryDate.TagInfomation1 = null;
+            this.uCboBatchExpiryDate.TagInfomation2 = null;
+            this.uCboBatchExpiryDate.UserDefineChangeable = false;
+            this.uLabel6.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uLabel6.Appearance.Font = new System.Drawing.Font("Tahoma", 9.25F, System.Drawing.FontStyle.Bold);
+            this.uLabel6.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.uLabel6.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.uLabel6.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.uLabel6.CurrentColor = System.Drawing.Color.Empty;
+            this.uLabel6.IsInitiate = false;
+            this.uLabel6.LanguageCode = "7535";
+            this.uLabel6.Location = new System.Drawing.Point(176, 230);
+            this.uLabel6.Margin = new System.Windows.Forms.Padding(0);
+            this.uLabel6.Name = "uLabel6";
+            this.uLabel6.NoUseUserDefineChange = false;
+            this.uLabel6.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uLabel6.setSize = new System.Drawing.Size(106, 17);
+            this.uLabel6.Size = new System.Drawing.Size(106, 17);
+            this.uLabel6.TabIndex = 48;
+            this.uLabel6.TagExtend = null;
+            this.uLabel6.TagInfomation1 = null;
+            this.uLabel6.TagInfomation2 = null;
+            this.uLabel6.Text = "Batch Details";
+            this.uLabel6.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.uLabel6.UserDefineChangeable = false;
+            this.uLabel7.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uLabel7.Appearance.Font = new System.Drawing.Font("Tahoma", 9.25F, System.Drawing.FontStyle.Bold);
+            this.uLabel7.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.uLabel7.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.uLabel7.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.uLabel7.CurrentColor = System.Drawing.Color.Empty;
+            this.uLabel7.IsInitiate = false;
+            this.uLabel7.LanguageCode = "7745";
+            this.uLabel7.Location = new System.Drawing.Point(162, 259);
+            this.uLabel7.Margin = new System.Windows.Forms.Padding(0);
+            this.uLabel7.Name = "uLabel7";
+            this.uLabel7.NoUseUserDefineChange = false;
+            this.uLabel7.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uLabel7.setSize = new System.Drawing.Size(134, 16);
+            this.uLabel7.Size = new System.Drawing.Size(134, 16);
+            this.uLabel7.TabIndex = 49;
+            this.uLabel7.TagExtend = null;
+            this.uLabel7.TagInfomation1 = null;
+            this.uLabel7.TagInfomation2 = null;
+            this.uLabel7.Text = "Batch Expiration Date";
+            this.uLabel7.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.uLabel7.UserDefineChangeable = false;
+            this.uBatchExpiryDateX.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uBatchExpiryDateX.EditValue = 0M;
+            this.uBatchExpiryDateX.EnterNextFocus = false;
+            this.uBatchExpiryDateX.FocusColor = System.Drawing.Color.Empty;
+            this.uBatchExpiryDateX.IsInitiate = false;
+            this.uBatchExpiryDateX.IsNoUseFocusBorder = false;
+            this.uBatchExpiryDateX.IsUseEditBufferMode = false;
+            this.uBatchExpiryDateX.IsUseSpinButton = true;
+            this.uBatchExpiryDateX.LanguageCode = null;
+            this.uBatchExpiryDateX.Location = new System.Drawing.Point(407, 257);
+            this.uBatchExpiryDateX.Name = "uBatchExpiryDateX";
+            this.uBatchExpiryDateX.NumericPoint = Retail.Object.E_NumericPoint.Two;
+            this.uBatchExpiryDateX.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uBatchExpiryDateX.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.uBatchExpiryDateX.Properties.Appearance.Options.UseFont = true;
+            this.uBatchExpiryDateX.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.uBatchExpiryDateX.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.uBatchExpiryDateX.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.uBatchExpiryDateX.Properties.IsFloatValue = false;
+            this.uBatchExpiryDateX.Properties.Mask.BeepOnError = true;
+            this.uBatchExpiryDateX.Properties.Mask.EditMask = null;
+            this.uBatchExpiryDateX.Properties.Mask.SaveLiteral = false;
+            this.uBatchExpiryDateX.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.uBatchExpiryDateX.Properties.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+            this.uBatchExpiryDateX.Size = new System.Drawing.Size(60, 20);
+            this.uBatchExpiryDateX.TabIndex = 50;
+            this.uBatchExpiryDateX.TagExtend = null;
+            this.uBatchExpiryDateX.TagInfomation1 = null;
+            this.uBatchExpiryDateX.TagInfomation2 = null;
+            this.uBatchExpiryDateY.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uBatchExpiryDateY.EditValue = 0M;
+            this.uBatchExpiryDateY.EnterNextFocus = false;
+            this.uBatchExpiryDateY.FocusColor = System.Drawing.Color.Empty;
+            this.uBatchExpiryDateY.IsInitiate = false;
+            this.uBatchExpiryDateY.IsNoUseFocusBorder = false;
+            this.uBatchExpiryDateY.IsUseEditBufferMode = false;
+            this.uBatchExpiryDateY.IsUseSpinButton = true;
+            this.uBatchExpiryDateY.LanguageCode = null;
+            this.uBatchExpiryDateY.Location = new System.Drawing.Point(615, 257);
+            this.uBatchExpiryDateY.Name = "uBatchExpiryDateY";
+            this.uBatchExpiryDateY.NumericPoint = Retail.Object.E_NumericPoint.Two;
+            this.uBatchExpiryDateY.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uBatchExpiryDateY.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.uBatchExpiryDateY.Properties.Appearance.Options.UseFont = true;
+            this.uBatchExpiryDateY.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.uBatchExpiryDateY.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.uBatchExpiryDateY.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.uBatchExpiryDateY.Properties.IsFloatValue = false;
+            this.uBatchExpiryDateY.Properties.Mask.BeepOnError = true;
+            this.uBatchExpiryDateY.Properties.Mask.EditMask = null;
+            this.uBatchExpiryDateY.Properties.Mask.SaveLiteral = false;
+            this.uBatchExpiryDateY.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.uBatchExpiryDateY.Properties.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+            this.uBatchExpiryDateY.Size = new System.Drawing.Size(60, 20);
+            this.uBatchExpiryDateY.TabIndex = 51;
+            this.uBatchExpiryDateY.TagExtend = null;
+            this.uBatchExpiryDateY.TagInfomation1 = null;
+            this.uBatchExpiryDateY.TagInfomation2 = null;
+            this.uBatchExpiryDateFont.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.uBatchExpiryDateFont.EditValue = 0M;
+            this.uBatchExpiryDateFont.EnterNextFocus = false;
+            this.uBatchExpiryDateFont.FocusColor = System.Drawing.Color.Empty;
+            this.uBatchExpiryDateFont.IsInitiate = false;
+            this.uBatchExpiryDateFont.IsNoUseFocusBorder = false;
+            this.uBatchExpiryDateFont.IsUseEditBufferMode = false;
+            this.uBatchExpiryDateFont.IsUseSpinButton = true;
+            this.uBatchExpiryDateFont.LanguageCode = null;
+            this.uBatchExpiryDateFont.Location = new System.Drawing.Point(792, 257);
+            this.uBatchExpiryDateFont.Name = "uBatchExpiryDateFont";
+            this.uBatchExpiryDateFont.NumericPoint = Retail.Object.E_NumericPoint.Two;
+            this.uBatchExpiryDateFont.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.uBatchExpiryDateFont.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.uBatchExpiryDateFont.Properties.Appearance.Options.UseFont = true;
+            this.uBatchExpiryDateFont.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.uBatchExpiryDateFont.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.uBatchExpiryDateFont.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.uBatchExpiryDateFont.Properties.IsFloatValue = false;
+            this.uBatchExpiryDateFont.Properties.Mask.BeepOnError = true;
+            this.uBatchExpiryDateFont.Properties.Mask.EditMask = null;
+            this.uBatchExpiryDateFont.Properties.Mask.SaveLiteral = false;
+            this.uBatchExpiryDateFont.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.uBatchExpiryDateFont.Properties.MaxValue = new decimal(new int[] {
+            -727379969,
+            232,
+            0,
+            0});
+            this.uBatchExpiryDateFont.Size = new System.Drawing.Size(60, 20);
+            this.uBatchExpiryDateFont.TabIndex = 52;
+            this.uBatchExpiryDateFont.TagExtend = null;
+            this.uBatchExpiryDateFont.TagInfomation1 = null;
+            this.uBatchExpiryDateFont.TagInfomation2 = null;
+            this.Appearance.Font = new System.Drawing.Font("Malgun Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.AutoSize = true;
+            this.ClientSize = new System.Drawing.Size(1414, 615);
+            this.Controls.Add(this.uLayoutSplit1);
+            this.LookAndFeel.SkinName = "Office 2007 Blue";
+            this.Name = "frmBarcodeSlip";
+            this.Opacity = 1D;
+            this.Text = "frmBarcideSlip";
+            this.Controls.SetChildIndex(this.uLayoutSplit1, 0);
+            this.Controls.SetChildIndex(this.btnKeyboard, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.uLayoutSplit1)).EndInit();
+            this.uLayoutSplit1.ResumeLayout(false);
+            this.uPanel3.ResumeLayout(false);
+            this.uFlowLayoutPanel3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.BarcodeSlipGrd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uBarcodeSlipGridView)).EndInit();
+            this.uPanel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uLayoutSplit2)).EndInit();
+            this.uLayoutSplit2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uLayoutSplit3)).EndInit();
+            this.uLayoutSplit3.ResumeLayout(false);
+            this.uPanel8.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uTabControlProperties)).EndInit();
+            this.uTabControlProperties.ResumeLayout(false);
+            this.LabelProperties.ResumeLayout(false);
+            this.uPnlLabelProperties.ResumeLayout(false);
+            this.uPanel7.ResumeLayout(false);
+            this.uLayoutTable2.ResumeLayout(false);
+            this.uPanel9.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uCboPrintDensity.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.utxtLabelWidth.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uCboUnit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.utxtLabelHeight.Properties)).EndInit();
+            this.uPanel10.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.utxtBarcodeSlipName.Properties)).EndInit();
+            this.BarcodeSlipProperties.ResumeLayout(false);
+            this.BarcodeSlipProperties.PerformLayout();
+            this.uPanel4.ResumeLayout(false);
+            this.uLayoutTable1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uItemCodeFont.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemDesc2Font.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemDesc1Font.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uStorePhoneFont.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uStoreNameFont.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uCboStoreName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemCodeY.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uCboStorePhone.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemPriceY.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uCboItemDesc1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemBarcodeY.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uCboItemDesc2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemDesc2Y.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uCboItemBarcode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemDesc1Y.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uCboItemPrice.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uStorePhoneY.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uCboItemCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uStoreNameY.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemCodeX.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemPriceX.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemBarcodeX.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemDesc2X.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemDesc1X.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uStorePhoneX.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uStoreNameX.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemPriceFont.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uItemBarcodeHeight.Properties)).EndInit();
+            this.uPanel1.ResumeLayout(false);
+            this.uBarcodeLayoutLabel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uCboBatchDetails.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uCboBatchExpiryDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uBatchExpiryDateX.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uBatchExpiryDateY.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uBatchExpiryDateFont.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+    }
+}

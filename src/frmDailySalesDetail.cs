@@ -1,0 +1,1837 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Grid;
+
+using Retail.Component.Base;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Object;
+using Retail.Util;
+
+
+namespace Retail.Main.BackOffice
+{
+    /// <summary>
+    /// 품목별 일일 매출
+    /// </summary>
+    public class frmDailySalesDetail : UForm
+    {
+        #region Field
+
+
+        #endregion
+
+        #region 생성자
+        public frmDailySalesDetail() 
+        {
+            // The catch only rethrows, so any designer initialisation failure propagates to the
+            // caller unchanged.
+            try
+            {
+                InitializeComponent();
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        #endregion
+
+        #region Control_Init
+        /// <summary>
+        /// Subscribes the form to the store change and search events of the command bar, and to the
+        /// change event of the POS picker.
+        /// </summary>
+        private void CreateEvent() 
+        {
+            try
+            {
+                this.ucCommandBarExt1.OnStoreChanged += new EventHandler(this.ucCommandBarExt1_OnStoreChanged);
+                this.ucCommandBarExt1.onSearchEvent += new EventHandler(this.ucCommandBarExt1_onSearchEvent);
+                this.ucQuickFindPOS1.onChangeEvent   += new EventHandler(this.storeChangeEvent);
+            }
+            catch 
+            {
+                throw;
+            }
+        }
+ 
+        /// <summary>
+        /// Event hookup runs first, so the store, search and POS handlers are attached before the
+        /// store code and language are assigned.
+        /// </summary>
+        private void Control_Init() 
+        {
+            try
+            {
+                CreateEvent();
+
+                SetNumeric();
+                GroupSummary();
+
+                // Copies the command bar's store into the POS picker so the till list starts
+                // scoped to the current store.
+                ucQuickFindPOS1.StoreCode = ucCommandBarExt1.StoreCode;
+                // Language code for the employee search control.
+                this.ucCustomerSearch2.LanguageCode = "2611";
+
+                // This is set after designer initialisation, which set IsColumnAutoWidth true. It
+                // turns off auto width so the many amount columns keep their widths and the grid
+                // scrolls horizontally.
+                gvDailySalesDetail.OptionsView.ColumnAutoWidth = false;
+            }
+            catch 
+            {
+                throw;
+            }
+        }
+       
+
+        private void RefreshData() 
+        {
+            try 
+            {
+                // The grid is cleared before the query, so an exception from the procedure leaves
+                // an empty grid rather than rows from the previous filter.
+                this.gridDailySalesDetail.DataClear();
+                
+
+                CommandParameter cmd = new CommandParameter("spView_PB_DailySalesDetail");
+
+                cmd.AddParameter("@Store_CODE" , ucCommandBarExt1.StoreCode);
+                cmd.AddParameter("@Start_Date", this.ucDateBetween1.StartDate);
+                cmd.AddParameter("@End_Date" , this.ucDateBetween1.EndDate);
+                cmd.AddParameter("@Receipt"  , this.txtReceipt.Text);
+                cmd.AddParameter("@Employee", this.ucCustomerSearch2.CustomerCode);
+
+                cmd.AddParameter("@POS_CODE" , this.ucQuickFindPOS1.POSUnitCode);
+                // Passes the language field of the logged-in employee along with the filters.
+                cmd.AddParameter("@LanguageField", LoginEmployee.Instance.UseLanguageField );
+
+                // BO/HQ 포함여부
+                cmd.AddParameter("@IncludeBO", ConvertUtil.Instance.ToBoolString(this.chkIncludeBO.Checked));
+
+                DataSet ds = new CDataLayerBase(this.IAccessLayer).GetProc(ref cmd);
+
+
+                // Only a non-empty first table is bound. An empty result skips the second table
+                // and zeroes the footer instead.
+                if (ds.Tables[0].Rows.Count > 0) 
+                {
+                    this.gridDailySalesDetail.DataBinding(ds.Tables[0]);
+                    //result(설명 = 참조), BO용
+                    if (ds.Tables[1] != null && ds.Tables[1].Rows.Count > 0)
+                    {
+                        // Quantity, SalesPrice and Tax are not overwritten here, so those footers
+                        // keep the sum the grid computes from the visible rows.
+                        this.SubGroupSummary(ds.Tables[1].Rows[0]); 
+                    }
+
+                }
+                else 
+                {
+                    // Without this reset, the footers would keep the totals from the previous
+                    // search after an empty result.
+                    this.ResetGroupSummary();
+                }
+            }
+            catch 
+            {
+                throw;
+            }
+        }
+        #endregion
+
+        #region 숫자입력조건 SetNumeric()
+        /// <summary>
+        /// 숫자입력조건
+        /// </summary>
+        private void SetNumeric()
+        {
+            // One numeric editor is built from colSalesPrice and shared by every amount column. A
+            // change to its format affects all of them.
+            try
+            {
+                //Quantity
+                this.colQuantity.ColumnEdit = gvDailySalesDetail.CreateNumericPoint(E_NumericPoint.QTY);
+
+                //Total
+                this.colSalesPrice.ColumnEdit  = gvDailySalesDetail.CreateNumericPoint(E_NumericPoint.SALES);
+
+                // Reusing the editor instance keeps all amount columns on the same decimal setting
+                // as SalesPrice.
+                this.colTotalAmt.ColumnEdit         = this.colSalesPrice.ColumnEdit;
+                this.colDiscountAmount.ColumnEdit   = this.colSalesPrice.ColumnEdit;
+                
+                //Receipt 요약정보
+                this.colVoucherAmount.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colShipAmount.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colDEPOSIT.ColumnEdit = this.colSalesPrice.ColumnEdit;
+
+                this.colPaymentCash.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentCheck.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentCard.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentDebit.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentStoreCredit.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentPoint.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentGift.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentEBT.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentBank.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentHouseAcct.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentExtra.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentOfflineCredit.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentETC.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colPaymentCardTotal.ColumnEdit = this.colSalesPrice.ColumnEdit;
+
+                this.colStoreCreditPayment.ColumnEdit = this.colSalesPrice.ColumnEdit;
+                this.colCreditAmount.ColumnEdit = this.colSalesPrice.ColumnEdit;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        #endregion
+
+        #region 그룹계산 GroupSummary() SubGroupSummary() ResetGroupSummary()
+        /// <summary>
+        /// Sets up footer sums for every amount column from the grid rows. SubGroupSummary later
+        /// overrides most of these with server totals after each search.
+        /// </summary>
+        private void GroupSummary()
+        {            
+            try
+            {
+                //------------------------------------------------------
+                //GroupSummary
+                //------------------------------------------------------
+
+                // Footer
+                gvDailySalesDetail.GroupFooterShowMode = GroupFooterShowMode.VisibleIfExpanded;
+                gvDailySalesDetail.OptionsView.ShowFooter = true;
+
+                // Grand Summary
+                this.gvDailySalesDetail.ShowGrandTotal(this.colQuantity        , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colTotalAmt        , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colSalesPrice      , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+
+                // Tax keeps this grid-side sum after a search, because SubGroupSummary does not
+                // override it.
+                this.gvDailySalesDetail.ShowGrandTotal(this.colTax             , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colDiscountAmount  , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                
+                this.gvDailySalesDetail.ShowGrandTotal(this.colVoucherAmount   , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colShipAmount      , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colDEPOSIT         , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                // RoundOff sums signed adjustments as they come, with no absolute value taken.
+                this.gvDailySalesDetail.ShowGrandTotal(this.colRoundOff        , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentCash     , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentCheck    , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentCard     , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentDebit    , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentPoint    , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentGift     , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentEBT      , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentBank     , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentHouseAcct, DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentExtra    , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentOfflineCredit     , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentETC      , DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentCardTotal, DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colPaymentStoreCredit, DevExpress.Data.SummaryItemType.Sum , string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+
+                this.gvDailySalesDetail.ShowGrandTotal(this.colCreditAmount , DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                this.gvDailySalesDetail.ShowGrandTotal(this.colStoreCreditPayment , DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+
+
+                // Net amount is summed like the other amount columns and is later replaced by the
+                // server total.
+                this.gvDailySalesDetail.ShowGrandTotal(this.colNetAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                // The back-office payment footer is configured even when the POS selection hides
+                // the column.
+                this.gvDailySalesDetail.ShowGrandTotal(this.col_BackOfficePayment, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// These cached strings hold the last server totals after rounding. They are overwritten on
+        /// each search that returns a summary row.
+        /// </summary>
+        private string m_TotalAmt = "";
+        private string m_ShipAmount = "";
+        private string m_CreditAmount = "";
+        private string m_VoucherAmount = "";
+        private string m_DEPOSIT = "";
+        /// <summary>
+        /// Holds the rounded RoundOff total shown in the RoundOff footer.
+        /// </summary>
+        private string roundOff = "";
+
+        private string m_PaymentCash = "";
+        private string m_PaymentCheck = "";
+        private string m_PaymentCard = "";
+        private string m_PaymentDebit = "";
+        private string m_PaymentStoreCredit = "";
+        private string m_PaymentPoint = "";
+        private string m_PaymentGift = "";
+        private string m_PaymentEBT = "";
+        private string m_PaymentBank = "";
+        private string m_PaymentHouseAcct = "";
+        private string m_PaymentExtra = "";
+        private string m_PaymentOfflineCredit = "";
+        private string m_PaymentETC = "";
+        private string m_PaymentCardTotal = "";
+
+        private string m_StoreCreditPayment = "";
+        private string m_DiscountAmount = "";
+        private string m_NetAmount = "";
+        /// <summary>
+        /// Back-office payment total. Its footer is also zeroed on an empty search, even while the
+        /// column is hidden by the POS filter.
+        /// </summary>
+        private string m_BackOfficePayment = "";
+
+        /// <summary>
+        /// Rounds each summary field to AmountPointCount decimals and writes the resulting text
+        /// into that column's footer. A null row leaves every footer as it was.
+        /// </summary>
+        private void SubGroupSummary(DataRow dr)
+        {
+            try
+            {
+                // A null row returns here before any footer is touched.
+                if (dr == null) return;
+                
+                // Each dr[...] lookup requires that column in the summary row. A missing name
+                // throws and is reported by the search handler.
+                m_TotalAmt              = ConvertUtil.Instance.RoundAmount(dr["TotalAmt"]           , LoginSystem.Instance.AmountPointCount);
+                m_ShipAmount            = ConvertUtil.Instance.RoundAmount(dr["ShipAmount"]         , LoginSystem.Instance.AmountPointCount);
+                m_CreditAmount          = ConvertUtil.Instance.RoundAmount(dr["CreditAmount"]         , LoginSystem.Instance.AmountPointCount);
+                m_VoucherAmount         = ConvertUtil.Instance.RoundAmount(dr["VoucherAmount"]         , LoginSystem.Instance.AmountPointCount);
+                m_DEPOSIT               = ConvertUtil.Instance.RoundAmount(dr["DEPOSIT"]         , LoginSystem.Instance.AmountPointCount);
+                roundOff                = ConvertUtil.Instance.RoundAmount(dr["RoundOff"]           , LoginSystem.Instance.AmountPointCount);
+
+                m_PaymentCash           = ConvertUtil.Instance.RoundAmount(dr["PaymentCash"]        , LoginSystem.Instance.AmountPointCount);
+                m_PaymentCheck          = ConvertUtil.Instance.RoundAmount(dr["PaymentCheck"]       , LoginSystem.Instance.AmountPointCount);
+                m_PaymentCard           = ConvertUtil.Instance.RoundAmount(dr["PaymentCard"]        , LoginSystem.Instance.AmountPointCount);
+                m_PaymentDebit          = ConvertUtil.Instance.RoundAmount(dr["PaymentDebit"]       , LoginSystem.Instance.AmountPointCount);
+                m_PaymentStoreCredit    = ConvertUtil.Instance.RoundAmount(dr["PaymentStoreCredit"] , LoginSystem.Instance.AmountPointCount);
+                m_PaymentPoint          = ConvertUtil.Instance.RoundAmount(dr["PaymentPoint"]       , LoginSystem.Instance.AmountPointCount);
+                m_PaymentGift           = ConvertUtil.Instance.RoundAmount(dr["PaymentGift"]        , LoginSystem.Instance.AmountPointCount);
+                m_PaymentEBT            = ConvertUtil.Instance.RoundAmount(dr["PaymentEBT"]         , LoginSystem.Instance.AmountPointCount);
+                m_PaymentBank           = ConvertUtil.Instance.RoundAmount(dr["PaymentBank"]        , LoginSystem.Instance.AmountPointCount);
+                m_PaymentHouseAcct      = ConvertUtil.Instance.RoundAmount(dr["PaymentHouseAcct"]   , LoginSystem.Instance.AmountPointCount);
+                m_PaymentExtra          = ConvertUtil.Instance.RoundAmount(dr["PaymentExtra"]       , LoginSystem.Instance.AmountPointCount);
+                m_PaymentOfflineCredit  = ConvertUtil.Instance.RoundAmount(dr["PaymentOfflineCredit"]       , LoginSystem.Instance.AmountPointCount);
+                m_PaymentETC            = ConvertUtil.Instance.RoundAmount(dr["PaymentETC"]         , LoginSystem.Instance.AmountPointCount);
+                m_PaymentCardTotal      = ConvertUtil.Instance.RoundAmount(dr["PaymentCardTotal"]   , LoginSystem.Instance.AmountPointCount);
+
+                m_StoreCreditPayment  = ConvertUtil.Instance.RoundAmount(dr["StoreCreditPayment"]   , LoginSystem.Instance.AmountPointCount);
+
+                m_DiscountAmount        = ConvertUtil.Instance.RoundAmount(dr["DiscountAmount"]   , LoginSystem.Instance.AmountPointCount);
+                m_NetAmount             = ConvertUtil.Instance.RoundAmount(dr["NetAmount"]   , LoginSystem.Instance.AmountPointCount);
+                
+                // Read from the summary row even when back-office sales are excluded. The row must
+                // still contain this column, or the indexer throws.
+                m_BackOfficePayment     = ConvertUtil.Instance.RoundAmount(dr["BackOfficePayment"]   , LoginSystem.Instance.AmountPointCount);
+                
+                //--------------------------------------------------------------
+                //ShowGrandTotals 성능개선
+                //--------------------------------------------------------------
+                this.gvDailySalesDetail.ShowGrandTotals(this.colTotalAmt         , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_TotalAmt));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colShipAmount       , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_ShipAmount));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colCreditAmount       , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_CreditAmount));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colVoucherAmount    , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_VoucherAmount));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colDEPOSIT, DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_DEPOSIT));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colRoundOff         , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", roundOff));
+
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentCash      , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentCash));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentCheck     , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentCheck));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentCard      , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentCard));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentDebit     , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentDebit));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentStoreCredit, DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentStoreCredit));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentPoint     , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentPoint));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentGift      , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentGift));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentEBT       , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentEBT));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentBank      , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentBank));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentHouseAcct , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentHouseAcct));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentExtra     , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentExtra));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentOfflineCredit     , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentOfflineCredit));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentETC       , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentETC));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentCardTotal , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_PaymentCardTotal));
+
+                this.gvDailySalesDetail.ShowGrandTotals(this.colStoreCreditPayment      , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_StoreCreditPayment));
+                
+                this.gvDailySalesDetail.ShowGrandTotals(this.colDiscountAmount   , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_DiscountAmount));
+                this.gvDailySalesDetail.ShowGrandTotals(this.colNetAmount        , DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_NetAmount));
+
+                this.gvDailySalesDetail.ShowGrandTotals(this.col_BackOfficePayment, DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_BackOfficePayment));
+
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Writes a rounded zero into every footer that SubGroupSummary overrides. Those are the
+        /// same columns, so no stale server total survives an empty search.
+        /// </summary>
+        private void ResetGroupSummary()
+        {
+            try
+            {
+                // The zero goes through the same RoundAmount call, so an empty result uses the
+                // same number of decimals as real totals.
+                string sumResetString = ConvertUtil.Instance.RoundAmount("0", LoginSystem.Instance.AmountPointCount);
+
+                //--------------------------------------------------------------
+                //ShowGrandTotals 성능개선
+                //--------------------------------------------------------------
+                this.gvDailySalesDetail.ShowGrandTotals(this.colTotalAmt         , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colShipAmount       , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colCreditAmount       , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colVoucherAmount    , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colDEPOSIT, DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colRoundOff         , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentCash      , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentCheck     , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentCard      , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentDebit     , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentStoreCredit, DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentPoint     , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentGift      , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentEBT       , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentBank      , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentHouseAcct , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentExtra     , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentOfflineCredit     , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentETC       , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colPaymentCardTotal , DevExpress.Data.SummaryItemType.Sum , sumResetString);
+
+                this.gvDailySalesDetail.ShowGrandTotals(this.colStoreCreditPayment      , DevExpress.Data.SummaryItemType.Sum, sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colDiscountAmount   , DevExpress.Data.SummaryItemType.Sum, sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.colNetAmount   , DevExpress.Data.SummaryItemType.Sum, sumResetString);
+                this.gvDailySalesDetail.ShowGrandTotals(this.col_BackOfficePayment, DevExpress.Data.SummaryItemType.Sum, sumResetString);
+
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        #endregion
+
+        #region 출력물 Format 제어
+        /// <summary>
+        /// GridPrintSetting(출력물 Format 제어)
+        /// </summary>
+        /// <returns></returns>
+        public override UGridPrintSetting GetGridPrintSetting()
+        {
+            try
+            {
+                // The print caption shows the selected date range as short dates, for example
+                // "1/2/2024 ~ 1/8/2024" in a US culture.
+                String strCaption = String.Format("{0} ~ {1}"
+                    , this.ucDateBetween1.StartDateTime.ToShortDateString()
+                    , this.ucDateBetween1.EndDateTime.ToShortDateString());
+
+                // Adds the date range caption, left aligned, to the base print settings.
+                return SetPrintString(strCaption, true, System.Drawing.StringAlignment.Near, base.GetGridPrintSetting());
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        #endregion
+
+        #region Event 처리기
+        protected override void OnLoad(EventArgs e)
+        {
+            try
+            {
+                base.OnLoad(e);
+                // Skipped in the designer, where data access and events are not wanted.
+                if (!DesignMode)
+                {
+                    Control_Init();
+                }
+            }
+            catch (Exception ex)
+            {
+                // Errors during setup are reported to the user instead of closing the form.
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private void ucCommandBarExt1_onSearchEvent(object sender, EventArgs e)
+        {
+            try
+            {
+                // Every failure inside RefreshData reaches this handler through the rethrowing
+                // catch blocks and is shown as a status error.
+                RefreshData();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+
+        }
+
+        /// <summary>
+        /// Runs on every POS selection change, so column visibility follows the till filter before
+        /// Search is pressed.
+        /// </summary>
+        private void storeChangeEvent(object sender, EventArgs e)
+        {
+            string posCode = this.ucQuickFindPOS1.POSUnitCode;
+            // The account and back-office payment columns are shown only when the POS code is "00"
+            // or "%". Any single till hides them.
+            if (posCode != "00" && posCode != "%")
+            {
+                this.col_AccountType.Visible = false;
+                this.col_BackOfficePayment.Visible = false;
+            }
+            else
+            {
+                this.col_AccountType.Visible = true;
+                this.col_BackOfficePayment.Visible = true;
+            }
+        }
+
+        private void ucCommandBarExt1_OnStoreChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // Only a store code of exactly four characters after trimming is passed to the POS
+                // picker. Anything else clears its store code.
+                if (ucCommandBarExt1.StoreCode.Trim().Length == 4)
+                {
+                    ucQuickFindPOS1.StoreCode = ucCommandBarExt1.StoreCode;
+                }
+                else
+                {
+                    ucQuickFindPOS1.StoreCode = "";
+                }
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+
+        }
+        #endregion
+
+        #region Components 디자이너에서 생성된 코드
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            // The components container is disposed only on explicit disposal, not from a
+            // finaliser.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            // The base form disposes its own controls after the container.
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDailySalesDetail));
+            this.uLayoutTable1 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.gridDailySalesDetail = new Retail.Component.Base.UGridControl(this.components);
+            this.gvDailySalesDetail = new Retail.Component.Base.UGridView(this.components);
+            this.gridBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colSaleDate = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryItemDateEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.colItemName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colUnitName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colStandard = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridBand2 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colItem_CODE = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentCheck = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colQuantity = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSalesPrice = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTax = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNetAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTotalAmt = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDiscountAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colShipAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colRoundOff = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentCash = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentCard = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentCardTotal = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.col_AccountType = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.col_BackOfficePayment = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentHouseAcct = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentETC = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colCreditAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colStoreName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPOSName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colEmployeeName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colMemberName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colMemberPhone = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colBillNumber = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colVoucherAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentDebit = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentStoreCredit = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentPoint = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentGift = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentEBT = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentBank = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentExtra = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentOfflineCredit = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDESC1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDESC2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDESC3 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colBarcode = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItemTypeName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDEPOSIT = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colStoreCreditPayment = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTaxName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.col_SequenceNo = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryItemTimeEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
+            this.repositoryItemDateEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.ucCommandBarExt1 = new Retail.Component.Extend.ucCommandBarExt();
+            this.uGroupBox1 = new Retail.Component.Base.UGroupBox(this.components);
+            this.uLayoutTable2 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.ucDateBetween1 = new Retail.Component.Extend.ucDateBetween();
+            this.txtReceipt = new Retail.Component.Base.UTextBox(this.components);
+            this.lblReceipt = new Retail.Component.Base.ULabel(this.components);
+            this.ucQuickFindPOS1 = new Retail.Component.Extend.ucQuickFindPOS();
+            this.ucCustomerSearch2 = new Retail.Component.Extend.ucCustomerSearch_Simple();
+            this.chkIncludeBO = new Retail.Component.Base.UCheckBox(this.components);
+            this.ucCustomerSearch1 = new Retail.Component.Extend.ucCustomerSearch_Simple();
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.uLayoutTable1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridDailySalesDetail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDailySalesDetail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTimeEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).BeginInit();
+            this.uGroupBox1.SuspendLayout();
+            this.uLayoutTable2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceipt.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIncludeBO.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnKeyboard
+            // 
+            this.btnKeyboard.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("btnKeyboard.Appearance.Image")));
+            // 
+            // uLayoutTable1
+            // 
+            this.uLayoutTable1.CausesValidation = false;
+            this.uLayoutTable1.ColumnCount = 1;
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable1.Controls.Add(this.gridDailySalesDetail, 0, 2);
+            this.uLayoutTable1.Controls.Add(this.ucCommandBarExt1, 0, 0);
+            this.uLayoutTable1.Controls.Add(this.uGroupBox1, 0, 1);
+            this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable1.IsDock = false;
+            this.uLayoutTable1.IsInitiate = true;
+            this.uLayoutTable1.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTable1.Name = "uLayoutTable1";
+            this.uLayoutTable1.RowCount = 3;
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 60F));
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.uLayoutTable1.Size = new System.Drawing.Size(1292, 566);
+            this.uLayoutTable1.TabIndex = 56;
+            this.uLayoutTable1.TagExtend = null;
+            this.uLayoutTable1.TagInfomation1 = null;
+            this.uLayoutTable1.TagInfomation2 = null;
+            // 
+            // gridDailySalesDetail
+            // 
+            this.gridDailySalesDetail.AllowFocus = true;
+            this.gridDailySalesDetail.CurrentColor = System.Drawing.Color.Empty;
+            this.gridDailySalesDetail.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridDailySalesDetail.GridBackColor = System.Drawing.SystemColors.Control;
+            this.gridDailySalesDetail.IsFocusSelect = Retail.Component.Base.UGridControl.E_NextFocus.Edit;
+            this.gridDailySalesDetail.IsInitiate = true;
+            this.gridDailySalesDetail.IsNoSaveRestoreLayout = false;
+            this.gridDailySalesDetail.LanguageCode = null;
+            this.gridDailySalesDetail.Location = new System.Drawing.Point(0, 96);
+            this.gridDailySalesDetail.MainView = this.gvDailySalesDetail;
+            this.gridDailySalesDetail.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.gridDailySalesDetail.Name = "gridDailySalesDetail";
+            this.gridDailySalesDetail.NoUseUserDefineChange = false;
+            this.gridDailySalesDetail.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemTimeEdit1,
+            this.repositoryItemDateEdit1,
+            this.repositoryItemDateEdit2});
+            this.gridDailySalesDetail.Size = new System.Drawing.Size(1292, 486);
+            this.gridDailySalesDetail.TabIndex = 0;
+            this.gridDailySalesDetail.TagExtend = null;
+            this.gridDailySalesDetail.TagInfomation1 = null;
+            this.gridDailySalesDetail.TagInfomation2 = null;
+            this.gridDailySalesDetail.UserDefineChangeable = false;
+            this.gridDailySalesDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvDailySalesDetail});
+            // 
+            // gvDailySalesDetail
+            // 
+            this.gvDailySalesDetail.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gvDailySalesDetail.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gvDailySalesDetail.Appearance.HorzLine.BackColor = System.Drawing.Color.DarkGray;
+            this.gvDailySalesDetail.Appearance.HorzLine.Options.UseBackColor = true;
+            this.gvDailySalesDetail.Appearance.VertLine.BackColor = System.Drawing.Color.DarkGray;
+            this.gvDailySalesDetail.Appearance.VertLine.Options.UseBackColor = true;
+            this.gvDailySalesDetail.BandPanelRowHeight = 20;
+            this.gvDailySalesDetail.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.gridBand1,
+            this.gridBand2});
+            this.gvDailySalesDetail.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.gvDailySalesDetail.ColumnPanelRowHeight = 30;
+            this.gvDailySalesDetail.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
+            this.colSaleDate,
+            this.colItemName,
+            this.colItem_CODE,
+            this.colUnitName,
+            this.colStandard,
+            this.colQuantity,
+            this.colSalesPrice,
+            this.colTotalAmt,
+            this.colDiscountAmount,
+            this.colVoucherAmount,
+            this.colShipAmount,
+            this.colRoundOff,
+            this.colPaymentCash,
+            this.colPaymentCheck,
+            this.colPaymentCard,
+            this.colPaymentDebit,
+            this.colPaymentStoreCredit,
+            this.colPaymentPoint,
+            this.colPaymentGift,
+            this.colPaymentEBT,
+            this.colPaymentBank,
+            this.colPaymentHouseAcct,
+            this.colPaymentExtra,
+            this.colPaymentOfflineCredit,
+            this.colPaymentCardTotal,
+            this.colPaymentETC,
+            this.colCreditAmount,
+            this.colStoreName,
+            this.colPOSName,
+            this.colEmployeeName,
+            this.colMemberPhone,
+            this.colMemberName,
+            this.colBillNumber,
+            this.colDESC1,
+            this.colDESC2,
+            this.colDESC3,
+            this.colBarcode,
+            this.colItemTypeName,
+            this.colDEPOSIT,
+            this.colStoreCreditPayment,
+            this.colTax,
+            this.colNetAmount,
+            this.colTaxName,
+            this.col_AccountType,
+            this.col_BackOfficePayment,
+            this.col_SequenceNo});
+            this.gvDailySalesDetail.CurrentColor = System.Drawing.Color.Empty;
+            this.gvDailySalesDetail.CustomizationFormBounds = new System.Drawing.Rectangle(1056, 618, 215, 278);
+            this.gvDailySalesDetail.EnableMnuNew = false;
+            this.gvDailySalesDetail.FooterPanelHeight = 25;
+            this.gvDailySalesDetail.GridControl = this.gridDailySalesDetail;
+            this.gvDailySalesDetail.GridViewName = "gvDailySalesDetail";
+            this.gvDailySalesDetail.GroupRowHeight = 25;
+            this.gvDailySalesDetail.IsAddColumn = true;
+            this.gvDailySalesDetail.IsBandPreview = false;
+            this.gvDailySalesDetail.IsBandShow = false;
+            this.gvDailySalesDetail.IsColumnAutoWidth = true;
+            this.gvDailySalesDetail.IsGroupDelete = false;
+            this.gvDailySalesDetail.IsImportExport = true;
+            this.gvDailySalesDetail.IsNoUseAutoFilterMenu = false;
+            this.gvDailySalesDetail.IsRefreshRowStop = false;
+            this.gvDailySalesDetail.IsRestoreHide = false;
+            this.gvDailySalesDetail.IsShowIndicator = false;
+            this.gvDailySalesDetail.IsShowIndicatorNumber = Retail.Component.Base.UGridView.E_Increment.None;
+            this.gvDailySalesDetail.IsUseExcelExportMenu = true;
+            this.gvDailySalesDetail.IsUsePreview = true;
+            this.gvDailySalesDetail.IsUserDefineCustomFilter = false;
+            this.gvDailySalesDetail.IsUseSearchMenu = true;
+            this.gvDailySalesDetail.IsUseSpinButton = false;
+            this.gvDailySalesDetail.LanguageCode = null;
+            this.gvDailySalesDetail.Name = "gvDailySalesDetail";
+            this.gvDailySalesDetail.NoUseUserDefineChange = false;
+            this.gvDailySalesDetail.OptionsBehavior.Editable = false;
+            this.gvDailySalesDetail.OptionsCustomization.AllowChangeColumnParent = true;
+            this.gvDailySalesDetail.OptionsLayout.StoreAllOptions = true;
+            this.gvDailySalesDetail.OptionsMenu.ShowGroupSummaryEditorItem = true;
+            this.gvDailySalesDetail.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gvDailySalesDetail.OptionsNavigation.UseTabKey = false;
+            this.gvDailySalesDetail.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gvDailySalesDetail.OptionsView.AllowCellMerge = true;
+            this.gvDailySalesDetail.OptionsView.EnableAppearanceOddRow = true;
+            this.gvDailySalesDetail.OptionsView.ShowBands = false;
+            this.gvDailySalesDetail.OptionsView.ShowDetailButtons = false;
+            this.gvDailySalesDetail.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gvDailySalesDetail.OptionsView.ShowGroupPanel = false;
+            this.gvDailySalesDetail.OptionsView.ShowIndicator = false;
+            this.gvDailySalesDetail.PreviewFooterLeft = null;
+            this.gvDailySalesDetail.PreviewFooterMiddle = null;
+            this.gvDailySalesDetail.PreviewFooterRight = null;
+            this.gvDailySalesDetail.PreviewHeaderLeft = null;
+            this.gvDailySalesDetail.PreviewHeaderMiddle = null;
+            this.gvDailySalesDetail.PreviewHeaderRight = null;
+            this.gvDailySalesDetail.RowHeight = 25;
+            this.gvDailySalesDetail.SelectObject = null;
+            this.gvDailySalesDetail.TagExtend = null;
+            this.gvDailySalesDetail.TagInfomation1 = null;
+            this.gvDailySalesDetail.TagInfomation2 = null;
+            this.gvDailySalesDetail.UserDefineChangeable = false;
+            // 
+            // gridBand1
+            // 
+            this.gridBand1.Caption = "gridBand1";
+            this.gridBand1.Columns.Add(this.colSaleDate);
+            this.gridBand1.Columns.Add(this.colItemName);
+            this.gridBand1.Columns.Add(this.colUnitName);
+            this.gridBand1.Columns.Add(this.colStandard);
+            this.gridBand1.MinWidth = 20;
+            this.gridBand1.Name = "gridBand1";
+            this.gridBand1.VisibleIndex = 0;
+            this.gridBand1.Width = 431;
+            // 
+            // colSaleDate
+            // 
+            this.colSaleDate.AppearanceCell.Options.UseTextOptions = true;
+            this.colSaleDate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colSaleDate.AppearanceHeader.Options.UseTextOptions = true;
+            this.colSaleDate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colSaleDate.Caption = "SaleDate";
+            this.colSaleDate.ColumnEdit = this.repositoryItemDateEdit1;
+            this.colSaleDate.FieldName = "SaleDate";
+            this.colSaleDate.ImageIndex = 6767;
+            this.colSaleDate.Name = "colSaleDate";
+            this.colSaleDate.OptionsColumn.AllowEdit = false;
+            this.colSaleDate.OptionsColumn.AllowFocus = false;
+            this.colSaleDate.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colSaleDate.Visible = true;
+            this.colSaleDate.Width = 167;
+            // 
+            // repositoryItemDateEdit1
+            // 
+            this.repositoryItemDateEdit1.AutoHeight = false;
+            this.repositoryItemDateEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemDateEdit1.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.repositoryItemDateEdit1.DisplayFormat.FormatString = "G";
+            this.repositoryItemDateEdit1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.repositoryItemDateEdit1.EditFormat.FormatString = "G";
+            this.repositoryItemDateEdit1.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.repositoryItemDateEdit1.Mask.EditMask = "G";
+            this.repositoryItemDateEdit1.Name = "repositoryItemDateEdit1";
+            // 
+            // colItemName
+            // 
+            this.colItemName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colItemName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colItemName.Caption = "Item Name";
+            this.colItemName.FieldName = "ItemName";
+            this.colItemName.ImageIndex = 2448;
+            this.colItemName.Name = "colItemName";
+            this.colItemName.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.colItemName.Visible = true;
+            this.colItemName.Width = 126;
+            // 
+            // colUnitName
+            // 
+            this.colUnitName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colUnitName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colUnitName.Caption = "Inventory Unit";
+            this.colUnitName.FieldName = "UnitName";
+            this.colUnitName.ImageIndex = 2648;
+            this.colUnitName.Name = "colUnitName";
+            this.colUnitName.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.colUnitName.Visible = true;
+            this.colUnitName.Width = 63;
+            // 
+            // colStandard
+            // 
+            this.colStandard.AppearanceHeader.Options.UseTextOptions = true;
+            this.colStandard.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colStandard.Caption = "Style/Item Code";
+            this.colStandard.FieldName = "Standard";
+            this.colStandard.ImageIndex = 2644;
+            this.colStandard.Name = "colStandard";
+            this.colStandard.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.colStandard.Visible = true;
+            // 
+            // gridBand2
+            // 
+            this.gridBand2.Caption = "gridBand2";
+            this.gridBand2.Columns.Add(this.colItem_CODE);
+            this.gridBand2.Columns.Add(this.colPaymentCheck);
+            this.gridBand2.Columns.Add(this.colQuantity);
+            this.gridBand2.Columns.Add(this.colSalesPrice);
+            this.gridBand2.Columns.Add(this.colTax);
+            this.gridBand2.Columns.Add(this.colNetAmount);
+            this.gridBand2.Columns.Add(this.colTotalAmt);
+            this.gridBand2.Columns.Add(this.colDiscountAmount);
+            this.gridBand2.Columns.Add(this.colShipAmount);
+            this.gridBand2.Columns.Add(this.colRoundOff);
+            this.gridBand2.Columns.Add(this.colPaymentCash);
+            this.gridBand2.Columns.Add(this.colPaymentCard);
+            this.gridBand2.Columns.Add(this.colPaymentCardTotal);
+            this.gridBand2.Columns.Add(this.col_AccountType);
+            this.gridBand2.Columns.Add(this.col_BackOfficePayment);
+            this.gridBand2.Columns.Add(this.colPaymentHouseAcct);
+            this.gridBand2.Columns.Add(this.colPaymentETC);
+            this.gridBand2.Columns.Add(this.colCreditAmount);
+            this.gridBand2.Columns.Add(this.colStoreName);
+            this.gridBand2.Columns.Add(this.colPOSName);
+            this.gridBand2.Columns.Add(this.colEmployeeName);
+            this.gridBand2.Columns.Add(this.colMemberName);
+            this.gridBand2.Columns.Add(this.colMemberPhone);
+            this.gridBand2.Columns.Add(this.colBillNumber);
+            this.gridBand2.MinWidth = 20;
+            this.gridBand2.Name = "gridBand2";
+            this.gridBand2.VisibleIndex = 1;
+            this.gridBand2.Width = 1557;
+            // 
+            // colItem_CODE
+            // 
+            this.colItem_CODE.AppearanceHeader.Options.UseTextOptions = true;
+            this.colItem_CODE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colItem_CODE.Caption = "Item Code";
+            this.colItem_CODE.FieldName = "Item_CODE";
+            this.colItem_CODE.ImageIndex = 4066;
+            this.colItem_CODE.Name = "colItem_CODE";
+            this.colItem_CODE.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            // 
+            // colPaymentCheck
+            // 
+            this.colPaymentCheck.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentCheck.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentCheck.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentCheck.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentCheck.Caption = "Check";
+            this.colPaymentCheck.FieldName = "PaymentCheck";
+            this.colPaymentCheck.ImageIndex = 5473;
+            this.colPaymentCheck.Name = "colPaymentCheck";
+            this.colPaymentCheck.OptionsColumn.AllowEdit = false;
+            this.colPaymentCheck.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colPaymentCheck.Width = 80;
+            // 
+            // colQuantity
+            // 
+            this.colQuantity.AppearanceHeader.Options.UseTextOptions = true;
+            this.colQuantity.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colQuantity.Caption = "Qty";
+            this.colQuantity.FieldName = "Quantity";
+            this.colQuantity.ImageIndex = 2449;
+            this.colQuantity.Name = "colQuantity";
+            this.colQuantity.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.colQuantity.Visible = true;
+            this.colQuantity.Width = 65;
+            // 
+            // colSalesPrice
+            // 
+            this.colSalesPrice.AppearanceCell.Options.UseTextOptions = true;
+            this.colSalesPrice.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colSalesPrice.AppearanceHeader.Options.UseTextOptions = true;
+            this.colSalesPrice.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colSalesPrice.Caption = "OutPrice";
+            this.colSalesPrice.FieldName = "SalesPrice";
+            this.colSalesPrice.ImageIndex = 2655;
+            this.colSalesPrice.Name = "colSalesPrice";
+            this.colSalesPrice.OptionsColumn.AllowEdit = false;
+            this.colSalesPrice.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.colSalesPrice.Visible = true;
+            this.colSalesPrice.Width = 80;
+            // 
+            // colTax
+            // 
+            this.colTax.Caption = "Sales Tax";
+            this.colTax.FieldName = "Tax";
+            this.colTax.ImageIndex = 2446;
+            this.colTax.Name = "colTax";
+            this.colTax.Visible = true;
+            // 
+            // colNetAmount
+            // 
+            this.colNetAmount.Caption = "Net Amount";
+            this.colNetAmount.FieldName = "NetAmount";
+            this.colNetAmount.ImageIndex = 7419;
+            this.colNetAmount.Name = "colNetAmount";
+            this.colNetAmount.Visible = true;
+            // 
+            // colTotalAmt
+            // 
+            this.colTotalAmt.AppearanceCell.Options.UseTextOptions = true;
+            this.colTotalAmt.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colTotalAmt.AppearanceHeader.Options.UseTextOptions = true;
+            this.colTotalAmt.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colTotalAmt.Caption = "Sales";
+            this.colTotalAmt.FieldName = "TotalAmt";
+            this.colTotalAmt.ImageIndex = 4128;
+            this.colTotalAmt.Name = "colTotalAmt";
+            this.colTotalAmt.OptionsColumn.AllowEdit = false;
+            this.colTotalAmt.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.colTotalAmt.Visible = true;
+            this.colTotalAmt.Width = 80;
+            // 
+            // colDiscountAmount
+            // 
+            this.colDiscountAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colDiscountAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colDiscountAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDiscountAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDiscountAmount.Caption = "DiscountAmount";
+            this.colDiscountAmount.FieldName = "DiscountAmount";
+            this.colDiscountAmount.ImageIndex = 6749;
+            this.colDiscountAmount.Name = "colDiscountAmount";
+            this.colDiscountAmount.OptionsColumn.AllowEdit = false;
+            this.colDiscountAmount.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.colDiscountAmount.Visible = true;
+            this.colDiscountAmount.Width = 80;
+            // 
+            // colShipAmount
+            // 
+            this.colShipAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colShipAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colShipAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colShipAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colShipAmount.Caption = "Shipping Cost";
+            this.colShipAmount.FieldName = "ShipAmount";
+            this.colShipAmount.ImageIndex = 4664;
+            this.colShipAmount.Name = "colShipAmount";
+            this.colShipAmount.OptionsColumn.AllowEdit = false;
+            this.colShipAmount.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colShipAmount.Visible = true;
+            // 
+            // colRoundOff
+            // 
+            this.colRoundOff.Caption = "Round Off";
+            this.colRoundOff.FieldName = "RoundOff";
+            this.colRoundOff.ImageIndex = 7576;
+            this.colRoundOff.Name = "colRoundOff";
+            this.colRoundOff.Visible = true;
+            // 
+            // colPaymentCash
+            // 
+            this.colPaymentCash.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentCash.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentCash.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentCash.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentCash.Caption = "Cash";
+            this.colPaymentCash.FieldName = "PaymentCash";
+            this.colPaymentCash.ImageIndex = 4103;
+            this.colPaymentCash.Name = "colPaymentCash";
+            this.colPaymentCash.OptionsColumn.AllowEdit = false;
+            this.colPaymentCash.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colPaymentCash.Visible = true;
+            this.colPaymentCash.Width = 80;
+            // 
+            // colPaymentCard
+            // 
+            this.colPaymentCard.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentCard.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentCard.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentCard.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentCard.Caption = "Credit Card";
+            this.colPaymentCard.FieldName = "PaymentCard";
+            this.colPaymentCard.ImageIndex = 4104;
+            this.colPaymentCard.Name = "colPaymentCard";
+            this.colPaymentCard.OptionsColumn.AllowEdit = false;
+            this.colPaymentCard.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colPaymentCard.Width = 80;
+            // 
+            // colPaymentCardTotal
+            // 
+            this.colPaymentCardTotal.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentCardTotal.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentCardTotal.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentCardTotal.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentCardTotal.Caption = "Card";
+            this.colPaymentCardTotal.FieldName = "PaymentCardTotal";
+            this.colPaymentCardTotal.ImageIndex = 6505;
+            this.colPaymentCardTotal.Name = "colPaymentCardTotal";
+            this.colPaymentCardTotal.OptionsColumn.AllowEdit = false;
+            this.colPaymentCardTotal.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colPaymentCardTotal.Visible = true;
+            // 
+            // col_AccountType
+            // 
+            this.col_AccountType.Caption = "Account Title";
+            this.col_AccountType.FieldName = "AccountName";
+            this.col_AccountType.ImageIndex = 1723;
+            this.col_AccountType.Name = "col_AccountType";
+            this.col_AccountType.Visible = true;
+            // 
+            // col_BackOfficePayment
+            // 
+            this.col_BackOfficePayment.Caption = "Back Office Payment";
+            this.col_BackOfficePayment.FieldName = "BackOfficePayment";
+            this.col_BackOfficePayment.ImageIndex = 7791;
+            this.col_BackOfficePayment.Name = "col_BackOfficePayment";
+            this.col_BackOfficePayment.Visible = true;
+            // 
+            // colPaymentHouseAcct
+            // 
+            this.colPaymentHouseAcct.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentHouseAcct.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentHouseAcct.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentHouseAcct.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentHouseAcct.Caption = "Balance (house acct.)";
+            this.colPaymentHouseAcct.FieldName = "PaymentHouseAcct";
+            this.colPaymentHouseAcct.ImageIndex = 6064;
+            this.colPaymentHouseAcct.Name = "colPaymentHouseAcct";
+            this.colPaymentHouseAcct.OptionsColumn.AllowEdit = false;
+            this.colPaymentHouseAcct.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colPaymentHouseAcct.Visible = true;
+            this.colPaymentHouseAcct.Width = 78;
+            // 
+            // colPaymentETC
+            // 
+            this.colPaymentETC.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentETC.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentETC.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentETC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentETC.Caption = "ETC";
+            this.colPaymentETC.FieldName = "PaymentETC";
+            this.colPaymentETC.ImageIndex = 6756;
+            this.colPaymentETC.Name = "colPaymentETC";
+            this.colPaymentETC.OptionsColumn.AllowEdit = false;
+            this.colPaymentETC.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colPaymentETC.Visible = true;
+            this.colPaymentETC.Width = 80;
+            // 
+            // colCreditAmount
+            // 
+            this.colCreditAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colCreditAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colCreditAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCreditAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCreditAmount.Caption = "House Account Collection";
+            this.colCreditAmount.FieldName = "CreditAmount";
+            this.colCreditAmount.ImageIndex = 6664;
+            this.colCreditAmount.Name = "colCreditAmount";
+            this.colCreditAmount.OptionsColumn.AllowEdit = false;
+            this.colCreditAmount.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colCreditAmount.Visible = true;
+            this.colCreditAmount.Width = 80;
+            // 
+            // colStoreName
+            // 
+            this.colStoreName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colStoreName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colStoreName.Caption = "Store";
+            this.colStoreName.FieldName = "StoreName";
+            this.colStoreName.ImageIndex = 1854;
+            this.colStoreName.Name = "colStoreName";
+            this.colStoreName.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colStoreName.Visible = true;
+            this.colStoreName.Width = 65;
+            // 
+            // colPOSName
+            // 
+            this.colPOSName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPOSName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPOSName.Caption = "PosName";
+            this.colPOSName.FieldName = "POSName";
+            this.colPOSName.ImageIndex = 6763;
+            this.colPOSName.Name = "colPOSName";
+            this.colPOSName.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colPOSName.Visible = true;
+            this.colPOSName.Width = 65;
+            // 
+            // colEmployeeName
+            // 
+            this.colEmployeeName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colEmployeeName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colEmployeeName.Caption = "Employee";
+            this.colEmployeeName.FieldName = "EmployeeName";
+            this.colEmployeeName.ImageIndex = 1853;
+            this.colEmployeeName.Name = "colEmployeeName";
+            this.colEmployeeName.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colEmployeeName.Visible = true;
+            this.colEmployeeName.Width = 65;
+            // 
+            // colMemberName
+            // 
+            this.colMemberName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colMemberName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colMemberName.Caption = "Name";
+            this.colMemberName.FieldName = "MemberName";
+            this.colMemberName.ImageIndex = 2693;
+            this.colMemberName.Name = "colMemberName";
+            this.colMemberName.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colMemberName.Visible = true;
+            this.colMemberName.Width = 65;
+            // 
+            // colMemberPhone
+            // 
+            this.colMemberPhone.Caption = "Phone Number";
+            this.colMemberPhone.FieldName = "MemberPhone";
+            this.colMemberPhone.ImageIndex = 7375;
+            this.colMemberPhone.Name = "colMemberPhone";
+            this.colMemberPhone.OptionsColumn.AllowEdit = false;
+            this.colMemberPhone.OptionsColumn.AllowFocus = false;
+            this.colMemberPhone.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colMemberPhone.Visible = true;
+            // 
+            // colBillNumber
+            // 
+            this.colBillNumber.AppearanceHeader.Options.UseTextOptions = true;
+            this.colBillNumber.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colBillNumber.Caption = "Receipt No.";
+            this.colBillNumber.FieldName = "BillNumber";
+            this.colBillNumber.ImageIndex = 4100;
+            this.colBillNumber.Name = "colBillNumber";
+            this.colBillNumber.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            this.colBillNumber.Visible = true;
+            this.colBillNumber.Width = 74;
+            // 
+            // colVoucherAmount
+            // 
+            this.colVoucherAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colVoucherAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colVoucherAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colVoucherAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colVoucherAmount.Caption = "Voucher";
+            this.colVoucherAmount.FieldName = "VoucherAmount";
+            this.colVoucherAmount.ImageIndex = 4097;
+            this.colVoucherAmount.Name = "colVoucherAmount";
+            this.colVoucherAmount.OptionsColumn.AllowEdit = false;
+            this.colVoucherAmount.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colPaymentDebit
+            // 
+            this.colPaymentDebit.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentDebit.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentDebit.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentDebit.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentDebit.Caption = "Debit Card";
+            this.colPaymentDebit.FieldName = "PaymentDebit";
+            this.colPaymentDebit.ImageIndex = 5474;
+            this.colPaymentDebit.Name = "colPaymentDebit";
+            this.colPaymentDebit.OptionsColumn.AllowEdit = false;
+            this.colPaymentDebit.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colPaymentStoreCredit
+            // 
+            this.colPaymentStoreCredit.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentStoreCredit.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentStoreCredit.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentStoreCredit.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentStoreCredit.Caption = "Store Credit";
+            this.colPaymentStoreCredit.FieldName = "PaymentStoreCredit";
+            this.colPaymentStoreCredit.ImageIndex = 5475;
+            this.colPaymentStoreCredit.Name = "colPaymentStoreCredit";
+            this.colPaymentStoreCredit.OptionsColumn.AllowEdit = false;
+            this.colPaymentStoreCredit.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colPaymentPoint
+            // 
+            this.colPaymentPoint.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentPoint.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentPoint.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentPoint.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentPoint.Caption = "Points";
+            this.colPaymentPoint.FieldName = "PaymentPoint";
+            this.colPaymentPoint.ImageIndex = 5476;
+            this.colPaymentPoint.Name = "colPaymentPoint";
+            this.colPaymentPoint.OptionsColumn.AllowEdit = false;
+            this.colPaymentPoint.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colPaymentGift
+            // 
+            this.colPaymentGift.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentGift.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentGift.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentGift.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentGift.Caption = "Voucher";
+            this.colPaymentGift.FieldName = "PaymentGift";
+            this.colPaymentGift.ImageIndex = 5477;
+            this.colPaymentGift.Name = "colPaymentGift";
+            this.colPaymentGift.OptionsColumn.AllowEdit = false;
+            this.colPaymentGift.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colPaymentEBT
+            // 
+            this.colPaymentEBT.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentEBT.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentEBT.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentEBT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentEBT.Caption = "EBT";
+            this.colPaymentEBT.FieldName = "PaymentEBT";
+            this.colPaymentEBT.ImageIndex = 5478;
+            this.colPaymentEBT.Name = "colPaymentEBT";
+            this.colPaymentEBT.OptionsColumn.AllowEdit = false;
+            this.colPaymentEBT.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colPaymentBank
+            // 
+            this.colPaymentBank.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentBank.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentBank.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentBank.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentBank.Caption = "Money Transfer";
+            this.colPaymentBank.FieldName = "PaymentBank";
+            this.colPaymentBank.ImageIndex = 5479;
+            this.colPaymentBank.Name = "colPaymentBank";
+            this.colPaymentBank.OptionsColumn.AllowEdit = false;
+            this.colPaymentBank.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colPaymentExtra
+            // 
+            this.colPaymentExtra.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentExtra.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentExtra.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentExtra.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentExtra.Caption = "Extra";
+            this.colPaymentExtra.FieldName = "PaymentExtra";
+            this.colPaymentExtra.ImageIndex = 6507;
+            this.colPaymentExtra.Name = "colPaymentExtra";
+            this.colPaymentExtra.OptionsColumn.AllowEdit = false;
+            this.colPaymentExtra.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colPaymentOfflineCredit
+            // 
+            this.colPaymentOfflineCredit.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentOfflineCredit.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentOfflineCredit.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentOfflineCredit.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentOfflineCredit.Caption = "Offline C.C";
+            this.colPaymentOfflineCredit.FieldName = "PaymentOfflineCredit";
+            this.colPaymentOfflineCredit.ImageIndex = 6506;
+            this.colPaymentOfflineCredit.Name = "colPaymentOfflineCredit";
+            this.colPaymentOfflineCredit.OptionsColumn.AllowEdit = false;
+            this.colPaymentOfflineCredit.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colDESC1
+            // 
+            this.colDESC1.Caption = "DESC1";
+            this.colDESC1.FieldName = "DESC1";
+            this.colDESC1.ImageIndex = 3213;
+            this.colDESC1.Name = "colDESC1";
+            // 
+            // colDESC2
+            // 
+            this.colDESC2.Caption = "DESC2";
+            this.colDESC2.FieldName = "DESC2";
+            this.colDESC2.ImageIndex = 3212;
+            this.colDESC2.Name = "colDESC2";
+            // 
+            // colDESC3
+            // 
+            this.colDESC3.Caption = "DESC3";
+            this.colDESC3.FieldName = "DESC3";
+            this.colDESC3.ImageIndex = 3211;
+            this.colDESC3.Name = "colDESC3";
+            // 
+            // colBarcode
+            // 
+            this.colBarcode.Caption = "Barcode";
+            this.colBarcode.FieldName = "Barcode";
+            this.colBarcode.ImageIndex = 2645;
+            this.colBarcode.Name = "colBarcode";
+            // 
+            // colItemTypeName
+            // 
+            this.colItemTypeName.Caption = "Item Type";
+            this.colItemTypeName.FieldName = "ItemTypeName";
+            this.colItemTypeName.ImageIndex = 2646;
+            this.colItemTypeName.Name = "colItemTypeName";
+            // 
+            // colDEPOSIT
+            // 
+            this.colDEPOSIT.AppearanceCell.Options.UseTextOptions = true;
+            this.colDEPOSIT.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colDEPOSIT.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDEPOSIT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDEPOSIT.Caption = "Deposit";
+            this.colDEPOSIT.FieldName = "DEPOSIT";
+            this.colDEPOSIT.ImageIndex = 5031;
+            this.colDEPOSIT.Name = "colDEPOSIT";
+            this.colDEPOSIT.OptionsColumn.AllowEdit = false;
+            this.colDEPOSIT.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.True;
+            // 
+            // colStoreCreditPayment
+            // 
+            this.colStoreCreditPayment.AppearanceCell.Options.UseTextOptions = true;
+            this.colStoreCreditPayment.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colStoreCreditPayment.AppearanceHeader.Options.UseTextOptions = true;
+            this.colStoreCreditPayment.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colStoreCreditPayment.Caption = "Store Credit Collection";
+            this.colStoreCreditPayment.FieldName = "StoreCreditPayment";
+            this.colStoreCreditPayment.ImageIndex = 5495;
+            this.colStoreCreditPayment.Name = "colStoreCreditPayment";
+            // 
+            // colTaxName
+            // 
+            this.colTaxName.Caption = "Tax name";
+            this.colTaxName.FieldName = "TaxName";
+            this.colTaxName.ImageIndex = 1697;
+            this.colTaxName.Name = "colTaxName";
+            this.colTaxName.Visible = true;
+            // 
+            // col_SequenceNo
+            // 
+            this.col_SequenceNo.Caption = "SequenceNo";
+            this.col_SequenceNo.FieldName = "SequenceNo";
+            this.col_SequenceNo.ImageIndex = 7577;
+            this.col_SequenceNo.Name = "col_SequenceNo";
+            this.col_SequenceNo.Visible = true;
+            // 
+            // repositoryItemTimeEdit1
+            // 
+            this.repositoryItemTimeEdit1.AutoHeight = false;
+            this.repositoryItemTimeEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.repositoryItemTimeEdit1.Name = "repositoryItemTimeEdit1";
+            // 
+            // repositoryItemDateEdit2
+            // 
+            this.repositoryItemDateEdit2.AutoHeight = false;
+            this.repositoryItemDateEdit2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemDateEdit2.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.repositoryItemDateEdit2.Name = "repositoryItemDateEdit2";
+            // 
+            // ucCommandBarExt1
+            // 
+            this.ucCommandBarExt1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucCommandBarExt1.Appearance.Options.UseFont = true;
+            this.ucCommandBarExt1.BarBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.ucCommandBarExt1.ButtonBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.None;
+            this.ucCommandBarExt1.DeleteButtonLanguageCode = "2154";
+            this.ucCommandBarExt1.DeleteButtonText = "Delete(&D)";
+            this.ucCommandBarExt1.DeleteButtonVisible = false;
+            this.ucCommandBarExt1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucCommandBarExt1.DoNotInheritProgramTitle = false;
+            this.ucCommandBarExt1.IAccessLayer = null;
+            this.ucCommandBarExt1.IsInitiate = true;
+            this.ucCommandBarExt1.IsStoreHide = true;
+            this.ucCommandBarExt1.LanguageCode = null;
+            this.ucCommandBarExt1.Location = new System.Drawing.Point(0, 0);
+            this.ucCommandBarExt1.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.ucCommandBarExt1.Name = "ucCommandBarExt1";
+            this.ucCommandBarExt1.NewButtonLanguageCode = "2153";
+            this.ucCommandBarExt1.NewButtonText = "New(&N)";
+            this.ucCommandBarExt1.NewButtonVisible = false;
+            this.ucCommandBarExt1.PrintButtonLanguageCode = "2152";
+            this.ucCommandBarExt1.PrintButtonText = "Print(&P)";
+            this.ucCommandBarExt1.PrintButtonVisible = false;
+            this.ucCommandBarExt1.ProgramTitle = "DailySalesDetail";
+            this.ucCommandBarExt1.ProgramTitleLanguageCode = null;
+            this.ucCommandBarExt1.RefreshButtonLanguageCode = "5114";
+            this.ucCommandBarExt1.RefreshButtonText = "Refresh(&R)";
+            this.ucCommandBarExt1.RefreshButtonVisible = false;
+            this.ucCommandBarExt1.SaveButtonLanguageCode = "2155";
+            this.ucCommandBarExt1.SaveButtonText = "Save(&S)";
+            this.ucCommandBarExt1.SaveButtonVisible = false;
+            this.ucCommandBarExt1.SearchButtonLanguageCode = "2607";
+            this.ucCommandBarExt1.SearchButtonText = "Search(&F)";
+            this.ucCommandBarExt1.SearchButtonVisible = true;
+            this.ucCommandBarExt1.Size = new System.Drawing.Size(1292, 36);
+            this.ucCommandBarExt1.StoreCode = "";
+            this.ucCommandBarExt1.StoreName = "";
+            this.ucCommandBarExt1.StoreObjectLabelWidth = 0F;
+            this.ucCommandBarExt1.StoreObjectWidth = 144;
+            this.ucCommandBarExt1.TabIndex = 1;
+            this.ucCommandBarExt1.UserButton1Image = null;
+            this.ucCommandBarExt1.UserButton1LanguageCode = null;
+            this.ucCommandBarExt1.UserButton1Text = "uButton1";
+            this.ucCommandBarExt1.UserButton1Visible = false;
+            this.ucCommandBarExt1.UserButton2Image = null;
+            this.ucCommandBarExt1.UserButton2LanguageCode = null;
+            this.ucCommandBarExt1.UserButton2Text = "uButton2";
+            this.ucCommandBarExt1.UserButton2Visible = false;
+            this.ucCommandBarExt1.UserButton3Image = null;
+            this.ucCommandBarExt1.UserButton3LanguageCode = null;
+            this.ucCommandBarExt1.UserButton3Text = "uButton1";
+            this.ucCommandBarExt1.UserButton3Visible = false;
+            this.ucCommandBarExt1.UserButton4Image = null;
+            this.ucCommandBarExt1.UserButton4LanguageCode = null;
+            this.ucCommandBarExt1.UserButton4Text = "uButton2";
+            this.ucCommandBarExt1.UserButton4Visible = false;
+            // 
+            // uGroupBox1
+            // 
+            this.uGroupBox1.CaptionLocation = DevExpress.Utils.Locations.Left;
+            this.uGroupBox1.Controls.Add(this.uLayoutTable2);
+            this.uGroupBox1.CurrentColor = System.Drawing.Color.Empty;
+            this.uGroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uGroupBox1.IsInitiate = true;
+            this.uGroupBox1.LanguageCode = null;
+            this.uGroupBox1.Location = new System.Drawing.Point(0, 36);
+            this.uGroupBox1.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.uGroupBox1.Name = "uGroupBox1";
+            this.uGroupBox1.NoUseUserDefineChange = false;
+            this.uGroupBox1.Size = new System.Drawing.Size(1292, 60);
+            this.uGroupBox1.TabIndex = 2;
+            this.uGroupBox1.TagExtend = null;
+            this.uGroupBox1.TagInfomation1 = null;
+            this.uGroupBox1.TagInfomation2 = null;
+            this.uGroupBox1.UserDefineChangeable = false;
+            // 
+            // uLayoutTable2
+            // 
+            this.uLayoutTable2.CausesValidation = false;
+            this.uLayoutTable2.ColumnCount = 5;
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 15.39456F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 84.60544F));
+            this.uLayoutTable2.Controls.Add(this.ucDateBetween1, 0, 0);
+            this.uLayoutTable2.Controls.Add(this.txtReceipt, 2, 0);
+            this.uLayoutTable2.Controls.Add(this.lblReceipt, 1, 0);
+            this.uLayoutTable2.Controls.Add(this.ucQuickFindPOS1, 1, 1);
+            this.uLayoutTable2.Controls.Add(this.ucCustomerSearch2, 0, 1);
+            this.uLayoutTable2.Controls.Add(this.chkIncludeBO, 3, 0);
+            this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable2.IsDock = false;
+            this.uLayoutTable2.IsInitiate = true;
+            this.uLayoutTable2.Location = new System.Drawing.Point(21, 2);
+            this.uLayoutTable2.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.uLayoutTable2.Name = "uLayoutTable2";
+            this.uLayoutTable2.RowCount = 2;
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTable2.Size = new System.Drawing.Size(1269, 56);
+            this.uLayoutTable2.TabIndex = 0;
+            this.uLayoutTable2.TagExtend = null;
+            this.uLayoutTable2.TagInfomation1 = null;
+            this.uLayoutTable2.TagInfomation2 = null;
+            // 
+            // ucDateBetween1
+            // 
+            this.ucDateBetween1.DateBetween = Retail.Object.E_DateBetween.This_Week;
+            this.ucDateBetween1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucDateBetween1.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.ucDateBetween1.IsShowLabel = true;
+            this.ucDateBetween1.LabelWidth = "150";
+            this.ucDateBetween1.LanguageCODE = "3358";
+            this.ucDateBetween1.Location = new System.Drawing.Point(0, 0);
+            this.ucDateBetween1.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.ucDateBetween1.Name = "ucDateBetween1";
+            this.ucDateBetween1.Size = new System.Drawing.Size(349, 28);
+            this.ucDateBetween1.TabIndex = 0;
+            // 
+            // txtReceipt
+            // 
+            this.txtReceipt.ArrowKeyFocusNoUse = false;
+            this.txtReceipt.DateTimeMask = false;
+            this.txtReceipt.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtReceipt.EnterMoveNextControl = true;
+            this.txtReceipt.EnterNextFocus = true;
+            this.txtReceipt.FocusColor = System.Drawing.Color.Empty;
+            this.txtReceipt.IsInitiate = true;
+            this.txtReceipt.IsNoUseFocusBorder = false;
+            this.txtReceipt.KeyboardLocation = Retail.Object.E_LocationSimple.LeftBottom;
+            this.txtReceipt.KeyboardShow = Retail.Component.Base.UTextBox.E_KeyboardShow.Click;
+            this.txtReceipt.LanguageCode = null;
+            this.txtReceipt.Location = new System.Drawing.Point(499, 3);
+            this.txtReceipt.Margin = new System.Windows.Forms.Padding(0, 3, 0, 3);
+            this.txtReceipt.MaxLength = 0;
+            this.txtReceipt.Name = "txtReceipt";
+            this.txtReceipt.NoUseFocusSet = false;
+            this.txtReceipt.PasswordChar = '\0';
+            this.txtReceipt.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.txtReceipt.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.txtReceipt.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.txtReceipt.ReadOnly = false;
+            this.txtReceipt.Size = new System.Drawing.Size(87, 20);
+            this.txtReceipt.TabIndex = 2;
+            this.txtReceipt.TagExtend = null;
+            this.txtReceipt.TagInfomation1 = null;
+            this.txtReceipt.TagInfomation2 = null;
+            this.txtReceipt.TextAlign = DevExpress.Utils.HorzAlignment.Default;
+            // 
+            // lblReceipt
+            // 
+            this.lblReceipt.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblReceipt.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblReceipt.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+            this.lblReceipt.CurrentColor = System.Drawing.Color.Empty;
+            this.lblReceipt.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblReceipt.IsInitiate = false;
+            this.lblReceipt.LanguageCode = "4100";
+            this.lblReceipt.Location = new System.Drawing.Point(352, 3);
+            this.lblReceipt.Name = "lblReceipt";
+            this.lblReceipt.NoUseUserDefineChange = false;
+            this.lblReceipt.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.lblReceipt.setSize = new System.Drawing.Size(144, 22);
+            this.lblReceipt.Size = new System.Drawing.Size(144, 22);
+            this.lblReceipt.TabIndex = 1;
+            this.lblReceipt.TagExtend = null;
+            this.lblReceipt.TagInfomation1 = null;
+            this.lblReceipt.TagInfomation2 = null;
+            this.lblReceipt.Text = "Receipt No.";
+            this.lblReceipt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblReceipt.UserDefineChangeable = false;
+            // 
+            // ucQuickFindPOS1
+            // 
+            this.ucQuickFindPOS1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucQuickFindPOS1.Appearance.Options.UseFont = true;
+            this.uLayoutTable2.SetColumnSpan(this.ucQuickFindPOS1, 2);
+            this.ucQuickFindPOS1.Count = 0;
+            this.ucQuickFindPOS1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucQuickFindPOS1.ExcludePOSUnitCode = null;
+            this.ucQuickFindPOS1.IAccessLayer = null;
+            this.ucQuickFindPOS1.IsContainAll = true;
+            this.ucQuickFindPOS1.IsInitiate = true;
+            this.ucQuickFindPOS1.IsLabelString = true;
+            this.ucQuickFindPOS1.LabelLanguageCode = "1992";
+            this.ucQuickFindPOS1.LabelString = "POS Unit";
+            this.ucQuickFindPOS1.LabelWidth = "150";
+            this.ucQuickFindPOS1.LanguageCode = null;
+            this.ucQuickFindPOS1.Location = new System.Drawing.Point(349, 28);
+            this.ucQuickFindPOS1.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+            this.ucQuickFindPOS1.Name = "ucQuickFindPOS1";
+            this.ucQuickFindPOS1.POSUnitCode = "";
+            this.ucQuickFindPOS1.Size = new System.Drawing.Size(237, 28);
+            this.ucQuickFindPOS1.StoreCode = "";
+            this.ucQuickFindPOS1.TabIndex = 3;
+            // 
+            // ucCustomerSearch2
+            // 
+            this.ucCustomerSearch2.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucCustomerSearch2.Appearance.Options.UseFont = true;
+            this.ucCustomerSearch2.ConnectType = Retail.Component.Extend.ucCustomerSearch_Simple.E_ConnectType.None;
+            this.ucCustomerSearch2.Customer = null;
+            this.ucCustomerSearch2.CustomerCode = "";
+            this.ucCustomerSearch2.CustomerName = "";
+            this.ucCustomerSearch2.CustomerType = Retail.Object.E_CustomerType.None;
+            this.ucCustomerSearch2.DesingType = Retail.Component.Extend.ucCustomerSearch_Simple.E_DesingType.None;
+            this.ucCustomerSearch2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucCustomerSearch2.IAccessLayer = null;
+            this.ucCustomerSearch2.InsertIfNotExists = false;
+            this.ucCustomerSearch2.IsInitiate = true;
+            this.ucCustomerSearch2.IsLabelShow = true;
+            this.ucCustomerSearch2.IsUseEmployee = true;
+            this.ucCustomerSearch2.IsUseMember = false;
+            this.ucCustomerSearch2.IsUseStore = false;
+            this.ucCustomerSearch2.IsUseVendor = false;
+            this.ucCustomerSearch2.LabelLanguage = "1853";
+            this.ucCustomerSearch2.LabelText = "Employee";
+            this.ucCustomerSearch2.LabelWidth = 150F;
+            this.ucCustomerSearch2.LanguageCode = null;
+            this.ucCustomerSearch2.Location = new System.Drawing.Point(3, 28);
+            this.ucCustomerSearch2.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.ucCustomerSearch2.Name = "ucCustomerSearch2";
+            this.ucCustomerSearch2.ReadOnly = false;
+            this.ucCustomerSearch2.Size = new System.Drawing.Size(343, 28);
+            this.ucCustomerSearch2.StoreCode = null;
+            this.ucCustomerSearch2.TabIndex = 4;
+            this.ucCustomerSearch2.TextEnabled = true;
+            this.ucCustomerSearch2.UserGroup = null;
+            // 
+            // chkIncludeBO
+            // 
+            this.chkIncludeBO.CurrentColor = System.Drawing.Color.Empty;
+            this.chkIncludeBO.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.chkIncludeBO.EnterNextFocus = false;
+            this.chkIncludeBO.IsInitiate = false;
+            this.chkIncludeBO.LanguageCode = "7843";
+            this.chkIncludeBO.Location = new System.Drawing.Point(589, 3);
+            this.chkIncludeBO.Name = "chkIncludeBO";
+            this.chkIncludeBO.NoUseUserDefineChange = false;
+            this.chkIncludeBO.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.chkIncludeBO.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.chkIncludeBO.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.chkIncludeBO.Properties.Caption = "Include BackOffice Sales";
+            this.chkIncludeBO.Size = new System.Drawing.Size(194, 19);
+            this.chkIncludeBO.TabIndex = 5;
+            this.chkIncludeBO.TagExtend = null;
+            this.chkIncludeBO.TagInfomation1 = null;
+            this.chkIncludeBO.TagInfomation2 = null;
+            this.chkIncludeBO.UserDefineChangeable = false;
+            // 
+            // ucCustomerSearch1
+            // 
+            this.ucCustomerSearch1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucCustomerSearch1.Appearance.Options.UseFont = true;
+            this.ucCustomerSearch1.ConnectType = Retail.Component.Extend.ucCustomerSearch_Simple.E_ConnectType.None;
+            this.ucCustomerSearch1.Customer = null;
+            this.ucCustomerSearch1.CustomerCode = "";
+            this.ucCustomerSearch1.CustomerName = "";
+            this.ucCustomerSearch1.CustomerType = Retail.Object.E_CustomerType.None;
+            this.ucCustomerSearch1.DesingType = Retail.Component.Extend.ucCustomerSearch_Simple.E_DesingType.None;
+            this.ucCustomerSearch1.IAccessLayer = null;
+            this.ucCustomerSearch1.InsertIfNotExists = false;
+            this.ucCustomerSearch1.IsInitiate = true;
+            this.ucCustomerSearch1.IsLabelShow = true;
+            this.ucCustomerSearch1.IsUseEmployee = false;
+            this.ucCustomerSearch1.IsUseMember = false;
+            this.ucCustomerSearch1.IsUseStore = false;
+            this.ucCustomerSearch1.IsUseVendor = false;
+            this.ucCustomerSearch1.LabelLanguage = "";
+            this.ucCustomerSearch1.LabelText = "인명검색";
+            this.ucCustomerSearch1.LabelWidth = 120F;
+            this.ucCustomerSearch1.LanguageCode = null;
+            this.ucCustomerSearch1.Location = new System.Drawing.Point(0, 0);
+            this.ucCustomerSearch1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.ucCustomerSearch1.Name = "ucCustomerSearch1";
+            this.ucCustomerSearch1.ReadOnly = false;
+            this.ucCustomerSearch1.Size = new System.Drawing.Size(297, 56);
+            this.ucCustomerSearch1.StoreCode = null;
+            this.ucCustomerSearch1.TabIndex = 0;
+            this.ucCustomerSearch1.TextEnabled = true;
+            this.ucCustomerSearch1.UserGroup = null;
+            // 
+            // object_1ff83487_fb07_428c_9dda_3bb53934bf75
+            // 
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.BackColor = System.Drawing.Color.Transparent;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.CausesValidation = false;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.ColumnCount = 2;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.IsDock = false;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.IsInitiate = true;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.Location = new System.Drawing.Point(0, 0);
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.Name = "object_1ff83487_fb07_428c_9dda_3bb53934bf75";
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.RowCount = 1;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.Size = new System.Drawing.Size(297, 56);
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.TabIndex = 0;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.TagExtend = null;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.TagInfomation1 = null;
+            this.object_1ff83487_fb07_428c_9dda_3bb53934bf75.TagInfomation2 = null;
+            // 
+            // frmDailySalesDetail
+            // 
+            this.Appearance.Font = new System.Drawing.Font("Malgun Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1292, 566);
+            this.Controls.Add(this.uLayoutTable1);
+            this.LookAndFeel.SkinName = "Office 2007 Blue";
+            this.Name = "frmDailySalesDetail";
+            this.Opacity = 1D;
+            this.Text = "frmDailySalesDetail";
+            this.Controls.SetChildIndex(this.uLayoutTable1, 0);
+            this.Controls.SetChildIndex(this.btnKeyboard, 0);
+            this.uLayoutTable1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridDailySalesDetail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDailySalesDetail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTimeEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).EndInit();
+            this.uGroupBox1.ResumeLayout(false);
+            this.uLayoutTable2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceipt.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIncludeBO.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+
+        #endregion
+        private System.ComponentModel.IContainer components;
+        private Retail.Component.Base.ULayoutTable uLayoutTable1;
+        private Retail.Component.Base.UGridControl gridDailySalesDetail;
+        private Retail.Component.Base.UGridView gvDailySalesDetail;
+        private Retail.Component.Extend.ucCommandBarExt ucCommandBarExt1;
+        private Retail.Component.Base.UGroupBox uGroupBox1;
+        private Retail.Component.Base.ULayoutTable uLayoutTable2;
+        private Retail.Component.Extend.ucDateBetween ucDateBetween1;
+        private Retail.Component.Base.ULabel lblReceipt;
+        private Retail.Component.Base.UTextBox txtReceipt;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colSaleDate;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colItemName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colItem_CODE;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colUnitName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colStandard;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colQuantity;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colSalesPrice;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTotalAmt;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDiscountAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentCash;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentCheck;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentCard;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentETC;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCreditAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colStoreName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPOSName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colEmployeeName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMemberName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBillNumber;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit repositoryItemTimeEdit1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentDebit;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentStoreCredit;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentPoint;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentGift;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentBank;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentHouseAcct;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentExtra;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentOfflineCredit;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentCardTotal;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colVoucherAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colShipAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentEBT;
+        private Retail.Component.Extend.ucQuickFindPOS ucQuickFindPOS1;
+        private Retail.Component.Extend.ucCustomerSearch_Simple ucCustomerSearch1;
+        private Retail.Component.Base.ULayoutTable object_1ff83487_fb07_428c_9dda_3bb53934bf75;
+        private Retail.Component.Extend.ucCustomerSearch_Simple ucCustomerSearch2;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDESC1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDESC2;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDESC3;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBarcode;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colItemTypeName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDEPOSIT;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colStoreCreditPayment;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTax;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colRoundOff;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colNetAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTaxName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMemberPhone;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn col_AccountType;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand2;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn col_BackOfficePayment;
+        private Retail.Component.Base.UCheckBox chkIncludeBO;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn col_SequenceNo;
+
+
+        
+       
+    }
+}

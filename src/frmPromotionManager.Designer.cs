@@ -1,0 +1,604 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraTab;
+using Retail.Component.Base;
+using Retail.DataLayer;
+using Retail.Object;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Controls;
+
+namespace Retail.Main.BackOffice
+{
+    partial class frmPromotionManager
+    {
+        private void InitializeComponentPart2()
+        {
+            SerializableAppearanceObject serializableAppearanceObject1 = new SerializableAppearanceObject();
+            this.colDiscountApplyAmount.Visible = true;
+            this.colDiscountValue.AppearanceCell.Options.UseTextOptions = true;
+            this.colDiscountValue.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colDiscountValue.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDiscountValue.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDiscountValue.Caption = "할인값";
+            this.colDiscountValue.FieldName = "DiscountValue";
+            this.colDiscountValue.ImageIndex = 4342;
+            this.colDiscountValue.Name = "colDiscountValue";
+            this.colDiscountValue.OptionsColumn.AllowEdit = false;
+            this.colDiscountValue.OptionsColumn.AllowFocus = false;
+            this.colDiscountValue.Visible = true;
+            this.colDiscountSection.AppearanceCell.Options.UseTextOptions = true;
+            this.colDiscountSection.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colDiscountSection.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDiscountSection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDiscountSection.Caption = "할인구분";
+            this.colDiscountSection.ColumnEdit = this.repositoryItemImageComboBox_POSDiscount;
+            this.colDiscountSection.FieldName = "DiscountSection";
+            this.colDiscountSection.ImageIndex = 5118;
+            this.colDiscountSection.Name = "colDiscountSection";
+            this.colDiscountSection.OptionsColumn.AllowEdit = false;
+            this.colDiscountSection.OptionsColumn.AllowFocus = false;
+            this.colDiscountSection.Visible = true;
+            this.repositoryItemImageComboBox_POSDiscount.AutoHeight = false;
+            this.repositoryItemImageComboBox_POSDiscount.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemImageComboBox_POSDiscount.Name = "repositoryItemImageComboBox_POSDiscount";
+            this.colReasonName.AppearanceCell.Options.UseTextOptions = true;
+            this.colReasonName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colReasonName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colReasonName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colReasonName.Caption = "사유 명칭";
+            this.colReasonName.FieldName = "ReasonName";
+            this.colReasonName.ImageIndex = 2278;
+            this.colReasonName.Name = "colReasonName";
+            this.colReasonName.OptionsColumn.AllowEdit = false;
+            this.colReasonName.OptionsColumn.AllowFocus = false;
+            this.colReasonCode.AppearanceCell.Options.UseTextOptions = true;
+            this.colReasonCode.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colReasonCode.AppearanceHeader.Options.UseTextOptions = true;
+            this.colReasonCode.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colReasonCode.Caption = "사유코드";
+            this.colReasonCode.FieldName = "ReasonCode";
+            this.colReasonCode.Name = "colReasonCode";
+            this.colReasonCode.OptionsColumn.AllowEdit = false;
+            this.colReasonCode.OptionsColumn.AllowFocus = false;
+            this.colNote.AppearanceCell.Options.UseTextOptions = true;
+            this.colNote.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colNote.AppearanceHeader.Options.UseTextOptions = true;
+            this.colNote.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colNote.Caption = "메모";
+            this.colNote.FieldName = "Note";
+            this.colNote.ImageIndex = 1719;
+            this.colNote.Name = "colNote";
+            this.colNote.OptionsColumn.AllowEdit = false;
+            this.colNote.OptionsColumn.AllowFocus = false;
+            this.colPromotionName1.AppearanceCell.Options.UseTextOptions = true;
+            this.colPromotionName1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colPromotionName1.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPromotionName1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPromotionName1.Caption = "프로모션명칭";
+            this.colPromotionName1.FieldName = "PromotionName";
+            this.colPromotionName1.Name = "colPromotionName1";
+            this.colPromotionName1.OptionsColumn.AllowEdit = false;
+            this.colPromotionName1.OptionsColumn.AllowFocus = false;
+            this.colPromotionType1.AppearanceCell.Options.UseTextOptions = true;
+            this.colPromotionType1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colPromotionType1.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPromotionType1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPromotionType1.FieldName = "PromotionType";
+            this.colPromotionType1.Name = "colPromotionType1";
+            this.colPromotionType1.OptionsColumn.AllowEdit = false;
+            this.colPromotionType1.OptionsColumn.AllowFocus = false;
+            this.colRowState1.AppearanceCell.Options.UseTextOptions = true;
+            this.colRowState1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colRowState1.AppearanceHeader.Options.UseTextOptions = true;
+            this.colRowState1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colRowState1.FieldName = "RowState";
+            this.colRowState1.Name = "colRowState1";
+            this.colRowState1.OptionsColumn.AllowEdit = false;
+            this.colRowState1.OptionsColumn.AllowFocus = false;
+            this.uGroupBox3.AppearanceCaption.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.uGroupBox3.AppearanceCaption.Options.UseFont = true;
+            this.uGroupBox3.AppearanceCaption.Options.UseTextOptions = true;
+            this.uGroupBox3.AppearanceCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.uGroupBox3.CaptionLocation = DevExpress.Utils.Locations.Left;
+            this.uGroupBox3.Controls.Add(this.gridPromotionList);
+            this.uGroupBox3.CurrentColor = System.Drawing.Color.Empty;
+            this.uGroupBox3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uGroupBox3.IsInitiate = true;
+            this.uGroupBox3.LanguageCode = "7084";
+            this.uGroupBox3.Location = new System.Drawing.Point(0, 0);
+            this.uGroupBox3.Margin = new System.Windows.Forms.Padding(0);
+            this.uGroupBox3.Name = "uGroupBox3";
+            this.uGroupBox3.NoUseUserDefineChange = false;
+            this.uGroupBox3.Size = new System.Drawing.Size(500, 272);
+            this.uGroupBox3.TabIndex = 13;
+            this.uGroupBox3.TagExtend = null;
+            this.uGroupBox3.TagInfomation1 = null;
+            this.uGroupBox3.TagInfomation2 = null;
+            this.uGroupBox3.Text = "프로모션 관리리스트";
+            this.uGroupBox3.UserDefineChangeable = false;
+            this.gridPromotionList.AllowFocus = true;
+            this.gridPromotionList.CurrentColor = System.Drawing.Color.Empty;
+            this.gridPromotionList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridPromotionList.GridBackColor = System.Drawing.SystemColors.Control;
+            this.gridPromotionList.IsFocusSelect = UGridControl.E_NextFocus.Enter;
+            this.gridPromotionList.IsInitiate = true;
+            this.gridPromotionList.LanguageCode = null;
+            this.gridPromotionList.Location = new System.Drawing.Point(24, 2);
+            this.gridPromotionList.MainView = this.gvPromotionList;
+            this.gridPromotionList.Margin = new System.Windows.Forms.Padding(0);
+            this.gridPromotionList.Name = "gridPromotionList";
+            this.gridPromotionList.NoUseUserDefineChange = false;
+            this.gridPromotionList.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemImageComboBox3,
+            this.repositoryItemDateEdit1});
+            this.gridPromotionList.Size = new System.Drawing.Size(474, 268);
+            this.gridPromotionList.TabIndex = 14;
+            this.gridPromotionList.TagExtend = null;
+            this.gridPromotionList.TagInfomation1 = null;
+            this.gridPromotionList.TagInfomation2 = null;
+            this.gridPromotionList.UserDefineChangeable = false;
+            this.gridPromotionList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvPromotionList});
+            this.gvPromotionList.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gvPromotionList.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gvPromotionList.BandPanelRowHeight = 20;
+            this.gvPromotionList.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.gridBand3});
+            this.gvPromotionList.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.gvPromotionList.ColumnPanelRowHeight = 30;
+            this.gvPromotionList.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
+            this.colPromotionCode,
+            this.colPromotionName,
+            this.colAutoSection,
+            this.colDuplicateSection,
+            this.colPromotionType,
+            this.colApplyStartDate,
+            this.colApplyFinishDate,
+            this.colItemSection,
+            this.colItemTargetSection,
+            this.colCycleTargetSection,
+            this.colStoreTargetSection,
+            this.colApplyMaxQuantity,
+            this.colCustomerTargetSection,
+            this.colMemo,
+            this.colPriority,
+            this.colReg_Employee1,
+            this.colAdminStoreName,
+            this.colEmployeeName,
+            this.colReg_Date1,
+            this.colHIDE,
+            this.colRowState,
+            this.colIsFinished});
+            this.gvPromotionList.CurrentColor = System.Drawing.Color.Empty;
+            this.gvPromotionList.CustomizationFormBounds = new System.Drawing.Rectangle(1056, 332, 223, 286);
+            this.gvPromotionList.EnableMnuNew = false;
+            this.gvPromotionList.FooterPanelHeight = 25;
+            this.gvPromotionList.GridControl = this.gridPromotionList;
+            this.gvPromotionList.GridViewName = "gvPromotionList";
+            this.gvPromotionList.GroupRowHeight = 25;
+            this.gvPromotionList.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "IssueAmount", null, ""),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "AddAmount", null, ""),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "UseAmount", null, ""),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "BalanceAmount", null, "")});
+            this.gvPromotionList.IsAddColumn = true;
+            this.gvPromotionList.IsBandPreview = false;
+            this.gvPromotionList.IsBandShow = false;
+            this.gvPromotionList.IsColumnAutoWidth = true;
+            this.gvPromotionList.IsGroupDelete = false;
+            this.gvPromotionList.IsImportExport = true;
+            this.gvPromotionList.IsNoUseAutoFilterMenu = false;
+            this.gvPromotionList.IsRefreshRowStop = false;
+            this.gvPromotionList.IsRestoreHide = false;
+            this.gvPromotionList.IsShowIndicator = false;
+            this.gvPromotionList.IsShowIndicatorNumber = UGridView.E_Increment.None;
+            this.gvPromotionList.IsUseExcelExportMenu = true;
+            this.gvPromotionList.IsUsePreview = true;
+            this.gvPromotionList.IsUserDefineCustomFilter = false;
+            this.gvPromotionList.IsUseSearchMenu = true;
+            this.gvPromotionList.IsUseSpinButton = false;
+            this.gvPromotionList.LanguageCode = null;
+            this.gvPromotionList.Name = "gvPromotionList";
+            this.gvPromotionList.NoUseUserDefineChange = false;
+            this.gvPromotionList.OptionsLayout.StoreAllOptions = true;
+            this.gvPromotionList.OptionsMenu.ShowGroupSummaryEditorItem = true;
+            this.gvPromotionList.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gvPromotionList.OptionsNavigation.UseTabKey = false;
+            this.gvPromotionList.OptionsView.EnableAppearanceOddRow = true;
+            this.gvPromotionList.OptionsView.ShowBands = false;
+            this.gvPromotionList.OptionsView.ShowDetailButtons = false;
+            this.gvPromotionList.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gvPromotionList.OptionsView.ShowGroupPanel = false;
+            this.gvPromotionList.OptionsView.ShowIndicator = false;
+            this.gvPromotionList.PreviewFooterLeft = null;
+            this.gvPromotionList.PreviewFooterMiddle = null;
+            this.gvPromotionList.PreviewFooterRight = null;
+            this.gvPromotionList.PreviewHeaderLeft = null;
+            this.gvPromotionList.PreviewHeaderMiddle = null;
+            this.gvPromotionList.PreviewHeaderRight = null;
+            this.gvPromotionList.RowHeight = 25;
+            this.gvPromotionList.SelectObject = null;
+            this.gvPromotionList.TagExtend = null;
+            this.gvPromotionList.TagInfomation1 = null;
+            this.gvPromotionList.TagInfomation2 = null;
+            this.gvPromotionList.UserDefineChangeable = false;
+            this.gridBand3.Caption = "gridBand1";
+            this.gridBand3.Columns.Add(this.colPromotionCode);
+            this.gridBand3.Columns.Add(this.colPromotionName);
+            this.gridBand3.Columns.Add(this.colPromotionType);
+            this.gridBand3.Columns.Add(this.colDuplicateSection);
+            this.gridBand3.Columns.Add(this.colAutoSection);
+            this.gridBand3.Columns.Add(this.colApplyStartDate);
+            this.gridBand3.Columns.Add(this.colApplyFinishDate);
+            this.gridBand3.Columns.Add(this.colIsFinished);
+            this.gridBand3.Columns.Add(this.colPriority);
+            this.gridBand3.Columns.Add(this.colItemSection);
+            this.gridBand3.Columns.Add(this.colCycleTargetSection);
+            this.gridBand3.Columns.Add(this.colStoreTargetSection);
+            this.gridBand3.Columns.Add(this.colCustomerTargetSection);
+            this.gridBand3.Columns.Add(this.colReg_Employee1);
+            this.gridBand3.Columns.Add(this.colEmployeeName);
+            this.gridBand3.Columns.Add(this.colMemo);
+            this.gridBand3.Columns.Add(this.colReg_Date1);
+            this.gridBand3.Columns.Add(this.colHIDE);
+            this.gridBand3.Columns.Add(this.colItemTargetSection);
+            this.gridBand3.Columns.Add(this.colRowState);
+            this.gridBand3.MinWidth = 20;
+            this.gridBand3.Name = "gridBand3";
+            this.gridBand3.VisibleIndex = 0;
+            this.gridBand3.Width = 1427;
+            this.colPromotionCode.AppearanceCell.Options.UseTextOptions = true;
+            this.colPromotionCode.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colPromotionCode.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPromotionCode.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPromotionCode.Caption = "코드";
+            this.colPromotionCode.FieldName = "PromotionCode";
+            this.colPromotionCode.ImageIndex = 1672;
+            this.colPromotionCode.Name = "colPromotionCode";
+            this.colPromotionCode.OptionsColumn.AllowEdit = false;
+            this.colPromotionCode.OptionsColumn.AllowFocus = false;
+            this.colPromotionName.AppearanceCell.Options.UseTextOptions = true;
+            this.colPromotionName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colPromotionName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPromotionName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPromotionName.Caption = "명칭";
+            this.colPromotionName.FieldName = "PromotionName";
+            this.colPromotionName.ImageIndex = 2053;
+            this.colPromotionName.Name = "colPromotionName";
+            this.colPromotionName.OptionsColumn.AllowEdit = false;
+            this.colPromotionName.OptionsColumn.AllowFocus = false;
+            this.colPromotionName.Visible = true;
+            this.colPromotionName.Width = 363;
+            this.colPromotionType.AppearanceCell.Options.UseTextOptions = true;
+            this.colPromotionType.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colPromotionType.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPromotionType.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPromotionType.Caption = "타입";
+            this.colPromotionType.ColumnEdit = this.repositoryItemImageComboBox3;
+            this.colPromotionType.FieldName = "PromotionType";
+            this.colPromotionType.ImageIndex = 2055;
+            this.colPromotionType.Name = "colPromotionType";
+            this.colPromotionType.OptionsColumn.AllowEdit = false;
+            this.colPromotionType.OptionsColumn.AllowFocus = false;
+            this.colPromotionType.Visible = true;
+            this.colPromotionType.Width = 297;
+            this.repositoryItemImageComboBox3.AutoHeight = false;
+            this.repositoryItemImageComboBox3.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemImageComboBox3.Name = "repositoryItemImageComboBox3";
+            this.colDuplicateSection.AppearanceCell.Options.UseTextOptions = true;
+            this.colDuplicateSection.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDuplicateSection.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDuplicateSection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDuplicateSection.Caption = "중복구분";
+            this.colDuplicateSection.FieldName = "DuplicateSection";
+            this.colDuplicateSection.Name = "colDuplicateSection";
+            this.colDuplicateSection.OptionsColumn.AllowEdit = false;
+            this.colDuplicateSection.OptionsColumn.AllowFocus = false;
+            this.colAutoSection.AppearanceCell.Options.UseTextOptions = true;
+            this.colAutoSection.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colAutoSection.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAutoSection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAutoSection.Caption = "자동구분";
+            this.colAutoSection.FieldName = "AutoSection";
+            this.colAutoSection.Name = "colAutoSection";
+            this.colAutoSection.OptionsColumn.AllowEdit = false;
+            this.colAutoSection.OptionsColumn.AllowFocus = false;
+            this.colApplyStartDate.AppearanceCell.Options.UseTextOptions = true;
+            this.colApplyStartDate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colApplyStartDate.AppearanceHeader.Options.UseTextOptions = true;
+            this.colApplyStartDate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colApplyStartDate.Caption = "시작일시";
+            this.colApplyStartDate.FieldName = "ApplyStartDate";
+            this.colApplyStartDate.ImageIndex = 3350;
+            this.colApplyStartDate.Name = "colApplyStartDate";
+            this.colApplyStartDate.OptionsColumn.AllowEdit = false;
+            this.colApplyStartDate.OptionsColumn.AllowFocus = false;
+            this.colApplyStartDate.Visible = true;
+            this.colApplyStartDate.Width = 317;
+            this.colApplyFinishDate.AppearanceCell.Options.UseTextOptions = true;
+            this.colApplyFinishDate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colApplyFinishDate.AppearanceHeader.Options.UseTextOptions = true;
+            this.colApplyFinishDate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colApplyFinishDate.Caption = "종료일시";
+            this.colApplyFinishDate.ColumnEdit = this.repositoryItemDateEdit1;
+            this.colApplyFinishDate.FieldName = "ApplyFinishDate";
+            this.colApplyFinishDate.ImageIndex = 3351;
+            this.colApplyFinishDate.Name = "colApplyFinishDate";
+            this.colApplyFinishDate.OptionsColumn.AllowEdit = false;
+            this.colApplyFinishDate.OptionsColumn.AllowFocus = false;
+            this.colApplyFinishDate.Visible = true;
+            this.colApplyFinishDate.Width = 312;
+            this.repositoryItemDateEdit1.AutoHeight = false;
+            this.repositoryItemDateEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemDateEdit1.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.repositoryItemDateEdit1.Name = "repositoryItemDateEdit1";
+            this.colIsFinished.Caption = "종료상태";
+            this.colIsFinished.FieldName = "IsFinished";
+            this.colIsFinished.ImageIndex = 1884;
+            this.colIsFinished.Name = "colIsFinished";
+            this.colIsFinished.OptionsColumn.AllowEdit = false;
+            this.colIsFinished.OptionsColumn.AllowFocus = false;
+            this.colPriority.AppearanceCell.Options.UseTextOptions = true;
+            this.colPriority.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPriority.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPriority.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPriority.Caption = "우선순위";
+            this.colPriority.FieldName = "Priority";
+            this.colPriority.ImageIndex = 7083;
+            this.colPriority.Name = "colPriority";
+            this.colPriority.OptionsColumn.AllowEdit = false;
+            this.colPriority.OptionsColumn.AllowFocus = false;
+            this.colPriority.Visible = true;
+            this.colPriority.Width = 138;
+            this.colItemSection.AppearanceCell.Options.UseTextOptions = true;
+            this.colItemSection.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colItemSection.AppearanceHeader.Options.UseTextOptions = true;
+            this.colItemSection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colItemSection.Caption = "아이템구분";
+            this.colItemSection.FieldName = "ItemSection";
+            this.colItemSection.Name = "colItemSection";
+            this.colItemSection.OptionsColumn.AllowEdit = false;
+            this.colItemSection.OptionsColumn.AllowFocus = false;
+            this.colCycleTargetSection.AppearanceCell.Options.UseTextOptions = true;
+            this.colCycleTargetSection.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colCycleTargetSection.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCycleTargetSection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCycleTargetSection.Caption = "반복대상구분";
+            this.colCycleTargetSection.FieldName = "CycleTargetSection";
+            this.colCycleTargetSection.Name = "colCycleTargetSection";
+            this.colCycleTargetSection.OptionsColumn.AllowEdit = false;
+            this.colCycleTargetSection.OptionsColumn.AllowFocus = false;
+            this.colStoreTargetSection.AppearanceCell.Options.UseTextOptions = true;
+            this.colStoreTargetSection.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colStoreTargetSection.AppearanceHeader.Options.UseTextOptions = true;
+            this.colStoreTargetSection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colStoreTargetSection.Caption = "매장대상구분";
+            this.colStoreTargetSection.FieldName = "StoreTargetSection";
+            this.colStoreTargetSection.Name = "colStoreTargetSection";
+            this.colStoreTargetSection.OptionsColumn.AllowEdit = false;
+            this.colStoreTargetSection.OptionsColumn.AllowFocus = false;
+            this.colCustomerTargetSection.AppearanceCell.Options.UseTextOptions = true;
+            this.colCustomerTargetSection.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colCustomerTargetSection.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCustomerTargetSection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCustomerTargetSection.Caption = "인명대상구분";
+            this.colCustomerTargetSection.FieldName = "CustomerTargetSection";
+            this.colCustomerTargetSection.Name = "colCustomerTargetSection";
+            this.colCustomerTargetSection.OptionsColumn.AllowEdit = false;
+            this.colCustomerTargetSection.OptionsColumn.AllowFocus = false;
+            this.colReg_Employee1.AppearanceCell.Options.UseTextOptions = true;
+            this.colReg_Employee1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colReg_Employee1.AppearanceHeader.Options.UseTextOptions = true;
+            this.colReg_Employee1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colReg_Employee1.FieldName = "Reg_Employee";
+            this.colReg_Employee1.Name = "colReg_Employee1";
+            this.colReg_Employee1.OptionsColumn.AllowEdit = false;
+            this.colReg_Employee1.OptionsColumn.AllowFocus = false;
+            this.colEmployeeName.AppearanceCell.Options.UseTextOptions = true;
+            this.colEmployeeName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colEmployeeName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colEmployeeName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colEmployeeName.Caption = "처리사원";
+            this.colEmployeeName.FieldName = "EmployeeName";
+            this.colEmployeeName.ImageIndex = 1839;
+            this.colEmployeeName.Name = "colEmployeeName";
+            this.colEmployeeName.OptionsColumn.AllowEdit = false;
+            this.colEmployeeName.OptionsColumn.AllowFocus = false;
+            this.colEmployeeName.Width = 281;
+            this.colMemo.AppearanceCell.Options.UseTextOptions = true;
+            this.colMemo.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colMemo.AppearanceHeader.Options.UseTextOptions = true;
+            this.colMemo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colMemo.Caption = "메모";
+            this.colMemo.FieldName = "Memo";
+            this.colMemo.ImageIndex = 1719;
+            this.colMemo.Name = "colMemo";
+            this.colMemo.OptionsColumn.AllowEdit = false;
+            this.colMemo.OptionsColumn.AllowFocus = false;
+            this.colReg_Date1.AppearanceCell.Options.UseTextOptions = true;
+            this.colReg_Date1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colReg_Date1.AppearanceHeader.Options.UseTextOptions = true;
+            this.colReg_Date1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colReg_Date1.Caption = "처리일시";
+            this.colReg_Date1.FieldName = "Reg_Date";
+            this.colReg_Date1.ImageIndex = 1840;
+            this.colReg_Date1.Name = "colReg_Date1";
+            this.colReg_Date1.OptionsColumn.AllowEdit = false;
+            this.colReg_Date1.OptionsColumn.AllowFocus = false;
+            this.colHIDE.AppearanceCell.Options.UseTextOptions = true;
+            this.colHIDE.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colHIDE.AppearanceHeader.Options.UseTextOptions = true;
+            this.colHIDE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colHIDE.FieldName = "HIDE";
+            this.colHIDE.Name = "colHIDE";
+            this.colHIDE.OptionsColumn.AllowEdit = false;
+            this.colHIDE.OptionsColumn.AllowFocus = false;
+            this.colItemTargetSection.AppearanceCell.Options.UseTextOptions = true;
+            this.colItemTargetSection.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colItemTargetSection.AppearanceHeader.Options.UseTextOptions = true;
+            this.colItemTargetSection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colItemTargetSection.Caption = "아이템대상구분";
+            this.colItemTargetSection.FieldName = "ItemTargetSection";
+            this.colItemTargetSection.Name = "colItemTargetSection";
+            this.colItemTargetSection.OptionsColumn.AllowEdit = false;
+            this.colItemTargetSection.OptionsColumn.AllowFocus = false;
+            this.colRowState.AppearanceCell.Options.UseTextOptions = true;
+            this.colRowState.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colRowState.AppearanceHeader.Options.UseTextOptions = true;
+            this.colRowState.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colRowState.FieldName = "RowState";
+            this.colRowState.Name = "colRowState";
+            this.colRowState.OptionsColumn.AllowEdit = false;
+            this.colRowState.OptionsColumn.AllowFocus = false;
+            this.colApplyMaxQuantity.Caption = "적용최대수량";
+            this.colApplyMaxQuantity.FieldName = "ApplyMaxQuantity";
+            this.colApplyMaxQuantity.ImageIndex = 5379;
+            this.colApplyMaxQuantity.Name = "colApplyMaxQuantity";
+            this.colApplyMaxQuantity.OptionsColumn.AllowEdit = false;
+            this.colApplyMaxQuantity.OptionsColumn.AllowFocus = false;
+            this.colAdminStoreName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAdminStoreName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAdminStoreName.Caption = "매장";
+            this.colAdminStoreName.FieldName = "AdminStoreName";
+            this.colAdminStoreName.ImageIndex = 1102;
+            this.colAdminStoreName.Name = "colAdminStoreName";
+            this.colAdminStoreName.OptionsColumn.AllowEdit = false;
+            this.colAdminStoreName.OptionsColumn.AllowFocus = false;
+            this.tabPromotion.AppearancePage.HeaderActive.ForeColor = System.Drawing.Color.Red;
+            this.tabPromotion.AppearancePage.HeaderActive.Options.UseForeColor = true;
+            this.tabPromotion.CurrentColor = System.Drawing.Color.Empty;
+            this.tabPromotion.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabPromotion.HeaderAutoFill = DevExpress.Utils.DefaultBoolean.False;
+            this.tabPromotion.IsHideTabButton = false;
+            this.tabPromotion.IsInitiate = true;
+            this.tabPromotion.LanguageCode = null;
+            this.tabPromotion.Location = new System.Drawing.Point(0, 0);
+            this.tabPromotion.Margin = new System.Windows.Forms.Padding(0);
+            this.tabPromotion.Name = "tabPromotion";
+            this.tabPromotion.NoUseUserDefineChange = false;
+            this.tabPromotion.SelectedTabPage = this.tabPageBasic;
+            this.tabPromotion.Size = new System.Drawing.Size(503, 606);
+            this.tabPromotion.TabIndex = 1;
+            this.tabPromotion.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tabPageBasic,
+            this.tabPageExtend});
+            this.tabPromotion.TabStop = false;
+            this.tabPromotion.TagExtend = null;
+            this.tabPromotion.TagInfomation1 = null;
+            this.tabPromotion.TagInfomation2 = null;
+            this.tabPromotion.UserDefineChangeable = false;
+            this.tabPageBasic.Controls.Add(this.uLayoutTable4);
+            this.tabPageBasic.ImageIndex = 2147;
+            this.tabPageBasic.Name = "tabPageBasic";
+            this.tabPageBasic.Size = new System.Drawing.Size(497, 578);
+            this.tabPageBasic.Text = "기본정보";
+            this.uLayoutTable4.CausesValidation = false;
+            this.uLayoutTable4.ColumnCount = 1;
+            this.uLayoutTable4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable4.Controls.Add(this.uLayoutTable5, 0, 0);
+            this.uLayoutTable4.Controls.Add(this.tabPolicy, 0, 2);
+            this.uLayoutTable4.Controls.Add(this.tabSelectItem, 0, 1);
+            this.uLayoutTable4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable4.IsDock = false;
+            this.uLayoutTable4.IsInitiate = true;
+            this.uLayoutTable4.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTable4.Name = "uLayoutTable4";
+            this.uLayoutTable4.RowCount = 3;
+            this.uLayoutTable4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.uLayoutTable4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTable4.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTable4.Size = new System.Drawing.Size(497, 578);
+            this.uLayoutTable4.TabIndex = 0;
+            this.uLayoutTable4.TagExtend = null;
+            this.uLayoutTable4.TagInfomation1 = null;
+            this.uLayoutTable4.TagInfomation2 = null;
+            this.uLayoutTable5.CausesValidation = false;
+            this.uLayoutTable5.ColumnCount = 4;
+            this.uLayoutTable5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
+            this.uLayoutTable5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.uLayoutTable5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 70F));
+            this.uLayoutTable5.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable5.Controls.Add(this.txtPriority, 1, 3);
+            this.uLayoutTable5.Controls.Add(this.uLabel13, 0, 3);
+            this.uLayoutTable5.Controls.Add(this.uLabel12, 2, 2);
+            this.uLayoutTable5.Controls.Add(this.uLabel2, 0, 2);
+            this.uLayoutTable5.Controls.Add(this.uLabel9, 0, 0);
+            this.uLayoutTable5.Controls.Add(this.uLabel14, 0, 1);
+            this.uLayoutTable5.Controls.Add(this.calApplyFinishDate, 3, 2);
+            this.uLayoutTable5.Controls.Add(this.calApplyStartDate, 1, 2);
+            this.uLayoutTable5.Controls.Add(this.cboPromotionType, 1, 0);
+            this.uLayoutTable5.Controls.Add(this.txtPromotionName, 1, 1);
+            this.uLayoutTable5.Controls.Add(this.chkEachItem, 3, 0);
+            this.uLayoutTable5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable5.IsDock = false;
+            this.uLayoutTable5.IsInitiate = true;
+            this.uLayoutTable5.Location = new System.Drawing.Point(3, 3);
+            this.uLayoutTable5.Name = "uLayoutTable5";
+            this.uLayoutTable5.RowCount = 5;
+            this.uLayoutTable5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.uLayoutTable5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.uLayoutTable5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.uLayoutTable5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.uLayoutTable5.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable5.Size = new System.Drawing.Size(491, 104);
+            this.uLayoutTable5.TabIndex = 0;
+            this.uLayoutTable5.TagExtend = null;
+            this.uLayoutTable5.TagInfomation1 = null;
+            this.uLayoutTable5.TagInfomation2 = null;
+            this.txtPriority.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtPriority.EditValue = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.txtPriority.EnterMoveNextControl = true;
+            this.txtPriority.EnterNextFocus = true;
+            this.txtPriority.FocusColor = System.Drawing.Color.Empty;
+            this.txtPriority.IsInitiate = true;
+            this.txtPriority.IsNoUseFocusBorder = false;
+            this.txtPriority.IsUseEditBufferMode = false;
+            this.txtPriority.IsUseSpinButton = false;
+            this.txtPriority.LanguageCode = null;
+            this.txtPriority.Location = new System.Drawing.Point(123, 78);
+            this.txtPriority.Name = "txtPriority";
+            this.txtPriority.NumericPoint = Retail.Object.E_NumericPoint.Point0;
+            this.txtPriority.POSEditable = Retail.Object.E_POSEditable.Editable;
+            this.txtPriority.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
+            this.txtPriority.Properties.AppearanceDisabled.Options.UseForeColor = true;
+            this.txtPriority.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Close, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, true)});
+            this.txtPriority.Properties.Mask.BeepOnError = true;
+            this.txtPriority.Properties.Mask.EditMask = null;
+            this.txtPriority.Properties.Mask.SaveLiteral = false;
+            this.txtPriority.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.txtPriority.Properties.MaxValue = new decimal(new int[] {
+            9999,
+            0,
+            0,
+            0});
+            this.txtPriority.Properties.MinValue = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.txtPriority.Size = new System.Drawing.Size(144, 20);
+            this.txtPriority.TabIndex = 5;
+            this.txtPriority.TagExtend = null;
+            this.txtPriority.TagInfomation1 = null;
+        }
+    }
+}

@@ -1,0 +1,876 @@
+namespace Retail.Main.BackOffice
+{
+    partial class frmSalesTotalByDayOfTheWeek
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSalesTotalByDayOfTheWeek));
+            this.lytBase = new Retail.Component.Base.ULayoutTable(this.components);
+            this.ucCommandBarExt1 = new Retail.Component.Extend.ucCommandBarExt();
+            this.uLayoutTable1 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.uLayoutTable2 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.gridList = new Retail.Component.Base.UGridControl(this.components);
+            this.gvList = new Retail.Component.Base.UGridView(this.components);
+            this.gridBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colWeeks = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryItemImageComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
+            this.colDays = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colCnt = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTotalSales = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNetSales = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTotal = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTenderAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colStoreCreditPayment = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTax = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTotalAmt = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNetSalesShare = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryItemProgressBar1 = new DevExpress.XtraEditors.Repository.RepositoryItemProgressBar();
+            this.colPaymentCash = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentCard = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentETC = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDiscountAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colVoucherAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colShipAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colCreditAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colAmount = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentCheck = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentDebit = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentHouseAcct = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentStoreCredit = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentPoint = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentGift = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentEBT = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentBank = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPaymentOfflineCredit = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.uGroupBox1 = new Retail.Component.Base.UGroupBox(this.components);
+            this.uLayoutTable3 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.ucDateBetween1 = new Retail.Component.Extend.ucDateBetween();
+            this.lytBase.SuspendLayout();
+            this.ucCommandBarExt1.SuspendLayout();
+            this.uLayoutTable2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).BeginInit();
+            this.uGroupBox1.SuspendLayout();
+            this.uLayoutTable3.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnKeyboard
+            // 
+            this.btnKeyboard.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("btnKeyboard.Appearance.Image")));
+            // 
+            // lytBase
+            // 
+            this.lytBase.CausesValidation = false;
+            this.lytBase.ColumnCount = 1;
+            this.lytBase.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.lytBase.Controls.Add(this.ucCommandBarExt1, 0, 0);
+            this.lytBase.Controls.Add(this.uLayoutTable2, 0, 2);
+            this.lytBase.Controls.Add(this.uGroupBox1, 0, 1);
+            this.lytBase.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lytBase.IsDock = false;
+            this.lytBase.IsInitiate = true;
+            this.lytBase.Location = new System.Drawing.Point(0, 0);
+            this.lytBase.Margin = new System.Windows.Forms.Padding(0);
+            this.lytBase.Name = "lytBase";
+            this.lytBase.RowCount = 3;
+            this.lytBase.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
+            this.lytBase.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
+            this.lytBase.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.lytBase.Size = new System.Drawing.Size(1110, 614);
+            this.lytBase.TabIndex = 5;
+            this.lytBase.TagExtend = ((System.Collections.Generic.List<object>)(resources.GetObject("lytBase.TagExtend")));
+            this.lytBase.TagInfomation1 = null;
+            this.lytBase.TagInfomation2 = null;
+            // 
+            // ucCommandBarExt1
+            // 
+            this.ucCommandBarExt1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucCommandBarExt1.Appearance.Options.UseFont = true;
+            this.ucCommandBarExt1.BarBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.ucCommandBarExt1.ButtonBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.None;
+            this.ucCommandBarExt1.Controls.Add(this.uLayoutTable1);
+            this.ucCommandBarExt1.DeleteButtonLanguageCode = "2154";
+            this.ucCommandBarExt1.DeleteButtonText = "Delete(&D)";
+            this.ucCommandBarExt1.DeleteButtonVisible = false;
+            this.ucCommandBarExt1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucCommandBarExt1.IAccessLayer = null;
+            this.ucCommandBarExt1.IsInitiate = true;
+            this.ucCommandBarExt1.IsStoreHide = true;
+            this.ucCommandBarExt1.LanguageCode = null;
+            this.ucCommandBarExt1.Location = new System.Drawing.Point(0, 0);
+            this.ucCommandBarExt1.Margin = new System.Windows.Forms.Padding(0);
+            this.ucCommandBarExt1.Name = "ucCommandBarExt1";
+            this.ucCommandBarExt1.NewButtonLanguageCode = "2153";
+            this.ucCommandBarExt1.NewButtonText = "New(&N)";
+            this.ucCommandBarExt1.NewButtonVisible = false;
+            this.ucCommandBarExt1.PrintButtonLanguageCode = "2152";
+            this.ucCommandBarExt1.PrintButtonText = "Print(&P)";
+            this.ucCommandBarExt1.PrintButtonVisible = false;
+            this.ucCommandBarExt1.ProgramTitle = "";
+            this.ucCommandBarExt1.ProgramTitleLanguageCode = null;
+            this.ucCommandBarExt1.RefreshButtonLanguageCode = "5114";
+            this.ucCommandBarExt1.RefreshButtonText = "Refresh(&R)";
+            this.ucCommandBarExt1.RefreshButtonVisible = false;
+            this.ucCommandBarExt1.SaveButtonLanguageCode = "2155";
+            this.ucCommandBarExt1.SaveButtonText = "Save(&S)";
+            this.ucCommandBarExt1.SaveButtonVisible = false;
+            this.ucCommandBarExt1.SearchButtonLanguageCode = "2607";
+            this.ucCommandBarExt1.SearchButtonText = "Search(&F)";
+            this.ucCommandBarExt1.SearchButtonVisible = true;
+            this.ucCommandBarExt1.Size = new System.Drawing.Size(1110, 36);
+            this.ucCommandBarExt1.StoreCode = "";
+            this.ucCommandBarExt1.StoreName = "";
+            this.ucCommandBarExt1.StoreObjectLabelWidth = 0F;
+            this.ucCommandBarExt1.StoreObjectWidth = 144;
+            this.ucCommandBarExt1.TabIndex = 0;
+            this.ucCommandBarExt1.UserButton1Image = null;
+            this.ucCommandBarExt1.UserButton1LanguageCode = null;
+            this.ucCommandBarExt1.UserButton1Text = "uButton1";
+            this.ucCommandBarExt1.UserButton1Visible = false;
+            this.ucCommandBarExt1.UserButton2Image = null;
+            this.ucCommandBarExt1.UserButton2LanguageCode = null;
+            this.ucCommandBarExt1.UserButton2Text = "uButton2";
+            this.ucCommandBarExt1.UserButton2Visible = false;
+            this.ucCommandBarExt1.UserButton3Image = null;
+            this.ucCommandBarExt1.UserButton3LanguageCode = null;
+            this.ucCommandBarExt1.UserButton3Text = "uButton1";
+            this.ucCommandBarExt1.UserButton3Visible = false;
+            this.ucCommandBarExt1.UserButton4Image = null;
+            this.ucCommandBarExt1.UserButton4LanguageCode = null;
+            this.ucCommandBarExt1.UserButton4Text = "uButton2";
+            this.ucCommandBarExt1.UserButton4Visible = false;
+            // 
+            // uLayoutTable1
+            // 
+            this.uLayoutTable1.CausesValidation = false;
+            this.uLayoutTable1.ColumnCount = 4;
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 214F));
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 220F));
+            this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable1.IsDock = true;
+            this.uLayoutTable1.IsInitiate = true;
+            this.uLayoutTable1.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTable1.Margin = new System.Windows.Forms.Padding(0);
+            this.uLayoutTable1.Name = "uLayoutTable1";
+            this.uLayoutTable1.RowCount = 1;
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
+            this.uLayoutTable1.Size = new System.Drawing.Size(1110, 36);
+            this.uLayoutTable1.TabIndex = 5;
+            this.uLayoutTable1.TagExtend = null;
+            this.uLayoutTable1.TagInfomation1 = null;
+            this.uLayoutTable1.TagInfomation2 = null;
+            // 
+            // uLayoutTable2
+            // 
+            this.uLayoutTable2.CausesValidation = false;
+            this.uLayoutTable2.ColumnCount = 1;
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.uLayoutTable2.Controls.Add(this.gridList, 0, 0);
+            this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable2.IsDock = true;
+            this.uLayoutTable2.IsInitiate = true;
+            this.uLayoutTable2.Location = new System.Drawing.Point(0, 66);
+            this.uLayoutTable2.Margin = new System.Windows.Forms.Padding(0);
+            this.uLayoutTable2.Name = "uLayoutTable2";
+            this.uLayoutTable2.RowCount = 1;
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.uLayoutTable2.Size = new System.Drawing.Size(1110, 548);
+            this.uLayoutTable2.TabIndex = 1;
+            this.uLayoutTable2.TagExtend = null;
+            this.uLayoutTable2.TagInfomation1 = null;
+            this.uLayoutTable2.TagInfomation2 = null;
+            // 
+            // gridList
+            // 
+            this.gridList.AllowFocus = true;
+            this.gridList.CurrentColor = System.Drawing.Color.Empty;
+            this.gridList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridList.GridBackColor = System.Drawing.SystemColors.Control;
+            this.gridList.IsFocusSelect = Retail.Component.Base.UGridControl.E_NextFocus.NextControl;
+            this.gridList.IsInitiate = true;
+            this.gridList.LanguageCode = null;
+            this.gridList.Location = new System.Drawing.Point(0, 0);
+            this.gridList.MainView = this.gvList;
+            this.gridList.Margin = new System.Windows.Forms.Padding(0);
+            this.gridList.Name = "gridList";
+            this.gridList.NoUseUserDefineChange = false;
+            this.gridList.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemProgressBar1,
+            this.repositoryItemImageComboBox1});
+            this.gridList.Size = new System.Drawing.Size(1110, 548);
+            this.gridList.TabIndex = 5;
+            this.gridList.TabStop = false;
+            this.gridList.TagExtend = null;
+            this.gridList.TagInfomation1 = null;
+            this.gridList.TagInfomation2 = null;
+            this.gridList.UserDefineChangeable = false;
+            this.gridList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvList});
+            // 
+            // gvList
+            // 
+            this.gvList.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gvList.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gvList.BandPanelRowHeight = 20;
+            this.gvList.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.gridBand1});
+            this.gvList.ColumnPanelRowHeight = 30;
+            this.gvList.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
+            this.colWeeks,
+            this.colCnt,
+            this.colNetSales,
+            this.colTotalSales,
+            this.colDiscountAmount,
+            this.colVoucherAmount,
+            this.colShipAmount,
+            this.colTotal,
+            this.colTenderAmount,
+            this.colCreditAmount,
+            this.colStoreCreditPayment,
+            this.colAmount,
+            this.colTax,
+            this.colPaymentCash,
+            this.colPaymentCard,
+            this.colPaymentETC,
+            this.colPaymentCheck,
+            this.colPaymentDebit,
+            this.colPaymentHouseAcct,
+            this.colPaymentStoreCredit,
+            this.colPaymentPoint,
+            this.colPaymentGift,
+            this.colPaymentEBT,
+            this.colPaymentBank,
+            this.colPaymentOfflineCredit,
+            this.colTotalAmt,
+            this.colNetSalesShare,
+            this.colDays});
+            this.gvList.CurrentColor = System.Drawing.Color.Empty;
+            this.gvList.CustomizationFormBounds = new System.Drawing.Rectangle(990, 473, 223, 285);
+            this.gvList.FooterPanelHeight = 25;
+            this.gvList.GridControl = this.gridList;
+            this.gvList.GridViewName = "gvList";
+            this.gvList.GroupRowHeight = 25;
+            this.gvList.IsAddColumn = true;
+            this.gvList.IsBandPreview = false;
+            this.gvList.IsBandShow = false;
+            this.gvList.IsColumnAutoWidth = true;
+            this.gvList.IsGroupDelete = false;
+            this.gvList.IsImportExport = true;
+            this.gvList.IsNoUseAutoFilterMenu = false;
+            this.gvList.IsRefreshRowStop = false;
+            this.gvList.IsRestoreHide = false;
+            this.gvList.IsShowIndicator = false;
+            this.gvList.IsShowIndicatorNumber = Retail.Component.Base.UGridView.E_Increment.None;
+            this.gvList.IsUseExcelExportMenu = true;
+            this.gvList.IsUsePreview = true;
+            this.gvList.IsUserDefineCustomFilter = false;
+            this.gvList.IsUseSearchMenu = true;
+            this.gvList.IsUseSpinButton = false;
+            this.gvList.LanguageCode = null;
+            this.gvList.Name = "gvList";
+            this.gvList.NoUseUserDefineChange = false;
+            this.gvList.OptionsBehavior.Editable = false;
+            this.gvList.OptionsLayout.StoreAllOptions = true;
+            this.gvList.OptionsMenu.ShowGroupSummaryEditorItem = true;
+            this.gvList.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gvList.OptionsNavigation.UseTabKey = false;
+            this.gvList.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gvList.OptionsView.EnableAppearanceOddRow = true;
+            this.gvList.OptionsView.ShowBands = false;
+            this.gvList.OptionsView.ShowDetailButtons = false;
+            this.gvList.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gvList.OptionsView.ShowGroupPanel = false;
+            this.gvList.OptionsView.ShowIndicator = false;
+            this.gvList.PreviewFooterLeft = null;
+            this.gvList.PreviewFooterMiddle = null;
+            this.gvList.PreviewFooterRight = null;
+            this.gvList.PreviewHeaderLeft = null;
+            this.gvList.PreviewHeaderMiddle = null;
+            this.gvList.PreviewHeaderRight = null;
+            this.gvList.RowHeight = 25;
+            this.gvList.SelectObject = null;
+            this.gvList.TagExtend = null;
+            this.gvList.TagInfomation1 = null;
+            this.gvList.TagInfomation2 = null;
+            this.gvList.UserDefineChangeable = false;
+            // 
+            // gridBand1
+            // 
+            this.gridBand1.Caption = "gridBand1";
+            this.gridBand1.Columns.Add(this.colWeeks);
+            this.gridBand1.Columns.Add(this.colDays);
+            this.gridBand1.Columns.Add(this.colCnt);
+            this.gridBand1.Columns.Add(this.colTotalSales);
+            this.gridBand1.Columns.Add(this.colNetSales);
+            this.gridBand1.Columns.Add(this.colTotal);
+            this.gridBand1.Columns.Add(this.colTenderAmount);
+            this.gridBand1.Columns.Add(this.colStoreCreditPayment);
+            this.gridBand1.Columns.Add(this.colTax);
+            this.gridBand1.Columns.Add(this.colTotalAmt);
+            this.gridBand1.Columns.Add(this.colNetSalesShare);
+            this.gridBand1.Columns.Add(this.colPaymentCash);
+            this.gridBand1.Columns.Add(this.colPaymentCard);
+            this.gridBand1.Columns.Add(this.colPaymentETC);
+            this.gridBand1.MinWidth = 20;
+            this.gridBand1.Name = "gridBand1";
+            this.gridBand1.VisibleIndex = 0;
+            this.gridBand1.Width = 432;
+            // 
+            // colWeeks
+            // 
+            this.colWeeks.Caption = "Day";
+            this.colWeeks.ColumnEdit = this.repositoryItemImageComboBox1;
+            this.colWeeks.FieldName = "Weeks";
+            this.colWeeks.ImageIndex = 3312;
+            this.colWeeks.Name = "colWeeks";
+            this.colWeeks.Visible = true;
+            // 
+            // repositoryItemImageComboBox1
+            // 
+            this.repositoryItemImageComboBox1.AutoHeight = false;
+            this.repositoryItemImageComboBox1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemImageComboBox1.Name = "repositoryItemImageComboBox1";
+            // 
+            // colDays
+            // 
+            this.colDays.Caption = "Day(s)";
+            this.colDays.FieldName = "Days";
+            this.colDays.ImageIndex = 6292;
+            this.colDays.Name = "colDays";
+            this.colDays.Visible = true;
+            // 
+            // colCnt
+            // 
+            this.colCnt.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCnt.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCnt.Caption = "No. of Transaction";
+            this.colCnt.FieldName = "Cnt";
+            this.colCnt.ImageIndex = 5494;
+            this.colCnt.Name = "colCnt";
+            this.colCnt.OptionsColumn.AllowEdit = false;
+            this.colCnt.OptionsColumn.AllowFocus = false;
+            this.colCnt.Visible = true;
+            // 
+            // colTotalSales
+            // 
+            this.colTotalSales.AppearanceCell.Options.UseTextOptions = true;
+            this.colTotalSales.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colTotalSales.AppearanceHeader.Options.UseTextOptions = true;
+            this.colTotalSales.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colTotalSales.Caption = "Total Sales";
+            this.colTotalSales.FieldName = "TotalSales";
+            this.colTotalSales.ImageIndex = 6855;
+            this.colTotalSales.Name = "colTotalSales";
+            this.colTotalSales.OptionsColumn.AllowEdit = false;
+            this.colTotalSales.OptionsColumn.AllowFocus = false;
+            this.colTotalSales.Width = 63;
+            // 
+            // colNetSales
+            // 
+            this.colNetSales.AppearanceCell.Options.UseTextOptions = true;
+            this.colNetSales.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colNetSales.AppearanceHeader.Options.UseTextOptions = true;
+            this.colNetSales.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colNetSales.Caption = "Net";
+            this.colNetSales.FieldName = "NetSales";
+            this.colNetSales.ImageIndex = 3969;
+            this.colNetSales.Name = "colNetSales";
+            this.colNetSales.OptionsColumn.AllowEdit = false;
+            this.colNetSales.OptionsColumn.AllowFocus = false;
+            this.colNetSales.Visible = true;
+            this.colNetSales.Width = 62;
+            // 
+            // colTotal
+            // 
+            this.colTotal.AppearanceCell.Options.UseTextOptions = true;
+            this.colTotal.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colTotal.AppearanceHeader.Options.UseTextOptions = true;
+            this.colTotal.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colTotal.Caption = "Amount Due";
+            this.colTotal.FieldName = "Total";
+            this.colTotal.ImageIndex = 2445;
+            this.colTotal.Name = "colTotal";
+            this.colTotal.OptionsColumn.AllowEdit = false;
+            this.colTotal.OptionsColumn.AllowFocus = false;
+            this.colTotal.Width = 64;
+            // 
+            // colTenderAmount
+            // 
+            this.colTenderAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colTenderAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colTenderAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colTenderAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colTenderAmount.Caption = "Paid";
+            this.colTenderAmount.FieldName = "TenderAmount";
+            this.colTenderAmount.ImageIndex = 2466;
+            this.colTenderAmount.Name = "colTenderAmount";
+            this.colTenderAmount.OptionsColumn.AllowEdit = false;
+            this.colTenderAmount.OptionsColumn.AllowFocus = false;
+            this.colTenderAmount.Width = 65;
+            // 
+            // colStoreCreditPayment
+            // 
+            this.colStoreCreditPayment.AppearanceCell.Options.UseTextOptions = true;
+            this.colStoreCreditPayment.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colStoreCreditPayment.AppearanceHeader.Options.UseTextOptions = true;
+            this.colStoreCreditPayment.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colStoreCreditPayment.Caption = "Store Credit Collection";
+            this.colStoreCreditPayment.FieldName = "StoreCreditPayment";
+            this.colStoreCreditPayment.ImageIndex = 5495;
+            this.colStoreCreditPayment.Name = "colStoreCreditPayment";
+            this.colStoreCreditPayment.OptionsColumn.AllowEdit = false;
+            this.colStoreCreditPayment.OptionsColumn.AllowFocus = false;
+            this.colStoreCreditPayment.Width = 70;
+            // 
+            // colTax
+            // 
+            this.colTax.AppearanceCell.Options.UseTextOptions = true;
+            this.colTax.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colTax.AppearanceHeader.Options.UseTextOptions = true;
+            this.colTax.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colTax.Caption = "Tax";
+            this.colTax.FieldName = "Tax";
+            this.colTax.ImageIndex = 3272;
+            this.colTax.Name = "colTax";
+            this.colTax.OptionsColumn.AllowEdit = false;
+            this.colTax.OptionsColumn.AllowFocus = false;
+            this.colTax.Visible = true;
+            this.colTax.Width = 70;
+            // 
+            // colTotalAmt
+            // 
+            this.colTotalAmt.AppearanceCell.Options.UseTextOptions = true;
+            this.colTotalAmt.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colTotalAmt.AppearanceHeader.Options.UseTextOptions = true;
+            this.colTotalAmt.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colTotalAmt.Caption = "Total amount";
+            this.colTotalAmt.FieldName = "TotalAmt";
+            this.colTotalAmt.Name = "colTotalAmt";
+            this.colTotalAmt.OptionsColumn.AllowEdit = false;
+            this.colTotalAmt.OptionsColumn.AllowFocus = false;
+            // 
+            // colNetSalesShare
+            // 
+            this.colNetSalesShare.AppearanceCell.Options.UseTextOptions = true;
+            this.colNetSalesShare.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colNetSalesShare.AppearanceHeader.Options.UseTextOptions = true;
+            this.colNetSalesShare.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colNetSalesShare.Caption = "Price Share";
+            this.colNetSalesShare.ColumnEdit = this.repositoryItemProgressBar1;
+            this.colNetSalesShare.FieldName = "NetSalesShare";
+            this.colNetSalesShare.ImageIndex = 5510;
+            this.colNetSalesShare.Name = "colNetSalesShare";
+            this.colNetSalesShare.OptionsColumn.AllowEdit = false;
+            this.colNetSalesShare.OptionsColumn.AllowFocus = false;
+            this.colNetSalesShare.UnboundExpression = "([NetSales] / [TotalAmt]) * 100";
+            this.colNetSalesShare.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colNetSalesShare.Visible = true;
+            // 
+            // repositoryItemProgressBar1
+            // 
+            this.repositoryItemProgressBar1.DisplayFormat.FormatString = "{0:n2}%";
+            this.repositoryItemProgressBar1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.repositoryItemProgressBar1.Name = "repositoryItemProgressBar1";
+            this.repositoryItemProgressBar1.PercentView = false;
+            this.repositoryItemProgressBar1.ShowTitle = true;
+            // 
+            // colPaymentCash
+            // 
+            this.colPaymentCash.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentCash.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentCash.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentCash.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentCash.Caption = "Cash";
+            this.colPaymentCash.FieldName = "PaymentCash";
+            this.colPaymentCash.ImageIndex = 4103;
+            this.colPaymentCash.Name = "colPaymentCash";
+            this.colPaymentCash.OptionsColumn.AllowEdit = false;
+            this.colPaymentCash.OptionsColumn.AllowFocus = false;
+            this.colPaymentCash.Width = 66;
+            // 
+            // colPaymentCard
+            // 
+            this.colPaymentCard.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentCard.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentCard.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentCard.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentCard.Caption = "Credit Card";
+            this.colPaymentCard.FieldName = "PaymentCard";
+            this.colPaymentCard.ImageIndex = 4104;
+            this.colPaymentCard.Name = "colPaymentCard";
+            this.colPaymentCard.OptionsColumn.AllowEdit = false;
+            this.colPaymentCard.OptionsColumn.AllowFocus = false;
+            this.colPaymentCard.Width = 67;
+            // 
+            // colPaymentETC
+            // 
+            this.colPaymentETC.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentETC.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentETC.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentETC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentETC.Caption = "OfflineC.C/Others";
+            this.colPaymentETC.FieldName = "PaymentETC";
+            this.colPaymentETC.ImageIndex = 4105;
+            this.colPaymentETC.Name = "colPaymentETC";
+            this.colPaymentETC.OptionsColumn.AllowEdit = false;
+            this.colPaymentETC.OptionsColumn.AllowFocus = false;
+            this.colPaymentETC.Width = 68;
+            // 
+            // colDiscountAmount
+            // 
+            this.colDiscountAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colDiscountAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colDiscountAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDiscountAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDiscountAmount.Caption = "Discount Amt.";
+            this.colDiscountAmount.FieldName = "DiscountAmount";
+            this.colDiscountAmount.ImageIndex = 2441;
+            this.colDiscountAmount.Name = "colDiscountAmount";
+            this.colDiscountAmount.OptionsColumn.AllowEdit = false;
+            this.colDiscountAmount.OptionsColumn.AllowFocus = false;
+            this.colDiscountAmount.Width = 70;
+            // 
+            // colVoucherAmount
+            // 
+            this.colVoucherAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colVoucherAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colVoucherAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colVoucherAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colVoucherAmount.Caption = "Voucher Sales";
+            this.colVoucherAmount.FieldName = "VoucherAmount";
+            this.colVoucherAmount.ImageIndex = 4569;
+            this.colVoucherAmount.Name = "colVoucherAmount";
+            this.colVoucherAmount.OptionsColumn.AllowEdit = false;
+            this.colVoucherAmount.OptionsColumn.AllowFocus = false;
+            this.colVoucherAmount.Width = 70;
+            // 
+            // colShipAmount
+            // 
+            this.colShipAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colShipAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colShipAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colShipAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colShipAmount.Caption = "Shipping Cost";
+            this.colShipAmount.FieldName = "ShipAmount";
+            this.colShipAmount.ImageIndex = 4664;
+            this.colShipAmount.Name = "colShipAmount";
+            this.colShipAmount.OptionsColumn.AllowEdit = false;
+            this.colShipAmount.OptionsColumn.AllowFocus = false;
+            this.colShipAmount.Width = 70;
+            // 
+            // colCreditAmount
+            // 
+            this.colCreditAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colCreditAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colCreditAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colCreditAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colCreditAmount.Caption = "House Account Collection";
+            this.colCreditAmount.FieldName = "CreditAmount";
+            this.colCreditAmount.ImageIndex = 6664;
+            this.colCreditAmount.Name = "colCreditAmount";
+            this.colCreditAmount.OptionsColumn.AllowEdit = false;
+            this.colCreditAmount.OptionsColumn.AllowFocus = false;
+            this.colCreditAmount.Width = 70;
+            // 
+            // colAmount
+            // 
+            this.colAmount.AppearanceCell.Options.UseTextOptions = true;
+            this.colAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colAmount.AppearanceHeader.Options.UseTextOptions = true;
+            this.colAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colAmount.Caption = "Total Amount";
+            this.colAmount.FieldName = "Amount";
+            this.colAmount.ImageIndex = 4046;
+            this.colAmount.Name = "colAmount";
+            this.colAmount.OptionsColumn.AllowEdit = false;
+            this.colAmount.OptionsColumn.AllowFocus = false;
+            this.colAmount.Width = 70;
+            // 
+            // colPaymentCheck
+            // 
+            this.colPaymentCheck.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentCheck.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentCheck.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentCheck.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentCheck.Caption = "Check";
+            this.colPaymentCheck.FieldName = "PaymentCheck";
+            this.colPaymentCheck.ImageIndex = 5473;
+            this.colPaymentCheck.Name = "colPaymentCheck";
+            this.colPaymentCheck.OptionsColumn.AllowEdit = false;
+            this.colPaymentCheck.OptionsColumn.AllowFocus = false;
+            this.colPaymentCheck.Visible = true;
+            this.colPaymentCheck.Width = 70;
+            // 
+            // colPaymentDebit
+            // 
+            this.colPaymentDebit.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentDebit.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentDebit.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentDebit.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentDebit.Caption = "Debit Card";
+            this.colPaymentDebit.FieldName = "PaymentDebit";
+            this.colPaymentDebit.ImageIndex = 5474;
+            this.colPaymentDebit.Name = "colPaymentDebit";
+            this.colPaymentDebit.OptionsColumn.AllowEdit = false;
+            this.colPaymentDebit.OptionsColumn.AllowFocus = false;
+            this.colPaymentDebit.Visible = true;
+            this.colPaymentDebit.Width = 70;
+            // 
+            // colPaymentHouseAcct
+            // 
+            this.colPaymentHouseAcct.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentHouseAcct.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentHouseAcct.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentHouseAcct.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentHouseAcct.Caption = "Balance (house acct.)";
+            this.colPaymentHouseAcct.FieldName = "PaymentHouseAcct";
+            this.colPaymentHouseAcct.ImageIndex = 6064;
+            this.colPaymentHouseAcct.Name = "colPaymentHouseAcct";
+            this.colPaymentHouseAcct.OptionsColumn.AllowEdit = false;
+            this.colPaymentHouseAcct.OptionsColumn.AllowFocus = false;
+            // 
+            // colPaymentStoreCredit
+            // 
+            this.colPaymentStoreCredit.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentStoreCredit.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentStoreCredit.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentStoreCredit.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentStoreCredit.Caption = "Store Credit";
+            this.colPaymentStoreCredit.FieldName = "PaymentStoreCredit";
+            this.colPaymentStoreCredit.ImageIndex = 5475;
+            this.colPaymentStoreCredit.Name = "colPaymentStoreCredit";
+            this.colPaymentStoreCredit.OptionsColumn.AllowEdit = false;
+            this.colPaymentStoreCredit.OptionsColumn.AllowFocus = false;
+            this.colPaymentStoreCredit.Visible = true;
+            this.colPaymentStoreCredit.Width = 70;
+            // 
+            // colPaymentPoint
+            // 
+            this.colPaymentPoint.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentPoint.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentPoint.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentPoint.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentPoint.Caption = "Points";
+            this.colPaymentPoint.FieldName = "PaymentPoint";
+            this.colPaymentPoint.ImageIndex = 5476;
+            this.colPaymentPoint.Name = "colPaymentPoint";
+            this.colPaymentPoint.OptionsColumn.AllowEdit = false;
+            this.colPaymentPoint.OptionsColumn.AllowFocus = false;
+            this.colPaymentPoint.Visible = true;
+            this.colPaymentPoint.Width = 70;
+            // 
+            // colPaymentGift
+            // 
+            this.colPaymentGift.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentGift.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentGift.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentGift.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentGift.Caption = "Voucher";
+            this.colPaymentGift.FieldName = "PaymentGift";
+            this.colPaymentGift.ImageIndex = 5477;
+            this.colPaymentGift.Name = "colPaymentGift";
+            this.colPaymentGift.OptionsColumn.AllowEdit = false;
+            this.colPaymentGift.OptionsColumn.AllowFocus = false;
+            this.colPaymentGift.Visible = true;
+            this.colPaymentGift.Width = 70;
+            // 
+            // colPaymentEBT
+            // 
+            this.colPaymentEBT.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentEBT.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentEBT.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentEBT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentEBT.Caption = "EBT";
+            this.colPaymentEBT.FieldName = "PaymentEBT";
+            this.colPaymentEBT.ImageIndex = 5478;
+            this.colPaymentEBT.Name = "colPaymentEBT";
+            this.colPaymentEBT.OptionsColumn.AllowEdit = false;
+            this.colPaymentEBT.OptionsColumn.AllowFocus = false;
+            this.colPaymentEBT.Visible = true;
+            this.colPaymentEBT.Width = 70;
+            // 
+            // colPaymentBank
+            // 
+            this.colPaymentBank.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentBank.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentBank.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentBank.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentBank.Caption = "Money Transfer";
+            this.colPaymentBank.FieldName = "PaymentBank";
+            this.colPaymentBank.ImageIndex = 5479;
+            this.colPaymentBank.Name = "colPaymentBank";
+            this.colPaymentBank.OptionsColumn.AllowEdit = false;
+            this.colPaymentBank.OptionsColumn.AllowFocus = false;
+            this.colPaymentBank.Visible = true;
+            this.colPaymentBank.Width = 70;
+            // 
+            // colPaymentOfflineCredit
+            // 
+            this.colPaymentOfflineCredit.AppearanceCell.Options.UseTextOptions = true;
+            this.colPaymentOfflineCredit.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colPaymentOfflineCredit.AppearanceHeader.Options.UseTextOptions = true;
+            this.colPaymentOfflineCredit.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colPaymentOfflineCredit.Caption = "Offline C.C";
+            this.colPaymentOfflineCredit.FieldName = "PaymentOfflineCredit";
+            this.colPaymentOfflineCredit.ImageIndex = 6506;
+            this.colPaymentOfflineCredit.Name = "colPaymentOfflineCredit";
+            this.colPaymentOfflineCredit.OptionsColumn.AllowEdit = false;
+            this.colPaymentOfflineCredit.OptionsColumn.AllowFocus = false;
+            this.colPaymentOfflineCredit.Visible = true;
+            // 
+            // uGroupBox1
+            // 
+            this.uGroupBox1.CaptionLocation = DevExpress.Utils.Locations.Left;
+            this.uGroupBox1.Controls.Add(this.uLayoutTable3);
+            this.uGroupBox1.CurrentColor = System.Drawing.Color.Empty;
+            this.uGroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uGroupBox1.IsInitiate = true;
+            this.uGroupBox1.LanguageCode = null;
+            this.uGroupBox1.Location = new System.Drawing.Point(0, 36);
+            this.uGroupBox1.Margin = new System.Windows.Forms.Padding(0);
+            this.uGroupBox1.Name = "uGroupBox1";
+            this.uGroupBox1.NoUseUserDefineChange = false;
+            this.uGroupBox1.Size = new System.Drawing.Size(1110, 30);
+            this.uGroupBox1.TabIndex = 2;
+            this.uGroupBox1.TagExtend = null;
+            this.uGroupBox1.TagInfomation1 = null;
+            this.uGroupBox1.TagInfomation2 = null;
+            this.uGroupBox1.UserDefineChangeable = false;
+            // 
+            // uLayoutTable3
+            // 
+            this.uLayoutTable3.CausesValidation = false;
+            this.uLayoutTable3.ColumnCount = 3;
+            this.uLayoutTable3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.uLayoutTable3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 300F));
+            this.uLayoutTable3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable3.Controls.Add(this.ucDateBetween1, 0, 0);
+            this.uLayoutTable3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable3.IsDock = true;
+            this.uLayoutTable3.IsInitiate = true;
+            this.uLayoutTable3.Location = new System.Drawing.Point(21, 2);
+            this.uLayoutTable3.Name = "uLayoutTable3";
+            this.uLayoutTable3.RowCount = 1;
+            this.uLayoutTable3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable3.Size = new System.Drawing.Size(1087, 26);
+            this.uLayoutTable3.TabIndex = 0;
+            this.uLayoutTable3.TagExtend = null;
+            this.uLayoutTable3.TagInfomation1 = null;
+            this.uLayoutTable3.TagInfomation2 = null;
+            // 
+            // ucDateBetween1
+            // 
+            this.ucDateBetween1.DateBetween = Retail.Object.E_DateBetween.Today;
+            this.ucDateBetween1.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.ucDateBetween1.IsShowLabel = true;
+            this.ucDateBetween1.LabelWidth = "150";
+            this.ucDateBetween1.LanguageCODE = "3358";
+            this.ucDateBetween1.Location = new System.Drawing.Point(0, 0);
+            this.ucDateBetween1.Margin = new System.Windows.Forms.Padding(0);
+            this.ucDateBetween1.Name = "ucDateBetween1";
+            this.ucDateBetween1.Size = new System.Drawing.Size(349, 26);
+            this.ucDateBetween1.TabIndex = 0;
+            // 
+            // frmSalesTotalByDayOfTheWeek
+            // 
+            this.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Appearance.Options.UseFont = true;
+            this.ClientSize = new System.Drawing.Size(1110, 614);
+            this.Controls.Add(this.lytBase);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.LookAndFeel.SkinName = "Office 2007 Blue";
+            this.Name = "frmSalesTotalByDayOfTheWeek";
+            this.Opacity = 1D;
+            this.Controls.SetChildIndex(this.lytBase, 0);
+            this.Controls.SetChildIndex(this.btnKeyboard, 0);
+            this.lytBase.ResumeLayout(false);
+            this.ucCommandBarExt1.ResumeLayout(false);
+            this.uLayoutTable2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).EndInit();
+            this.uGroupBox1.ResumeLayout(false);
+            this.uLayoutTable3.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Retail.Component.Base.ULayoutTable lytBase;
+        private Retail.Component.Extend.ucCommandBarExt ucCommandBarExt1;
+        private Retail.Component.Base.ULayoutTable uLayoutTable1;
+        private Retail.Component.Base.ULayoutTable uLayoutTable2;
+        private Retail.Component.Base.UGroupBox uGroupBox1;
+        private Retail.Component.Base.ULayoutTable uLayoutTable3;
+        private Retail.Component.Extend.ucDateBetween ucDateBetween1;
+        private Retail.Component.Base.UGridControl gridList;
+        public Retail.Component.Base.UGridView gvList;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCnt;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTotalSales;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colNetSales;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTotal;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTenderAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colStoreCreditPayment;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentCash;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentCard;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentETC;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDiscountAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colVoucherAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colShipAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colCreditAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colAmount;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTax;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentCheck;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentDebit;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentStoreCredit;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentPoint;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentGift;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentEBT;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentBank;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colTotalAmt;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colNetSalesShare;
+        private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemProgressBar repositoryItemProgressBar1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colWeeks;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDays;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentHouseAcct;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colPaymentOfflineCredit;
+    }
+}

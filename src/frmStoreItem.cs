@@ -1,0 +1,1252 @@
+using System;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Resources;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Object;
+using Retail.Util;
+using DevExpress.XtraEditors.Repository;
+
+namespace Retail.Main.BackOffice
+{
+    public class frmStoreItem : UForm
+    {
+        private BindingList<StoreItem> m_StoreItemList = null;
+
+        public frmStoreItem()
+        {
+            try
+            {
+                InitializeComponent();
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        #region Create Events                               
+        private void Create_Events()
+        {
+            #region 명령버튼 이벤트
+            ucCmdBar.onRefreshEvent += new EventHandler(ucCmdBar_onRefreshEvent);
+            ucCmdBar.onSaveEvent += new EventHandler(ucCmdBar_onSaveEvent);
+
+            ucItemCategorySearch1.OnCategoryChanged += new EventHandler(ucItemCategorySearch1_OnCategoryChanged);
+            #endregion
+
+            #region 그리드 이벤트
+            gvStoreItemList.ValidatingEditor += new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler(gvStoreItemPrice_ValidatingEditor);
+            gvStoreItemList.KeyDown += new KeyEventHandler(gvStoreItemPrice_KeyDown);
+            gvStoreItemList.DoubleClick += new EventHandler(gvStoreItemPrice_DoubleClick);
+            gvStoreItemList.OnRestoreClick += new EventHandler(gvStoreItemPrice_OnRestoreClick);
+            gvStoreItemList.OnDeleteClick += new EventHandler(gvStoreItemPrice_OnDeleteClick);
+            #endregion
+        }
+        #endregion
+
+        #region Control Init (컨트롤 초기화)
+        /// <summary>
+        /// Events are wired before the initial data load. Grid and search handlers can then fire as
+        /// soon as the data is in place.
+        /// </summary>
+        private void Control_Init()
+        {
+            try
+            {
+                Create_Events();
+                SetNumericUpDown();
+
+                //필수 데이터 불러오기
+                GetInitData();
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        private void SetNumericUpDown()
+        {
+            try
+            {
+                // Purchase and sale prices share a single money editor instance, so a change to
+                // this editor affects both columns.
+                colOutPrice.ColumnEdit = gvStoreItemList.CreateNumericPoint(E_NumericPoint.Money, false, false);
+                colInPrice.ColumnEdit = colOutPrice.ColumnEdit;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        #endregion
+
+        #region GetData (초기이벤트시조회)
+        /// <summary>
+        /// Loads the tax brackets used by the combo editor that both rate-bracket columns share.
+        /// Entries are sorted by code, and only entries whose HIDE is "0" are offered.
+        /// </summary>
+        private void GetInitData()
+        {
+            try
+            {
+                List<CommandParameter> commandProcList = new List<CommandParameter>();
+
+                DLTaxSalesH dlTaxSalesH = new DLTaxSalesH();
+                CommandParameter commandTaxSales = dlTaxSalesH.Param_Select();
+                commandProcList.Add(commandTaxSales);
+                new CDataLayerBase().GetDataSetProc(ref commandProcList);
+                // The result set is looked up by procedure name, which must match the name passed
+                // to FillData on the next line.
+                commandTaxSales = commandProcList.Find(p => p.CommandText == "sp_PB_TaxSalesH_GetAll");
+                List<TaxSalesH> taxSalesHList = (List<TaxSalesH>)dlTaxSalesH.FillData("sp_PB_TaxSalesH_GetAll", commandTaxSales.DataSet);
+                taxSalesHList.Sort((p1, p2) => p1.TaxSalesH_CODE.CompareTo(p2.TaxSalesH_CODE));
+
+                // The list is cleared first, so repeated loads do not duplicate entries.
+                repositoryItemImageComboBox1.Items.Clear();
+                foreach (TaxSalesH taxSalesH in taxSalesHList)
+                {
+                    if (taxSalesH.HIDE.Equals("0"))
+                    {
+                        repositoryItemImageComboBox1.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(taxSalesH.TaxSalesHName, taxSalesH.TaxSalesH_CODE));
+                    }
+                }
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        private void RefrashData()
+        {
+            try
+            {
+                gridStoreItemList.DataClear();
+                // The list is cleared before the store check, so when no store is chosen the
+                // exception leaves m_StoreItemList null and a later Save returns without doing
+                // anything.
+                m_StoreItemList = null;
+
+                // An empty store code stops the query with a localized message instead of loading
+                // rows for no store.
+                if (this.ucCmdBar.StoreCode == "" || this.ucCmdBar.StoreCode.Equals(null))
+                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6435"));
+
+                List<CommandParameter> commandProcList = new List<CommandParameter>();
+
+                DLStoreItem dlStoreItem = new DLStoreItem();
+                CommandParameter commandStoreItem = dlStoreItem.sp_StoreItem_Get(ucCmdBar.StoreCode, this.ucItemCategorySearch1.ItemText, this.ucItemCategorySearch1.ItemGroup, ucItemCategorySearch1.LargeCategoryCode, ucItemCategorySearch1.MiddleCategoryCode, ucItemCategorySearch1.SmallCategoryCode, ucItemCategorySearch1.CustomerCode, ucItemCategorySearch1.QuickSearchField, ucItemCategorySearch1.QuickSearchText);
+                commandProcList.Add(commandStoreItem);
+
+                new CDataLayerBase().GetDataSetProc(ref commandProcList);
+                // The result set is found by procedure name, so this string has to match the
+                // command text that sp_StoreItem_Get builds.
+                commandStoreItem = commandProcList.Find(p => p.CommandText == "sp_PB_StoreItem_Get");
+                List<StoreItem> storeItemList = (List<StoreItem>)dlStoreItem.FillData(commandStoreItem);
+
+                m_StoreItemList = new BindingList<StoreItem>(storeItemList);
+                gridStoreItemList.DataBinding(m_StoreItemList);
+                gvStoreItemList.SetFocusedRow = 0;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        private void SaveData()
+        {
+            try
+            {
+                // Save works on a copy of the bound rows; SetSaveParam runs only after every
+                // command has executed, and the copy is then rebound so the grid shows the
+                // post-save state of each row.
+                List<StoreItem> storeItemList = new List<StoreItem>(m_StoreItemList);
+                DLStoreItem dlStoreItem = new DLStoreItem();
+                List<CommandParameter> commandProcList = dlStoreItem.GetSaveParam(storeItemList);
+
+                new CDataLayerBase().GetDataSetProc(ref commandProcList);
+                dlStoreItem.SetSaveParam(storeItemList);
+
+                m_StoreItemList = new BindingList<StoreItem>(storeItemList);
+                gridStoreItemList.DataBinding(m_StoreItemList);
+                gvStoreItemList.SetFocusedRow = 0;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        /// <summary>
+        /// Hides the focused row after the user confirms. Rows already hidden (HIDE not "0") are
+        /// skipped.
+        /// </summary>
+        private void StoreItem_Delete()
+        {
+            try
+            {
+                if (gvStoreItemList.FocusedRowHandle < 0)
+                    return;
+
+                StoreItem storeItem = (StoreItem)gvStoreItemList.GetFocusedRow();
+                if (storeItem == null)
+                    return;
+
+                if (!storeItem.HIDE.Equals("0"))
+                    return;
+
+                if (!UMessageBox.DeleteMessage())
+                    return;
+
+                // Rows still in the Insert state are removed from the grid. Any other row stays in
+                // the grid and is flagged hidden.
+                if (storeItem.RowState == E_RowState.Insert)
+                    gvStoreItemList.DeleteRow(gvStoreItemList.FocusedRowHandle);
+                else
+                    gvStoreItemList.SetHideValue(storeItem, true);
+
+                // The hidden row is marked Insert, with the current store code, so that it goes to
+                // the save call.
+                storeItem.HIDE = "1";
+                storeItem.Store_CODE = ConvertUtil.Instance.ToString(ucCmdBar.StoreCode);
+                storeItem.RowState = E_RowState.None;
+                storeItem.RowState = E_RowState.Insert;
+
+                gvStoreItemList.ReLoadData();
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        #endregion
+
+        public void ChangeItemTaxSetting(StoreItem storeItem, int index, string taxCode)
+        {
+            try
+            {
+                // A null row or a blank tax code leaves the row untouched and its state unchanged.
+                // An index other than 0 or 1 still marks the row Update without changing a
+                // bracket.
+                if (storeItem != null && !string.IsNullOrWhiteSpace(taxCode))
+                {
+                    switch (index)
+                    {
+                        // Index 0 sets the purchase bracket and index 1 sets the sale bracket.
+                        case 0:
+                            storeItem.InRateBracket = taxCode;
+                            break;
+                        case 1:
+                            storeItem.OutRateBracket = taxCode;
+                            break;
+                    }
+                    // Resetting to None first means the next assignment is always a change from
+                    // None, even when the row is already marked Update.
+                    storeItem.RowState = E_RowState.None;
+                    storeItem.RowState = E_RowState.Update;
+                }
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Applies one value to every loaded row, hidden rows included, for the column named by
+        /// fieldname. Prices and minimum stock take changingvalue, while tax brackets and
+        /// MinimumStockRoal read the grid's editing value directly.
+        /// </summary>
+        private void ChangeItemSetting(string fieldname, string changingvalue)
+        {
+            try
+            {
+                foreach (StoreItem storeItem in m_StoreItemList)
+                {
+                    if (fieldname == "InPrice")
+                    {
+                        storeItem.InPrice = changingvalue;
+                    }
+                    else if (fieldname == "OutPrice")
+                    {
+                        storeItem.OutPrice = changingvalue;
+                    }
+                    else if (fieldname == "InRateBracket")
+                    {
+                        ChangeItemTaxSetting(storeItem, 0, gvStoreItemList.EditingValue?.ToString());
+                    }
+                    else if (fieldname == "OutRateBracket")
+                    {
+                        ChangeItemTaxSetting(storeItem, 1, gvStoreItemList.EditingValue?.ToString());
+                    }
+                    else if (fieldname == "MinimumStock")
+                    {
+                        storeItem.MinimumStock = ConvertUtil.Instance.ToDecimal(changingvalue);
+                    }
+                    else if (fieldname == "MinimumStockRoal")
+                    {
+                        storeItem.MinimumStockRoal = gvStoreItemList.EditingValue?.ToString();
+                    }
+                    else
+                        break;
+
+                    // Each touched row is marked Update and stamped with the store currently
+                    // selected in the command bar.
+                    storeItem.RowState = E_RowState.None;
+                    storeItem.RowState = E_RowState.Update;
+                    storeItem.Store_CODE = ConvertUtil.Instance.ToString(ucCmdBar.StoreCode);
+                }
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        #region Event
+        #region Base Event
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            try
+            {
+                base.OnKeyDown(e);
+
+                // F4 copies the value being edited in the focused column to all rows. When no
+                // editor value exists, nothing is applied.
+                if (e.KeyCode != Keys.F4)
+                    return;
+
+                if (gvStoreItemList.EditingValue == null)
+                    return;
+
+                ChangeItemSetting(gvStoreItemList.FocusedColumn.FieldName, ConvertUtil.Instance.ToString(gvStoreItemList.EditingValue));
+                // The rows are changed in place, so the view is refreshed to show the new values.
+                gvStoreItemList.RefreshData();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        protected override void OnLoad(EventArgs e)
+        {
+            try
+            {
+                base.OnLoad(e);
+                // The designer skips initialization because it has no data connection.
+                if (DesignMode)
+                    return;
+
+                //컨트롤 초기화
+                Control_Init();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        #endregion
+
+        #region 버튼 이벤트
+        void ucCmdBar_onRefreshEvent(object sender, EventArgs e)
+        {
+            try
+            {
+                RefrashData();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        private void ucCmdBar_onSaveEvent(object sender, EventArgs e)
+        {
+            try
+            {
+
+                // Save does nothing until a successful refresh has loaded a list.
+                if (m_StoreItemList == null)
+                    return;
+
+                SaveData();
+                UMessageBox.SaveOKMessage();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        #endregion
+
+        #region Data Event
+        private void ucItemCategorySearch1_OnCategoryChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                RefrashData();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        #endregion
+
+        #region 그리드 이벤트
+        /// <summary>
+        /// Any non-null edit on the focused row stamps the current store code and marks the row
+        /// Insert.
+        /// </summary>
+        private void gvStoreItemPrice_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
+        {
+            try
+            {
+                UGridView gv = sender as UGridView;
+                if (gv == null)
+                    return;
+                if (gv.GetFocusedRow() == null)
+                    return;
+                if (e.Value == null)
+                    return;
+
+                StoreItem storeItem = (StoreItem)gvStoreItemList.GetFocusedRow();
+                if (storeItem == null)
+                    return;
+
+                storeItem.Store_CODE = ConvertUtil.Instance.ToString(ucCmdBar.StoreCode);
+                // Resetting to None first means the Insert assignment is always a change.
+                storeItem.RowState = E_RowState.None;
+                storeItem.RowState = E_RowState.Insert;
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        private void gvStoreItemPrice_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                UGridView gv = sender as UGridView;
+                if (gv == null)
+                    return;
+                if (gv.FocusedRowHandle < 0)
+                    return;
+
+                // Only the Delete key is handled here, and only when a data row has focus.
+                if (e.KeyCode == Keys.Delete)
+                    StoreItem_Delete();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        private void gvStoreItemPrice_DoubleClick(object sender, EventArgs e)
+        {
+            try
+            {
+                // Opens the change history for the focused row's store and item as a modal dialog,
+                // which is disposed when it closes.
+                if ((sender as UGridView) == null)
+                    return;
+
+                StoreItem storeItem = (StoreItem)gvStoreItemList.GetFocusedRow();
+                if (storeItem == null)
+                    return;
+
+                using (frmStoreItemLog frm = new frmStoreItemLog(storeItem.Store_CODE, storeItem.Item_CODE, storeItem.ItemName))
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        private void gvStoreItemPrice_OnRestoreClick(object sender, EventArgs e)
+        {
+            try
+            {
+                gvStoreItemList.RestoreHIDE();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        private void gvStoreItemPrice_OnDeleteClick(object sender, EventArgs e)
+        {
+            try
+            {
+                StoreItem_Delete();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+        #endregion
+        #endregion
+
+        #region Designer
+        private System.ComponentModel.IContainer components = null;
+        private Retail.Component.Extend.ucCommandBarExt ucCmdBar;
+        private Retail.Component.Base.ULayoutTable uLayoutTable2;
+        private Retail.Component.Base.UGridControl gridStoreItemList;
+        private Retail.Component.Base.UGridView gvStoreItemList;
+        private Retail.Component.Base.UGroupBox uGroupBox1;
+        private Retail.Component.Base.ULayoutTable uLayoutTable3;
+        private Retail.Component.Base.ULayoutTable uLayoutTable1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colItemCODE;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colOutPrice;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colOutRateBracket;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colInPrice;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colInRateBracket;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colReg_Employee;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colReg_Date;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colHIDE;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBarcode;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colStandard;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colUnitName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colItemName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colStoreName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colEmployeeName;
+        private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colLargeCategoryName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colItemTypeName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDESC1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDESC2;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDESC3;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colManufactureName;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colManufacture;
+        private Retail.Component.Extend.ucItemCategorySearch ucItemCategorySearch1;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn MinimumStock;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn MinimumStockRoal;
+        private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox2;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmStoreItem));
+            this.ucCmdBar = new Retail.Component.Extend.ucCommandBarExt();
+            this.uLayoutTable1 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.uLayoutTable3 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.ucItemCategorySearch1 = new Retail.Component.Extend.ucItemCategorySearch();
+            this.uGroupBox1 = new Retail.Component.Base.UGroupBox(this.components);
+            this.gvStoreItemList = new Retail.Component.Base.UGridView(this.components);
+            this.gridBand1 = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.colItemCODE = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colLargeCategoryName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItemTypeName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colBarcode = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colItemName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colStandard = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colUnitName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colManufactureName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colOutPrice = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colInPrice = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colOutRateBracket = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryItemImageComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
+            this.colInRateBracket = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.MinimumStock = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.MinimumStockRoal = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryItemImageComboBox2 = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
+            this.colReg_Employee = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colReg_Date = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colHIDE = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colStoreName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colEmployeeName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDESC1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDESC2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colDESC3 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colManufacture = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gridStoreItemList = new Retail.Component.Base.UGridControl(this.components);
+            this.uLayoutTable2 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.ucCmdBar.SuspendLayout();
+            this.uLayoutTable3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).BeginInit();
+            this.uGroupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gvStoreItemList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridStoreItemList)).BeginInit();
+            this.uLayoutTable2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnKeyboard
+            // 
+            this.btnKeyboard.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("btnKeyboard.Appearance.Image")));
+            // 
+            // ucCmdBar
+            // 
+            this.ucCmdBar.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucCmdBar.Appearance.Options.UseFont = true;
+            this.ucCmdBar.BarBorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.ucCmdBar.ButtonBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.None;
+            this.uLayoutTable2.SetColumnSpan(this.ucCmdBar, 2);
+            this.ucCmdBar.Controls.Add(this.uLayoutTable1);
+            this.ucCmdBar.DeleteButtonLanguageCode = "2154";
+            this.ucCmdBar.DeleteButtonText = "삭제(&D)";
+            this.ucCmdBar.DeleteButtonVisible = false;
+            this.ucCmdBar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucCmdBar.IAccessLayer = null;
+            this.ucCmdBar.IsInitiate = true;
+            this.ucCmdBar.IsStoreHide = true;
+            this.ucCmdBar.LanguageCode = null;
+            this.ucCmdBar.Location = new System.Drawing.Point(0, 0);
+            this.ucCmdBar.Margin = new System.Windows.Forms.Padding(0);
+            this.ucCmdBar.Name = "ucCmdBar";
+            this.ucCmdBar.NewButtonLanguageCode = "2153";
+            this.ucCmdBar.NewButtonText = "신규(&N)";
+            this.ucCmdBar.NewButtonVisible = false;
+            this.ucCmdBar.PrintButtonLanguageCode = "2152";
+            this.ucCmdBar.PrintButtonText = "인쇄(&P)";
+            this.ucCmdBar.PrintButtonVisible = false;
+            this.ucCmdBar.ProgramTitle = "";
+            this.ucCmdBar.ProgramTitleLanguageCode = null;
+            this.ucCmdBar.RefreshButtonLanguageCode = "1485";
+            this.ucCmdBar.RefreshButtonText = "새로고침(&R)";
+            this.ucCmdBar.RefreshButtonVisible = true;
+            this.ucCmdBar.SaveButtonLanguageCode = "2155";
+            this.ucCmdBar.SaveButtonText = "저장(&S)";
+            this.ucCmdBar.SaveButtonVisible = true;
+            this.ucCmdBar.SearchButtonLanguageCode = "2607";
+            this.ucCmdBar.SearchButtonText = "검색(&F)";
+            this.ucCmdBar.SearchButtonVisible = false;
+            this.ucCmdBar.Size = new System.Drawing.Size(1655, 36);
+            this.ucCmdBar.StoreCode = "";
+            this.ucCmdBar.StoreName = "";
+            this.ucCmdBar.StoreObjectLabelWidth = 0F;
+            this.ucCmdBar.StoreObjectWidth = 144;
+            this.ucCmdBar.TabIndex = 3;
+            this.ucCmdBar.UserButton1Image = null;
+            this.ucCmdBar.UserButton1LanguageCode = null;
+            this.ucCmdBar.UserButton1Text = "uButton1";
+            this.ucCmdBar.UserButton1Visible = false;
+            this.ucCmdBar.UserButton2Image = null;
+            this.ucCmdBar.UserButton2LanguageCode = null;
+            this.ucCmdBar.UserButton2Text = "uButton2";
+            this.ucCmdBar.UserButton2Visible = false;
+            this.ucCmdBar.UserButton3Image = null;
+            this.ucCmdBar.UserButton3LanguageCode = null;
+            this.ucCmdBar.UserButton3Text = "uButton1";
+            this.ucCmdBar.UserButton3Visible = false;
+            this.ucCmdBar.UserButton4Image = null;
+            this.ucCmdBar.UserButton4LanguageCode = null;
+            this.ucCmdBar.UserButton4Text = "uButton2";
+            this.ucCmdBar.UserButton4Visible = false;
+            // 
+            // uLayoutTable1
+            // 
+            this.uLayoutTable1.CausesValidation = false;
+            this.uLayoutTable1.ColumnCount = 4;
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 214F));
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 99F));
+            this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable1.IsDock = true;
+            this.uLayoutTable1.IsInitiate = true;
+            this.uLayoutTable1.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTable1.Margin = new System.Windows.Forms.Padding(0);
+            this.uLayoutTable1.Name = "uLayoutTable1";
+            this.uLayoutTable1.RowCount = 1;
+            this.uLayoutTable1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
+            this.uLayoutTable1.Size = new System.Drawing.Size(1655, 36);
+            this.uLayoutTable1.TabIndex = 5;
+            this.uLayoutTable1.TagExtend = null;
+            this.uLayoutTable1.TagInfomation1 = null;
+            this.uLayoutTable1.TagInfomation2 = null;
+            // 
+            // uLayoutTable3
+            // 
+            this.uLayoutTable3.CausesValidation = false;
+            this.uLayoutTable3.ColumnCount = 2;
+            this.uLayoutTable3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.uLayoutTable3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable3.Controls.Add(this.ucItemCategorySearch1, 0, 0);
+            this.uLayoutTable3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable3.IsDock = false;
+            this.uLayoutTable3.IsInitiate = true;
+            this.uLayoutTable3.Location = new System.Drawing.Point(21, 2);
+            this.uLayoutTable3.Name = "uLayoutTable3";
+            this.uLayoutTable3.RowCount = 1;
+            this.uLayoutTable3.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.uLayoutTable3.Size = new System.Drawing.Size(1632, 32);
+            this.uLayoutTable3.TabIndex = 6;
+            this.uLayoutTable3.TagExtend = null;
+            this.uLayoutTable3.TagInfomation1 = null;
+            this.uLayoutTable3.TagInfomation2 = null;
+            // 
+            // ucItemCategorySearch1
+            // 
+            this.ucItemCategorySearch1.Appearance.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.ucItemCategorySearch1.Appearance.Options.UseFont = true;
+            this.ucItemCategorySearch1.Caption = "";
+            this.ucItemCategorySearch1.CategoryText = "";
+            this.ucItemCategorySearch1.CustomerCode = "";
+            this.ucItemCategorySearch1.CustomerName = "";
+            this.ucItemCategorySearch1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucItemCategorySearch1.IAccessLayer = null;
+            this.ucItemCategorySearch1.IsInitiate = true;
+            this.ucItemCategorySearch1.IsUseAll = true;
+            this.ucItemCategorySearch1.IsUseBarCode = false;
+            this.ucItemCategorySearch1.IsUseExcept = false;
+            this.ucItemCategorySearch1.IsUseGroupSearch = true;
+            this.ucItemCategorySearch1.IsUseQuickSearch = true;
+            this.ucItemCategorySearch1.IsUseVendorSearch = true;
+            this.ucItemCategorySearch1.ItemGroup = "";
+            this.ucItemCategorySearch1.ItemGroupName = "";
+            this.ucItemCategorySearch1.ItemGroupSelectIndex = 0;
+            this.ucItemCategorySearch1.ItemText = "";
+            this.ucItemCategorySearch1.ItemType = null;
+            this.ucItemCategorySearch1.LabelWidth = "150";
+            this.ucItemCategorySearch1.LanguageCode = null;
+            this.ucItemCategorySearch1.LanguageCODE = "4037";
+            this.ucItemCategorySearch1.LargeCategoryCode = "";
+            this.ucItemCategorySearch1.Location = new System.Drawing.Point(3, 0);
+            this.ucItemCategorySearch1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.ucItemCategorySearch1.MiddleCategoryCode = "";
+            this.ucItemCategorySearch1.MiddleCategoryCodeVisible = true;
+            this.ucItemCategorySearch1.Name = "ucItemCategorySearch1";
+            this.ucItemCategorySearch1.pItem = null;
+            this.ucItemCategorySearch1.QuickSearchText = "";
+            this.ucItemCategorySearch1.SearchType = Retail.Object.E_ItemSearchType.StoreItem;
+            this.ucItemCategorySearch1.ShowBlank = true;
+            this.ucItemCategorySearch1.Size = new System.Drawing.Size(1200, 32);
+            this.ucItemCategorySearch1.SmallCategoryCode = "";
+            this.ucItemCategorySearch1.SmallCategoryCodeVisible = true;
+            this.ucItemCategorySearch1.StoreCode = null;
+            this.ucItemCategorySearch1.TabIndex = 0;
+            this.ucItemCategorySearch1.TagExtend = null;
+            this.ucItemCategorySearch1.TagInfomation1 = null;
+            this.ucItemCategorySearch1.TagInfomation2 = null;
+            this.ucItemCategorySearch1.TextWidth = "150";
+            this.ucItemCategorySearch1.WarehouseCode = null;
+            // 
+            // uGroupBox1
+            // 
+            this.uGroupBox1.CaptionLocation = DevExpress.Utils.Locations.Top;
+            this.uGroupBox1.Controls.Add(this.uLayoutTable3);
+            this.uGroupBox1.CurrentColor = System.Drawing.Color.Empty;
+            this.uGroupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uGroupBox1.IsInitiate = true;
+            this.uGroupBox1.LanguageCode = null;
+            this.uGroupBox1.Location = new System.Drawing.Point(0, 41);
+            this.uGroupBox1.Margin = new System.Windows.Forms.Padding(0, 3, 0, 3);
+            this.uGroupBox1.Name = "uGroupBox1";
+            this.uGroupBox1.NoUseUserDefineChange = false;
+            this.uGroupBox1.Size = new System.Drawing.Size(1655, 36);
+            this.uGroupBox1.TabIndex = 10;
+            this.uGroupBox1.TagExtend = null;
+            this.uGroupBox1.TagInfomation1 = null;
+            this.uGroupBox1.TagInfomation2 = null;
+            this.uGroupBox1.UserDefineChangeable = false;
+            // 
+            // gvStoreItemList
+            // 
+            this.gvStoreItemList.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gvStoreItemList.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gvStoreItemList.BandPanelRowHeight = 20;
+            this.gvStoreItemList.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.gridBand1});
+            this.gvStoreItemList.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.gvStoreItemList.ColumnPanelRowHeight = 30;
+            this.gvStoreItemList.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
+            this.colLargeCategoryName,
+            this.colItemTypeName,
+            this.colStoreName,
+            this.colItemCODE,
+            this.colBarcode,
+            this.colItemName,
+            this.colStandard,
+            this.colUnitName,
+            this.colOutPrice,
+            this.colInPrice,
+            this.colOutRateBracket,
+            this.colInRateBracket,
+            this.colEmployeeName,
+            this.colReg_Employee,
+            this.colReg_Date,
+            this.colDESC1,
+            this.colDESC2,
+            this.colDESC3,
+            this.colManufacture,
+            this.colManufactureName,
+            this.colHIDE,
+            this.MinimumStock,
+            this.MinimumStockRoal});
+            this.gvStoreItemList.CurrentColor = System.Drawing.Color.Empty;
+            this.gvStoreItemList.CustomizationFormBounds = new System.Drawing.Rectangle(1063, 422, 208, 238);
+            this.gvStoreItemList.FooterPanelHeight = 25;
+            this.gvStoreItemList.GridControl = this.gridStoreItemList;
+            this.gvStoreItemList.GridViewName = "gvStoreItemList";
+            this.gvStoreItemList.GroupRowHeight = 25;
+            this.gvStoreItemList.IsAddColumn = true;
+            this.gvStoreItemList.IsBandPreview = false;
+            this.gvStoreItemList.IsBandShow = false;
+            this.gvStoreItemList.IsColumnAutoWidth = true;
+            this.gvStoreItemList.IsGroupDelete = false;
+            this.gvStoreItemList.IsImportExport = true;
+            this.gvStoreItemList.IsNoUseAutoFilterMenu = false;
+            this.gvStoreItemList.IsRefreshRowStop = false;
+            this.gvStoreItemList.IsRestoreHide = true;
+            this.gvStoreItemList.IsShowIndicator = false;
+            this.gvStoreItemList.IsShowIndicatorNumber = Retail.Component.Base.UGridView.E_Increment.None;
+            this.gvStoreItemList.IsUseExcelExportMenu = true;
+            this.gvStoreItemList.IsUsePreview = true;
+            this.gvStoreItemList.IsUserDefineCustomFilter = false;
+            this.gvStoreItemList.IsUseSearchMenu = true;
+            this.gvStoreItemList.IsUseSpinButton = false;
+            this.gvStoreItemList.LanguageCode = null;
+            this.gvStoreItemList.Name = "gvStoreItemList";
+            this.gvStoreItemList.NoUseUserDefineChange = false;
+            this.gvStoreItemList.OptionsLayout.StoreAllOptions = true;
+            this.gvStoreItemList.OptionsMenu.ShowGroupSummaryEditorItem = true;
+            this.gvStoreItemList.OptionsNavigation.EnterMoveNextColumn = true;
+            this.gvStoreItemList.OptionsNavigation.UseTabKey = false;
+            this.gvStoreItemList.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.gvStoreItemList.OptionsView.EnableAppearanceOddRow = true;
+            this.gvStoreItemList.OptionsView.ShowBands = false;
+            this.gvStoreItemList.OptionsView.ShowDetailButtons = false;
+            this.gvStoreItemList.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
+            this.gvStoreItemList.OptionsView.ShowGroupPanel = false;
+            this.gvStoreItemList.OptionsView.ShowIndicator = false;
+            this.gvStoreItemList.PreviewFooterLeft = null;
+            this.gvStoreItemList.PreviewFooterMiddle = null;
+            this.gvStoreItemList.PreviewFooterRight = null;
+            this.gvStoreItemList.PreviewHeaderLeft = null;
+            this.gvStoreItemList.PreviewHeaderMiddle = null;
+            this.gvStoreItemList.PreviewHeaderRight = null;
+            this.gvStoreItemList.RowHeight = 25;
+            this.gvStoreItemList.SelectObject = null;
+            this.gvStoreItemList.TagExtend = null;
+            this.gvStoreItemList.TagInfomation1 = null;
+            this.gvStoreItemList.TagInfomation2 = null;
+            this.gvStoreItemList.UserDefineChangeable = false;
+            // 
+            // gridBand1
+            // 
+            this.gridBand1.Caption = "gridBand1";
+            this.gridBand1.Columns.Add(this.colItemCODE);
+            this.gridBand1.Columns.Add(this.colLargeCategoryName);
+            this.gridBand1.Columns.Add(this.colItemTypeName);
+            this.gridBand1.Columns.Add(this.colBarcode);
+            this.gridBand1.Columns.Add(this.colItemName);
+            this.gridBand1.Columns.Add(this.colStandard);
+            this.gridBand1.Columns.Add(this.colUnitName);
+            this.gridBand1.Columns.Add(this.colManufactureName);
+            this.gridBand1.Columns.Add(this.colOutPrice);
+            this.gridBand1.Columns.Add(this.colInPrice);
+            this.gridBand1.Columns.Add(this.colOutRateBracket);
+            this.gridBand1.Columns.Add(this.colInRateBracket);
+            this.gridBand1.Columns.Add(this.MinimumStock);
+            this.gridBand1.Columns.Add(this.MinimumStockRoal);
+            this.gridBand1.Columns.Add(this.colReg_Employee);
+            this.gridBand1.Columns.Add(this.colReg_Date);
+            this.gridBand1.Columns.Add(this.colHIDE);
+            this.gridBand1.MinWidth = 20;
+            this.gridBand1.Name = "gridBand1";
+            this.gridBand1.VisibleIndex = 0;
+            this.gridBand1.Width = 900;
+            // 
+            // colItemCODE
+            // 
+            this.colItemCODE.AppearanceCell.Options.UseTextOptions = true;
+            this.colItemCODE.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colItemCODE.AppearanceHeader.Options.UseTextOptions = true;
+            this.colItemCODE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colItemCODE.Caption = "아이템코드";
+            this.colItemCODE.FieldName = "Item_CODE";
+            this.colItemCODE.ImageIndex = 2642;
+            this.colItemCODE.Name = "colItemCODE";
+            this.colItemCODE.OptionsColumn.AllowEdit = false;
+            this.colItemCODE.OptionsColumn.AllowFocus = false;
+            // 
+            // colLargeCategoryName
+            // 
+            this.colLargeCategoryName.AppearanceCell.Options.UseTextOptions = true;
+            this.colLargeCategoryName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colLargeCategoryName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colLargeCategoryName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colLargeCategoryName.Caption = "대분류";
+            this.colLargeCategoryName.FieldName = "LargeCategoryName";
+            this.colLargeCategoryName.ImageIndex = 2549;
+            this.colLargeCategoryName.Name = "colLargeCategoryName";
+            this.colLargeCategoryName.OptionsColumn.AllowEdit = false;
+            this.colLargeCategoryName.OptionsColumn.AllowFocus = false;
+            this.colLargeCategoryName.Visible = true;
+            // 
+            // colItemTypeName
+            // 
+            this.colItemTypeName.AppearanceCell.Options.UseTextOptions = true;
+            this.colItemTypeName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colItemTypeName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colItemTypeName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colItemTypeName.Caption = "아이템타입";
+            this.colItemTypeName.FieldName = "ItemTypeName";
+            this.colItemTypeName.ImageIndex = 2646;
+            this.colItemTypeName.Name = "colItemTypeName";
+            this.colItemTypeName.OptionsColumn.AllowEdit = false;
+            this.colItemTypeName.OptionsColumn.AllowFocus = false;
+            // 
+            // colBarcode
+            // 
+            this.colBarcode.AppearanceCell.Options.UseTextOptions = true;
+            this.colBarcode.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colBarcode.AppearanceHeader.Options.UseTextOptions = true;
+            this.colBarcode.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colBarcode.Caption = "바코드";
+            this.colBarcode.FieldName = "Barcode";
+            this.colBarcode.ImageIndex = 2645;
+            this.colBarcode.Name = "colBarcode";
+            this.colBarcode.OptionsColumn.AllowEdit = false;
+            this.colBarcode.OptionsColumn.AllowFocus = false;
+            this.colBarcode.Visible = true;
+            // 
+            // colItemName
+            // 
+            this.colItemName.AppearanceCell.Options.UseTextOptions = true;
+            this.colItemName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colItemName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colItemName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colItemName.Caption = "아이템명";
+            this.colItemName.FieldName = "ItemName";
+            this.colItemName.ImageIndex = 2643;
+            this.colItemName.Name = "colItemName";
+            this.colItemName.OptionsColumn.AllowEdit = false;
+            this.colItemName.OptionsColumn.AllowFocus = false;
+            this.colItemName.Visible = true;
+            // 
+            // colStandard
+            // 
+            this.colStandard.AppearanceCell.Options.UseTextOptions = true;
+            this.colStandard.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colStandard.AppearanceHeader.Options.UseTextOptions = true;
+            this.colStandard.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colStandard.Caption = "규격";
+            this.colStandard.FieldName = "Standard";
+            this.colStandard.ImageIndex = 2644;
+            this.colStandard.Name = "colStandard";
+            this.colStandard.OptionsColumn.AllowEdit = false;
+            this.colStandard.OptionsColumn.AllowFocus = false;
+            this.colStandard.Visible = true;
+            // 
+            // colUnitName
+            // 
+            this.colUnitName.AppearanceCell.Options.UseTextOptions = true;
+            this.colUnitName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colUnitName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colUnitName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colUnitName.Caption = "재고단위";
+            this.colUnitName.FieldName = "UnitName";
+            this.colUnitName.ImageIndex = 2648;
+            this.colUnitName.Name = "colUnitName";
+            this.colUnitName.OptionsColumn.AllowEdit = false;
+            this.colUnitName.OptionsColumn.AllowFocus = false;
+            this.colUnitName.Visible = true;
+            // 
+            // colManufactureName
+            // 
+            this.colManufactureName.AppearanceCell.Options.UseTextOptions = true;
+            this.colManufactureName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colManufactureName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colManufactureName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colManufactureName.Caption = "매입처";
+            this.colManufactureName.FieldName = "ManufactureName";
+            this.colManufactureName.ImageIndex = 2650;
+            this.colManufactureName.Name = "colManufactureName";
+            this.colManufactureName.OptionsColumn.AllowEdit = false;
+            this.colManufactureName.OptionsColumn.AllowFocus = false;
+            this.colManufactureName.Visible = true;
+            // 
+            // colOutPrice
+            // 
+            this.colOutPrice.AppearanceCell.Options.UseTextOptions = true;
+            this.colOutPrice.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colOutPrice.AppearanceHeader.Options.UseTextOptions = true;
+            this.colOutPrice.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colOutPrice.Caption = "매출가격";
+            this.colOutPrice.FieldName = "OutPrice";
+            this.colOutPrice.ImageIndex = 2655;
+            this.colOutPrice.Name = "colOutPrice";
+            this.colOutPrice.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.colOutPrice.Visible = true;
+            // 
+            // colInPrice
+            // 
+            this.colInPrice.AppearanceCell.Options.UseTextOptions = true;
+            this.colInPrice.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.colInPrice.AppearanceHeader.Options.UseTextOptions = true;
+            this.colInPrice.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colInPrice.Caption = "매입가격";
+            this.colInPrice.FieldName = "InPrice";
+            this.colInPrice.ImageIndex = 2653;
+            this.colInPrice.Name = "colInPrice";
+            this.colInPrice.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.colInPrice.Visible = true;
+            // 
+            // colOutRateBracket
+            // 
+            this.colOutRateBracket.AppearanceCell.Options.UseTextOptions = true;
+            this.colOutRateBracket.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colOutRateBracket.AppearanceHeader.Options.UseTextOptions = true;
+            this.colOutRateBracket.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colOutRateBracket.Caption = "매출세율";
+            this.colOutRateBracket.ColumnEdit = this.repositoryItemImageComboBox1;
+            this.colOutRateBracket.FieldName = "OutRateBracket";
+            this.colOutRateBracket.ImageIndex = 2656;
+            this.colOutRateBracket.Name = "colOutRateBracket";
+            this.colOutRateBracket.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.colOutRateBracket.Visible = true;
+            // 
+            // repositoryItemImageComboBox1
+            // 
+            this.repositoryItemImageComboBox1.AutoHeight = false;
+            this.repositoryItemImageComboBox1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemImageComboBox1.Name = "repositoryItemImageComboBox1";
+            // 
+            // colInRateBracket
+            // 
+            this.colInRateBracket.AppearanceCell.Options.UseTextOptions = true;
+            this.colInRateBracket.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colInRateBracket.AppearanceHeader.Options.UseTextOptions = true;
+            this.colInRateBracket.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colInRateBracket.Caption = "매입세율";
+            this.colInRateBracket.ColumnEdit = this.repositoryItemImageComboBox1;
+            this.colInRateBracket.FieldName = "InRateBracket";
+            this.colInRateBracket.ImageIndex = 2654;
+            this.colInRateBracket.Name = "colInRateBracket";
+            this.colInRateBracket.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.colInRateBracket.Visible = true;
+            // 
+            // MinimumStock
+            // 
+            this.MinimumStock.Caption = "colMinimumStock";
+            this.MinimumStock.FieldName = "MinimumStock";
+            this.MinimumStock.ImageIndex = 7527;
+            this.MinimumStock.Name = "MinimumStock";
+            this.MinimumStock.Visible = true;
+            // 
+            // MinimumStockRoal
+            // 
+            this.MinimumStockRoal.Caption = "colMinimumStockRoal";
+            this.MinimumStockRoal.ColumnEdit = this.repositoryItemImageComboBox2;
+            this.MinimumStockRoal.FieldName = "MinimumStockRoal";
+            this.MinimumStockRoal.ImageIndex = 7528;
+            this.MinimumStockRoal.Name = "MinimumStockRoal";
+            this.MinimumStockRoal.Visible = true;
+            // 
+            // repositoryItemImageComboBox2
+            // 
+            this.repositoryItemImageComboBox2.AutoHeight = false;
+            this.repositoryItemImageComboBox2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryItemImageComboBox2.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("use", "1", 5484),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("not use", "0", 5485)});
+            this.repositoryItemImageComboBox2.Name = "repositoryItemImageComboBox2";
+            // 
+            // colReg_Employee
+            // 
+            this.colReg_Employee.AppearanceCell.Options.UseTextOptions = true;
+            this.colReg_Employee.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colReg_Employee.AppearanceHeader.Options.UseTextOptions = true;
+            this.colReg_Employee.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colReg_Employee.FieldName = "Reg_Employee";
+            this.colReg_Employee.Name = "colReg_Employee";
+            this.colReg_Employee.OptionsColumn.AllowEdit = false;
+            this.colReg_Employee.OptionsColumn.AllowFocus = false;
+            // 
+            // colReg_Date
+            // 
+            this.colReg_Date.AppearanceCell.Options.UseTextOptions = true;
+            this.colReg_Date.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colReg_Date.AppearanceHeader.Options.UseTextOptions = true;
+            this.colReg_Date.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colReg_Date.Caption = "처리일시";
+            this.colReg_Date.FieldName = "Reg_Date";
+            this.colReg_Date.Name = "colReg_Date";
+            this.colReg_Date.OptionsColumn.AllowEdit = false;
+            this.colReg_Date.OptionsColumn.AllowFocus = false;
+            // 
+            // colHIDE
+            // 
+            this.colHIDE.AppearanceCell.Options.UseTextOptions = true;
+            this.colHIDE.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colHIDE.AppearanceHeader.Options.UseTextOptions = true;
+            this.colHIDE.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colHIDE.FieldName = "HIDE";
+            this.colHIDE.Name = "colHIDE";
+            this.colHIDE.OptionsColumn.AllowEdit = false;
+            this.colHIDE.OptionsColumn.AllowFocus = false;
+            // 
+            // colStoreName
+            // 
+            this.colStoreName.AppearanceCell.Options.UseTextOptions = true;
+            this.colStoreName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colStoreName.AppearanceHeader.Options.UseTextOptions = true;
+            this.colStoreName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colStoreName.Caption = "매장명";
+            this.colStoreName.FieldName = "StoreName";
+            this.colStoreName.ImageIndex = 1854;
+            this.colStoreName.Name = "colStoreName";
+            this.colStoreName.OptionsColumn.AllowEdit = false;
+            this.colStoreName.OptionsColumn.AllowFocus = false;
+            // 
+            // colEmployeeName
+            // 
+            this.colEmployeeName.Caption = "처리자";
+            this.colEmployeeName.FieldName = "EmployeeName";
+            this.colEmployeeName.ImageIndex = 1839;
+            this.colEmployeeName.Name = "colEmployeeName";
+            this.colEmployeeName.OptionsColumn.AllowEdit = false;
+            this.colEmployeeName.OptionsColumn.AllowFocus = false;
+            // 
+            // colDESC1
+            // 
+            this.colDESC1.AppearanceCell.Options.UseTextOptions = true;
+            this.colDESC1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colDESC1.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDESC1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDESC1.Caption = "Desc1";
+            this.colDESC1.FieldName = "DESC1";
+            this.colDESC1.ImageIndex = 3213;
+            this.colDESC1.Name = "colDESC1";
+            this.colDESC1.OptionsColumn.AllowEdit = false;
+            this.colDESC1.OptionsColumn.AllowFocus = false;
+            // 
+            // colDESC2
+            // 
+            this.colDESC2.AppearanceCell.Options.UseTextOptions = true;
+            this.colDESC2.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colDESC2.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDESC2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDESC2.Caption = "Desc2";
+            this.colDESC2.FieldName = "DESC2";
+            this.colDESC2.ImageIndex = 3212;
+            this.colDESC2.Name = "colDESC2";
+            this.colDESC2.OptionsColumn.AllowEdit = false;
+            this.colDESC2.OptionsColumn.AllowFocus = false;
+            // 
+            // colDESC3
+            // 
+            this.colDESC3.AppearanceCell.Options.UseTextOptions = true;
+            this.colDESC3.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colDESC3.AppearanceHeader.Options.UseTextOptions = true;
+            this.colDESC3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colDESC3.Caption = "Desc3";
+            this.colDESC3.FieldName = "DESC3";
+            this.colDESC3.ImageIndex = 3211;
+            this.colDESC3.Name = "colDESC3";
+            this.colDESC3.OptionsColumn.AllowEdit = false;
+            this.colDESC3.OptionsColumn.AllowFocus = false;
+            // 
+            // colManufacture
+            // 
+            this.colManufacture.AppearanceCell.Options.UseTextOptions = true;
+            this.colManufacture.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.colManufacture.AppearanceHeader.Options.UseTextOptions = true;
+            this.colManufacture.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.colManufacture.Caption = "매입처코드";
+            this.colManufacture.FieldName = "Manufacture";
+            this.colManufacture.Name = "colManufacture";
+            this.colManufacture.OptionsColumn.AllowEdit = false;
+            this.colManufacture.OptionsColumn.AllowFocus = false;
+            this.colManufacture.Visible = true;
+            // 
+            // gridStoreItemList
+            // 
+            this.gridStoreItemList.AllowFocus = true;
+            this.gridStoreItemList.CurrentColor = System.Drawing.Color.Empty;
+            this.gridStoreItemList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridStoreItemList.GridBackColor = System.Drawing.SystemColors.Control;
+            this.gridStoreItemList.IsFocusSelect = Retail.Component.Base.UGridControl.E_NextFocus.NextControl;
+            this.gridStoreItemList.IsInitiate = true;
+            this.gridStoreItemList.LanguageCode = null;
+            this.gridStoreItemList.Location = new System.Drawing.Point(0, 82);
+            this.gridStoreItemList.MainView = this.gvStoreItemList;
+            this.gridStoreItemList.Margin = new System.Windows.Forms.Padding(0);
+            this.gridStoreItemList.Name = "gridStoreItemList";
+            this.gridStoreItemList.NoUseUserDefineChange = false;
+            this.gridStoreItemList.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemImageComboBox1,
+            this.repositoryItemImageComboBox2});
+            this.gridStoreItemList.Size = new System.Drawing.Size(1655, 536);
+            this.gridStoreItemList.TabIndex = 5;
+            this.gridStoreItemList.TagExtend = ((System.Collections.Generic.List<object>)(resources.GetObject("gridStoreItemList.TagExtend")));
+            this.gridStoreItemList.TagInfomation1 = null;
+            this.gridStoreItemList.TagInfomation2 = null;
+            this.gridStoreItemList.UserDefineChangeable = false;
+            this.gridStoreItemList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvStoreItemList});
+            // 
+            // uLayoutTable2
+            // 
+            this.uLayoutTable2.CausesValidation = false;
+            this.uLayoutTable2.ColumnCount = 1;
+            this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable2.Controls.Add(this.ucCmdBar, 0, 0);
+            this.uLayoutTable2.Controls.Add(this.gridStoreItemList, 0, 4);
+            this.uLayoutTable2.Controls.Add(this.uGroupBox1, 0, 2);
+            this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable2.IsDock = false;
+            this.uLayoutTable2.IsInitiate = true;
+            this.uLayoutTable2.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTable2.Name = "uLayoutTable2";
+            this.uLayoutTable2.RowCount = 5;
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 2F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 2F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.uLayoutTable2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.uLayoutTable2.Size = new System.Drawing.Size(1655, 618);
+            this.uLayoutTable2.TabIndex = 4;
+            this.uLayoutTable2.TagExtend = null;
+            this.uLayoutTable2.TagInfomation1 = null;
+            this.uLayoutTable2.TagInfomation2 = null;
+            // 
+            // frmStoreItem
+            // 
+            this.Appearance.Font = new System.Drawing.Font("Malgun Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Appearance.Options.UseFont = true;
+            this.ClientSize = new System.Drawing.Size(1655, 618);
+            this.Controls.Add(this.uLayoutTable2);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.LookAndFeel.SkinName = "Office 2007 Blue";
+            this.Name = "frmStoreItem";
+            this.Opacity = 1D;
+            this.Controls.SetChildIndex(this.uLayoutTable2, 0);
+            this.Controls.SetChildIndex(this.btnKeyboard, 0);
+            this.ucCmdBar.ResumeLayout(false);
+            this.uLayoutTable3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).EndInit();
+            this.uGroupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gvStoreItemList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridStoreItemList)).EndInit();
+            this.uLayoutTable2.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}
