@@ -1,0 +1,1 @@
+namespace Retail.Util { }
