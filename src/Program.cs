@@ -27,6 +27,9 @@ namespace Retail.Main.BackOffice
     [Serializable]
     static class Program
     {
+        public static readonly KeyStatus MasterKeyStats = KeyStatus.Demo;
+        public static readonly LicenseType RunLicenseType = LicenseType.BackOffice;
+
         [STAThread]
         static void Main(string[] args)
         {

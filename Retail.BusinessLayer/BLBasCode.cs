@@ -1,0 +1,117 @@
+using System.Collections.Generic;
+using System.Linq;
+
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Object;
+
+namespace Retail.BusinessLayer
+{
+    /// <summary>Reads and saves the base codes and keeps VarObject.g_BasInfo in step with the database.</summary>
+    public class BLBasCode
+    {
+        #region 조회
+        /// <summary>Reloads every group and code into VarObject.g_BasInfo.</summary>
+        public void GetData()
+        {
+            try
+            {
+                DLBASH dlBash = new DLBASH();
+                DLBASD dlBasd = new DLBASD();
+                CommandParameter bash = dlBash.sp_BASH_GetAll();
+                CommandParameter basd = dlBasd.sp_BASD_GetAll("%");
+                List<CommandParameter> paramList = new List<CommandParameter> { bash, basd };
+                new CDataLayerBase().GetDataSetProc(ref paramList);
+
+                VarObject.g_BasInfo.m_BASHList = (List<BASH>)dlBash.FillData(bash);
+                VarObject.g_BasInfo.m_BASDList = (List<BASD>)dlBasd.FillData(basd);
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>A new code of the group with the next free number (100, 101, ...), not yet saved.</summary>
+        public object NewItemBASD(BASH bash)
+        {
+            try
+            {
+                int next = VarObject.g_BasInfo.GetBASDList(bash.BASH_CODE)
+                    .Select(p => int.TryParse(p.BASD_CODE, out int number) ? number : 0)
+                    .DefaultIfEmpty(99).Max() + 1;
+                if (next < 100) next = 100;
+
+                return new BASD()
+                {
+                    BASH_CODE = bash.BASH_CODE,
+                    BASD_CODE = next.ToString(),
+                    BAS_CODE = bash.BASH_CODE + next.ToString(),
+                    HIDE = "0",
+                    RowState = E_RowState.Insert
+                };
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        #endregion
+
+        #region 저장
+        public void SaveData(BASH bash, BASD basd)
+        {
+            try
+            {
+                this.SaveData(new List<BASD> { basd });
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public void SaveData(BASD basd)
+        {
+            try
+            {
+                this.SaveData(new List<BASD> { basd });
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>Saves the codes that changed (RowState not None) in one transaction and puts new ones into the cache.</summary>
+        public void SaveData(List<BASD> basdList)
+        {
+            try
+            {
+                DLBASD dlBasd = new DLBASD();
+                List<BASD> changed = basdList.Where(p => p != null && p.RowState != E_RowState.None).ToList();
+                if (changed.Count == 0) return;
+
+                List<CommandParameter> paramList = changed.Select(p => dlBasd.GetSaveParam(p)).ToList();
+                dlBasd.ExecProc(ref paramList);
+
+                foreach (BASD basd in changed)
+                {
+                    if (!VarObject.g_BasInfo.m_BASDList.Contains(basd))
+                    {
+                        int index = VarObject.g_BasInfo.m_BASDList.FindIndex(p => p.BAS_CODE == basd.BAS_CODE);
+                        if (index >= 0) VarObject.g_BasInfo.m_BASDList[index] = basd;
+                        else VarObject.g_BasInfo.m_BASDList.Add(basd);
+                    }
+                    basd.CmdParam = null;
+                    basd.RowState = E_RowState.None;
+                }
+            }
+            catch
+            {
+                throw;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,448 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Retail.DataAccess;
+using Retail.DataLayer;
+using Retail.Object;
+using Retail.Util;
+
+namespace Retail.Component.Base
+{
+    /// <summary>
+    /// The base of every screen: language texts and the employee's rights on load, Initiate, saved grid layouts,
+    /// grid print settings, and the calls that the MDI parent (frmMain) answers.
+    /// </summary>
+    public class UForm : XtraForm
+    {
+        #region 필드
+        public string m_MenuID = string.Empty;
+
+        private string m_LanguageCode;
+        private IAccessLayer m_IAccessLayer;
+        private bool m_IsTaskBarVisible;
+        private Image m_FormImage;
+        private bool m_IsUseKeyboard;
+        private Point m_MoveStart;
+        private bool m_IsMoving;
+
+        protected ULabel btnKeyboard;
+        #endregion
+
+        #region 생성자
+        public UForm()
+        {
+            try
+            {
+                this.KeyPreview = true;
+
+                this.btnKeyboard = new ULabel();
+                this.btnKeyboard.Name = "btnKeyboard";
+                this.btnKeyboard.Size = new Size(24, 24);
+                this.btnKeyboard.Cursor = Cursors.Hand;
+                this.btnKeyboard.Visible = false;
+                this.btnKeyboard.Click += new EventHandler(btnKeyboard_Click);
+                this.Controls.Add(this.btnKeyboard);
+            }
+            catch { throw; }
+        }
+        #endregion
+
+        #region 속성
+        [Category("UTongProperty")]
+        public string LanguageCode
+        {
+            get { return m_LanguageCode; }
+            set { m_LanguageCode = value; }
+        }
+
+        /// <summary>
+        /// The database access of the screen; the back office connection unless a caller sets another.
+        /// </summary>
+        [Browsable(false)]
+        public IAccessLayer IAccessLayer
+        {
+            get { return m_IAccessLayer ?? VarDataLayer.AccessBackoffice; }
+            set { m_IAccessLayer = value; }
+        }
+
+        [Browsable(false)]
+        public CDataLayerBase DataLayer
+        {
+            get { return new CDataLayerBase(this.IAccessLayer); }
+        }
+
+        /// <summary>Esc closes the screen.</summary>
+        [Category("UTongProperty")]
+        public bool ESCKeyClose { get; set; }
+
+        /// <summary>Esc asks before it closes the screen.</summary>
+        public bool ESCKeyCloseMessage { get; set; }
+
+        /// <summary>The screen has been shown (OnShown ran).</summary>
+        [Browsable(false)]
+        public bool IsShown { get; private set; }
+
+        /// <summary>The screen is closing.</summary>
+        [Browsable(false)]
+        public bool IsClosing { get; private set; }
+
+        /// <summary>The screen's controls are reset (Initiate) when it loads.</summary>
+        [Category("UTongProperty")]
+        public bool IsLoadInitiate { get; set; }
+
+        /// <summary>The screen can be dragged by its client area (for screens without a title bar).</summary>
+        [Category("UTongProperty")]
+        public bool IsMoveForm { get; set; }
+
+        [Category("UTongProperty")]
+        public bool IsTaskBarVisible
+        {
+            get { return m_IsTaskBarVisible; }
+            set { m_IsTaskBarVisible = value; this.ShowInTaskbar = value; }
+        }
+
+        /// <summary>The picture a screen without a title bar shows as its background.</summary>
+        [Category("UTongProperty")]
+        public Image FormImage
+        {
+            get { return m_FormImage; }
+            set
+            {
+                m_FormImage = value;
+                if (value != null && this.BackgroundImage == null) this.BackgroundImage = value;
+            }
+        }
+
+        /// <summary>Where the screen opens.</summary>
+        [Category("UTongProperty")]
+        public SystemUtil.E_Location FormLocation { get; set; }
+
+        [Category("UTongProperty")]
+        public bool AllowMdiBar { get; set; }
+
+        /// <summary>The saved grid layouts are neither restored nor saved for this screen.</summary>
+        [Category("UTongProperty")]
+        public bool IsNotRestoreLayout { get; set; }
+
+        [Category("UTongProperty")]
+        public bool NoUseUserDefineChange { get; set; }
+
+        /// <summary>Shows the on-screen keyboard button.</summary>
+        [Category("UTongProperty")]
+        public bool IsUseKeyboard
+        {
+            get { return m_IsUseKeyboard; }
+            set { m_IsUseKeyboard = value; if (btnKeyboard != null) btnKeyboard.Visible = value; }
+        }
+
+        [Category("UTongProperty")]
+        public E_LocationSimple KeyboardLocation { get; set; }
+
+        [Category("UTongProperty")]
+        public bool UFormKeyUse { get; set; }
+
+        [Category("UTongProperty")]
+        public string StatusPanelID { get; set; }
+
+        /// <summary>Set when OnLoad is run by code (a scheduled mail) rather than by showing the screen.</summary>
+        [Browsable(false)]
+        public bool IsIntendedOnload { get; set; }
+
+        /// <summary>The mail group a scheduled-mail option screen works on.</summary>
+        [Browsable(false)]
+        public string AutoMailGroup { get; set; }
+        #endregion
+
+        #region 메뉴 실행 (MDI parent)
+
+        /// <summary>
+        /// Opens a menu's screen; the main window does it, so a screen hands the call to the window that owns it.
+        /// </summary>
+        public virtual UForm MDISubMenuExcute(string menuid, object[] objParam, bool isalwaysnew, string showmode)
+        {
+            try
+            {
+                UForm owner = this.GetOwnerUForm();
+                return owner == null ? null : owner.MDISubMenuExcute(menuid, objParam, isalwaysnew, showmode);
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// Shows a screen by its type name as a dialog; the main window does it.
+        /// </summary>
+        public virtual UForm DialogFormExcute(string assembly, object[] objParam)
+        {
+            try
+            {
+                UForm owner = this.GetOwnerUForm();
+                return owner == null ? null : owner.DialogFormExcute(assembly, objParam);
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// The menu entry of a menu id; the main window holds the menus.
+        /// </summary>
+        public virtual MenuManager GetMenuManager(string menuid)
+        {
+            try
+            {
+                UForm owner = this.GetOwnerUForm();
+                return owner == null ? null : owner.GetMenuManager(menuid);
+            }
+            catch { throw; }
+        }
+
+        private UForm GetOwnerUForm()
+        {
+            Form owner = this.MdiParent ?? this.Owner;
+            if (owner == null && this.Parent != null) owner = this.Parent.FindForm();
+            if (owner == this) owner = null;
+            return owner as UForm;
+        }
+
+        #endregion
+
+        #region Print
+
+        /// <summary>
+        /// The print setting of the screen's grid; a screen adds its own header lines over it.
+        /// </summary>
+        public virtual UGridPrintSetting GetGridPrintSetting()
+        {
+            try
+            {
+                UGridPrintSetting setting = new UGridPrintSetting();
+                setting.SetTitle(this.GetGridPrintDefaultTitle());
+                return setting;
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// The default print title: the screen's caption, centred.
+        /// </summary>
+        public UGridPrintSetting.PrintString GetGridPrintDefaultTitle()
+        {
+            try
+            {
+                string title = UControlUtil.GetText(this.LanguageCode, this.Text);
+                return new UGridPrintSetting.PrintString(title, StringAlignment.Center, StringAlignment.Center, UGridPrintSetting.TitleFont);
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// Adds a header text to a print setting, on a new line when isNewLine is set.
+        /// </summary>
+        public UGridPrintSetting SetPrintString(string printString, bool isNewLine, StringAlignment alignment, UGridPrintSetting setting)
+        {
+            try
+            {
+                if (setting == null) setting = this.GetGridPrintSetting();
+                if (isNewLine) setting.AddHeaderNewLine();
+                setting.AddHeaderMsg(printString, alignment, StringAlignment.Near);
+                return setting;
+            }
+            catch { throw; }
+        }
+
+        #endregion
+
+        #region Initiate / language
+
+        /// <summary>
+        /// Resets the controls of ctrl whose IsInitiate is set (texts emptied, numbers to 0, grids cleared).
+        /// </summary>
+        protected virtual void Initiate(Control ctrl)
+        {
+            try
+            {
+                UControlUtil.Initiate(ctrl);
+            }
+            catch { throw; }
+        }
+
+        /// <summary>
+        /// Gives a control that was added after the screen loaded its language texts.
+        /// </summary>
+        public void SetChildControl(Control ctrl)
+        {
+            try
+            {
+                UControlUtil.ApplyLanguage(ctrl);
+                if (ctrl == this) this.ApplyFormLanguage();
+            }
+            catch { throw; }
+        }
+
+        private void ApplyFormLanguage()
+        {
+            this.Text = UControlUtil.GetText(this.LanguageCode, this.Text);
+        }
+
+        /// <summary>
+        /// A screen opened from a menu the employee may only look at ("1") gets read-only editors and grids.
+        /// </summary>
+        private void ApplyRights()
+        {
+            if (string.IsNullOrEmpty(m_MenuID)) return;
+            if (VarObject.g_EmployeeInfo.GetFunctionLevel(m_MenuID) != "1") return;
+
+            foreach (BaseEdit edit in UControlUtil.FindControls<BaseEdit>(this))
+                edit.ReadOnly = true;
+            foreach (UGridControl grid in UControlUtil.FindControls<UGridControl>(this))
+                grid.SetReadOnly();
+        }
+
+        #endregion
+
+        #region Layout
+
+        private void RestoreGridLayouts()
+        {
+            if (this.IsNotRestoreLayout) return;
+            foreach (UGridControl grid in UControlUtil.FindControls<UGridControl>(this))
+                grid.RestoreLayout(this.Name);
+        }
+
+        private void SaveGridLayouts()
+        {
+            if (this.IsNotRestoreLayout) return;
+            foreach (UGridControl grid in UControlUtil.FindControls<UGridControl>(this))
+                grid.SaveLayout(this.Name);
+        }
+
+        private void SetFormLocation()
+        {
+            switch (this.FormLocation.ToString())
+            {
+                case "Center":
+                case "CenterParentForm":
+                    Form parent = this.Owner ?? this.MdiParent;
+                    if (parent != null && !this.IsMdiChild)
+                    {
+                        this.StartPosition = FormStartPosition.Manual;
+                        this.Location = new Point(parent.Left + (parent.Width - this.Width) / 2, parent.Top + (parent.Height - this.Height) / 2);
+                        break;
+                    }
+                    goto case "CenterScreen";
+                case "CenterScreen":
+                    if (this.IsMdiChild) break;
+                    Rectangle area = Screen.FromControl(this).WorkingArea;
+                    this.StartPosition = FormStartPosition.Manual;
+                    this.Location = new Point(area.Left + (area.Width - this.Width) / 2, area.Top + (area.Height - this.Height) / 2);
+                    break;
+            }
+        }
+
+        #endregion
+
+        #region Override
+
+        protected override void OnLoad(EventArgs e)
+        {
+            try
+            {
+                base.OnLoad(e);
+
+                if (this.DesignMode) return;
+
+                this.SetFormLocation();
+                this.ApplyFormLanguage();
+                UControlUtil.ApplyLanguage(this);
+                this.ApplyRights();
+                this.RestoreGridLayouts();
+
+                if (this.IsLoadInitiate) this.Initiate(this);
+
+                this.btnKeyboard.Location = new Point(this.ClientSize.Width - this.btnKeyboard.Width - 2, this.ClientSize.Height - this.btnKeyboard.Height - 2);
+                this.btnKeyboard.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            this.IsShown = true;
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            this.IsClosing = true;
+            base.OnFormClosing(e);
+            if (e.Cancel) this.IsClosing = false;
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            try
+            {
+                if (!this.DesignMode) this.SaveGridLayouts();
+            }
+            catch
+            {
+            }
+            base.OnFormClosed(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+
+            if (!e.Handled && (this.ESCKeyClose || this.ESCKeyCloseMessage) && e.KeyCode == Keys.Escape && e.Modifiers == Keys.None)
+            {
+                e.Handled = true;
+                if (this.ESCKeyCloseMessage
+                    && UMessageBox.Shows(LoginLanguage.Instance.GetValue(null, "Close this screen?"), this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
+                this.Close();
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (this.IsMoveForm && e.Button == MouseButtons.Left)
+            {
+                m_IsMoving = true;
+                m_MoveStart = e.Location;
+            }
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (m_IsMoving)
+                this.Location = new Point(this.Left + e.X - m_MoveStart.X, this.Top + e.Y - m_MoveStart.Y);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            m_IsMoving = false;
+        }
+
+        #endregion
+
+        private void btnKeyboard_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start("osk.exe");
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+    }
+}

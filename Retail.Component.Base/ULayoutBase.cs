@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraLayout;
+
+namespace Retail.Component.Base
+{
+    /// <summary>
+    /// A layout control.
+    /// </summary>
+    public class ULayoutBase : LayoutControl, IUControl
+    {
+        public ULayoutBase()
+        {
+        }
+
+        public ULayoutBase(IContainer container) : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        #region 속성
+        public bool IsInitiate { get; set; }
+        public string LanguageCode { get; set; }
+        public List<object> TagExtend { get; set; }
+        public string TagInfomation1 { get; set; }
+        public string TagInfomation2 { get; set; }
+        #endregion
+
+        /// <summary>
+        /// Resets the controls inside (IsInitiate ones).
+        /// </summary>
+        public void Initiate()
+        {
+            UContainerUtil.InitiateChildren(this);
+        }
+
+        public void ApplyLanguage()
+        {
+        }
+
+        public void InitiateValue()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel;
+
+using Retail.Component.Base;
+
+namespace Retail.Component.Extend
+{
+    /// <summary>
+    /// The price levels of a locker group; its screen only places it.
+    /// </summary>
+    [ToolboxItem(true)]
+    public class ucLockerHPriceLevel : UUserControl
+    {
+    }
+}

@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+
+namespace Retail.Object
+{
+    /// <summary>
+    /// An inventory move, adjustment or count (PB_InventoryTrans) and its lines.
+    /// </summary>
+    [Serializable]
+    public class InventoryTrans : IHideField
+    {
+        public List<InventoryTransDetail> InventoryTransDetailList { get; set; } = new List<InventoryTransDetail>();
+        public string Store_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string BillSection { get; set; } = string.Empty;
+        public string State { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string CheckInventory { get; set; } = string.Empty;
+        public string AfterStore_CODE { get; set; } = string.Empty;
+        public string CurrentStoreCode { get; set; } = string.Empty;
+        public string AfterWarehouse_CODE { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string CurrentStoreName { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string SystemInventory { get; set; } = string.Empty;
+        public string ReasonCode { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
+        public List<SerialItemTransaction> SerialItemTransactionList { get; set; } = new List<SerialItemTransaction>();
+        public string BillNumber { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string FormatHDATE { get; set; } = string.Empty;
+        public string SerialMultiSection { get; set; } = string.Empty;
+        public string WareHouseName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string AfterStoreName { get; set; } = string.Empty;
+        public string AfterWareHouseName { get; set; } = string.Empty;
+        public string ApplyQty { get; set; } = string.Empty;
+        public string BillSectionValue { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string ReasonName { get; set; } = string.Empty;
+        public string Dispose { get; set; } = string.Empty;
+        public string UnitCodeName { get; set; } = string.Empty;
+        public string InPrice { get; set; } = string.Empty;
+        public string expiryAddReceiving { get; set; } = string.Empty;
+        public string InventoryQty { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public string Cost { get; set; } = string.Empty;
+        public string ExpiryAddReceiving { get; set; } = string.Empty;
+        public string IOType { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A line of an inventory move (PB_InventoryTransDetail).
+    /// </summary>
+    [Serializable]
+    public class InventoryTransDetail
+    {
+        public string CheckInventory { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string ApplyQty { get; set; } = string.Empty;
+        public string SystemInventory { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string BillNumber { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
+        public string SerialMultiSection { get; set; } = string.Empty;
+        public List<SerialItemTransaction> SerialItemTransactionList { get; set; } = new List<SerialItemTransaction>();
+        public string HDATE { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string State { get; set; } = string.Empty;
+        public string BillSection { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string Cost { get; set; } = string.Empty;
+        public string IOType { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public bool ExpiryAddReceiving { get; set; }
+        public string AfterStore_CODE { get; set; } = string.Empty;
+        public string AfterWarehouse_CODE { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string QtyCheck { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public List<BatchExpiry> Batches { get; set; } = new List<BatchExpiry>();
+        public string CurrentStoreCode { get; set; } = string.Empty;
+        public string WarehouseName { get; set; } = string.Empty;
+        public string TotalAmount { get; set; } = string.Empty;
+        public string BatchNo { get; set; } = string.Empty;
+        public string UnitCodeName { get; set; } = string.Empty;
+        public string InPrice { get; set; } = string.Empty;
+        public string expiryAddReceiving { get; set; } = string.Empty;
+        public string InventoryQty { get; set; } = string.Empty;
+        public string CurrentStoreName { get; set; } = string.Empty;
+        public string PublicItem { get; set; } = string.Empty;
+        public string batchDetails { get; set; } = string.Empty;
+        public string FormatHDATE { get; set; } = string.Empty;
+        public string AfterStoreName { get; set; } = string.Empty;
+        public string AfterWareHouseName { get; set; } = string.Empty;
+        public string ReasonCode { get; set; } = string.Empty;
+        public string ReasonName { get; set; } = string.Empty;
+        public string WareHouseName { get; set; } = string.Empty;
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A row of the inventory ledger.
+    /// </summary>
+    [Serializable]
+    public class InventoryLedger
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string BillNumber { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string BillNO { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The optimal stock of an item.
+    /// </summary>
+    [Serializable]
+    public class InventoryOptimalLevel
+    {
+        public string InventoryMonth1 { get; set; } = string.Empty;
+        public string InventoryMonth2 { get; set; } = string.Empty;
+        public string InventoryMonth3 { get; set; } = string.Empty;
+        public string InventoryMonth4 { get; set; } = string.Empty;
+        public string InventoryMonth5 { get; set; } = string.Empty;
+        public string InventoryMonth6 { get; set; } = string.Empty;
+        public string InventoryMonth7 { get; set; } = string.Empty;
+        public string InventoryMonth8 { get; set; } = string.Empty;
+        public string InventoryMonth9 { get; set; } = string.Empty;
+        public string InventoryMonth10 { get; set; } = string.Empty;
+        public string InventoryMonth11 { get; set; } = string.Empty;
+        public string InventoryMonth12 { get; set; } = string.Empty;
+        public string ReorderQty { get; set; } = string.Empty;
+        public string InventoryMonth0 { get; set; } = string.Empty;
+        public string PublicItem { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+}

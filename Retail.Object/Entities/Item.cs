@@ -1,0 +1,342 @@
+using System;
+using System.Collections.Generic;
+
+namespace Retail.Object
+{
+    /// <summary>
+    /// An item (PB_Item) with its store values, tax brackets, category names and the lines screens add to it.
+    /// </summary>
+    [Serializable]
+    public class Item : IHideField
+    {
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public ItemCommission ItemCommission { get; set; }
+        public string ItemType { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string UnitCodeName { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string InQty { get; set; } = string.Empty;
+        public string SerialMultiSection { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string InPrice { get; set; } = string.Empty;
+        public string expiryAddReceiving { get; set; } = string.Empty;
+        public string InRateBracket { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string StoreInRateBracket { get; set; } = string.Empty;
+        public string WeightCode { get; set; } = string.Empty;
+        public string InventoryQty { get; set; } = string.Empty;
+        public string StoreOutRateBracket { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string TaxSalesHName { get; set; } = string.Empty;
+        public string ParentsItemSection { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string MinimumOutPrice { get; set; } = string.Empty;
+        public string ParentsItemCode { get; set; } = string.Empty;
+        public string ApplyQty { get; set; } = string.Empty;
+        public string Cost { get; set; } = string.Empty;
+        public string AfterStore_CODE { get; set; } = string.Empty;
+        public string AfterWarehouse_CODE { get; set; } = string.Empty;
+        public string State { get; set; } = string.Empty;
+        public string BillSection { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string ItemTypeName { get; set; } = string.Empty;
+        public string AdminStore { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string SaleInBackOfficeOnly { get; set; } = string.Empty;
+        public string WeightType { get; set; } = string.Empty;
+        public int Department { get; set; }
+        public string PublicItem { get; set; } = string.Empty;
+        public string QtyCheck { get; set; } = string.Empty;
+        public string TotalAmount { get; set; } = string.Empty;
+        public string PointRate { get; set; } = string.Empty;
+        public string PointUse { get; set; } = string.Empty;
+        public string FormatHDATE { get; set; } = string.Empty;
+        public string AfterStoreName { get; set; } = string.Empty;
+        public string AfterWareHouseName { get; set; } = string.Empty;
+        public string ReasonCode { get; set; } = string.Empty;
+        public string ReasonName { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string WareHouseName { get; set; } = string.Empty;
+        public string CheckInventory { get; set; } = string.Empty;
+        public string PrintCount { get; set; } = string.Empty;
+        public string ItemGroupName { get; set; } = string.Empty;
+        public string MiddleCategoryName { get; set; } = string.Empty;
+        public string SmallCategoryName { get; set; } = string.Empty;
+        public string StyleCode { get; set; } = string.Empty;
+        public string StyleCode2 { get; set; } = string.Empty;
+        public string StyleCode3 { get; set; } = string.Empty;
+        public string MSRP { get; set; } = string.Empty;
+        public string Madein { get; set; } = string.Empty;
+        public string PeriodCircle { get; set; } = string.Empty;
+        public string Manufacture { get; set; } = string.Empty;
+        public string ManufactureName { get; set; } = string.Empty;
+        public string StoreOutPrice { get; set; } = string.Empty;
+        public string AdminStoreName { get; set; } = string.Empty;
+        public string ParentItemName { get; set; } = string.Empty;
+        public List<SetItem> SetItemList { get; set; } = new List<SetItem>();
+        public string Tax { get; set; } = string.Empty;
+        public string SmallCategoryCode { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A component item of a set item.
+    /// </summary>
+    [Serializable]
+    public class SetItem
+    {
+        public string MemberPrice { get; set; } = string.Empty;
+        public string MemberQty { get; set; } = string.Empty;
+        public string MemberItemObject { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The commission an item pays: a rate or a fixed amount.
+    /// </summary>
+    [Serializable]
+    public class ItemCommission
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// An item's values in one store (PB_StoreItem).
+    /// </summary>
+    [Serializable]
+    public class StoreItem : IHideField
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Code { get; set; } = string.Empty;
+        public string InRateBracket { get; set; } = string.Empty;
+        public string OutRateBracket { get; set; } = string.Empty;
+        public string InPrice { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string MinimumStock { get; set; } = string.Empty;
+        public string MinimumStockRoal { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// Where an item is displayed in a store.
+    /// </summary>
+    [Serializable]
+    public class ItemLocation : IHideField
+    {
+        public string Item_CODE { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string DisplayLocationCode { get; set; } = string.Empty;
+        public string ProcessType { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string WareHouseName { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string ItemTypeName { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// An item whose category is moved to another one.
+    /// </summary>
+    [Serializable]
+    public class ItemCategoryMove
+    {
+        public string Item_CODE { get; set; } = string.Empty;
+        public string LargeCategory { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string MiddleCategory { get; set; } = string.Empty;
+        public string MiddleCategoryName { get; set; } = string.Empty;
+        public string SmallCategory { get; set; } = string.Empty;
+        public string SmallCategoryName { get; set; } = string.Empty;
+        public string ItemGroup { get; set; } = string.Empty;
+        public string ItemGroupName { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A special price of an item for one customer.
+    /// </summary>
+    [Serializable]
+    public class CustomerPrice
+    {
+        public string MinInQty { get; set; } = string.Empty;
+        public string Price { get; set; } = string.Empty;
+        public string InUnit { get; set; } = string.Empty;
+        public string Rate { get; set; } = string.Empty;
+        public string RateBracket { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string VendorItemName { get; set; } = string.Empty;
+        public string VendorItemCode { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string BasicVendorSection { get; set; } = string.Empty;
+        public string priceByLow { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A price of an item for a customer level.
+    /// </summary>
+    [Serializable]
+    public class CustomerLevelPrice
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Level0 { get; set; } = string.Empty;
+        public string Level1 { get; set; } = string.Empty;
+        public string Level2 { get; set; } = string.Empty;
+        public string Level3 { get; set; } = string.Empty;
+        public string Level4 { get; set; } = string.Empty;
+        public string Level5 { get; set; } = string.Empty;
+        public string Level6 { get; set; } = string.Empty;
+        public string Level7 { get; set; } = string.Empty;
+        public string Level8 { get; set; } = string.Empty;
+        public string InPrice { get; set; } = string.Empty;
+        public string MSRP { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string Level9 { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A style (an item with dimensions) and its category brackets.
+    /// </summary>
+    [Serializable]
+    public class StyleItem
+    {
+        public string StyleName { get; set; } = string.Empty;
+        public string StyleCode { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A serial number an item line moves.
+    /// </summary>
+    [Serializable]
+    public class SerialItemTransaction : IHideField
+    {
+        public string SerialNo1 { get; set; } = string.Empty;
+        public string SerialNo2 { get; set; } = string.Empty;
+        public string SerialNo3 { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string BillNumber { get; set; } = string.Empty;
+        public string BillSection { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string Quantity { get; set; } = string.Empty;
+        public string Target_Store { get; set; } = string.Empty;
+        public string Target_Warehouse { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A batch of an item line with its expiry date.
+    /// </summary>
+    [Serializable]
+    public class BatchExpiry
+    {
+        public string ExpiryDate { get; set; } = string.Empty;
+        public string ProductionDate { get; set; } = string.Empty;
+        public string batchDetails { get; set; } = string.Empty;
+        public string RemainingQuantity { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// An item as the item grids bind it.
+    /// </summary>
+    [Serializable]
+    public class ItemBindingData
+    {
+        public string WeightCode { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string UnitCodeName { get; set; } = string.Empty;
+        public string Department { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string WeightType { get; set; } = string.Empty;
+        public string AdminStore { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A short-cut key of the POS that enters an item (PLU).
+    /// </summary>
+    [Serializable]
+    public class PLUKey
+    {
+        public string KeyValue { get; set; } = string.Empty;
+        public bool Ctrl { get; set; }
+        public string CommandLanguage { get; set; } = string.Empty;
+        public string CommandName { get; set; } = string.Empty;
+        public string Row { get; set; } = string.Empty;
+        public bool Alt { get; set; }
+        public string ControlType { get; set; } = string.Empty;
+        public string CommandCode { get; set; } = string.Empty;
+        public string CommandParam { get; set; } = string.Empty;
+        public string KeyCode { get; set; } = string.Empty;
+        public string Ascii { get; set; } = string.Empty;
+        public string Column { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A display location of items.
+    /// </summary>
+    [Serializable]
+    public class DisplayLocation : IHideField
+    {
+        public string DisplayLocationCode { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string Location1 { get; set; } = string.Empty;
+        public string Location2 { get; set; } = string.Empty;
+        public string Location3 { get; set; } = string.Empty;
+        public string Location4 { get; set; } = string.Empty;
+        public string LocationString { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string WarehouseName { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A promotion price of a store item.
+    /// </summary>
+    [Serializable]
+    public class StoreItemPromotion
+    {
+        public string PriceType { get; set; } = string.Empty;
+        public string ApplyPrice { get; set; } = string.Empty;
+        public string ApplyKB { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+}

@@ -1,0 +1,497 @@
+using System;
+using System.Collections.Generic;
+
+namespace Retail.Object
+{
+    /// <summary>
+    /// A sale (PB_POSH): its header, lines, tenders and taxes.
+    /// </summary>
+    [Serializable]
+    public class POSH
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public List<POSD> POSDList { get; set; } = new List<POSD>();
+        public string BillType { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string BillNumber { get; set; } = string.Empty;
+        public string Total { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string ItemAmount { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string OrderStatus { get; set; } = string.Empty;
+        public string LINK_ID { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public string TMStatus { get; set; } = string.Empty;
+        public string MemberName { get; set; } = string.Empty;
+        public string TenderAmount { get; set; } = string.Empty;
+        public Rental Rental { get; set; }
+        public string ShipAmount { get; set; } = string.Empty;
+        public string SaleDueDate { get; set; } = string.Empty;
+        public string Deposit { get; set; } = string.Empty;
+        public string PhoneNumber { get; set; } = string.Empty;
+        public string Mobile { get; set; } = string.Empty;
+        public string Mail { get; set; } = string.Empty;
+        public List<POSAC> POSACList { get; set; } = new List<POSAC>();
+        public string DiscountAmount { get; set; } = string.Empty;
+        public string ItemCost { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
+        public string VoucherAmount { get; set; } = string.Empty;
+        public string StoreCreditPayment { get; set; } = string.Empty;
+        public string CreditAmount { get; set; } = string.Empty;
+        public string StandardCost { get; set; } = string.Empty;
+        public string AvgCost { get; set; } = string.Empty;
+        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public string OrderLeftAmount { get; set; } = string.Empty;
+        public string SaleDate { get; set; } = string.Empty;
+        public string BillTypeName { get; set; } = string.Empty;
+        public string ShipTax { get; set; } = string.Empty;
+        public string OrderLeftDays { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public string PaymentHouseAcct { get; set; } = string.Empty;
+        public string SalesPrice { get; set; } = string.Empty;
+        public string Quantity { get; set; } = string.Empty;
+        public string POSD_TMID { get; set; } = string.Empty;
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A line of a sale (PB_POSD).
+    /// </summary>
+    [Serializable]
+    public class POSD
+    {
+        public string Quantity { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string Cost { get; set; } = string.Empty;
+        public string DiscountAmount { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string DefaultPrice { get; set; } = string.Empty;
+        public string DiscountBeforeAmount { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string StandardCost { get; set; } = string.Empty;
+        public Rental Rental { get; set; }
+        public string TaxSalesH_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string SalesPrice { get; set; } = string.Empty;
+        public string ItemKind { get; set; } = string.Empty;
+        public string SalesFullPrice { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string LINK_ID { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public Item Item { get; set; }
+        public string POSD_TMID { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public string AvgCost { get; set; } = string.Empty;
+        public string SaleQuantity { get; set; } = string.Empty;
+        public string OddQuantity { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
+        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public string SaleDueDate { get; set; } = string.Empty;
+        public string OrderLeftAmount { get; set; } = string.Empty;
+        public string TenderAmount { get; set; } = string.Empty;
+        public string SaleDate { get; set; } = string.Empty;
+        public string BillTypeName { get; set; } = string.Empty;
+        public string OrderQty { get; set; } = string.Empty;
+        public string ACNT_CODE { get; set; } = string.Empty;
+        public string StockQuantity { get; set; } = string.Empty;
+        public string OrderLeftDays { get; set; } = string.Empty;
+        public string Total { get; set; } = string.Empty;
+        public string WorkStationID { get; set; } = string.Empty;
+        public string Ordinal { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string Description { get; set; } = string.Empty;
+        public string MapCost { get; set; } = string.Empty;
+        public int Direction { get; set; }
+        public string ReferenceType { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public bool PriceDefineMode { get; set; }
+        public string SerialNo { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A tender of a sale (PB_POSAC).
+    /// </summary>
+    [Serializable]
+    public class POSAC
+    {
+        public Rental Rental { get; set; }
+        public string Status { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
+        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public string SaleDueDate { get; set; } = string.Empty;
+        public string OrderLeftAmount { get; set; } = string.Empty;
+        public string TenderAmount { get; set; } = string.Empty;
+        public string SaleDate { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string BillTypeName { get; set; } = string.Empty;
+        public string HDATE1 { get; set; } = string.Empty;
+        public string OrderLeftDays { get; set; } = string.Empty;
+        public string Total { get; set; } = string.Empty;
+        public string LINK_ID { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string CurrencyName { get; set; } = string.Empty;
+        public string CurrencyBAS { get; set; } = string.Empty;
+        public string PaymentTypeName { get; set; } = string.Empty;
+        public string PaymentType { get; set; } = string.Empty;
+        public string PayAmount { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A discount given on a sale.
+    /// </summary>
+    [Serializable]
+    public class POSDiscount
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string SerialNo { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string LINK_ID { get; set; } = string.Empty;
+        public string DiscountValue { get; set; } = string.Empty;
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A sales bill (PB_SalesBill) and its lines.
+    /// </summary>
+    [Serializable]
+    public class SalesBill : IHideField
+    {
+        public List<SalesBillDetail> SalesBillDetailList { get; set; } = new List<SalesBillDetail>();
+        public string BillType { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string ShipCost { get; set; } = string.Empty;
+        public string TotalAmount { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A line of a sales bill.
+    /// </summary>
+    [Serializable]
+    public class SalesBillDetail
+    {
+        public string Quantity { get; set; } = string.Empty;
+        public string TaxSalesH_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string Price { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public int INO { get; set; }
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A sales order.
+    /// </summary>
+    [Serializable]
+    public class SaleOrder
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string SaleOrderDetailList { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string CurrencyUnit { get; set; } = string.Empty;
+        public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A line of a sales order.
+    /// </summary>
+    [Serializable]
+    public class SaleOrderDetail
+    {
+        public string OrderQuantity { get; set; } = string.Empty;
+        public string TaxSalesH_CODE { get; set; } = string.Empty;
+        public string Rate { get; set; } = string.Empty;
+        public string Price { get; set; } = string.Empty;
+        public string CurrencyAmt { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string MinInQty { get; set; } = string.Empty;
+        public string InUnit { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string VendorItemName { get; set; } = string.Empty;
+        public string VendorItemCode { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public string TaxAdd { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string UnitCodeName { get; set; } = string.Empty;
+        public string SerialMultiSection { get; set; } = string.Empty;
+        public string InQty { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string TotalAmt { get; set; } = string.Empty;
+        public string SO_ROW_ID { get; set; } = string.Empty;
+        public string TOTAL_TAX_VALUE { get; set; } = string.Empty;
+        public string TOTAL_TAX_RATE { get; set; } = string.Empty;
+        public string TAX_NET { get; set; } = string.Empty;
+        public string TAX_BEFORE_DISCOUNT { get; set; } = string.Empty;
+        public string TAX_DISCOUNT { get; set; } = string.Empty;
+        public string TAX_AMOUNT { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The delivery of a sales order.
+    /// </summary>
+    [Serializable]
+    public class SaleOrderExtend
+    {
+        public string OrderedBy { get; set; } = string.Empty;
+        public string ConfirmWith { get; set; } = string.Empty;
+        public string OrderFrom { get; set; } = string.Empty;
+        public string ShipTo { get; set; } = string.Empty;
+        public string ReferenceNumber { get; set; } = string.Empty;
+        public string Title { get; set; } = string.Empty;
+        public string PlacementStatus { get; set; } = string.Empty;
+        public string Freight { get; set; } = string.Empty;
+        public string FOBPoint { get; set; } = string.Empty;
+        public string ShipStartDate { get; set; } = string.Empty;
+        public string ShipEndDate { get; set; } = string.Empty;
+        public string DataPlaced { get; set; } = string.Empty;
+        public string TransferDate { get; set; } = string.Empty;
+        public string Shipvia { get; set; } = string.Empty;
+        public string Terms { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A row of a sales report.
+    /// </summary>
+    [Serializable]
+    public class SalesReport
+    {
+        public string KeyCode { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string POSName { get; set; } = string.Empty;
+        public string Quantity { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string RowNumber { get; set; } = string.Empty;
+        public string SortNumber { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The sales total of a customer.
+    /// </summary>
+    [Serializable]
+    public class CustomerSaleTotal
+    {
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string RemainStoreCredit { get; set; } = string.Empty;
+        public string VisitCount { get; set; } = string.Empty;
+        public string TotalAmount { get; set; } = string.Empty;
+        public string BasicStoreCredit { get; set; } = string.Empty;
+        public string AccumulateStoreCredit { get; set; } = string.Empty;
+        public string UseStoreCredit { get; set; } = string.Empty;
+        public string BasicPoint { get; set; } = string.Empty;
+        public string AccumulatePoint { get; set; } = string.Empty;
+        public string UsePoint { get; set; } = string.Empty;
+        public string RemainPoint { get; set; } = string.Empty;
+        public string Deposit { get; set; } = string.Empty;
+        public string CreditAmount { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public string BalanceStoreCredit { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A promotion (PB_Promotion) and its stores.
+    /// </summary>
+    [Serializable]
+    public class Promotion : IHideField
+    {
+        public string PromotionType { get; set; } = string.Empty;
+        public string PromotionCode { get; set; } = string.Empty;
+        public string AutoSection { get; set; } = string.Empty;
+        public string DuplicateSection { get; set; } = string.Empty;
+        public string ApplyStartDate { get; set; } = string.Empty;
+        public string ApplyFinishDate { get; set; } = string.Empty;
+        public string ItemSection { get; set; } = string.Empty;
+        public string StoreTargetSection { get; set; } = string.Empty;
+        public string CustomerSection { get; set; } = string.Empty;
+        public string RegStartDate { get; set; } = string.Empty;
+        public string RegFinishDate { get; set; } = string.Empty;
+        public string PromotionName { get; set; } = string.Empty;
+        public string Priority { get; set; } = string.Empty;
+        public string EachItemSection { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A voucher or coupon (PB_Voucher).
+    /// </summary>
+    [Serializable]
+    public class Voucher
+    {
+        public string Voucher_CODE { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public string IssueDate { get; set; } = string.Empty;
+        public string ExpiryDate { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public string DeepClone { get; set; } = string.Empty;
+        public List<CouponApplyItem> CouponApplyItemList { get; set; } = new List<CouponApplyItem>();
+        public string RowStateCompare { get; set; } = string.Empty;
+        public string FirstDate { get; set; } = string.Empty;
+        public string LastDate { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public string FirstEmployee { get; set; } = string.Empty;
+        public string FirstEmployeeName { get; set; } = string.Empty;
+        public string VoucherType { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// An item or category a coupon applies to.
+    /// </summary>
+    [Serializable]
+    public class CouponApplyItem
+    {
+        public string Voucher_CODE { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A voucher issued to a customer.
+    /// </summary>
+    [Serializable]
+    public class VoucherEntry
+    {
+        public string ReturnCHK { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string Voucher_CODE { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string VoucherType { get; set; } = string.Empty;
+        public string GiftCardType { get; set; } = string.Empty;
+        public string ExpiryDate { get; set; } = string.Empty;
+        public string ProcessType { get; set; } = string.Empty;
+        public string ProcessTypeName { get; set; } = string.Empty;
+        public string IssueAmount { get; set; } = string.Empty;
+        public string UseAmount { get; set; } = string.Empty;
+        public string ReturnCHKName { get; set; } = string.Empty;
+        public string LINK_ID { get; set; } = string.Empty;
+        public string Quantity { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The rental terms of a sale line.
+    /// </summary>
+    [Serializable]
+    public class Rental
+    {
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A reservation or subscription of a member.
+    /// </summary>
+    [Serializable]
+    public class Reservation
+    {
+        public string AutharizationType { get; set; } = string.Empty;
+        public Subscription Subscription { get; set; }
+        public string AdminStore { get; set; } = string.Empty;
+        public string PublicItem { get; set; } = string.Empty;
+        public string LargeCategoryCode { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string AdminStoreName { get; set; } = string.Empty;
+        public bool IsDataValid { get; set; }
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A subscription of a member.
+    /// </summary>
+    [Serializable]
+    public class Subscription
+    {
+        public string UserGroup { get; set; } = string.Empty;
+        public string AdminStore { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A locker.
+    /// </summary>
+    [Serializable]
+    public class LockerH
+    {
+        public string LockerH_Store_CODE { get; set; } = string.Empty;
+        public string LockerH_Code { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A rental of a locker.
+    /// </summary>
+    [Serializable]
+    public class LockerD : IHideField
+    {
+        public string Barcode { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string AdminStore { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+}

@@ -1,0 +1,432 @@
+using System;
+using System.Collections.Generic;
+
+namespace Retail.Object
+{
+    /// <summary>
+    /// A working day of an employee (PB_EmployeeTimeClock) and its breaks.
+    /// </summary>
+    [Serializable]
+    public class EmployeeTimeClock
+    {
+        public List<EmployeeTimeBreak> EmployeeTimeBreakList { get; set; } = new List<EmployeeTimeBreak>();
+        public string ApplyWorkingStartTime { get; set; } = string.Empty;
+        public DateTime ApplyWorkingEndTime { get; set; }
+        public string FORMATHDATE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public DateTime WorkingStartTime { get; set; }
+        public DateTime WorkingEndTime { get; set; }
+        public string Employee_Name { get; set; } = string.Empty;
+        public string ModifyEmployee { get; set; } = string.Empty;
+        public string MODIFYEMPLOYEENAME { get; set; } = string.Empty;
+        public string BillSerialNo { get; set; } = string.Empty;
+        public string Employee_CODE { get; set; } = string.Empty;
+        public string ModifyReason { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A break of a working day.
+    /// </summary>
+    [Serializable]
+    public class EmployeeTimeBreak
+    {
+        public DateTime ApplyHolidayEndtime { get; set; }
+        public DateTime ApplyHolidayStartTime { get; set; }
+        public DateTime HolidayStartTime { get; set; }
+        public DateTime HolidayEndTime { get; set; }
+        public string BillSerialNo { get; set; } = string.Empty;
+        public string ModifyReason { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string ModifyEmployee { get; set; } = string.Empty;
+        public string ModifyEmployeeName { get; set; } = string.Empty;
+        public string SerialNo { get; set; } = string.Empty;
+        public string EmployeeTimeBreakList { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A shift of a POS (PB_WorkChange) and its cash count.
+    /// </summary>
+    [Serializable]
+    public class WorkChange
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public List<CasherCash> CasherCashList { get; set; } = new List<CasherCash>();
+        public string EndTime { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public string CasherCashTotal { get; set; } = string.Empty;
+        public string Confirm_Date { get; set; } = string.Empty;
+        public string BatchNumber { get; set; } = string.Empty;
+        public string BussinessSection { get; set; } = string.Empty;
+        public string ProcessType { get; set; } = string.Empty;
+        public string StartTime { get; set; } = string.Empty;
+        public string SaveEmployeeName { get; set; } = string.Empty;
+        public string Reg_EmployeeName { get; set; } = string.Empty;
+        public string CurrencyWorkCloseList { get; set; } = string.Empty;
+        public string DiffAmount { get; set; } = string.Empty;
+        public string SystemAmount { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The cash of a currency counted at a shift change.
+    /// </summary>
+    [Serializable]
+    public class CasherCash : IHideField
+    {
+        public string CurrencyNational { get; set; } = string.Empty;
+        public string InputQuantity { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string BAS_CODE { get; set; } = string.Empty;
+        public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public string CurrencyCode { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
+        public string SetAmount { get; set; } = string.Empty;
+        public string Name_basd { get; set; } = string.Empty;
+        public string Field3 { get; set; } = string.Empty;
+        public string Field1 { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string CurrencyCodeName { get; set; } = string.Empty;
+        public string Field2 { get; set; } = string.Empty;
+        public string Name { get; set; } = string.Empty;
+        public string InputCurrencyAmount { get; set; } = string.Empty;
+        public string CurrencyBAS { get; set; } = string.Empty;
+        public string InputBasicAmount { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The close of a currency at the end of a day.
+    /// </summary>
+    [Serializable]
+    public class CurrencyWorkClose
+    {
+        public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public string InputCurrencyAmount { get; set; } = string.Empty;
+        public string CurrencyBAS { get; set; } = string.Empty;
+        public string InputBasicAmount { get; set; } = string.Empty;
+        public string CurrencyNational { get; set; } = string.Empty;
+        public string CurrencyCode { get; set; } = string.Empty;
+        public string InputQuantity { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string CurrencyBASName { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The layout of a POS screen.
+    /// </summary>
+    [Serializable]
+    public class POSWorkDisplay : IHideField
+    {
+        public string DisplayClass { get; set; } = string.Empty;
+        public string DisplayCode { get; set; } = string.Empty;
+        public string DisplayName { get; set; } = string.Empty;
+        public string DisplaySection { get; set; } = string.Empty;
+        public string UserGroup { get; set; } = string.Empty;
+        public string DisplayClass1 { get; set; } = string.Empty;
+        public string DisplayClass2 { get; set; } = string.Empty;
+        public string DisplayClass3 { get; set; } = string.Empty;
+        public string DisplayClass4 { get; set; } = string.Empty;
+        public string DisplayClass5 { get; set; } = string.Empty;
+        public string RowStateCompare { get; set; } = string.Empty;
+        public string BASD_CODE { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public string IsScrollableMenu { get; set; } = string.Empty;
+        public string BAS_CODE { get; set; } = string.Empty;
+        public string DisableUserEdit { get; set; } = string.Empty;
+        public string UserGroupName { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A button of a POS screen layout.
+    /// </summary>
+    [Serializable]
+    public class POSButtonLayout
+    {
+        public string Width_Layout { get; set; } = string.Empty;
+        public string Height_Layout { get; set; } = string.Empty;
+        public string Rows { get; set; } = string.Empty;
+        public string Columns { get; set; } = string.Empty;
+        public string BackColor { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The menu buttons of a POS screen.
+    /// </summary>
+    [Serializable]
+    public class POSMenuButtonLayout
+    {
+        public string GroupRows { get; set; } = string.Empty;
+        public string GroupColumns { get; set; } = string.Empty;
+        public string MenuRows { get; set; } = string.Empty;
+        public string MenuColumns { get; set; } = string.Empty;
+        public List<POSButtonLayout> POSButtonLayoutList { get; set; } = new List<POSButtonLayout>();
+        public string Width_Layout { get; set; } = string.Empty;
+        public string Height_Layout { get; set; } = string.Empty;
+        public string Height_MenuGroup { get; set; } = string.Empty;
+        public string Height_Menu { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The main controls of a POS screen.
+    /// </summary>
+    [Serializable]
+    public class POSMainControlLayout
+    {
+        public string MainAssembly { get; set; } = string.Empty;
+        public string ControlValue { get; set; } = string.Empty;
+        public string IsUseTitle { get; set; } = string.Empty;
+        public string SplitList { get; set; } = string.Empty;
+        public string ControlType { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A reason code.
+    /// </summary>
+    [Serializable]
+    public class ReasonCodeManage
+    {
+        public string CodeName { get; set; } = string.Empty;
+        public string Code { get; set; } = string.Empty;
+        public string CodeGroup { get; set; } = string.Empty;
+        public string Value { get; set; } = string.Empty;
+        public string CodeGroupName { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string Name { get; set; } = string.Empty;
+        public string WarehouseCode { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A notice to the stores.
+    /// </summary>
+    [Serializable]
+    public class NOTICE
+    {
+        public string Title { get; set; } = string.Empty;
+        public string Content { get; set; } = string.Empty;
+        public string NoticeType { get; set; } = string.Empty;
+        public string Emergency { get; set; } = string.Empty;
+        public string ContentType { get; set; } = string.Empty;
+        public string StartDate { get; set; } = string.Empty;
+        public string EndDate { get; set; } = string.Empty;
+        public string NoticeTypeText { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A season setting and its seasons.
+    /// </summary>
+    [Serializable]
+    public class SeasonSetting
+    {
+        public List<Season> SeasonList { get; set; } = new List<Season>();
+        public string SeasonName { get; set; } = string.Empty;
+        public string SeasonCode { get; set; } = string.Empty;
+        public string YYYY { get; set; } = string.Empty;
+        public string SettingOption { get; set; } = string.Empty;
+        public string SettingValue1 { get; set; } = string.Empty;
+        public string SettingValue2 { get; set; } = string.Empty;
+        public string SettingValue3 { get; set; } = string.Empty;
+        public string SettingValue1Name { get; set; } = string.Empty;
+        public string BeforeAddValue { get; set; } = string.Empty;
+        public string AfterAddValue { get; set; } = string.Empty;
+        public string BasicDate { get; set; } = string.Empty;
+        public string Format_BasicData { get; set; } = string.Empty;
+        public string StartDate { get; set; } = string.Empty;
+        public string Format_StartDate { get; set; } = string.Empty;
+        public string FinishDate { get; set; } = string.Empty;
+        public string Format_FinishDate { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A season of a year.
+    /// </summary>
+    [Serializable]
+    public class Season
+    {
+        public string SettingOption { get; set; } = string.Empty;
+        public string SeasonCode { get; set; } = string.Empty;
+        public string SeasonName { get; set; } = string.Empty;
+        public string SettingValue1 { get; set; } = string.Empty;
+        public string SettingValue2 { get; set; } = string.Empty;
+        public string SettingValue3 { get; set; } = string.Empty;
+        public string SettingValue1Name { get; set; } = string.Empty;
+        public string BeforeAddValue { get; set; } = string.Empty;
+        public string AfterAddValue { get; set; } = string.Empty;
+        public string YYYY { get; set; } = string.Empty;
+        public string BasicDate { get; set; } = string.Empty;
+        public string Format_BasicData { get; set; } = string.Empty;
+        public string StartDate { get; set; } = string.Empty;
+        public string Format_StartDate { get; set; } = string.Empty;
+        public string FinishDate { get; set; } = string.Empty;
+        public string Format_FinishDate { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A tax location.
+    /// </summary>
+    [Serializable]
+    public class TaxLocation : IHideField
+    {
+        public string TaxLocation_CODE { get; set; } = string.Empty;
+        public string Name { get; set; } = string.Empty;
+        public string Description { get; set; } = string.Empty;
+        public string Type { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// An expense.
+    /// </summary>
+    [Serializable]
+    public class Expense
+    {
+        public string YYYYMM { get; set; } = string.Empty;
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// An account entry of a POS (PB_POSAcount).
+    /// </summary>
+    [Serializable]
+    public class POSAcount : IHideField
+    {
+        public string CurrencyAmount { get; set; } = string.Empty;
+        public string RemainingAmount { get; set; } = string.Empty;
+        public string InvoiceNo { get; set; } = string.Empty;
+        public string OrderStatus { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string ACCOUNT_CODE { get; set; } = string.Empty;
+        public string PurchaseBillNumber { get; set; } = string.Empty;
+        public string PONumber { get; set; } = string.Empty;
+        public string PaymentReceiptNumber { get; set; } = string.Empty;
+        public string InvoiceAmount { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string CurrencyAmt { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
+        public string REMB { get; set; } = string.Empty;
+        public string colFORMAT_HDATE { get; set; } = string.Empty;
+        public string SequenceNo { get; set; } = string.Empty;
+        public string CommonMemo { get; set; } = string.Empty;
+        public string CurrencyUnit { get; set; } = string.Empty;
+        public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public string isPaid { get; set; } = string.Empty;
+        public string BillNumber { get; set; } = string.Empty;
+        public string REMA { get; set; } = string.Empty;
+        public string DCSection { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The header of a payment of accounts.
+    /// </summary>
+    [Serializable]
+    public class POSAcountHeader : IHideField
+    {
+        public string CommonMemo { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A code and its name.
+    /// </summary>
+    [Serializable]
+    public class CodeNameValue : IHideField
+    {
+        public string Name { get; set; } = string.Empty;
+        public string Value { get; set; } = string.Empty;
+        public string Code { get; set; } = string.Empty;
+        public string CodeType { get; set; } = string.Empty;
+        public string CodeGroup { get; set; } = string.Empty;
+        public string CodeGroupName { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The result of an e-tax send.
+    /// </summary>
+    [Serializable]
+    public class ETaxResult
+    {
+        public string InEDI_YN { get; set; } = string.Empty;
+        public string UniqueID { get; set; } = string.Empty;
+        public string InUniqueID { get; set; } = string.Empty;
+        public string InEDI_State { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A free key setting of the POS.
+    /// </summary>
+    [Serializable]
+    public class FreeSetKey
+    {
+        public string FreeSetGubun { get; set; } = string.Empty;
+        public string FreeSetValueCode { get; set; } = string.Empty;
+        public string FreeSetValueName { get; set; } = string.Empty;
+        public string FreeSetKeyValue { get; set; } = string.Empty;
+        public string FreeSetCode { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// How a report prints.
+    /// </summary>
+    [Serializable]
+    public class ReportPrintSetting : IHideField
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string PrintCount { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// An account.
+    /// </summary>
+    [Serializable]
+    public class Account
+    {
+        public string AccountName { get; set; } = string.Empty;
+        public string ACCOUNT_CODE { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+}

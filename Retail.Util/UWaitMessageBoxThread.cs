@@ -1,0 +1,135 @@
+using System;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Retail.Util
+{
+    /// <summary>
+    /// A "please wait" box that runs on its own thread, so it stays drawn while the caller works.
+    /// </summary>
+    public static class UWaitMessageBoxThread
+    {
+        private static readonly object m_Lock = new object();
+        private static Thread m_Thread;
+        private static WaitForm m_Form;
+
+        /// <summary>
+        /// Shows the box with the message, or changes the message of the box already shown.
+        /// topMost keeps it above other windows; showProgress adds a running progress bar.
+        /// </summary>
+        public static void Show(string message, bool topMost = false, bool showProgress = false)
+        {
+            try
+            {
+                lock (m_Lock)
+                {
+                    if (m_Form != null && m_Thread != null && m_Thread.IsAlive)
+                    {
+                        WaitForm form = m_Form;
+                        if (form.IsHandleCreated)
+                            form.BeginInvoke(new MethodInvoker(() => form.SetMessage(message)));
+                        return;
+                    }
+
+                    using (ManualResetEvent shown = new ManualResetEvent(false))
+                    {
+                        m_Thread = new Thread(() =>
+                        {
+                            WaitForm form = new WaitForm(message, topMost, showProgress);
+                            form.Shown += (s, e) => shown.Set();
+                            lock (m_Lock) { m_Form = form; }
+                            try { Application.Run(form); }
+                            finally
+                            {
+                                shown.Set();
+                                lock (m_Lock) { if (m_Form == form) m_Form = null; }
+                                form.Dispose();
+                            }
+                        });
+                        m_Thread.IsBackground = true;
+                        m_Thread.SetApartmentState(ApartmentState.STA);
+                        m_Thread.Start();
+                        shown.WaitOne(3000);
+                    }
+                }
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public static void Close()
+        {
+            Close(false);
+        }
+
+        /// <summary>
+        /// Closes the box if one is shown; wait blocks until its thread has ended.
+        /// </summary>
+        public static void Close(bool wait)
+        {
+            try
+            {
+                Thread thread;
+                lock (m_Lock)
+                {
+                    thread = m_Thread;
+                    WaitForm form = m_Form;
+                    if (form != null && form.IsHandleCreated)
+                        form.BeginInvoke(new MethodInvoker(form.Close));
+                    m_Form = null;
+                    m_Thread = null;
+                }
+
+                if (wait && thread != null && thread != Thread.CurrentThread)
+                    thread.Join(5000);
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        private sealed class WaitForm : Form
+        {
+            private readonly Label m_Label;
+
+            public WaitForm(string message, bool topMost, bool showProgress)
+            {
+                this.FormBorderStyle = FormBorderStyle.FixedSingle;
+                this.ControlBox = false;
+                this.ShowInTaskbar = false;
+                this.StartPosition = FormStartPosition.CenterScreen;
+                this.TopMost = topMost;
+                this.ClientSize = new Size(360, showProgress ? 90 : 70);
+                this.Text = string.Empty;
+
+                m_Label = new Label()
+                {
+                    Dock = DockStyle.Fill,
+                    TextAlign = ContentAlignment.MiddleCenter,
+                    Text = message ?? string.Empty,
+                };
+                this.Controls.Add(m_Label);
+
+                if (showProgress)
+                {
+                    this.Controls.Add(new ProgressBar()
+                    {
+                        Dock = DockStyle.Bottom,
+                        Height = 16,
+                        Style = ProgressBarStyle.Marquee,
+                        MarqueeAnimationSpeed = 30,
+                    });
+                }
+            }
+
+            public void SetMessage(string message)
+            {
+                m_Label.Text = message ?? string.Empty;
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+-- SQL Server functions the program's given SQL text calls.
+DELIMITER //
+CREATE FUNCTION GETDATE() RETURNS DATETIME NOT DETERMINISTIC NO SQL
+BEGIN
+    RETURN NOW();
+END //
+DELIMITER ;

@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# Builds everything and runs the tests against the database stand-in.
+set -euo pipefail
+cd "$(dirname "$0")"
+bash db/setup.sh
+dotnet build Retail.Main.BackOffice.sln -v:q -nologo
+runner="tests/Retail.Tests/bin/Debug/xunit.console.exe"
+set +e
+MONO_IOMAP=all xvfb-run -a mono "$runner" tests/Retail.Tests/bin/Debug/Retail.Tests.dll -parallel none -noshadow -appdomains denied 2>&1 | tee /tmp/xunit.out
+set -e
+summary=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" /tmp/xunit.out | tail -1)
+total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
+errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$summary")
+failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
+skipped=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$summary")
+[ -n "$summary" ] || { echo "0 passed, 1 failed"; exit 1; }
+echo "$((total - failed - skipped)) passed, $((failed + errors)) failed"
+[ "$failed" -eq 0 ] && [ "$errors" -eq 0 ] && [ "$total" -gt 0 ]

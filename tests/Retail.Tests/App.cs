@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Retail.Main.BackOffice;
+
+namespace Retail.Tests
+{
+    /// <summary>
+    /// Runs the program's windows on one UI thread, as the program does, and answers the modal dialogs
+    /// (message boxes and the like) that a test opens, keeping what they said.
+    /// Signing in goes through frmLogin; the steps after the licence check are the ones Program runs.
+    /// </summary>
+    public static class App
+    {
+        public const string UserID = "admin";
+        public const string Password = "1234";
+
+        private static readonly Type s_Program = typeof(frmMain).Assembly.GetType("Retail.Main.BackOffice.Program");
+        private static readonly Control s_Host;
+        private static frmMain s_Main;
+
+        /// <summary>What each modal dialog closed by the watcher showed: its caption and texts.</summary>
+        public static readonly List<string> Dialogs = new List<string>();
+
+        /// <summary>Decides how a modal dialog is answered; by default it is closed with OK.</summary>
+        public static Func<Form, DialogResult> DialogAnswer = f => DialogResult.OK;
+
+        static App()
+        {
+            Control host = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                host = new Control();
+                host.CreateControl();
+                System.Windows.Forms.Timer watcher = new System.Windows.Forms.Timer { Interval = 300 };
+                watcher.Tick += (s, e) => AnswerDialogs();
+                watcher.Start();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            s_Host = host;
+            Run(() => CallProgram("Program_Initialize"));
+        }
+
+        public static void Run(Action action)
+        {
+            s_Host.Invoke(action);
+        }
+
+        public static T Run<T>(Func<T> func)
+        {
+            return (T)s_Host.Invoke(func);
+        }
+
+        public static object CallProgram(string method, params object[] args)
+        {
+            try
+            {
+                return s_Program.GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        public static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            try
+            {
+                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>Signs in through frmLogin with the seed administrator and runs the steps after the licence check.</summary>
+        public static frmMain Main
+        {
+            get
+            {
+                if (s_Main == null)
+                {
+                    Run(() =>
+                    {
+                        using (frmLogin login = new frmLogin(new[] { UserID, Password }))
+                        {
+                            if (login.DialogResult != DialogResult.OK) throw new InvalidOperationException("sign-in failed");
+                        }
+                        CallProgram("Program_Start");
+                        s_Main = new frmMain();
+                        s_Main.Show();
+                    });
+                }
+                return s_Main;
+            }
+        }
+
+        /// <summary>Opens a screen the way the main menu does.</summary>
+        public static T Open<T>(string menuId) where T : Form
+        {
+            frmMain main = Main;
+            return Run(() => (T)(Form)main.CreateFormInstance(menuId));
+        }
+
+        private static void AnswerDialogs()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Modal || !form.Visible) continue;
+                List<string> texts = new List<string> { form.Text };
+                FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (message != null) texts.Add(Convert.ToString(message.GetValue(form)));
+                texts.AddRange(AllControls(form).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t)));
+                Dialogs.Add(string.Join(" | ", texts));
+                form.DialogResult = DialogAnswer(form);
+                form.Close();
+            }
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in AllControls(c)) yield return child;
+            }
+        }
+    }
+}
