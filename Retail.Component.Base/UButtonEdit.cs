@@ -6,6 +6,9 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Retail.Object;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
+using Retail.Component.Base.Win;
 
 namespace Retail.Component.Base
 {

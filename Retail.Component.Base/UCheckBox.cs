@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Retail.Object;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

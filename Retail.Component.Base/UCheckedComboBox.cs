@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Retail.Object;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using Retail.Object;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

@@ -6,6 +6,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Retail.Object;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
+using Retail.Component.Base.Win;
 
 namespace Retail.Component.Base
 {

@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

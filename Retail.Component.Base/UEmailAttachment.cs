@@ -1,4 +1,4 @@
-namespace Retail.Component.Base
+namespace Retail.Object
 {
     /// <summary>
     /// A file a screen made to be sent with a scheduled mail.

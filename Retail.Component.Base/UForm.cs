@@ -4,10 +4,12 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Retail.Component.Base.Attributes;
 using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Object;
 using Retail.Util;
+using Retail.Component.Base.Common;
 
 namespace Retail.Component.Base
 {
@@ -51,7 +53,7 @@ namespace Retail.Component.Base
         #endregion
 
         #region 속성
-        [Category("UTongProperty")]
+        [UTongProperty]
         public string LanguageCode
         {
             get { return m_LanguageCode; }
@@ -75,7 +77,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>Esc closes the screen.</summary>
-        [Category("UTongProperty")]
+        [UTongProperty]
         public bool ESCKeyClose { get; set; }
 
         /// <summary>Esc asks before it closes the screen.</summary>
@@ -90,14 +92,14 @@ namespace Retail.Component.Base
         public bool IsClosing { get; private set; }
 
         /// <summary>The screen's controls are reset (Initiate) when it loads.</summary>
-        [Category("UTongProperty")]
+        [UTongProperty]
         public bool IsLoadInitiate { get; set; }
 
         /// <summary>The screen can be dragged by its client area (for screens without a title bar).</summary>
-        [Category("UTongProperty")]
+        [UTongProperty]
         public bool IsMoveForm { get; set; }
 
-        [Category("UTongProperty")]
+        [UTongProperty]
         public bool IsTaskBarVisible
         {
             get { return m_IsTaskBarVisible; }
@@ -105,7 +107,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>The picture a screen without a title bar shows as its background.</summary>
-        [Category("UTongProperty")]
+        [UTongProperty]
         public Image FormImage
         {
             get { return m_FormImage; }
@@ -117,34 +119,34 @@ namespace Retail.Component.Base
         }
 
         /// <summary>Where the screen opens.</summary>
-        [Category("UTongProperty")]
+        [UTongProperty]
         public SystemUtil.E_Location FormLocation { get; set; }
 
-        [Category("UTongProperty")]
+        [UTongProperty]
         public bool AllowMdiBar { get; set; }
 
         /// <summary>The saved grid layouts are neither restored nor saved for this screen.</summary>
-        [Category("UTongProperty")]
+        [UTongProperty]
         public bool IsNotRestoreLayout { get; set; }
 
-        [Category("UTongProperty")]
+        [UTongProperty]
         public bool NoUseUserDefineChange { get; set; }
 
         /// <summary>Shows the on-screen keyboard button.</summary>
-        [Category("UTongProperty")]
+        [UTongProperty]
         public bool IsUseKeyboard
         {
             get { return m_IsUseKeyboard; }
             set { m_IsUseKeyboard = value; if (btnKeyboard != null) btnKeyboard.Visible = value; }
         }
 
-        [Category("UTongProperty")]
+        [UTongProperty]
         public E_LocationSimple KeyboardLocation { get; set; }
 
-        [Category("UTongProperty")]
+        [UTongProperty]
         public bool UFormKeyUse { get; set; }
 
-        [Category("UTongProperty")]
+        [UTongProperty]
         public string StatusPanelID { get; set; }
 
         /// <summary>Set when OnLoad is run by code (a scheduled mail) rather than by showing the screen.</summary>
@@ -303,18 +305,23 @@ namespace Retail.Component.Base
 
         #region Layout
 
+        private string LayoutName
+        {
+            get { return string.IsNullOrEmpty(this.Name) ? this.GetType().Name : this.Name; }
+        }
+
         private void RestoreGridLayouts()
         {
             if (this.IsNotRestoreLayout) return;
             foreach (UGridControl grid in UControlUtil.FindControls<UGridControl>(this))
-                grid.RestoreLayout(this.Name);
+                grid.RestoreLayout(this.LayoutName);
         }
 
         private void SaveGridLayouts()
         {
             if (this.IsNotRestoreLayout) return;
             foreach (UGridControl grid in UControlUtil.FindControls<UGridControl>(this))
-                grid.SaveLayout(this.Name);
+                grid.SaveLayout(this.LayoutName);
         }
 
         private void SetFormLocation()
@@ -371,8 +378,8 @@ namespace Retail.Component.Base
 
         protected override void OnShown(EventArgs e)
         {
-            base.OnShown(e);
             this.IsShown = true;
+            base.OnShown(e);
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)

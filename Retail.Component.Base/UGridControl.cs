@@ -6,6 +6,8 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

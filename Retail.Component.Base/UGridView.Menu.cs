@@ -7,6 +7,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraPrinting;
 using Retail.Object;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Win;
 
 namespace Retail.Component.Base
 {

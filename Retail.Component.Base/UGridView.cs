@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraGrid;
@@ -12,7 +11,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using Retail.Component.Base.Conditon;
 using Retail.Object;
+using Retail.Component.Base.Common;
 
 namespace Retail.Component.Base
 {
@@ -39,16 +40,16 @@ namespace Retail.Component.Base
 
         private string m_LanguageCode;
         private bool m_IsShowIndicator = true;
-        private E_Increment m_IsShowIndicatorNumber;
         private bool? m_IsShowHiddenRows;
         private readonly List<object> m_HideRows = new List<object>();
         private readonly Dictionary<string, string> m_RowFilters = new Dictionary<string, string>();
-        private readonly List<KeyValuePair<GridColumn, string>> m_GroupConditions = new List<KeyValuePair<GridColumn, string>>();
+        private readonly UGroupCondition m_GroupCondition;
         private object m_SelectObject;
+        private bool m_IsRowFilterOn;
 
         public UGridView()
         {
-            this.CustomRowFilter += new RowFilterEventHandler(UGridView_CustomRowFilter);
+            m_GroupCondition = new UGroupCondition(this);
             this.CustomSummaryCalculate += new CustomSummaryEventHandler(UGridView_CustomSummaryCalculate);
             this.FocusedColumnChanged += new FocusedColumnChangedEventHandler(UGridView_FocusedColumnChanged);
             this.KeyDown += new KeyEventHandler(UGridView_KeyDown);
@@ -152,21 +153,8 @@ namespace Retail.Component.Base
             set { m_IsShowIndicator = value; this.OptionsView.ShowIndicator = value; }
         }
 
-        /// <summary>The row indicator shows the row numbers (anything but None and its like).</summary>
-        public E_Increment IsShowIndicatorNumber
-        {
-            get { return m_IsShowIndicatorNumber; }
-            set
-            {
-                m_IsShowIndicatorNumber = value;
-                if (this.IsRowNumberShown && this.IndicatorWidth < 40) this.IndicatorWidth = 40;
-            }
-        }
-
-        internal bool IsRowNumberShown
-        {
-            get { return m_IsShowIndicatorNumber > E_Increment.NoNumber; }
-        }
+        /// <summary>How the row indicator numbers the rows (not at all: None and its like).</summary>
+        public E_Increment IsShowIndicatorNumber { get; set; }
 
         public GroupFooterShowMode GroupFooterShowMode
         {
@@ -413,6 +401,7 @@ namespace Retail.Component.Base
         public void SetHideValue(object row, bool isHide)
         {
             if (row == null) return;
+            this.UseRowFilter();
             if (isHide)
             {
                 if (!m_HideRows.Contains(row)) m_HideRows.Add(row);
@@ -444,6 +433,7 @@ namespace Retail.Component.Base
         public void SetHideFiltering(bool isShowHidden)
         {
             m_IsShowHiddenRows = isShowHidden;
+            this.UseRowFilter();
             this.mnuHIDE.Checked = isShowHidden;
             this.RefreshData();
         }
@@ -460,6 +450,16 @@ namespace Retail.Component.Base
             condition.Appearance.ForeColor = Color.Gray;
             condition.Appearance.Options.UseForeColor = true;
             this.FormatConditions.Add(condition);
+        }
+
+        /// <summary>
+        /// The hidden-row filter is attached only once a screen hides rows, so other views filter nothing.
+        /// </summary>
+        private void UseRowFilter()
+        {
+            if (m_IsRowFilterOn) return;
+            m_IsRowFilterOn = true;
+            this.CustomRowFilter += new RowFilterEventHandler(UGridView_CustomRowFilter);
         }
 
         private void UGridView_CustomRowFilter(object sender, RowFilterEventArgs e)
@@ -550,77 +550,13 @@ namespace Retail.Component.Base
         public void AddGroupCondition(GridColumn column, string value)
         {
             if (column == null) return;
-            m_GroupConditions.Add(new KeyValuePair<GridColumn, string>(column, value));
+            m_GroupCondition.Add(column, value);
             this.UpdateTotalSummary();
-        }
-
-        private bool IsSummaryExcluded(int rowHandle)
-        {
-            foreach (KeyValuePair<GridColumn, string> condition in m_GroupConditions)
-                if (string.Equals(Convert.ToString(this.GetRowCellValue(rowHandle, condition.Key)), condition.Value, StringComparison.Ordinal))
-                    return true;
-            return false;
-        }
-
-        private sealed class SummaryState
-        {
-            public decimal Sum;
-            public int Count;
-            public decimal? Min;
-            public decimal? Max;
         }
 
         private void UGridView_CustomSummaryCalculate(object sender, CustomSummaryEventArgs e)
         {
-            GridSummaryItem item = e.Item as GridSummaryItem;
-            if (item == null || !(item.Tag is SummaryItemType)) return;
-            SummaryItemType type = (SummaryItemType)item.Tag;
-
-            switch (e.SummaryProcess)
-            {
-                case CustomSummaryProcess.Start:
-                    e.TotalValue = new SummaryState();
-                    break;
-
-                case CustomSummaryProcess.Calculate:
-                    SummaryState state = e.TotalValue as SummaryState;
-                    if (state == null || this.IsSummaryExcluded(e.RowHandle)) break;
-                    if (type == SummaryItemType.Count)
-                    {
-                        state.Count++;
-                        break;
-                    }
-                    if (e.FieldValue == null || e.FieldValue == DBNull.Value) break;
-                    decimal value;
-                    try
-                    {
-                        value = Convert.ToDecimal(e.FieldValue);
-                    }
-                    catch
-                    {
-                        break;
-                    }
-                    state.Sum += value;
-                    state.Count++;
-                    state.Min = state.Min.HasValue ? Math.Min(state.Min.Value, value) : value;
-                    state.Max = state.Max.HasValue ? Math.Max(state.Max.Value, value) : value;
-                    break;
-
-                case CustomSummaryProcess.Finalize:
-                    SummaryState total = e.TotalValue as SummaryState;
-                    if (total == null) break;
-                    switch (type)
-                    {
-                        case SummaryItemType.Count: e.TotalValue = total.Count; break;
-                        case SummaryItemType.Min: e.TotalValue = total.Min; break;
-                        case SummaryItemType.Max: e.TotalValue = total.Max; break;
-                        case SummaryItemType.Average: e.TotalValue = total.Count == 0 ? (object)null : total.Sum / total.Count; break;
-                        case SummaryItemType.None: e.TotalValue = null; break;
-                        default: e.TotalValue = total.Sum; break;
-                    }
-                    e.TotalValueReady = true;
-                    break;
-            }
+            m_GroupCondition.Calculate(e);
         }
 
         #endregion

@@ -3,6 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
+using Retail.Component.Base.XtraUserControl;
 
 namespace Retail.Component.Base
 {

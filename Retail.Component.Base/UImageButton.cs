@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

@@ -4,6 +4,8 @@ using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Retail.Object;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Retail.Component.Base.Interface;
+using Retail.Component.Base.XtraUserControl;
 
 namespace Retail.Component.Base
 {

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

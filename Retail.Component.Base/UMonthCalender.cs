@@ -8,6 +8,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using Retail.Object;
 using Retail.Util;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
+using Retail.Component.Base.Win;
 
 namespace Retail.Component.Base
 {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

@@ -7,6 +7,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using Retail.Object;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
+using Retail.Component.Base.Win;
+using Retail.Component.Base.Data;
 
 namespace Retail.Component.Base
 {

@@ -5,6 +5,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using Retail.Object;
+using Retail.Component.Base.Data;
 
 namespace Retail.Component.Base
 {

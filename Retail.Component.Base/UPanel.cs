@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Retail.Component.Base.Interface;
+using Retail.Component.Base.XtraUserControl;
 
 namespace Retail.Component.Base
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
+using Retail.Component.Base.Interface;
 
 namespace Retail.Component.Base
 {

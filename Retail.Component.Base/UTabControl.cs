@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraTab;
+using Retail.Component.Base.Interface;
+using Retail.Component.Base.XtraUserControl;
 
 namespace Retail.Component.Base
 {

@@ -4,13 +4,16 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using Retail.DataAccess;
 using Retail.DataLayer;
+using Retail.Component.Base.Common;
+using Retail.Component.Base.Interface;
+using Retail.Component.Base.XtraUserControl;
 
 namespace Retail.Component.Base
 {
     /// <summary>
     /// The base of the program's user controls: its database access, its language texts on load, and Initiate.
     /// </summary>
-    public class UUserControl : XtraUserControl, IUControl
+    public class UUserControl : DevExpress.XtraEditors.XtraUserControl, IUControl
     {
         private IAccessLayer m_IAccessLayer;
 

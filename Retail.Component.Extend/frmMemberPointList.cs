@@ -56,9 +56,12 @@ namespace Retail.Component.Extend
                 if (this.DesignMode) return;
 
                 CommandParameter command = new CommandParameter("sp_PB_MemberPointHistory_Get");
-                command.AddParameter("@Store_CODE", m_StoreCode ?? string.Empty);
-                command.AddParameter("@Member_CODE", m_MemberCode ?? string.Empty);
+                command.AddParameter("@CODE", m_MemberCode ?? string.Empty);
                 command.AddParameter("@LanguageField", LoginEmployee.Instance.UseLanguageField);
+                command.AddParameter("@Store_CODE", m_StoreCode ?? string.Empty);
+                command.AddParameter("@PointType", string.Empty);
+                command.AddParameter("@StartDate", string.Empty);
+                command.AddParameter("@EndDate", string.Empty);
                 m_Grid.DataSource = ExtendData.GetTable(this.IAccessLayer, command);
             }
             catch (Exception ex)

@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The report menus of an automatic e-mail job; its screen only places it.
+    /// The editor of the report menus of an automatic e-mail job.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucAutoMailMenus : UUserControl
+    public class ucAutoMailMenus : ucDataEditorBase
     {
     }
 }

@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The base data of a locker group; its screen only places it.
+    /// The editor of a locker group.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucLockerHBase : UUserControl
+    public class ucLockerHBase : ucDataEditorBase
     {
     }
 }

@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The employees of a locker group; its screen only places it.
+    /// The editor of the employees of a locker group.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucLockerHEmployees : UUserControl
+    public class ucLockerHEmployees : ucDataEditorBase
     {
     }
 }

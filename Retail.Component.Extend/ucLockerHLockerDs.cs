@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The lockers of a locker group; its screen only places it.
+    /// The editor of the lockers of a locker group.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucLockerHLockerDs : UUserControl
+    public class ucLockerHLockerDs : ucDataEditorBase
     {
     }
 }

@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The price levels of a locker group; its screen only places it.
+    /// The editor of the price levels of a locker group.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucLockerHPriceLevel : UUserControl
+    public class ucLockerHPriceLevel : ucDataEditorBase
     {
     }
 }

@@ -1,14 +1,36 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The program options; its screen only places it.
+    /// The program options (base codes), edited one by one.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucOptions : UUserControl
+    public class ucOptions : ucDataListBase
     {
+        public ucOptions()
+        {
+            this.Grid.ReadOnly = false;
+        }
+
+        protected override string ProcedureName
+        {
+            get { return "sp_PB_Options_Get"; }
+        }
+
+        /// <summary>
+        /// Puts the cursor on the option of the given place.
+        /// </summary>
+        public void SelectTab(int selectedTab, int link)
+        {
+            try
+            {
+                this.SelectRow(selectedTab);
+            }
+            catch
+            {
+                throw;
+            }
+        }
     }
 }

@@ -210,6 +210,18 @@ namespace Retail.Component.Extend
             }
         }
 
+        public void SetFocus()
+        {
+            try
+            {
+                m_Grid.Focus();
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
         public void ClearData()
         {
             try

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 using Retail.BusinessLayer;
@@ -152,7 +153,7 @@ namespace Retail.Component.Extend
                 switch (key)
                 {
                     case KEY_ENTER:
-                        SendKeys.Send("{ENTER}");
+                        PressEnter(focused);
                         break;
                     case KEY_CLEAR:
                         if (textBox != null) textBox.Clear();
@@ -184,6 +185,21 @@ namespace Retail.Component.Extend
             {
                 UMessageBox.NotifyErrorStatus(ex);
             }
+        }
+
+        /// <summary>
+        /// Presses Enter in the control: the form's accept button takes it when there is one, as with the keyboard,
+        /// else the control's own key handlers see it.
+        /// </summary>
+        private static void PressEnter(Control focused)
+        {
+            Form form = focused.FindForm();
+            if (form?.AcceptButton != null)
+            {
+                form.AcceptButton.PerformClick();
+                return;
+            }
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { new KeyEventArgs(Keys.Return) });
         }
 
         protected override void OnControlAdded(ControlEventArgs e)

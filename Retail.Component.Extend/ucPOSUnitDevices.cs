@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The devices of a POS terminal; its screen only places it.
+    /// The editor of the devices of a POS terminal.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucPOSUnitDevices : UUserControl
+    public class ucPOSUnitDevices : ucDataEditorBase
     {
     }
 }

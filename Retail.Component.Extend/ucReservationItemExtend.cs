@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The extra data of a reservation item; its screen only places it.
+    /// The editor of the extra data of a reservation item.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucReservationItemExtend : UUserControl
+    public class ucReservationItemExtend : ucDataEditorBase
     {
     }
 }

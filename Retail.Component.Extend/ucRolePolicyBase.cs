@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The base data of a role; its screen only places it.
+    /// The editor of a role.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucRolePolicyBase : UUserControl
+    public class ucRolePolicyBase : ucDataEditorBase
     {
     }
 }

@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The base data of the company's stores; its screen only places it.
+    /// The editor of a store's information.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucStoreInformationBase : UUserControl
+    public class ucStoreInformationBase : ucDataEditorBase
     {
     }
 }

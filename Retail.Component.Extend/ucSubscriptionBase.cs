@@ -1,14 +1,20 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The base data of a subscription plan; its screen only places it.
+    /// The editor of a subscription plan.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucSubscriptionBase : UUserControl
+    public class ucSubscriptionBase : ucDataEditorBase
     {
+
+        /// <summary>
+        /// Shows the record again after the subscription groups changed.
+        /// </summary>
+        public void ResetSubscriptionGroup()
+        {
+            this.RefreshFields();
+        }
     }
 }

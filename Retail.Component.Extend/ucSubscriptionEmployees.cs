@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The employees of a subscription plan; its screen only places it.
+    /// The editor of the employees of a subscription plan.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucSubscriptionEmployees : UUserControl
+    public class ucSubscriptionEmployees : ucDataEditorBase
     {
     }
 }

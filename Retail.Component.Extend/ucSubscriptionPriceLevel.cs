@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The price levels of a subscription plan; its screen only places it.
+    /// The editor of the price levels of a subscription plan.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucSubscriptionPriceLevel : UUserControl
+    public class ucSubscriptionPriceLevel : ucDataEditorBase
     {
     }
 }

@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The transport data of a document; its screen only places it.
+    /// The editor of the transport data of a document.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucTransportation : UUserControl
+    public class ucTransportation : ucDataEditorBase
     {
     }
 }

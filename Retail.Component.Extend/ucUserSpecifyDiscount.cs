@@ -1,14 +1,16 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// A discount the user specifies; its screen only places it.
+    /// The user-specified discounts of a promotion.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucUserSpecifyDiscount : UUserControl
+    public class ucUserSpecifyDiscount : ucDataListBase
     {
+        protected override string ProcedureName
+        {
+            get { return "sp_PB_UserSpecifyDiscount_Get"; }
+        }
     }
 }

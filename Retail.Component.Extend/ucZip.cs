@@ -1,14 +1,12 @@
 using System.ComponentModel;
 
-using Retail.Component.Base;
-
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// A zip code entry; its screen only places it.
+    /// The editor of a zip code.
     /// </summary>
     [ToolboxItem(true)]
-    public class ucZip : UUserControl
+    public class ucZip : ucDataEditorBase
     {
     }
 }

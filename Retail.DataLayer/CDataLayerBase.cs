@@ -15,8 +15,9 @@ namespace Retail.DataLayer
     /// Base of every DLx class: runs calls on its access layer (the back office database when none is given)
     /// and maps result rows to entities, each column to the entity property of the same name.
     /// A DLx class names the entity its calls return with EntityType, or a call names it with CommandParameter.ResultType.
+    /// It is itself an access layer, handing every call on to its own.
     /// </summary>
-    public class CDataLayerBase
+    public class CDataLayerBase : IAccessLayer
     {
         #region 필드
         private readonly IAccessLayer m_AccessLayer;
@@ -159,6 +160,44 @@ namespace Retail.DataLayer
             try
             {
                 return this.AccessLayer.ExecuteScalar(sql);
+            }
+            catch { throw; }
+        }
+
+        public object ExecuteScalar(ref CommandParameter param)
+        {
+            try
+            {
+                return this.AccessLayer.ExecuteScalar(ref param);
+            }
+            catch { throw; }
+        }
+
+        public DatabaseInfo DatabaseInfo
+        {
+            get { return this.AccessLayer.DatabaseInfo; }
+        }
+
+        public bool IsShowMessageBox
+        {
+            get { return this.AccessLayer.IsShowMessageBox; }
+            set { this.AccessLayer.IsShowMessageBox = value; }
+        }
+
+        public bool CheckConnection()
+        {
+            try
+            {
+                return this.AccessLayer.CheckConnection();
+            }
+            catch { throw; }
+        }
+
+        public IAccessLayer Clone()
+        {
+            try
+            {
+                return new CDataLayerBase(this.AccessLayer.Clone());
             }
             catch { throw; }
         }

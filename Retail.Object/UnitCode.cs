@@ -9,6 +9,17 @@ namespace Retail.Object
     /// </summary>
     public class UnitCodeValue
     {
+        public UnitCodeValue()
+        {
+        }
+
+        public UnitCodeValue(int orderNo, string code, string value)
+        {
+            this.OrderNo = orderNo;
+            this.Code = code;
+            this.Value = value;
+        }
+
         public int OrderNo { get; set; }
         public string Code { get; set; }
         public string Value { get; set; }

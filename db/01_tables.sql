@@ -46,7 +46,7 @@ CREATE TABLE PB_BASD (
     KEY IX_PB_BASD_BASH (BASH_CODE, BASD_CODE)
 );
 
--- Stores and business partners. CustomerType: 'S' store.
+-- Stores and business partners. CustomerType: 'S' store, 'V' vendor, 'M' member.
 CREATE TABLE PB_Customer (
     CUSTOMER_CODE   VARCHAR(20)     NOT NULL PRIMARY KEY,
     CustomerType    VARCHAR(1)      NOT NULL DEFAULT 'S',
@@ -64,9 +64,11 @@ CREATE TABLE PB_Customer (
     State           VARCHAR(100)    NOT NULL DEFAULT '',
     ZIP             VARCHAR(20)     NOT NULL DEFAULT '',
     Phone           VARCHAR(50)     NOT NULL DEFAULT '',
+    Mobile          VARCHAR(50)     NOT NULL DEFAULT '',
     Fax             VARCHAR(50)     NOT NULL DEFAULT '',
     Mail            VARCHAR(100)    NOT NULL DEFAULT '',
     UserGroup       VARCHAR(10)     NOT NULL DEFAULT '',
+    InContractSection   VARCHAR(1)  NOT NULL DEFAULT '0',
     ExtraFieldsContent  TEXT        NULL,
     HIDE            VARCHAR(1)      NOT NULL DEFAULT '0',
     Reg_Employee    VARCHAR(20)     NOT NULL DEFAULT '',
@@ -251,12 +253,23 @@ CREATE TABLE PB_CategoryItem (
     REG_DATE            DATETIME        NULL
 );
 
--- Touch-screen layouts of the POS; the first-run settings pick one by RenraVel_Code.
+-- POS screen layouts ("work displays"): DisplaySection is the kind (M main, F function keys, ...); DisplayClass* hold the
+-- layouts as XML. The first-run settings pick one by RenraVel_Code.
 CREATE TABLE PB_POSWorkDisplay (
     DisplayCode     VARCHAR(20)     NOT NULL PRIMARY KEY,
+    DisplayName     VARCHAR(200)    NOT NULL DEFAULT '',
+    DisplaySection  VARCHAR(10)     NOT NULL DEFAULT 'M',
+    UserGroup       VARCHAR(10)     NOT NULL DEFAULT '',
+    BASD_CODE       VARCHAR(10)     NOT NULL DEFAULT '',
     POSBank_Code    VARCHAR(50)     NOT NULL DEFAULT '',
     RenraVel_Code   VARCHAR(50)     NOT NULL DEFAULT '',
-    Name            VARCHAR(200)    NOT NULL DEFAULT '',
+    DisplayClass    MEDIUMTEXT      NULL,
+    DisplayClass1   MEDIUMTEXT      NULL,
+    DisplayClass2   MEDIUMTEXT      NULL,
+    DisplayClass3   MEDIUMTEXT      NULL,
+    DisplayClass4   MEDIUMTEXT      NULL,
+    DisplayClass5   MEDIUMTEXT      NULL,
+    Memo            VARCHAR(500)    NOT NULL DEFAULT '',
     HIDE            VARCHAR(1)      NOT NULL DEFAULT '0',
     Reg_Employee    VARCHAR(20)     NOT NULL DEFAULT '',
     REG_DATE        DATETIME        NULL
@@ -340,4 +353,194 @@ CREATE TABLE PB_ReasonCodeManage (
     Reg_Employee    VARCHAR(20)     NOT NULL DEFAULT '',
     REG_DATE        DATETIME        NULL,
     PRIMARY KEY (CodeGroup, Code)
+);
+
+-- Items (master) and each store's own settings and stock of an item.
+CREATE TABLE PB_Item (
+    Item_CODE           VARCHAR(30)     NOT NULL PRIMARY KEY,
+    ItemName            VARCHAR(200)    NOT NULL DEFAULT '',
+    ItemType            VARCHAR(10)     NOT NULL DEFAULT '',
+    Barcode             VARCHAR(50)     NOT NULL DEFAULT '',
+    UnitCodeName        VARCHAR(50)     NOT NULL DEFAULT '',
+    Standard            VARCHAR(100)    NOT NULL DEFAULT '',
+    LargeCategoryCode   VARCHAR(10)     NOT NULL DEFAULT '',
+    MiddleCategoryCode  VARCHAR(10)     NOT NULL DEFAULT '',
+    SmallCategoryCode   VARCHAR(10)     NOT NULL DEFAULT '',
+    ItemGroup           VARCHAR(10)     NOT NULL DEFAULT '',
+    Customer_CODE       VARCHAR(20)     NOT NULL DEFAULT '',
+    InPrice             DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    OutPrice            DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    MinimumOutPrice     DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    MSRP                DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    InRateBracket       VARCHAR(10)     NOT NULL DEFAULT '',
+    OutRateBracket      VARCHAR(10)     NOT NULL DEFAULT '',
+    DESC1               VARCHAR(500)    NOT NULL DEFAULT '',
+    DESC2               VARCHAR(500)    NOT NULL DEFAULT '',
+    DESC3               VARCHAR(500)    NOT NULL DEFAULT '',
+    WeightCode          VARCHAR(20)     NOT NULL DEFAULT '',
+    WeightType          VARCHAR(1)      NOT NULL DEFAULT '0',
+    SerialMultiSection  VARCHAR(1)      NOT NULL DEFAULT '0',
+    expiryAddReceiving  VARCHAR(1)      NOT NULL DEFAULT '0',
+    ParentsItemSection  VARCHAR(1)      NOT NULL DEFAULT '0',
+    ParentsItemCode     VARCHAR(30)     NOT NULL DEFAULT '',
+    PointRate           DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    PointUse            VARCHAR(1)      NOT NULL DEFAULT '0',
+    StyleCode           VARCHAR(20)     NOT NULL DEFAULT '',
+    StyleCode2          VARCHAR(20)     NOT NULL DEFAULT '',
+    StyleCode3          VARCHAR(20)     NOT NULL DEFAULT '',
+    Madein              VARCHAR(100)    NOT NULL DEFAULT '',
+    PeriodCircle        VARCHAR(10)     NOT NULL DEFAULT '',
+    Manufacture         VARCHAR(10)     NOT NULL DEFAULT '',
+    AdminStore          VARCHAR(20)     NOT NULL DEFAULT '1000',
+    PublicItem          VARCHAR(1)      NOT NULL DEFAULT '1',
+    QtyCheck            VARCHAR(1)      NOT NULL DEFAULT '1',
+    Department          INT             NOT NULL DEFAULT 0,
+    HIDE                VARCHAR(1)      NOT NULL DEFAULT '0',
+    Reg_Employee        VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE            DATETIME        NULL,
+    KEY IX_PB_Item_Barcode (Barcode)
+);
+
+CREATE TABLE PB_StoreItem (
+    Store_CODE              VARCHAR(20)     NOT NULL,
+    Item_CODE               VARCHAR(30)     NOT NULL,
+    StoreOutPrice           DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    StoreInPrice            DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    MinimumStock            DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    MinimumStockRoal        VARCHAR(1)      NOT NULL DEFAULT '0',
+    StoreInRateBracket      VARCHAR(10)     NOT NULL DEFAULT '',
+    StoreOutRateBracket     VARCHAR(10)     NOT NULL DEFAULT '',
+    SaleInBackOfficeOnly    VARCHAR(1)      NOT NULL DEFAULT '0',
+    InventoryQty            DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Reg_Employee            VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE                DATETIME        NULL,
+    PRIMARY KEY (Store_CODE, Item_CODE)
+);
+
+-- Vendors: their own settings; name, address and group are their PB_Customer row (CustomerType 'V').
+CREATE TABLE PB_Vendor (
+    Vendor_CODE     VARCHAR(20)     NOT NULL PRIMARY KEY,
+    VendorSection   VARCHAR(1)      NOT NULL DEFAULT '0',
+    PublicCHK       VARCHAR(1)      NOT NULL DEFAULT '1',
+    Reg_Employee    VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE        DATETIME        NULL
+);
+
+-- Members: their own settings; name, address and group are their PB_Customer row (CustomerType 'M').
+CREATE TABLE PB_Member (
+    Member_CODE     VARCHAR(20)     NOT NULL PRIMARY KEY,
+    ManagerStore    VARCHAR(20)     NOT NULL DEFAULT '1000',
+    Reg_Employee    VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE        DATETIME        NULL
+);
+
+-- Seasons: the rule (a fixed date, or month / week / weekday, with days before and after) and each year's dates (yyyyMMdd).
+CREATE TABLE PB_SeasonSetting (
+    SeasonCode          VARCHAR(10)     NOT NULL PRIMARY KEY,
+    SeasonName          VARCHAR(200)    NOT NULL DEFAULT '',
+    SettingOption       VARCHAR(1)      NOT NULL DEFAULT '0',
+    SettingValue1       VARCHAR(20)     NOT NULL DEFAULT '',
+    SettingValue2       VARCHAR(20)     NOT NULL DEFAULT '',
+    SettingValue3       VARCHAR(20)     NOT NULL DEFAULT '',
+    SettingValue1Name   VARCHAR(50)     NOT NULL DEFAULT '',
+    BeforeAddValue      INT             NOT NULL DEFAULT 0,
+    AfterAddValue       INT             NOT NULL DEFAULT 0,
+    HIDE                VARCHAR(1)      NOT NULL DEFAULT '0',
+    Reg_Employee        VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE            DATETIME        NULL
+);
+
+CREATE TABLE PB_Season (
+    SeasonCode      VARCHAR(10)     NOT NULL,
+    YYYY            VARCHAR(4)      NOT NULL,
+    BasicDate       VARCHAR(8)      NOT NULL DEFAULT '',
+    StartDate       VARCHAR(8)      NOT NULL DEFAULT '',
+    FinishDate      VARCHAR(8)      NOT NULL DEFAULT '',
+    PRIMARY KEY (SeasonCode, YYYY)
+);
+
+-- A vendor's purchase price and terms for an item, per store.
+CREATE TABLE PB_CustomerPrice (
+    Store_CODE          VARCHAR(20)     NOT NULL,
+    Customer_CODE       VARCHAR(20)     NOT NULL,
+    Item_CODE           VARCHAR(30)     NOT NULL,
+    Price               DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    MinInQty            DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    InUnit              DECIMAL(18,4)   NOT NULL DEFAULT 1,
+    Rate                DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    RateBracket         VARCHAR(10)     NOT NULL DEFAULT '',
+    VendorItemCode      VARCHAR(50)     NOT NULL DEFAULT '',
+    VendorItemName      VARCHAR(200)    NOT NULL DEFAULT '',
+    BasicVendorSection  VARCHAR(1)      NOT NULL DEFAULT '0',
+    Reg_Employee        VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE            DATETIME        NULL,
+    PRIMARY KEY (Store_CODE, Customer_CODE, Item_CODE)
+);
+
+-- Display locations (shelves) of a store's warehouse and the items placed on them.
+CREATE TABLE PB_DisplayLocation (
+    Store_CODE          VARCHAR(20)     NOT NULL,
+    Warehouse_CODE      VARCHAR(10)     NOT NULL,
+    DisplayLocationCode VARCHAR(20)     NOT NULL,
+    Location1           VARCHAR(50)     NOT NULL DEFAULT '',
+    Location2           VARCHAR(50)     NOT NULL DEFAULT '',
+    Location3           VARCHAR(50)     NOT NULL DEFAULT '',
+    Location4           VARCHAR(50)     NOT NULL DEFAULT '',
+    HIDE                VARCHAR(1)      NOT NULL DEFAULT '0',
+    Reg_Employee        VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE            DATETIME        NULL,
+    PRIMARY KEY (Store_CODE, Warehouse_CODE, DisplayLocationCode)
+);
+
+CREATE TABLE PB_ItemLocation (
+    Store_CODE          VARCHAR(20)     NOT NULL,
+    Warehouse_CODE      VARCHAR(10)     NOT NULL,
+    DisplayLocationCode VARCHAR(20)     NOT NULL,
+    Item_CODE           VARCHAR(30)     NOT NULL,
+    Reg_Employee        VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE            DATETIME        NULL,
+    PRIMARY KEY (Store_CODE, Warehouse_CODE, DisplayLocationCode, Item_CODE)
+);
+
+-- Tax locations and their alias names.
+CREATE TABLE PB_TaxLocation (
+    TaxLocation_CODE    VARCHAR(10)     NOT NULL PRIMARY KEY,
+    Name                VARCHAR(100)    NOT NULL DEFAULT '',
+    Description         VARCHAR(500)    NOT NULL DEFAULT '',
+    Type                VARCHAR(10)     NOT NULL DEFAULT '',
+    HIDE                VARCHAR(1)      NOT NULL DEFAULT '0',
+    Reg_Employee        VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE            DATETIME        NULL
+);
+
+CREATE TABLE PB_TaxLocationAlias (
+    TaxLocation_CODE    VARCHAR(10)     NOT NULL,
+    Arias               VARCHAR(100)    NOT NULL,
+    HIDE                VARCHAR(1)      NOT NULL DEFAULT '0',
+    PRIMARY KEY (TaxLocation_CODE, Arias)
+);
+
+-- FreeSet keys: a key value given to an item (by barcode, FreeSetGubun '0') or a member (FreeSetGubun '1').
+CREATE TABLE PB_FreeSetKey (
+    FreeSetCode         VARCHAR(10)     NOT NULL PRIMARY KEY,
+    FreeSetGubun        VARCHAR(1)      NOT NULL DEFAULT '0',
+    FreeSetValueCode    VARCHAR(50)     NOT NULL DEFAULT '',
+    FreeSetKeyValue     VARCHAR(100)    NOT NULL DEFAULT '',
+    HIDE                VARCHAR(1)      NOT NULL DEFAULT '0',
+    Reg_Employee        VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE            DATETIME        NULL
+);
+
+-- Changes of a store's item that sales documents record (ChangeType 'c': sold on a document LINK_ID).
+CREATE TABLE PB_StoreItemChangeLog (
+    LOG_NO          INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    Store_CODE      VARCHAR(20)     NOT NULL,
+    Item_CODE       VARCHAR(30)     NOT NULL,
+    ChangeType      VARCHAR(1)      NOT NULL,
+    LINK_ID         VARCHAR(50)     NOT NULL DEFAULT '',
+    Quantity        DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Price           DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Reg_Employee    VARCHAR(20)     NOT NULL DEFAULT '',
+    Reg_Date        VARCHAR(30)     NOT NULL DEFAULT '',
+    UNIQUE KEY UX_PB_StoreItemChangeLog (Store_CODE, Item_CODE, ChangeType, LINK_ID)
 );

@@ -474,4 +474,770 @@ BEGIN
     END IF;
 END //
 
+-- Items of a store, filtered; an empty or '%' filter takes everything. QuickSearchText is looked for in code, name and barcode.
+CREATE PROCEDURE sp_PB_Item_GetList(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30), IN Barcode VARCHAR(50),
+    IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10), IN Customer_CODE VARCHAR(20),
+    IN QuickSearchField VARCHAR(50), IN QuickSearchText VARCHAR(200), IN ItemName VARCHAR(200), IN ItemType VARCHAR(10),
+    IN ItemGroup VARCHAR(10), IN ShowOnly TINYINT)
+BEGIN
+    SELECT i.Item_CODE, i.ItemName, i.ItemType, IFNULL(t.Name, '') AS ItemTypeName, i.Barcode, i.UnitCodeName, i.Standard,
+           i.LargeCategoryCode, IFNULL(cl.CategoryItemName, '') AS LargeCategoryName,
+           i.MiddleCategoryCode, IFNULL(cm.CategoryItemName, '') AS MiddleCategoryName,
+           i.SmallCategoryCode, IFNULL(cs.CategoryItemName, '') AS SmallCategoryName,
+           i.ItemGroup, IFNULL(g.Name, '') AS ItemGroupName, i.Customer_CODE, i.InPrice, i.OutPrice, i.MinimumOutPrice, i.MSRP,
+           i.InRateBracket, i.OutRateBracket, IFNULL(th.Name, '') AS TaxSalesHName,
+           IFNULL(NULLIF(si.StoreInRateBracket, ''), i.InRateBracket) AS StoreInRateBracket,
+           IFNULL(NULLIF(si.StoreOutRateBracket, ''), i.OutRateBracket) AS StoreOutRateBracket,
+           IFNULL(NULLIF(si.StoreOutPrice, 0), i.OutPrice) AS StoreOutPrice, IFNULL(si.SaleInBackOfficeOnly, '0') AS SaleInBackOfficeOnly,
+           IFNULL(si.InventoryQty, 0) AS InventoryQty, i.DESC1, i.DESC2, i.DESC3, i.WeightCode, i.WeightType, i.SerialMultiSection,
+           i.expiryAddReceiving, i.ParentsItemSection, i.ParentsItemCode, IFNULL(pi.ItemName, '') AS ParentItemName,
+           i.PointRate, i.PointUse, i.StyleCode, i.StyleCode2, i.StyleCode3, i.Madein, i.PeriodCircle, i.Manufacture,
+           IFNULL(mf.Name, '') AS ManufactureName, i.AdminStore, IFNULL(a.NAME, '') AS AdminStoreName, i.PublicItem, i.QtyCheck,
+           i.Department, IFNULL(st.NAME, '') AS StoreName, i.HIDE, i.Reg_Employee, i.REG_DATE AS Reg_Date
+      FROM PB_Item i
+      LEFT JOIN PB_StoreItem si ON si.Store_CODE = Store_CODE AND si.Item_CODE = i.Item_CODE
+      LEFT JOIN PB_Customer st ON st.CUSTOMER_CODE = Store_CODE
+      LEFT JOIN PB_Customer a ON a.CUSTOMER_CODE = i.AdminStore
+      LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = i.LargeCategoryCode
+      LEFT JOIN PB_CategoryItem cm ON cm.CategoryItemCode = i.MiddleCategoryCode
+      LEFT JOIN PB_CategoryItem cs ON cs.CategoryItemCode = i.SmallCategoryCode
+      LEFT JOIN PB_BASD t ON t.BAS_CODE = i.ItemType
+      LEFT JOIN PB_BASD g ON g.BAS_CODE = i.ItemGroup
+      LEFT JOIN PB_BASD mf ON mf.BAS_CODE = i.Manufacture
+      LEFT JOIN PB_TaxSalesH th ON th.TaxSalesH_CODE = i.OutRateBracket
+      LEFT JOIN PB_Item pi ON pi.Item_CODE = i.ParentsItemCode
+     WHERE (IFNULL(Item_CODE, '') IN ('', '%') OR i.Item_CODE LIKE Item_CODE) AND (IFNULL(Barcode, '') IN ('', '%') OR i.Barcode LIKE Barcode) AND (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode LIKE LargeCategory) AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode LIKE MiddleCategory) AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode LIKE SmallCategory) AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE LIKE Customer_CODE) AND (IFNULL(ItemName, '') IN ('', '%') OR i.ItemName LIKE ItemName) AND (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType LIKE ItemType) AND (IFNULL(ItemGroup, '') IN ('', '%') OR i.ItemGroup LIKE ItemGroup)
+       AND (IFNULL(QuickSearchText, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')
+            OR i.ItemName LIKE CONCAT('%', QuickSearchText, '%') OR i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+       AND (IFNULL(ShowOnly, 0) = 0 OR i.HIDE = '0')
+     ORDER BY i.Item_CODE;
+END //
+
+-- One item (by code or barcode) with the store's settings.
+CREATE PROCEDURE sp_PB_Item_Get(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30))
+BEGIN
+    SELECT i.Item_CODE, i.ItemName, i.ItemType, IFNULL(t.Name, '') AS ItemTypeName, i.Barcode, i.UnitCodeName, i.Standard,
+           i.LargeCategoryCode, IFNULL(cl.CategoryItemName, '') AS LargeCategoryName,
+           i.MiddleCategoryCode, IFNULL(cm.CategoryItemName, '') AS MiddleCategoryName,
+           i.SmallCategoryCode, IFNULL(cs.CategoryItemName, '') AS SmallCategoryName,
+           i.ItemGroup, IFNULL(g.Name, '') AS ItemGroupName, i.Customer_CODE, i.InPrice, i.OutPrice, i.MinimumOutPrice, i.MSRP,
+           i.InRateBracket, i.OutRateBracket, IFNULL(th.Name, '') AS TaxSalesHName,
+           IFNULL(NULLIF(si.StoreInRateBracket, ''), i.InRateBracket) AS StoreInRateBracket,
+           IFNULL(NULLIF(si.StoreOutRateBracket, ''), i.OutRateBracket) AS StoreOutRateBracket,
+           IFNULL(NULLIF(si.StoreOutPrice, 0), i.OutPrice) AS StoreOutPrice, IFNULL(si.SaleInBackOfficeOnly, '0') AS SaleInBackOfficeOnly,
+           IFNULL(si.InventoryQty, 0) AS InventoryQty, i.DESC1, i.DESC2, i.DESC3, i.WeightCode, i.WeightType, i.SerialMultiSection,
+           i.expiryAddReceiving, i.ParentsItemSection, i.ParentsItemCode, IFNULL(pi.ItemName, '') AS ParentItemName,
+           i.PointRate, i.PointUse, i.StyleCode, i.StyleCode2, i.StyleCode3, i.Madein, i.PeriodCircle, i.Manufacture,
+           IFNULL(mf.Name, '') AS ManufactureName, i.AdminStore, IFNULL(a.NAME, '') AS AdminStoreName, i.PublicItem, i.QtyCheck,
+           i.Department, IFNULL(st.NAME, '') AS StoreName, i.HIDE, i.Reg_Employee, i.REG_DATE AS Reg_Date
+      FROM PB_Item i
+      LEFT JOIN PB_StoreItem si ON si.Store_CODE = Store_CODE AND si.Item_CODE = i.Item_CODE
+      LEFT JOIN PB_Customer st ON st.CUSTOMER_CODE = Store_CODE
+      LEFT JOIN PB_Customer a ON a.CUSTOMER_CODE = i.AdminStore
+      LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = i.LargeCategoryCode
+      LEFT JOIN PB_CategoryItem cm ON cm.CategoryItemCode = i.MiddleCategoryCode
+      LEFT JOIN PB_CategoryItem cs ON cs.CategoryItemCode = i.SmallCategoryCode
+      LEFT JOIN PB_BASD t ON t.BAS_CODE = i.ItemType
+      LEFT JOIN PB_BASD g ON g.BAS_CODE = i.ItemGroup
+      LEFT JOIN PB_BASD mf ON mf.BAS_CODE = i.Manufacture
+      LEFT JOIN PB_TaxSalesH th ON th.TaxSalesH_CODE = i.OutRateBracket
+      LEFT JOIN PB_Item pi ON pi.Item_CODE = i.ParentsItemCode
+     WHERE i.Item_CODE = Item_CODE OR (i.Barcode <> '' AND i.Barcode = Item_CODE);
+END //
+
+-- Items by code, barcode, name and type (empty or '%': any), shown ones only unless HIDE is '1' (then hidden ones only).
+CREATE PROCEDURE sp_PB_Item_GetListDetail(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30), IN Barcode VARCHAR(50),
+    IN ItemName VARCHAR(200), IN ItemType VARCHAR(10), IN ParentsItemSection VARCHAR(1), IN HIDE VARCHAR(1))
+BEGIN
+    SELECT i.Item_CODE, i.ItemName, i.ItemType, IFNULL(t.Name, '') AS ItemTypeName, i.Barcode, i.UnitCodeName, i.Standard,
+           i.LargeCategoryCode, IFNULL(cl.CategoryItemName, '') AS LargeCategoryName,
+           i.MiddleCategoryCode, IFNULL(cm.CategoryItemName, '') AS MiddleCategoryName,
+           i.SmallCategoryCode, IFNULL(cs.CategoryItemName, '') AS SmallCategoryName,
+           i.ItemGroup, IFNULL(g.Name, '') AS ItemGroupName, i.Customer_CODE, i.InPrice, i.OutPrice, i.MinimumOutPrice, i.MSRP,
+           i.InRateBracket, i.OutRateBracket, IFNULL(th.Name, '') AS TaxSalesHName,
+           IFNULL(NULLIF(si.StoreInRateBracket, ''), i.InRateBracket) AS StoreInRateBracket,
+           IFNULL(NULLIF(si.StoreOutRateBracket, ''), i.OutRateBracket) AS StoreOutRateBracket,
+           IFNULL(NULLIF(si.StoreOutPrice, 0), i.OutPrice) AS StoreOutPrice, IFNULL(si.SaleInBackOfficeOnly, '0') AS SaleInBackOfficeOnly,
+           IFNULL(si.InventoryQty, 0) AS InventoryQty, i.DESC1, i.DESC2, i.DESC3, i.WeightCode, i.WeightType, i.SerialMultiSection,
+           i.expiryAddReceiving, i.ParentsItemSection, i.ParentsItemCode, IFNULL(pi.ItemName, '') AS ParentItemName,
+           i.PointRate, i.PointUse, i.StyleCode, i.StyleCode2, i.StyleCode3, i.Madein, i.PeriodCircle, i.Manufacture,
+           IFNULL(mf.Name, '') AS ManufactureName, i.AdminStore, IFNULL(a.NAME, '') AS AdminStoreName, i.PublicItem, i.QtyCheck,
+           i.Department, IFNULL(st.NAME, '') AS StoreName, i.HIDE, i.Reg_Employee, i.REG_DATE AS Reg_Date
+      FROM PB_Item i
+      LEFT JOIN PB_StoreItem si ON si.Store_CODE = Store_CODE AND si.Item_CODE = i.Item_CODE
+      LEFT JOIN PB_Customer st ON st.CUSTOMER_CODE = Store_CODE
+      LEFT JOIN PB_Customer a ON a.CUSTOMER_CODE = i.AdminStore
+      LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = i.LargeCategoryCode
+      LEFT JOIN PB_CategoryItem cm ON cm.CategoryItemCode = i.MiddleCategoryCode
+      LEFT JOIN PB_CategoryItem cs ON cs.CategoryItemCode = i.SmallCategoryCode
+      LEFT JOIN PB_BASD t ON t.BAS_CODE = i.ItemType
+      LEFT JOIN PB_BASD g ON g.BAS_CODE = i.ItemGroup
+      LEFT JOIN PB_BASD mf ON mf.BAS_CODE = i.Manufacture
+      LEFT JOIN PB_TaxSalesH th ON th.TaxSalesH_CODE = i.OutRateBracket
+      LEFT JOIN PB_Item pi ON pi.Item_CODE = i.ParentsItemCode
+     WHERE (IFNULL(Item_CODE, '') IN ('', '%') OR i.Item_CODE LIKE Item_CODE) AND (IFNULL(Barcode, '') IN ('', '%') OR i.Barcode LIKE Barcode) AND (IFNULL(ItemName, '') IN ('', '%') OR i.ItemName LIKE ItemName) AND (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType LIKE ItemType)
+       AND (IFNULL(ParentsItemSection, '') IN ('', '%') OR i.ParentsItemSection = ParentsItemSection)
+       AND i.HIDE = IFNULL(NULLIF(HIDE, ''), '0')
+     ORDER BY i.Item_CODE;
+END //
+
+-- Manufacturers (base codes of group MF) as Code / Name.
+CREATE PROCEDURE sp_PB_ItemManufacture_Get()
+BEGIN
+    SELECT d.BAS_CODE AS Code, d.Name, d.BASD_CODE AS Value, d.BASH_CODE AS CodeGroup, d.HIDE
+      FROM PB_BASD d
+     WHERE d.BASH_CODE = 'MF'
+     ORDER BY d.SNO, d.BAS_CODE;
+END //
+
+-- Saves an item's master row: added when the code is new, else changed.
+CREATE PROCEDURE sp_PB_Item_Update(IN Item_CODE VARCHAR(30), IN ItemName VARCHAR(200), IN ItemType VARCHAR(10),
+    IN Barcode VARCHAR(50), IN UnitCodeName VARCHAR(50), IN Standard VARCHAR(100), IN SmallCategoryCode VARCHAR(10),
+    IN InPrice DECIMAL(18,4), IN OutPrice DECIMAL(18,4), IN MinimumOutPrice DECIMAL(18,4), IN MSRP DECIMAL(18,4),
+    IN InRateBracket VARCHAR(10), IN DESC1 VARCHAR(500), IN DESC2 VARCHAR(500), IN DESC3 VARCHAR(500), IN WeightCode VARCHAR(20),
+    IN WeightType VARCHAR(1), IN SerialMultiSection VARCHAR(1), IN expiryAddReceiving VARCHAR(1), IN ParentsItemSection VARCHAR(1),
+    IN ParentsItemCode VARCHAR(30), IN PointRate DECIMAL(18,4), IN PointUse VARCHAR(1), IN StyleCode VARCHAR(20),
+    IN StyleCode2 VARCHAR(20), IN StyleCode3 VARCHAR(20), IN Madein VARCHAR(100), IN PeriodCircle VARCHAR(10),
+    IN Manufacture VARCHAR(10), IN AdminStore VARCHAR(20), IN PublicItem VARCHAR(1), IN QtyCheck VARCHAR(1), IN Department INT,
+    IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM PB_Item x WHERE x.Item_CODE = Item_CODE) THEN
+        INSERT INTO PB_Item (Item_CODE, REG_DATE) VALUES (Item_CODE, NOW());
+    END IF;
+    UPDATE PB_Item i
+       SET i.ItemName = IFNULL(ItemName, ''), i.ItemType = IFNULL(ItemType, ''), i.Barcode = IFNULL(Barcode, ''),
+           i.UnitCodeName = IFNULL(UnitCodeName, ''), i.Standard = IFNULL(Standard, ''),
+           i.SmallCategoryCode = IFNULL(SmallCategoryCode, i.SmallCategoryCode),
+           i.InPrice = IFNULL(InPrice, 0), i.OutPrice = IFNULL(OutPrice, 0), i.MinimumOutPrice = IFNULL(MinimumOutPrice, 0),
+           i.MSRP = IFNULL(MSRP, 0), i.InRateBracket = IFNULL(InRateBracket, ''), i.DESC1 = IFNULL(DESC1, ''),
+           i.DESC2 = IFNULL(DESC2, ''), i.DESC3 = IFNULL(DESC3, ''), i.WeightCode = IFNULL(WeightCode, ''),
+           i.WeightType = IFNULL(WeightType, '0'), i.SerialMultiSection = IFNULL(SerialMultiSection, '0'),
+           i.expiryAddReceiving = IFNULL(expiryAddReceiving, '0'), i.ParentsItemSection = IFNULL(ParentsItemSection, '0'),
+           i.ParentsItemCode = IFNULL(ParentsItemCode, ''), i.PointRate = IFNULL(PointRate, 0), i.PointUse = IFNULL(PointUse, '0'),
+           i.StyleCode = IFNULL(StyleCode, ''), i.StyleCode2 = IFNULL(StyleCode2, ''), i.StyleCode3 = IFNULL(StyleCode3, ''),
+           i.Madein = IFNULL(Madein, ''), i.PeriodCircle = IFNULL(PeriodCircle, ''), i.Manufacture = IFNULL(Manufacture, ''),
+           i.AdminStore = IFNULL(NULLIF(AdminStore, ''), '1000'), i.PublicItem = IFNULL(PublicItem, '1'),
+           i.QtyCheck = IFNULL(QtyCheck, '1'), i.Department = IFNULL(Department, 0), i.HIDE = IFNULL(HIDE, '0'),
+           i.Reg_Employee = IFNULL(Reg_Employee, ''), i.REG_DATE = NOW()
+     WHERE i.Item_CODE = Item_CODE;
+END //
+
+CREATE PROCEDURE sp_PB_Item_Point_Update(IN Item_CODE VARCHAR(30), IN PointRate DECIMAL(18,4), IN PointUse VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    UPDATE PB_Item i
+       SET i.PointRate = IFNULL(PointRate, 0), i.PointUse = IFNULL(PointUse, '0'), i.Reg_Employee = IFNULL(Reg_Employee, ''), i.REG_DATE = NOW()
+     WHERE i.Item_CODE = Item_CODE;
+END //
+
+CREATE PROCEDURE sp_PB_Item_Hide_Update(IN Item_CODE VARCHAR(30), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    UPDATE PB_Item i
+       SET i.HIDE = IFNULL(HIDE, '0'), i.Reg_Employee = IFNULL(Reg_Employee, ''), i.REG_DATE = NOW()
+     WHERE i.Item_CODE = Item_CODE;
+END //
+
+-- A store's taxes and back-office-only flag of an item; the master's taxes too when given.
+CREATE PROCEDURE sp_PB_StoreItem_Tax_Update(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30), IN InRateBracket VARCHAR(10),
+    IN StoreInRateBracket VARCHAR(10), IN StoreOutRateBracket VARCHAR(10), IN SaleInBackOfficeOnly VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM PB_StoreItem x WHERE x.Store_CODE = Store_CODE AND x.Item_CODE = Item_CODE) THEN
+        INSERT INTO PB_StoreItem (Store_CODE, Item_CODE, REG_DATE) VALUES (Store_CODE, Item_CODE, NOW());
+    END IF;
+    UPDATE PB_StoreItem si
+       SET si.StoreInRateBracket = IFNULL(StoreInRateBracket, si.StoreInRateBracket),
+           si.StoreOutRateBracket = IFNULL(StoreOutRateBracket, si.StoreOutRateBracket),
+           si.SaleInBackOfficeOnly = IFNULL(SaleInBackOfficeOnly, si.SaleInBackOfficeOnly),
+           si.Reg_Employee = IFNULL(Reg_Employee, ''), si.REG_DATE = NOW()
+     WHERE si.Store_CODE = Store_CODE AND si.Item_CODE = Item_CODE;
+    IF IFNULL(InRateBracket, '') <> '' THEN
+        UPDATE PB_Item i SET i.InRateBracket = InRateBracket WHERE i.Item_CODE = Item_CODE;
+    END IF;
+END //
+
+-- Vendors; SearchWhere and SearchOrder are SQL fragments the screens build on the aliases A (PB_Vendor) and B (PB_Customer).
+CREATE PROCEDURE sp_PB_Vendor_GetList(IN Store_CODE VARCHAR(20), IN SearchWhere TEXT, IN SearchOrder TEXT, IN HideCheck VARCHAR(1))
+BEGIN
+    SET @vendor_sql = CONCAT('SELECT A.Vendor_CODE, A.Vendor_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection, B.AdminStore,
+           B.AccountNo, B.CEOName, B.BusinessStatus, B.BusinessItem, B.Address, B.Address1, B.Address2, B.City, B.State, B.ZIP,
+           B.Phone, B.Mobile, B.Fax, B.Mail, B.UserGroup, A.VendorSection, A.PublicCHK, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date FROM PB_Vendor A JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Vendor_CODE WHERE 1 = 1 ',
+                             IFNULL(SearchWhere, ''),
+                             CASE WHEN IFNULL(HideCheck, '') = '' AND IFNULL(SearchWhere, '') NOT LIKE '%HIDE%' THEN ' AND B.HIDE = ''0'' ' ELSE '' END,
+                             CASE WHEN TRIM(IFNULL(SearchOrder, '')) LIKE 'ORDER BY%' THEN CONCAT(' ', SearchOrder) ELSE ' ORDER BY A.Vendor_CODE' END);
+    PREPARE vendor_stmt FROM @vendor_sql;
+    EXECUTE vendor_stmt;
+    DEALLOCATE PREPARE vendor_stmt;
+END //
+
+-- A vendor by code ('%': every vendor, shown and hidden).
+CREATE PROCEDURE sp_PB_Vendor_Get(IN Store_CODE VARCHAR(20), IN Vendor_CODE VARCHAR(20))
+BEGIN
+    SELECT A.Vendor_CODE, A.Vendor_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection, B.AdminStore,
+           B.AccountNo, B.CEOName, B.BusinessStatus, B.BusinessItem, B.Address, B.Address1, B.Address2, B.City, B.State, B.ZIP,
+           B.Phone, B.Mobile, B.Fax, B.Mail, B.UserGroup, A.VendorSection, A.PublicCHK, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date
+      FROM PB_Vendor A
+      JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Vendor_CODE
+     WHERE A.Vendor_CODE LIKE IFNULL(NULLIF(Vendor_CODE, ''), '%')
+     ORDER BY A.Vendor_CODE;
+END //
+
+-- Shown vendors by code ('%' or empty: every one).
+CREATE PROCEDURE sp_PB_Vendor_Search(IN Store_CODE VARCHAR(20), IN Vendor_CODE VARCHAR(20))
+BEGIN
+    SELECT A.Vendor_CODE, A.Vendor_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection, B.AdminStore,
+           B.AccountNo, B.CEOName, B.BusinessStatus, B.BusinessItem, B.Address, B.Address1, B.Address2, B.City, B.State, B.ZIP,
+           B.Phone, B.Mobile, B.Fax, B.Mail, B.UserGroup, A.VendorSection, A.PublicCHK, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date
+      FROM PB_Vendor A
+      JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Vendor_CODE
+     WHERE A.Vendor_CODE LIKE IFNULL(NULLIF(Vendor_CODE, ''), '%')
+       AND B.HIDE = '0'
+     ORDER BY A.Vendor_CODE;
+END //
+
+-- The next free vendor code (V00001, V00002, ...).
+CREATE PROCEDURE sp_PB_Vendor_NewCode()
+BEGIN
+    SELECT CONCAT('V', LPAD(IFNULL(MAX(CAST(SUBSTRING(v.Vendor_CODE, 2) AS UNSIGNED)), 0) + 1, 5, '0')) AS Vendor_CODE
+      FROM PB_Vendor v
+     WHERE v.Vendor_CODE REGEXP '^V[0-9]+$';
+END //
+
+-- Saves a vendor: its PB_Customer row and its PB_Vendor row, added when the code is new.
+CREATE PROCEDURE sp_PB_Vendor_Update(IN Vendor_CODE VARCHAR(20), IN Name VARCHAR(200), IN InContractSection VARCHAR(1),
+    IN AdminStore VARCHAR(20), IN AccountNo VARCHAR(50), IN CEOName VARCHAR(100), IN BusinessStatus VARCHAR(100),
+    IN BusinessItem VARCHAR(100), IN Address VARCHAR(20), IN Address1 VARCHAR(200), IN Address2 VARCHAR(200), IN City VARCHAR(100),
+    IN State VARCHAR(100), IN ZIP VARCHAR(20), IN Phone VARCHAR(50), IN Mobile VARCHAR(50), IN Mail VARCHAR(100),
+    IN UserGroup VARCHAR(10), IN VendorSection VARCHAR(1), IN PublicCHK VARCHAR(1), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM PB_Customer x WHERE x.CUSTOMER_CODE = Vendor_CODE) THEN
+        INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, REG_DATE) VALUES (Vendor_CODE, 'V', NOW());
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM PB_Vendor x WHERE x.Vendor_CODE = Vendor_CODE) THEN
+        INSERT INTO PB_Vendor (Vendor_CODE, REG_DATE) VALUES (Vendor_CODE, NOW());
+    END IF;
+    UPDATE PB_Customer c
+       SET c.NAME = IFNULL(Name, ''), c.InContractSection = IFNULL(InContractSection, '0'), c.AdminStore = IFNULL(AdminStore, ''),
+           c.AccountNo = IFNULL(AccountNo, ''), c.CEOName = IFNULL(CEOName, ''), c.BusinessStatus = IFNULL(BusinessStatus, ''),
+           c.BusinessItem = IFNULL(BusinessItem, ''), c.Address = IFNULL(Address, ''), c.Address1 = IFNULL(Address1, ''),
+           c.Address2 = IFNULL(Address2, ''), c.City = IFNULL(City, ''), c.State = IFNULL(State, ''), c.ZIP = IFNULL(ZIP, ''),
+           c.Phone = IFNULL(Phone, ''), c.Mobile = IFNULL(Mobile, ''), c.Mail = IFNULL(Mail, ''), c.UserGroup = IFNULL(UserGroup, ''),
+           c.HIDE = IFNULL(HIDE, '0'), c.Reg_Employee = IFNULL(Reg_Employee, ''), c.REG_DATE = NOW()
+     WHERE c.CUSTOMER_CODE = Vendor_CODE;
+    UPDATE PB_Vendor v
+       SET v.VendorSection = IFNULL(VendorSection, '0'), v.PublicCHK = IFNULL(PublicCHK, '1'),
+           v.Reg_Employee = IFNULL(Reg_Employee, ''), v.REG_DATE = NOW()
+     WHERE v.Vendor_CODE = Vendor_CODE;
+END //
+
+-- Shows or hides a vendor.
+CREATE PROCEDURE sp_PB_Vendor_Hide_Update(IN Vendor_CODE VARCHAR(20), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    UPDATE PB_Customer c
+       SET c.HIDE = IFNULL(HIDE, '0'), c.Reg_Employee = IFNULL(Reg_Employee, ''), c.REG_DATE = NOW()
+     WHERE c.CUSTOMER_CODE = Vendor_CODE;
+END //
+
+-- Members; SearchWhere and SearchOrder are SQL fragments the screens build on the aliases A (PB_Member) and B (PB_Customer);
+-- a SearchOrder not starting with ORDER BY is one more condition.
+CREATE PROCEDURE sp_PB_Member_GetList(IN Store_CODE VARCHAR(20), IN SearchWhere TEXT, IN SearchOrder TEXT)
+BEGIN
+    SET @member_sql = CONCAT('SELECT A.Member_CODE, A.Member_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection,
+           A.ManagerStore, IFNULL(NULLIF(B.AdminStore, SPACE(0)), A.ManagerStore) AS AdminStore, B.AccountNo, B.Address1, B.Address2, B.City,
+           B.State, B.ZIP, B.Phone, B.Mobile, B.Mail, B.UserGroup, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date FROM PB_Member A JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Member_CODE WHERE 1 = 1 ',
+                             IFNULL(SearchWhere, ''),
+                             CASE WHEN TRIM(IFNULL(SearchOrder, '')) LIKE 'ORDER BY%' THEN '' ELSE IFNULL(SearchOrder, '') END,
+                             CASE WHEN CONCAT(IFNULL(SearchWhere, ''), IFNULL(SearchOrder, '')) LIKE '%HIDE%' THEN '' ELSE ' AND B.HIDE = ''0'' ' END,
+                             CASE WHEN TRIM(IFNULL(SearchOrder, '')) LIKE 'ORDER BY%' THEN CONCAT(' ', SearchOrder) ELSE ' ORDER BY A.Member_CODE' END);
+    PREPARE member_stmt FROM @member_sql;
+    EXECUTE member_stmt;
+    DEALLOCATE PREPARE member_stmt;
+END //
+
+-- A member by code (of a managing store, '%' any).
+CREATE PROCEDURE sp_PB_Member_GetNew(IN Store_CODE VARCHAR(20), IN Member_CODE VARCHAR(20))
+BEGIN
+    SELECT A.Member_CODE, A.Member_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection,
+           A.ManagerStore, IFNULL(NULLIF(B.AdminStore, SPACE(0)), A.ManagerStore) AS AdminStore, B.AccountNo, B.Address1, B.Address2, B.City,
+           B.State, B.ZIP, B.Phone, B.Mobile, B.Mail, B.UserGroup, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date
+      FROM PB_Member A
+      JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Member_CODE
+     WHERE A.Member_CODE = Member_CODE
+       AND A.ManagerStore LIKE IFNULL(NULLIF(Store_CODE, ''), '%');
+END //
+
+-- The next free member code (M00001, M00002, ...).
+CREATE PROCEDURE sp_PB_Member_NewCode()
+BEGIN
+    SELECT CONCAT('M', LPAD(IFNULL(MAX(CAST(SUBSTRING(m.Member_CODE, 2) AS UNSIGNED)), 0) + 1, 5, '0')) AS Member_CODE
+      FROM PB_Member m
+     WHERE m.Member_CODE REGEXP '^M[0-9]+$';
+END //
+
+-- Saves a member: its PB_Customer row and its PB_Member row, added when the code is new.
+CREATE PROCEDURE sp_PB_Member_Update(IN Member_CODE VARCHAR(20), IN Name VARCHAR(200), IN ManagerStore VARCHAR(20),
+    IN AccountNo VARCHAR(50), IN Address1 VARCHAR(200), IN Address2 VARCHAR(200), IN City VARCHAR(100), IN State VARCHAR(100),
+    IN ZIP VARCHAR(20), IN Phone VARCHAR(50), IN Mobile VARCHAR(50), IN Mail VARCHAR(100), IN UserGroup VARCHAR(10),
+    IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM PB_Customer x WHERE x.CUSTOMER_CODE = Member_CODE) THEN
+        INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, REG_DATE) VALUES (Member_CODE, 'M', NOW());
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM PB_Member x WHERE x.Member_CODE = Member_CODE) THEN
+        INSERT INTO PB_Member (Member_CODE, REG_DATE) VALUES (Member_CODE, NOW());
+    END IF;
+    UPDATE PB_Customer c
+       SET c.NAME = IFNULL(Name, ''), c.AccountNo = IFNULL(AccountNo, ''), c.Address1 = IFNULL(Address1, ''),
+           c.Address2 = IFNULL(Address2, ''), c.City = IFNULL(City, ''), c.State = IFNULL(State, ''), c.ZIP = IFNULL(ZIP, ''),
+           c.Phone = IFNULL(Phone, ''), c.Mobile = IFNULL(Mobile, ''), c.Mail = IFNULL(Mail, ''), c.UserGroup = IFNULL(UserGroup, ''),
+           c.HIDE = IFNULL(HIDE, '0'), c.Reg_Employee = IFNULL(Reg_Employee, ''), c.REG_DATE = NOW()
+     WHERE c.CUSTOMER_CODE = Member_CODE;
+    UPDATE PB_Member m
+       SET m.ManagerStore = IFNULL(NULLIF(ManagerStore, ''), '1000'), m.Reg_Employee = IFNULL(Reg_Employee, ''), m.REG_DATE = NOW()
+     WHERE m.Member_CODE = Member_CODE;
+END //
+
+-- Shows or hides a member.
+CREATE PROCEDURE sp_PB_Member_Hide_Update(IN Member_CODE VARCHAR(20), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    UPDATE PB_Customer c
+       SET c.HIDE = IFNULL(HIDE, '0'), c.Reg_Employee = IFNULL(Reg_Employee, ''), c.REG_DATE = NOW()
+     WHERE c.CUSTOMER_CODE = Member_CODE;
+END //
+
+-- POS screen layouts by code and kind ('%' or empty: any).
+CREATE PROCEDURE sp_PB_POSWorkDisplay_Get(IN DisplayCode VARCHAR(20), IN DisplaySection VARCHAR(10))
+BEGIN
+    SELECT w.DisplayCode, w.DisplayName, w.DisplaySection, w.UserGroup, w.BASD_CODE, w.POSBank_Code, w.RenraVel_Code,
+           IFNULL(w.DisplayClass, '') AS DisplayClass, IFNULL(w.DisplayClass1, '') AS DisplayClass1,
+           IFNULL(w.DisplayClass2, '') AS DisplayClass2, IFNULL(w.DisplayClass3, '') AS DisplayClass3,
+           IFNULL(w.DisplayClass4, '') AS DisplayClass4, IFNULL(w.DisplayClass5, '') AS DisplayClass5, w.Memo, w.HIDE,
+           w.Reg_Employee, w.REG_DATE AS Reg_Date
+      FROM PB_POSWorkDisplay w
+     WHERE w.DisplayCode LIKE IFNULL(NULLIF(DisplayCode, ''), '%')
+       AND w.DisplaySection LIKE IFNULL(NULLIF(DisplaySection, ''), '%')
+     ORDER BY w.DisplayCode;
+END //
+
+-- The next free layout code (001, 002, ...).
+CREATE PROCEDURE sp_PB_POSWorkDisplay_NewCode()
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(w.DisplayCode AS UNSIGNED)), 0) + 1, 3, '0') AS DisplayCode
+      FROM PB_POSWorkDisplay w
+     WHERE w.DisplayCode REGEXP '^[0-9]+$';
+END //
+
+-- Saves a layout: added when the code is new, else changed.
+CREATE PROCEDURE sp_PB_POSWorkDisplay_Update(IN DisplayCode VARCHAR(20), IN DisplayName VARCHAR(200), IN DisplaySection VARCHAR(10),
+    IN UserGroup VARCHAR(10), IN BASD_CODE VARCHAR(10), IN DisplayClass MEDIUMTEXT, IN DisplayClass1 MEDIUMTEXT,
+    IN DisplayClass2 MEDIUMTEXT, IN DisplayClass3 MEDIUMTEXT, IN DisplayClass4 MEDIUMTEXT, IN DisplayClass5 MEDIUMTEXT,
+    IN Memo VARCHAR(500), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM PB_POSWorkDisplay x WHERE x.DisplayCode = DisplayCode) THEN
+        INSERT INTO PB_POSWorkDisplay (DisplayCode, REG_DATE) VALUES (DisplayCode, NOW());
+    END IF;
+    UPDATE PB_POSWorkDisplay w
+       SET w.DisplayName = IFNULL(DisplayName, ''), w.DisplaySection = IFNULL(NULLIF(DisplaySection, ''), 'M'),
+           w.UserGroup = IFNULL(UserGroup, ''), w.BASD_CODE = IFNULL(BASD_CODE, ''), w.DisplayClass = DisplayClass,
+           w.DisplayClass1 = DisplayClass1, w.DisplayClass2 = DisplayClass2, w.DisplayClass3 = DisplayClass3,
+           w.DisplayClass4 = DisplayClass4, w.DisplayClass5 = DisplayClass5, w.Memo = IFNULL(Memo, ''), w.HIDE = IFNULL(HIDE, '0'),
+           w.Reg_Employee = IFNULL(Reg_Employee, ''), w.REG_DATE = NOW()
+     WHERE w.DisplayCode = DisplayCode;
+END //
+
+-- Seasons by code and HIDE ('%' or empty: any).
+CREATE PROCEDURE sp_PB_SeasonSetting_GetList(IN SeasonCode VARCHAR(10), IN HIDE VARCHAR(1))
+BEGIN
+    SELECT t.SeasonCode, t.SeasonName, t.SettingOption, t.SettingValue1, t.SettingValue2, t.SettingValue3, t.SettingValue1Name,
+           t.BeforeAddValue, t.AfterAddValue, t.HIDE, t.Reg_Employee, t.REG_DATE AS Reg_Date
+      FROM PB_SeasonSetting t
+     WHERE t.SeasonCode LIKE IFNULL(NULLIF(SeasonCode, ''), '%')
+       AND t.HIDE LIKE IFNULL(NULLIF(HIDE, ''), '%')
+     ORDER BY t.SeasonCode;
+END //
+
+-- A season's dates by year ('%' or empty: every year), with the rule they were made from.
+CREATE PROCEDURE sp_PB_Season_Get(IN SeasonCode VARCHAR(10), IN YYYY VARCHAR(4))
+BEGIN
+    SELECT t.SettingOption, s.SeasonCode, t.SeasonName, t.SettingValue1, t.SettingValue2, t.SettingValue3, t.SettingValue1Name,
+           t.BeforeAddValue, t.AfterAddValue, s.YYYY, s.BasicDate, IFNULL(DATE_FORMAT(STR_TO_DATE(NULLIF(s.BasicDate, ''), '%Y%m%d'), '%Y-%m-%d'), '') AS Format_BasicData, s.StartDate,
+           IFNULL(DATE_FORMAT(STR_TO_DATE(NULLIF(s.StartDate, ''), '%Y%m%d'), '%Y-%m-%d'), '') AS Format_StartDate, s.FinishDate, IFNULL(DATE_FORMAT(STR_TO_DATE(NULLIF(s.FinishDate, ''), '%Y%m%d'), '%Y-%m-%d'), '') AS Format_FinishDate
+      FROM PB_Season s
+      JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode
+     WHERE s.SeasonCode = SeasonCode
+       AND s.YYYY LIKE IFNULL(NULLIF(YYYY, ''), '%')
+     ORDER BY s.YYYY;
+END //
+
+-- The next free season code (001, 002, ...).
+CREATE PROCEDURE sp_PB_SeasonSetting_NewCode()
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(t.SeasonCode AS UNSIGNED)), 0) + 1, 3, '0') AS SeasonCode
+      FROM PB_SeasonSetting t
+     WHERE t.SeasonCode REGEXP '^[0-9]+$';
+END //
+
+-- Saves a season's rule; its dates are written again by sp_PB_Season_Update.
+CREATE PROCEDURE sp_PB_SeasonSetting_Update(IN SeasonCode VARCHAR(10), IN SeasonName VARCHAR(200), IN SettingOption VARCHAR(1),
+    IN SettingValue1 VARCHAR(20), IN SettingValue2 VARCHAR(20), IN SettingValue3 VARCHAR(20), IN SettingValue1Name VARCHAR(50),
+    IN BeforeAddValue INT, IN AfterAddValue INT, IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM PB_SeasonSetting x WHERE x.SeasonCode = SeasonCode) THEN
+        INSERT INTO PB_SeasonSetting (SeasonCode, REG_DATE) VALUES (SeasonCode, NOW());
+    END IF;
+    UPDATE PB_SeasonSetting t
+       SET t.SeasonName = IFNULL(SeasonName, ''), t.SettingOption = IFNULL(SettingOption, '0'),
+           t.SettingValue1 = IFNULL(SettingValue1, ''), t.SettingValue2 = IFNULL(SettingValue2, ''),
+           t.SettingValue3 = IFNULL(SettingValue3, ''), t.SettingValue1Name = IFNULL(SettingValue1Name, ''),
+           t.BeforeAddValue = IFNULL(BeforeAddValue, 0), t.AfterAddValue = IFNULL(AfterAddValue, 0), t.HIDE = IFNULL(HIDE, '0'),
+           t.Reg_Employee = IFNULL(Reg_Employee, ''), t.REG_DATE = NOW()
+     WHERE t.SeasonCode = SeasonCode;
+END //
+
+-- Deletes a season's dates (YYYY '%': every year) or writes one year's dates.
+CREATE PROCEDURE sp_PB_Season_Update(IN SaveType VARCHAR(1), IN SeasonCode VARCHAR(10), IN YYYY VARCHAR(4), IN BasicDate VARCHAR(8),
+    IN StartDate VARCHAR(8), IN FinishDate VARCHAR(8))
+BEGIN
+    IF SaveType = 'D' THEN
+        DELETE FROM PB_Season WHERE PB_Season.SeasonCode = SeasonCode AND PB_Season.YYYY LIKE YYYY;
+    ELSE
+        DELETE FROM PB_Season WHERE PB_Season.SeasonCode = SeasonCode AND PB_Season.YYYY = YYYY;
+        INSERT INTO PB_Season (SeasonCode, YYYY, BasicDate, StartDate, FinishDate)
+        VALUES (SeasonCode, YYYY, IFNULL(BasicDate, ''), IFNULL(StartDate, ''), IFNULL(FinishDate, ''));
+    END IF;
+END //
+
+-- Vendor prices by store, vendor and item (empty or '%': any).
+CREATE PROCEDURE sp_PB_CustomerPrice_Get(IN Store_CODE VARCHAR(20), IN Customer_CODE VARCHAR(20), IN Item_CODE VARCHAR(30))
+BEGIN
+    SELECT p.Store_CODE, p.Customer_CODE, IFNULL(c.NAME, '') AS CustomerName, p.Item_CODE, IFNULL(i.ItemName, '') AS ItemName,
+           p.Price, p.MinInQty, p.InUnit, p.Rate, p.RateBracket, p.VendorItemCode, p.VendorItemName, p.BasicVendorSection,
+           p.Reg_Employee, p.REG_DATE AS Reg_Date
+      FROM PB_CustomerPrice p
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = p.Customer_CODE
+      LEFT JOIN PB_Item i ON i.Item_CODE = p.Item_CODE
+     WHERE (IFNULL(Store_CODE, '') IN ('', '%') OR p.Store_CODE LIKE Store_CODE) AND (IFNULL(Customer_CODE, '') IN ('', '%') OR p.Customer_CODE LIKE Customer_CODE) AND (IFNULL(Item_CODE, '') IN ('', '%') OR p.Item_CODE LIKE Item_CODE)
+     ORDER BY p.Store_CODE, p.Customer_CODE, p.Item_CODE;
+END //
+
+-- A vendor's prices in a store (items: empty or '%' any).
+CREATE PROCEDURE sp_PB_CustomerPrice_Search(IN Store_CODE VARCHAR(20), IN Customer_CODE VARCHAR(20), IN Item_CODE VARCHAR(30),
+    IN LanguageField VARCHAR(20))
+BEGIN
+    SELECT p.Store_CODE, p.Customer_CODE, IFNULL(c.NAME, '') AS CustomerName, p.Item_CODE, IFNULL(i.ItemName, '') AS ItemName,
+           p.Price, p.MinInQty, p.InUnit, p.Rate, p.RateBracket, p.VendorItemCode, p.VendorItemName, p.BasicVendorSection,
+           p.Reg_Employee, p.REG_DATE AS Reg_Date
+      FROM PB_CustomerPrice p
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = p.Customer_CODE
+      LEFT JOIN PB_Item i ON i.Item_CODE = p.Item_CODE
+     WHERE (IFNULL(Store_CODE, '') IN ('', '%') OR p.Store_CODE LIKE Store_CODE) AND (IFNULL(Customer_CODE, '') IN ('', '%') OR p.Customer_CODE LIKE Customer_CODE) AND (IFNULL(Item_CODE, '') IN ('', '%') OR p.Item_CODE LIKE Item_CODE)
+     ORDER BY p.Item_CODE;
+END //
+
+-- A vendor's prices in a store for the items of a comma-separated list.
+CREATE PROCEDURE sp_PB_CustomerPrice_GetList(IN Store_CODE VARCHAR(20), IN Customer_CODE VARCHAR(20), IN ItemParam TEXT,
+    IN LanguageField VARCHAR(20))
+BEGIN
+    SELECT p.Store_CODE, p.Customer_CODE, IFNULL(c.NAME, '') AS CustomerName, p.Item_CODE, IFNULL(i.ItemName, '') AS ItemName,
+           p.Price, p.MinInQty, p.InUnit, p.Rate, p.RateBracket, p.VendorItemCode, p.VendorItemName, p.BasicVendorSection,
+           p.Reg_Employee, p.REG_DATE AS Reg_Date
+      FROM PB_CustomerPrice p
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = p.Customer_CODE
+      LEFT JOIN PB_Item i ON i.Item_CODE = p.Item_CODE
+     WHERE (IFNULL(Store_CODE, '') IN ('', '%') OR p.Store_CODE LIKE Store_CODE) AND (IFNULL(Customer_CODE, '') IN ('', '%') OR p.Customer_CODE LIKE Customer_CODE)
+       AND FIND_IN_SET(p.Item_CODE, REPLACE(IFNULL(ItemParam, ''), ' ', '')) > 0
+     ORDER BY p.Item_CODE;
+END //
+
+-- Saves a vendor price: added when new, else changed.
+CREATE PROCEDURE sp_PB_CustomerPrice_Update(IN Store_CODE VARCHAR(20), IN Customer_CODE VARCHAR(20), IN Item_CODE VARCHAR(30),
+    IN Price DECIMAL(18,4), IN MinInQty DECIMAL(18,4), IN InUnit DECIMAL(18,4), IN Rate DECIMAL(18,4), IN RateBracket VARCHAR(10),
+    IN VendorItemCode VARCHAR(50), IN VendorItemName VARCHAR(200), IN BasicVendorSection VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    DELETE FROM PB_CustomerPrice
+     WHERE PB_CustomerPrice.Store_CODE = Store_CODE AND PB_CustomerPrice.Customer_CODE = Customer_CODE AND PB_CustomerPrice.Item_CODE = Item_CODE;
+    INSERT INTO PB_CustomerPrice (Store_CODE, Customer_CODE, Item_CODE, Price, MinInQty, InUnit, Rate, RateBracket, VendorItemCode,
+                                  VendorItemName, BasicVendorSection, Reg_Employee, REG_DATE)
+    VALUES (Store_CODE, Customer_CODE, Item_CODE, IFNULL(Price, 0), IFNULL(MinInQty, 0), IFNULL(NULLIF(InUnit, 0), 1), IFNULL(Rate, 0),
+            IFNULL(RateBracket, ''), IFNULL(VendorItemCode, ''), IFNULL(VendorItemName, ''), IFNULL(BasicVendorSection, '0'),
+            IFNULL(Reg_Employee, ''), NOW());
+END //
+
+-- SaveType 'D' deletes the category path; otherwise it is added or changed.
+CREATE PROCEDURE sp_PB_ItemCategory_Update(IN SaveType VARCHAR(1), IN CategoryCode VARCHAR(20), IN LargeCategory VARCHAR(10),
+    IN LargeCategorySNO INT, IN MiddleCategory VARCHAR(10), IN MiddleCategorySNO INT, IN SmallCategory VARCHAR(10),
+    IN SmallCategorySNO INT, IN ViewSection VARCHAR(1), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    DELETE FROM PB_ItemCategory WHERE PB_ItemCategory.CategoryCode = CategoryCode;
+    IF SaveType <> 'D' THEN
+        INSERT INTO PB_ItemCategory (CategoryCode, LargeCategory, LargeCategorySNO, MiddleCategory, MiddleCategorySNO, SmallCategory,
+                                     SmallCategorySNO, ViewSection, HIDE, Reg_Employee, REG_DATE)
+        VALUES (CategoryCode, IFNULL(LargeCategory, ''), IFNULL(LargeCategorySNO, 0), IFNULL(MiddleCategory, ''),
+                IFNULL(MiddleCategorySNO, 0), IFNULL(SmallCategory, ''), IFNULL(SmallCategorySNO, 0), IFNULL(ViewSection, '0'),
+                IFNULL(HIDE, '0'), IFNULL(Reg_Employee, ''), NOW());
+    END IF;
+END //
+
+-- SaveType 'D' deletes the category name; otherwise it is added or changed.
+CREATE PROCEDURE sp_PB_CategoryItem_Update(IN SaveType VARCHAR(1), IN CategoryItemCode VARCHAR(10), IN CategoryItemName VARCHAR(200),
+    IN Reg_Employee VARCHAR(20))
+BEGIN
+    DELETE FROM PB_CategoryItem WHERE PB_CategoryItem.CategoryItemCode = CategoryItemCode;
+    IF SaveType <> 'D' THEN
+        INSERT INTO PB_CategoryItem (CategoryItemCode, CategoryItemName, Reg_Employee, REG_DATE)
+        VALUES (CategoryItemCode, IFNULL(CategoryItemName, ''), IFNULL(Reg_Employee, ''), NOW());
+    END IF;
+END //
+
+-- Items of a category and item group (empty or '%': any), with the category and group names.
+CREATE PROCEDURE sp_PB_ItemCategoryMove_Get(IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10),
+    IN ItemGroup VARCHAR(10), IN LanguageField VARCHAR(20))
+BEGIN
+    SELECT i.Item_CODE, i.ItemName, i.Barcode, i.LargeCategoryCode AS LargeCategory, IFNULL(cl.CategoryItemName, '') AS LargeCategoryName,
+           i.MiddleCategoryCode AS MiddleCategory, IFNULL(cm.CategoryItemName, '') AS MiddleCategoryName,
+           i.SmallCategoryCode AS SmallCategory, IFNULL(cs.CategoryItemName, '') AS SmallCategoryName,
+           i.ItemGroup, IFNULL(g.Name, '') AS ItemGroupName
+      FROM PB_Item i
+      LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = i.LargeCategoryCode
+      LEFT JOIN PB_CategoryItem cm ON cm.CategoryItemCode = i.MiddleCategoryCode
+      LEFT JOIN PB_CategoryItem cs ON cs.CategoryItemCode = i.SmallCategoryCode
+      LEFT JOIN PB_BASD g ON g.BAS_CODE = i.ItemGroup
+     WHERE (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode = LargeCategory)
+       AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
+       AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
+       AND (IFNULL(ItemGroup, '') IN ('', '%') OR i.ItemGroup = ItemGroup)
+       AND i.HIDE = '0'
+     ORDER BY i.Item_CODE;
+END //
+
+-- Moves an item to a category and item group.
+CREATE PROCEDURE sp_PB_ItemCategoryMove_Update(IN Item_CODE VARCHAR(30), IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10),
+    IN SmallCategory VARCHAR(10), IN ItemGroup VARCHAR(10), IN Reg_Employee VARCHAR(20))
+BEGIN
+    UPDATE PB_Item i
+       SET i.LargeCategoryCode = IFNULL(LargeCategory, i.LargeCategoryCode), i.MiddleCategoryCode = IFNULL(MiddleCategory, i.MiddleCategoryCode),
+           i.SmallCategoryCode = IFNULL(SmallCategory, i.SmallCategoryCode), i.ItemGroup = IFNULL(ItemGroup, i.ItemGroup),
+           i.Reg_Employee = IFNULL(Reg_Employee, ''), i.REG_DATE = NOW()
+     WHERE i.Item_CODE = Item_CODE;
+END //
+
+-- Display locations of a store's warehouse (code empty or '%': any); ItemText keeps the locations holding a matching item.
+CREATE PROCEDURE sp_PB_DisplayLocation_GetList(IN Store_CODE VARCHAR(20), IN Warehouse_CODE VARCHAR(10), IN DisplayLocationCode VARCHAR(20),
+    IN ItemText VARCHAR(200))
+BEGIN
+    SELECT d.Store_CODE, IFNULL(s.NAME, '') AS StoreName, d.Warehouse_CODE, IFNULL(w.WareHouseName, '') AS WarehouseName,
+           d.DisplayLocationCode, d.Location1, d.Location2, d.Location3, d.Location4,
+           CONCAT_WS('-', NULLIF(d.Location1, ''), NULLIF(d.Location2, ''), NULLIF(d.Location3, ''), NULLIF(d.Location4, '')) AS LocationString,
+           d.HIDE, d.Reg_Employee, d.REG_DATE AS Reg_Date
+      FROM PB_DisplayLocation d
+      LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = d.Store_CODE
+      LEFT JOIN PB_WareHouse w ON w.Store_CODE = d.Store_CODE AND w.Warehouse_CODE = d.Warehouse_CODE
+     WHERE d.Store_CODE = Store_CODE
+       AND (IFNULL(Warehouse_CODE, '') IN ('', '%') OR d.Warehouse_CODE = Warehouse_CODE)
+       AND (IFNULL(DisplayLocationCode, '') IN ('', '%') OR d.DisplayLocationCode = DisplayLocationCode)
+       AND (IFNULL(ItemText, '') = '' OR EXISTS (SELECT 1 FROM PB_ItemLocation l JOIN PB_Item i ON i.Item_CODE = l.Item_CODE
+                                                  WHERE l.Store_CODE = d.Store_CODE AND l.Warehouse_CODE = d.Warehouse_CODE
+                                                    AND l.DisplayLocationCode = d.DisplayLocationCode
+                                                    AND (i.Item_CODE LIKE CONCAT('%', ItemText, '%') OR i.ItemName LIKE CONCAT('%', ItemText, '%')
+                                                         OR i.Barcode LIKE CONCAT('%', ItemText, '%'))))
+     ORDER BY d.DisplayLocationCode;
+END //
+
+-- The next free display location code of a store's warehouse (0001, 0002, ...).
+CREATE PROCEDURE sp_PB_DisplayLocation_NewCode(IN Store_CODE VARCHAR(20), IN Warehouse_CODE VARCHAR(10))
+BEGIN
+    SELECT LPAD(IFNULL(MAX(CAST(d.DisplayLocationCode AS UNSIGNED)), 0) + 1, 4, '0') AS DisplayLocationCode
+      FROM PB_DisplayLocation d
+     WHERE d.Store_CODE = Store_CODE AND d.Warehouse_CODE = Warehouse_CODE AND d.DisplayLocationCode REGEXP '^[0-9]+$';
+END //
+
+CREATE PROCEDURE sp_PB_DisplayLocation_Update(IN Store_CODE VARCHAR(20), IN Warehouse_CODE VARCHAR(10), IN DisplayLocationCode VARCHAR(20),
+    IN Location1 VARCHAR(50), IN Location2 VARCHAR(50), IN Location3 VARCHAR(50), IN Location4 VARCHAR(50), IN HIDE VARCHAR(1),
+    IN Reg_Employee VARCHAR(20))
+BEGIN
+    DELETE FROM PB_DisplayLocation
+     WHERE PB_DisplayLocation.Store_CODE = Store_CODE AND PB_DisplayLocation.Warehouse_CODE = Warehouse_CODE
+       AND PB_DisplayLocation.DisplayLocationCode = DisplayLocationCode;
+    INSERT INTO PB_DisplayLocation (Store_CODE, Warehouse_CODE, DisplayLocationCode, Location1, Location2, Location3, Location4, HIDE,
+                                    Reg_Employee, REG_DATE)
+    VALUES (Store_CODE, Warehouse_CODE, DisplayLocationCode, IFNULL(Location1, ''), IFNULL(Location2, ''), IFNULL(Location3, ''),
+            IFNULL(Location4, ''), IFNULL(HIDE, '0'), IFNULL(Reg_Employee, ''), NOW());
+END //
+
+-- Items placed on display locations (each filter empty or '%': any).
+CREATE PROCEDURE sp_PB_ItemLocation_GetList(IN Store_CODE VARCHAR(20), IN Warehouse_CODE VARCHAR(10), IN Item_CODE VARCHAR(30),
+    IN DisplayLocationCode VARCHAR(20))
+BEGIN
+    SELECT l.Item_CODE, l.Store_CODE, IFNULL(s.NAME, '') AS StoreName, l.Warehouse_CODE, IFNULL(w.WareHouseName, '') AS WareHouseName,
+           l.DisplayLocationCode, IFNULL(i.ItemName, '') AS ItemName, IFNULL(i.Barcode, '') AS Barcode, IFNULL(i.Standard, '') AS Standard,
+           IFNULL(i.ItemType, '') AS ItemType, IFNULL(t.Name, '') AS ItemTypeName, IFNULL(i.UnitCodeName, '') AS UnitName,
+           IFNULL(c.CategoryItemName, '') AS LargeCategoryName, IFNULL(i.DESC1, '') AS DESC1, IFNULL(i.DESC2, '') AS DESC2,
+           IFNULL(i.DESC3, '') AS DESC3, IFNULL(i.HIDE, '0') AS HIDE, l.Reg_Employee
+      FROM PB_ItemLocation l
+      LEFT JOIN PB_Item i ON i.Item_CODE = l.Item_CODE
+      LEFT JOIN PB_BASD t ON t.BAS_CODE = i.ItemType
+      LEFT JOIN PB_CategoryItem c ON c.CategoryItemCode = i.LargeCategoryCode
+      LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = l.Store_CODE
+      LEFT JOIN PB_WareHouse w ON w.Store_CODE = l.Store_CODE AND w.Warehouse_CODE = l.Warehouse_CODE
+     WHERE (IFNULL(Store_CODE, '') IN ('', '%') OR l.Store_CODE = Store_CODE)
+       AND (IFNULL(Warehouse_CODE, '') IN ('', '%') OR l.Warehouse_CODE = Warehouse_CODE)
+       AND (IFNULL(Item_CODE, '') IN ('', '%') OR l.Item_CODE = Item_CODE)
+       AND (IFNULL(DisplayLocationCode, '') IN ('', '%') OR l.DisplayLocationCode = DisplayLocationCode)
+     ORDER BY l.DisplayLocationCode, l.Item_CODE;
+END //
+
+-- SaveType 'D' takes the item off the location; otherwise it is placed there.
+CREATE PROCEDURE sp_PB_ItemLocation_Update(IN SaveType VARCHAR(1), IN Store_CODE VARCHAR(20), IN Warehouse_CODE VARCHAR(10),
+    IN DisplayLocationCode VARCHAR(20), IN Item_CODE VARCHAR(30), IN Reg_Employee VARCHAR(20))
+BEGIN
+    DELETE FROM PB_ItemLocation
+     WHERE PB_ItemLocation.Store_CODE = Store_CODE AND PB_ItemLocation.Warehouse_CODE = Warehouse_CODE
+       AND PB_ItemLocation.DisplayLocationCode = DisplayLocationCode AND PB_ItemLocation.Item_CODE = Item_CODE;
+    IF SaveType <> 'D' THEN
+        INSERT INTO PB_ItemLocation (Store_CODE, Warehouse_CODE, DisplayLocationCode, Item_CODE, Reg_Employee, REG_DATE)
+        VALUES (Store_CODE, Warehouse_CODE, DisplayLocationCode, Item_CODE, IFNULL(Reg_Employee, ''), NOW());
+    END IF;
+END //
+
+-- Tax locations: table 0 the locations, table 1 their alias names.
+CREATE PROCEDURE sp_PB_TaxLocation_GetAll()
+BEGIN
+    SELECT t.TaxLocation_CODE, t.Name, t.Description, t.Type, t.HIDE, t.Reg_Employee, t.REG_DATE AS Reg_Date
+      FROM PB_TaxLocation t
+     ORDER BY t.TaxLocation_CODE;
+
+    SELECT a.TaxLocation_CODE, a.Arias, a.HIDE
+      FROM PB_TaxLocationAlias a
+     ORDER BY a.TaxLocation_CODE, a.Arias;
+END //
+
+CREATE PROCEDURE sp_PB_TaxLocation_Update(IN TaxLocation_CODE VARCHAR(10), IN Name VARCHAR(100), IN Description VARCHAR(500),
+    IN Type VARCHAR(10), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    DELETE FROM PB_TaxLocation WHERE PB_TaxLocation.TaxLocation_CODE = TaxLocation_CODE;
+    INSERT INTO PB_TaxLocation (TaxLocation_CODE, Name, Description, Type, HIDE, Reg_Employee, REG_DATE)
+    VALUES (TaxLocation_CODE, IFNULL(Name, ''), IFNULL(Description, ''), IFNULL(Type, ''), IFNULL(HIDE, '0'), IFNULL(Reg_Employee, ''), NOW());
+END //
+
+-- SaveType 'D' deletes the alias; otherwise it is added or changed.
+CREATE PROCEDURE sp_PB_TaxLocationAlias_Update(IN SaveType VARCHAR(1), IN TaxLocation_CODE VARCHAR(10), IN Arias VARCHAR(100), IN HIDE VARCHAR(1))
+BEGIN
+    DELETE FROM PB_TaxLocationAlias WHERE PB_TaxLocationAlias.TaxLocation_CODE = TaxLocation_CODE AND PB_TaxLocationAlias.Arias = Arias;
+    IF SaveType <> 'D' THEN
+        INSERT INTO PB_TaxLocationAlias (TaxLocation_CODE, Arias, HIDE) VALUES (TaxLocation_CODE, Arias, IFNULL(HIDE, '0'));
+    END IF;
+END //
+
+-- How many other tax locations use the name as a shown name or alias.
+CREATE PROCEDURE sp_PB_TaxLocationAlias_Check(IN TaxLocation_CODE VARCHAR(10), IN Arias VARCHAR(100))
+BEGIN
+    SELECT (SELECT COUNT(*) FROM PB_TaxLocationAlias a
+             WHERE a.TaxLocation_CODE <> IFNULL(TaxLocation_CODE, '') AND a.Arias = TRIM(Arias) AND a.HIDE = '0')
+         + (SELECT COUNT(*) FROM PB_TaxLocation t
+             WHERE t.TaxLocation_CODE <> IFNULL(TaxLocation_CODE, '') AND t.Name = TRIM(Arias) AND t.HIDE = '0') AS DuplicateCount;
+END //
+
+-- FreeSet keys with the name of the item (by barcode or code) or member they belong to.
+CREATE PROCEDURE sp_PB_FreeSetKey_GetAll()
+BEGIN
+    SELECT f.FreeSetCode, f.FreeSetGubun, f.FreeSetValueCode,
+           IFNULL(CASE WHEN f.FreeSetGubun = '1' THEN c.NAME ELSE i.ItemName END, '') AS FreeSetValueName,
+           f.FreeSetKeyValue, f.HIDE, f.Reg_Employee, IFNULL(e.Name, '') AS Reg_EmployeeName, f.REG_DATE AS Reg_Date
+      FROM PB_FreeSetKey f
+      LEFT JOIN PB_Item i ON i.Barcode = f.FreeSetValueCode OR i.Item_CODE = f.FreeSetValueCode
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = f.FreeSetValueCode
+      LEFT JOIN PB_Employee e ON e.Employee_CODE = f.Reg_Employee
+     GROUP BY f.FreeSetCode
+     ORDER BY f.FreeSetCode;
+END //
+
+-- Saves a FreeSet key; an empty code takes the next free one (0001, 0002, ...).
+CREATE PROCEDURE sp_PB_FreeSetKey_Update(INOUT FreeSetCode VARCHAR(10), IN FreeSetGubun VARCHAR(1), IN FreeSetValueCode VARCHAR(50),
+    IN FreeSetKeyValue VARCHAR(100), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    IF IFNULL(FreeSetCode, '') = '' THEN
+        SELECT LPAD(IFNULL(MAX(CAST(x.FreeSetCode AS UNSIGNED)), 0) + 1, 4, '0') INTO FreeSetCode
+          FROM PB_FreeSetKey x WHERE x.FreeSetCode REGEXP '^[0-9]+$';
+    END IF;
+    DELETE FROM PB_FreeSetKey WHERE PB_FreeSetKey.FreeSetCode = FreeSetCode;
+    INSERT INTO PB_FreeSetKey (FreeSetCode, FreeSetGubun, FreeSetValueCode, FreeSetKeyValue, HIDE, Reg_Employee, REG_DATE)
+    VALUES (FreeSetCode, IFNULL(FreeSetGubun, '0'), IFNULL(FreeSetValueCode, ''), IFNULL(FreeSetKeyValue, ''), IFNULL(HIDE, '0'),
+            IFNULL(Reg_Employee, ''), NOW());
+END //
+
+-- A store's settings of its shown items (filters empty or '%': any).
+CREATE PROCEDURE sp_PB_StoreItem_Get(IN Store_CODE VARCHAR(20), IN ItemType VARCHAR(10), IN ItemGroup VARCHAR(10), IN LargeCategory VARCHAR(10),
+    IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10), IN Customer_CODE VARCHAR(20), IN QuickSearchField VARCHAR(50),
+    IN QuickSearchText VARCHAR(200))
+BEGIN
+    SELECT i.Item_CODE, i.Item_CODE AS Code, i.ItemName, i.Barcode, Store_CODE AS Store_CODE,
+           IFNULL(NULLIF(si.StoreInRateBracket, ''), i.InRateBracket) AS InRateBracket,
+           IFNULL(NULLIF(si.StoreOutRateBracket, ''), i.OutRateBracket) AS OutRateBracket,
+           IFNULL(NULLIF(si.StoreInPrice, 0), i.InPrice) AS InPrice, IFNULL(NULLIF(si.StoreOutPrice, 0), i.OutPrice) AS OutPrice,
+           IFNULL(si.MinimumStock, 0) AS MinimumStock, IFNULL(si.MinimumStockRoal, '0') AS MinimumStockRoal,
+           IFNULL(si.InventoryQty, 0) AS InventoryQty, i.HIDE
+      FROM PB_Item i
+      LEFT JOIN PB_StoreItem si ON si.Store_CODE = Store_CODE AND si.Item_CODE = i.Item_CODE
+     WHERE (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType = ItemType)
+       AND (IFNULL(ItemGroup, '') IN ('', '%') OR i.ItemGroup = ItemGroup)
+       AND (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode = LargeCategory)
+       AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
+       AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
+       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE = Customer_CODE)
+       AND (IFNULL(QuickSearchText, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')
+            OR i.ItemName LIKE CONCAT('%', QuickSearchText, '%') OR i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+       AND i.HIDE = '0'
+     ORDER BY i.Item_CODE;
+END //
+
+-- Like sp_PB_StoreItem_Get, for the minimum stock settings.
+CREATE PROCEDURE sp_PB_StoreItemStocksStatus_Get(IN Store_CODE VARCHAR(20), IN ItemType VARCHAR(10), IN ItemGroup VARCHAR(10), IN LargeCategory VARCHAR(10),
+    IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10), IN Customer_CODE VARCHAR(20), IN QuickSearchField VARCHAR(50),
+    IN QuickSearchText VARCHAR(200))
+BEGIN
+    SELECT i.Item_CODE, i.Item_CODE AS Code, i.ItemName, i.Barcode, Store_CODE AS Store_CODE,
+           IFNULL(NULLIF(si.StoreInRateBracket, ''), i.InRateBracket) AS InRateBracket,
+           IFNULL(NULLIF(si.StoreOutRateBracket, ''), i.OutRateBracket) AS OutRateBracket,
+           IFNULL(NULLIF(si.StoreInPrice, 0), i.InPrice) AS InPrice, IFNULL(NULLIF(si.StoreOutPrice, 0), i.OutPrice) AS OutPrice,
+           IFNULL(si.MinimumStock, 0) AS MinimumStock, IFNULL(si.MinimumStockRoal, '0') AS MinimumStockRoal,
+           IFNULL(si.InventoryQty, 0) AS InventoryQty, i.HIDE
+      FROM PB_Item i
+      LEFT JOIN PB_StoreItem si ON si.Store_CODE = Store_CODE AND si.Item_CODE = i.Item_CODE
+     WHERE (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType = ItemType)
+       AND (IFNULL(ItemGroup, '') IN ('', '%') OR i.ItemGroup = ItemGroup)
+       AND (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode = LargeCategory)
+       AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
+       AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
+       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE = Customer_CODE)
+       AND (IFNULL(QuickSearchText, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')
+            OR i.ItemName LIKE CONCAT('%', QuickSearchText, '%') OR i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+       AND i.HIDE = '0'
+     ORDER BY i.Item_CODE;
+END //
+
+-- Saves a store's prices, taxes and minimum stock of an item.
+CREATE PROCEDURE sp_PB_StoreItem_Update(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30), IN InRateBracket VARCHAR(10),
+    IN OutRateBracket VARCHAR(10), IN InPrice DECIMAL(18,4), IN OutPrice DECIMAL(18,4), IN MinimumStock DECIMAL(18,4),
+    IN MinimumStockRoal VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM PB_StoreItem x WHERE x.Store_CODE = Store_CODE AND x.Item_CODE = Item_CODE) THEN
+        INSERT INTO PB_StoreItem (Store_CODE, Item_CODE, REG_DATE) VALUES (Store_CODE, Item_CODE, NOW());
+    END IF;
+    UPDATE PB_StoreItem si
+       SET si.StoreInRateBracket = IFNULL(InRateBracket, ''), si.StoreOutRateBracket = IFNULL(OutRateBracket, ''),
+           si.StoreInPrice = IFNULL(InPrice, 0), si.StoreOutPrice = IFNULL(OutPrice, 0), si.MinimumStock = IFNULL(MinimumStock, 0),
+           si.MinimumStockRoal = IFNULL(MinimumStockRoal, '0'), si.Reg_Employee = IFNULL(Reg_Employee, ''), si.REG_DATE = NOW()
+     WHERE si.Store_CODE = Store_CODE AND si.Item_CODE = Item_CODE;
+END //
+
+-- Records (or corrects) the change a document makes to a store's item.
+CREATE PROCEDURE sp_PB_StoreItemChangeLog_InsertUpdate(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30), IN ChangeType VARCHAR(1),
+    IN LINK_ID VARCHAR(50), IN Quantity DECIMAL(18,4), IN Price DECIMAL(18,4), IN Reg_Employee VARCHAR(20), IN Reg_Date VARCHAR(30))
+BEGIN
+    DELETE FROM PB_StoreItemChangeLog
+     WHERE PB_StoreItemChangeLog.Store_CODE = Store_CODE AND PB_StoreItemChangeLog.Item_CODE = Item_CODE
+       AND PB_StoreItemChangeLog.ChangeType = ChangeType AND PB_StoreItemChangeLog.LINK_ID = IFNULL(LINK_ID, '');
+    INSERT INTO PB_StoreItemChangeLog (Store_CODE, Item_CODE, ChangeType, LINK_ID, Quantity, Price, Reg_Employee, Reg_Date)
+    VALUES (Store_CODE, Item_CODE, ChangeType, IFNULL(LINK_ID, ''), IFNULL(Quantity, 0), IFNULL(Price, 0), IFNULL(Reg_Employee, ''),
+            IFNULL(NULLIF(Reg_Date, ''), DATE_FORMAT(NOW(), '%Y-%m-%d %H:%i:%s')));
+END //
+
 DELIMITER ;

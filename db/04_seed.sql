@@ -19,11 +19,15 @@ INSERT INTO PB_Tax (Tax_Code, Name, Rate, REG_DATE) VALUES ('001', 'VAT', 10, NO
 INSERT INTO PB_TaxSalesH (TaxSalesH_CODE, Name, TaxAdd, SNO, REG_DATE) VALUES ('000', 'No Tax', '0', 1, NOW()), ('001', 'VAT 10%', '1', 2, NOW());
 INSERT INTO PB_TaxSalesD (TaxSalesH_CODE, Tax_Code, TaxLocation_CODE, REG_DATE) VALUES ('001', '001', '', NOW());
 
+-- Category name 10000 is the fixed 'none' entry of every level.
+INSERT INTO PB_CategoryItem (CategoryItemCode, CategoryItemName, REG_DATE) VALUES ('10000', 'None', NOW());
+INSERT INTO PB_ItemCategory (CategoryCode, LargeCategory, MiddleCategory, SmallCategory, REG_DATE) VALUES ('1', '10000', '10000', '10000', NOW());
+
 INSERT INTO PB_ReasonCodeManage (CodeGroup, Code, CodeName, REG_DATE) VALUES
     ('E', '001', 'Damaged', NOW()), ('E', '002', 'Lost', NOW()), ('E', '003', 'Stock count', NOW()),
     ('C', '001', 'Member discount', NOW()), ('I', '001', 'Break', NOW());
 
-INSERT INTO PB_POSWorkDisplay (DisplayCode, POSBank_Code, RenraVel_Code, Name, REG_DATE) VALUES
+INSERT INTO PB_POSWorkDisplay (DisplayCode, POSBank_Code, RenraVel_Code, DisplayName, REG_DATE) VALUES
     ('001', 'DefautMart', 'DefautMart_1027x768_D', 'Mart 1024x768', NOW()),
     ('002', 'Scheduler', 'Scheduler_1024x768_D', 'Scheduler 1024x768', NOW()),
     ('003', 'Gym_Screen', 'Gym_Screen_1024x768_D', 'Gym 1024x768', NOW());

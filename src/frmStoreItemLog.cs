@@ -123,7 +123,7 @@ namespace Retail.Main.BackOffice
                 spParam.AddParameter( "@Item_CODE", m_ItemCode );
                 // If the user option is false, the user's own language field is used; otherwise
                 // the default language field is used.
-                spParam.AddParameter( "@LanguageField", ( Util.UserOptionDefine( OptionDefine.Instance.Argument4 ) == false ) ? LoginEmployee.Instance.UseLanguageField : LoginEmployee.Instance.DefaultLanguageField );
+                spParam.AddParameter( "@LanguageField", ( Util.ConvertUtil.Instance.ToBoolean( OptionDefine.Instance.Argument4 ) == false ) ? LoginEmployee.Instance.UseLanguageField : LoginEmployee.Instance.DefaultLanguageField );
                                 
                 IAccessLayer dataLayer  = new Retail.DataLayer.CDataLayerBase();
                 dataLayer.GetDataSetProc( ref spParam );

@@ -7,7 +7,7 @@ namespace Retail.Object
     /// Type is the kind a search gave back ("S" store, "V" vendor, "M" member, "E" employee).
     /// </summary>
     [Serializable]
-    public class Customer
+    public partial class Customer
     {
         public string Customer_CODE { get; set; } = string.Empty;
         public string Name { get; set; } = string.Empty;

@@ -7,7 +7,7 @@ namespace Retail.Object
     /// An inventory move, adjustment or count (PB_InventoryTrans) and its lines.
     /// </summary>
     [Serializable]
-    public class InventoryTrans : IHideField
+    public partial class InventoryTrans : IHideField
     {
         public List<InventoryTransDetail> InventoryTransDetailList { get; set; } = new List<InventoryTransDetail>();
         public string Store_CODE { get; set; } = string.Empty;
@@ -63,7 +63,7 @@ namespace Retail.Object
     /// A line of an inventory move (PB_InventoryTransDetail).
     /// </summary>
     [Serializable]
-    public class InventoryTransDetail
+    public partial class InventoryTransDetail
     {
         public string CheckInventory { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;
@@ -82,13 +82,13 @@ namespace Retail.Object
         public string HDATE { get; set; } = string.Empty;
         public string Warehouse_CODE { get; set; } = string.Empty;
         public string State { get; set; } = string.Empty;
-        public string BillSection { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
+        public string BillSection { get; set; } = string.Empty;
         public string Cost { get; set; } = string.Empty;
-        public string IOType { get; set; } = string.Empty;
         public string DESC1 { get; set; } = string.Empty;
         public string DESC2 { get; set; } = string.Empty;
         public string DESC3 { get; set; } = string.Empty;
+        public string IOType { get; set; } = string.Empty;
         public bool ExpiryAddReceiving { get; set; }
         public string AfterStore_CODE { get; set; } = string.Empty;
         public string AfterWarehouse_CODE { get; set; } = string.Empty;
@@ -121,13 +121,65 @@ namespace Retail.Object
     /// A row of the inventory ledger.
     /// </summary>
     [Serializable]
-    public class InventoryLedger
+    public partial class InventoryLedger
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
         public string BillNumber { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
         public string BillNO { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string BarCode { get; set; } = string.Empty;
+        public string BeforQtySum { get; set; } = string.Empty;
+        public string InQtySum { get; set; } = string.Empty;
+        public string InAmountSum { get; set; } = string.Empty;
+        public string InTotSum { get; set; } = string.Empty;
+        public string InAdjustSum { get; set; } = string.Empty;
+        public string OutQtySum { get; set; } = string.Empty;
+        public string OutAmountSum { get; set; } = string.Empty;
+        public string OutTotSum { get; set; } = string.Empty;
+        public string OutAdjustSum { get; set; } = string.Empty;
+        public string InventorySum { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public string WarehouseName { get; set; } = string.Empty;
+        public string InQty { get; set; } = string.Empty;
+        public string InPrice { get; set; } = string.Empty;
+        public string InAmount { get; set; } = string.Empty;
+        public string InAdjustQty { get; set; } = string.Empty;
+        public string OutQty { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string OutAmount { get; set; } = string.Empty;
+        public string OutAdjustQty { get; set; } = string.Empty;
+        public string InventoryQty { get; set; } = string.Empty;
+        public string ReasonName { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public string SerialMultiSection { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public string YearMonth { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The inventory value of an item.
+    /// </summary>
+    [Serializable]
+    public partial class InventoryAsset
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string QTY { get; set; } = string.Empty;
+        public string AMT { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -135,8 +187,9 @@ namespace Retail.Object
     /// The optimal stock of an item.
     /// </summary>
     [Serializable]
-    public class InventoryOptimalLevel
+    public partial class InventoryOptimalLevel
     {
+        public string PublicItem { get; set; } = string.Empty;
         public string InventoryMonth1 { get; set; } = string.Empty;
         public string InventoryMonth2 { get; set; } = string.Empty;
         public string InventoryMonth3 { get; set; } = string.Empty;
@@ -151,7 +204,6 @@ namespace Retail.Object
         public string InventoryMonth12 { get; set; } = string.Empty;
         public string ReorderQty { get; set; } = string.Empty;
         public string InventoryMonth0 { get; set; } = string.Empty;
-        public string PublicItem { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace Retail.Object
     /// An item (PB_Item) with its store values, tax brackets, category names and the lines screens add to it.
     /// </summary>
     [Serializable]
-    public class Item : IHideField
+    public partial class Item : IHideField
     {
         public string Item_CODE { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
@@ -16,26 +16,35 @@ namespace Retail.Object
         public string Barcode { get; set; } = string.Empty;
         public string UnitCodeName { get; set; } = string.Empty;
         public string Standard { get; set; } = string.Empty;
-        public string InQty { get; set; } = string.Empty;
-        public string SerialMultiSection { get; set; } = string.Empty;
-        public string OutPrice { get; set; } = string.Empty;
         public string InPrice { get; set; } = string.Empty;
-        public string expiryAddReceiving { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string SerialMultiSection { get; set; } = string.Empty;
+        public string InQty { get; set; } = string.Empty;
+        public bool expiryAddReceiving { get; set; }
         public string InRateBracket { get; set; } = string.Empty;
         public string DESC1 { get; set; } = string.Empty;
         public string DESC2 { get; set; } = string.Empty;
         public string DESC3 { get; set; } = string.Empty;
         public string StoreInRateBracket { get; set; } = string.Empty;
         public string WeightCode { get; set; } = string.Empty;
-        public string InventoryQty { get; set; } = string.Empty;
         public string StoreOutRateBracket { get; set; } = string.Empty;
+        public string InventoryQty { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string ParentsItemSection { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string TaxSalesHName { get; set; } = string.Empty;
-        public string ParentsItemSection { get; set; } = string.Empty;
-        public string Store_CODE { get; set; } = string.Empty;
-        public string HNO { get; set; } = string.Empty;
         public string MinimumOutPrice { get; set; } = string.Empty;
+        public string SaleInBackOfficeOnly { get; set; } = string.Empty;
         public string ParentsItemCode { get; set; } = string.Empty;
+        public string PointRate { get; set; } = string.Empty;
+        public string PointUse { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string AdminStore { get; set; } = string.Empty;
+        public string SmallCategoryCode { get; set; } = string.Empty;
+        public int Department { get; set; }
+        public string WeightType { get; set; } = string.Empty;
+        public string PublicItem { get; set; } = string.Empty;
+        public string QtyCheck { get; set; } = string.Empty;
         public string ApplyQty { get; set; } = string.Empty;
         public string Cost { get; set; } = string.Empty;
         public string AfterStore_CODE { get; set; } = string.Empty;
@@ -45,16 +54,15 @@ namespace Retail.Object
         public string Warehouse_CODE { get; set; } = string.Empty;
         public string LargeCategoryName { get; set; } = string.Empty;
         public string ItemTypeName { get; set; } = string.Empty;
-        public string AdminStore { get; set; } = string.Empty;
+        public string StyleCode { get; set; } = string.Empty;
+        public string StyleCode2 { get; set; } = string.Empty;
+        public string StyleCode3 { get; set; } = string.Empty;
+        public string MSRP { get; set; } = string.Empty;
+        public string Madein { get; set; } = string.Empty;
+        public string PeriodCircle { get; set; } = string.Empty;
+        public string Manufacture { get; set; } = string.Empty;
         public string INO { get; set; } = string.Empty;
-        public string SaleInBackOfficeOnly { get; set; } = string.Empty;
-        public string WeightType { get; set; } = string.Empty;
-        public int Department { get; set; }
-        public string PublicItem { get; set; } = string.Empty;
-        public string QtyCheck { get; set; } = string.Empty;
         public string TotalAmount { get; set; } = string.Empty;
-        public string PointRate { get; set; } = string.Empty;
-        public string PointUse { get; set; } = string.Empty;
         public string FormatHDATE { get; set; } = string.Empty;
         public string AfterStoreName { get; set; } = string.Empty;
         public string AfterWareHouseName { get; set; } = string.Empty;
@@ -64,24 +72,18 @@ namespace Retail.Object
         public string StoreName { get; set; } = string.Empty;
         public string WareHouseName { get; set; } = string.Empty;
         public string CheckInventory { get; set; } = string.Empty;
-        public string PrintCount { get; set; } = string.Empty;
         public string ItemGroupName { get; set; } = string.Empty;
         public string MiddleCategoryName { get; set; } = string.Empty;
         public string SmallCategoryName { get; set; } = string.Empty;
-        public string StyleCode { get; set; } = string.Empty;
-        public string StyleCode2 { get; set; } = string.Empty;
-        public string StyleCode3 { get; set; } = string.Empty;
-        public string MSRP { get; set; } = string.Empty;
-        public string Madein { get; set; } = string.Empty;
-        public string PeriodCircle { get; set; } = string.Empty;
-        public string Manufacture { get; set; } = string.Empty;
         public string ManufactureName { get; set; } = string.Empty;
         public string StoreOutPrice { get; set; } = string.Empty;
         public string AdminStoreName { get; set; } = string.Empty;
         public string ParentItemName { get; set; } = string.Empty;
+        public string PrintCount { get; set; } = string.Empty;
         public List<SetItem> SetItemList { get; set; } = new List<SetItem>();
         public string Tax { get; set; } = string.Empty;
-        public string SmallCategoryCode { get; set; } = string.Empty;
+        public string CheckBool { get; set; } = string.Empty;
+        public string OutRateBracket { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
@@ -91,11 +93,15 @@ namespace Retail.Object
     /// A component item of a set item.
     /// </summary>
     [Serializable]
-    public class SetItem
+    public partial class SetItem : IHideField
     {
         public string MemberPrice { get; set; } = string.Empty;
         public string MemberQty { get; set; } = string.Empty;
-        public string MemberItemObject { get; set; } = string.Empty;
+        public Item MemberItemObject { get; set; } = new Item();
+        public string MemberUnitCodeName { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -103,9 +109,28 @@ namespace Retail.Object
     /// The commission an item pays: a rate or a fixed amount.
     /// </summary>
     [Serializable]
-    public class ItemCommission
+    public partial class ItemCommission
     {
         public string Store_CODE { get; set; } = string.Empty;
+        public string ExtraAmount { get; set; } = string.Empty;
+        public string FixAmount { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ManageSection { get; set; } = string.Empty;
+        public string MaxAmount { get; set; } = string.Empty;
+        public string ProfitRate { get; set; } = string.Empty;
+        public string SaleRate { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string UnitCodeName { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string MSRP { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string InPrice { get; set; } = string.Empty;
+        public string CheckRow { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -113,17 +138,34 @@ namespace Retail.Object
     /// An item's values in one store (PB_StoreItem).
     /// </summary>
     [Serializable]
-    public class StoreItem : IHideField
+    public partial class StoreItem : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
-        public string Code { get; set; } = string.Empty;
         public string InRateBracket { get; set; } = string.Empty;
         public string OutRateBracket { get; set; } = string.Empty;
         public string InPrice { get; set; } = string.Empty;
         public string OutPrice { get; set; } = string.Empty;
         public string MinimumStock { get; set; } = string.Empty;
         public string MinimumStockRoal { get; set; } = string.Empty;
+        public string Code { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string ItemTypeName { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public string EmployeeName { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string Manufacture { get; set; } = string.Empty;
+        public string ManufactureName { get; set; } = string.Empty;
+        public string InventoryQty { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -131,7 +173,7 @@ namespace Retail.Object
     /// Where an item is displayed in a store.
     /// </summary>
     [Serializable]
-    public class ItemLocation : IHideField
+    public partial class ItemLocation : IHideField
     {
         public string Item_CODE { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
@@ -150,8 +192,14 @@ namespace Retail.Object
         public string DESC1 { get; set; } = string.Empty;
         public string DESC2 { get; set; } = string.Empty;
         public string DESC3 { get; set; } = string.Empty;
+        public string Location1 { get; set; } = string.Empty;
+        public string Location2 { get; set; } = string.Empty;
+        public string Location3 { get; set; } = string.Empty;
+        public string Location4 { get; set; } = string.Empty;
+        public string LocationString { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -159,14 +207,14 @@ namespace Retail.Object
     /// An item whose category is moved to another one.
     /// </summary>
     [Serializable]
-    public class ItemCategoryMove
+    public partial class ItemCategoryMove
     {
         public string Item_CODE { get; set; } = string.Empty;
         public string LargeCategory { get; set; } = string.Empty;
-        public string LargeCategoryName { get; set; } = string.Empty;
         public string MiddleCategory { get; set; } = string.Empty;
-        public string MiddleCategoryName { get; set; } = string.Empty;
         public string SmallCategory { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string MiddleCategoryName { get; set; } = string.Empty;
         public string SmallCategoryName { get; set; } = string.Empty;
         public string ItemGroup { get; set; } = string.Empty;
         public string ItemGroupName { get; set; } = string.Empty;
@@ -177,21 +225,21 @@ namespace Retail.Object
     /// A special price of an item for one customer.
     /// </summary>
     [Serializable]
-    public class CustomerPrice
+    public partial class CustomerPrice
     {
         public string MinInQty { get; set; } = string.Empty;
         public string Price { get; set; } = string.Empty;
         public string InUnit { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
         public string Rate { get; set; } = string.Empty;
         public string RateBracket { get; set; } = string.Empty;
-        public string Item_CODE { get; set; } = string.Empty;
         public string VendorItemName { get; set; } = string.Empty;
         public string VendorItemCode { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
-        public string BasicVendorSection { get; set; } = string.Empty;
-        public string priceByLow { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
+        public string BasicVendorSection { get; set; } = string.Empty;
         public string CustomerName { get; set; } = string.Empty;
+        public string priceByLow { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -199,9 +247,8 @@ namespace Retail.Object
     /// A price of an item for a customer level.
     /// </summary>
     [Serializable]
-    public class CustomerLevelPrice
+    public partial class CustomerLevelPrice
     {
-        public string Store_CODE { get; set; } = string.Empty;
         public string Level0 { get; set; } = string.Empty;
         public string Level1 { get; set; } = string.Empty;
         public string Level2 { get; set; } = string.Empty;
@@ -211,10 +258,24 @@ namespace Retail.Object
         public string Level6 { get; set; } = string.Empty;
         public string Level7 { get; set; } = string.Empty;
         public string Level8 { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
         public string InPrice { get; set; } = string.Empty;
         public string MSRP { get; set; } = string.Empty;
         public string OutPrice { get; set; } = string.Empty;
         public string Level9 { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string ItemTypeName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -222,8 +283,9 @@ namespace Retail.Object
     /// A style (an item with dimensions) and its category brackets.
     /// </summary>
     [Serializable]
-    public class StyleItem
+    public partial class StyleItem
     {
+        public List<StyleCategoryBracket> StyleCategoryBracketList { get; set; } = new List<StyleCategoryBracket>();
         public string StyleName { get; set; } = string.Empty;
         public string StyleCode { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
@@ -234,7 +296,7 @@ namespace Retail.Object
     /// A serial number an item line moves.
     /// </summary>
     [Serializable]
-    public class SerialItemTransaction : IHideField
+    public partial class SerialItemTransaction : IHideField
     {
         public string SerialNo1 { get; set; } = string.Empty;
         public string SerialNo2 { get; set; } = string.Empty;
@@ -258,12 +320,13 @@ namespace Retail.Object
     /// A batch of an item line with its expiry date.
     /// </summary>
     [Serializable]
-    public class BatchExpiry
+    public partial class BatchExpiry
     {
-        public string ExpiryDate { get; set; } = string.Empty;
-        public string ProductionDate { get; set; } = string.Empty;
+        public DateTime ExpiryDate { get; set; }
+        public DateTime ProductionDate { get; set; }
         public string batchDetails { get; set; } = string.Empty;
         public string RemainingQuantity { get; set; } = string.Empty;
+        public int BatchNo { get; set; }
         public E_RowState RowState { get; set; }
     }
 
@@ -271,10 +334,10 @@ namespace Retail.Object
     /// An item as the item grids bind it.
     /// </summary>
     [Serializable]
-    public class ItemBindingData
+    public partial class ItemBindingData
     {
-        public string WeightCode { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
+        public string WeightCode { get; set; } = string.Empty;
         public string ItemType { get; set; } = string.Empty;
         public string UnitCodeName { get; set; } = string.Empty;
         public string Department { get; set; } = string.Empty;
@@ -290,14 +353,14 @@ namespace Retail.Object
     /// A short-cut key of the POS that enters an item (PLU).
     /// </summary>
     [Serializable]
-    public class PLUKey
+    public partial class PLUKey
     {
         public string KeyValue { get; set; } = string.Empty;
         public bool Ctrl { get; set; }
         public string CommandLanguage { get; set; } = string.Empty;
         public string CommandName { get; set; } = string.Empty;
-        public string Row { get; set; } = string.Empty;
         public bool Alt { get; set; }
+        public string Row { get; set; } = string.Empty;
         public string ControlType { get; set; } = string.Empty;
         public string CommandCode { get; set; } = string.Empty;
         public string CommandParam { get; set; } = string.Empty;
@@ -311,7 +374,7 @@ namespace Retail.Object
     /// A display location of items.
     /// </summary>
     [Serializable]
-    public class DisplayLocation : IHideField
+    public partial class DisplayLocation : IHideField
     {
         public string DisplayLocationCode { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
@@ -325,6 +388,52 @@ namespace Retail.Object
         public string WarehouseName { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A dimension (colour, size ...) of a style.
+    /// </summary>
+    [Serializable]
+    public partial class StyleCategoryBracket
+    {
+        public string DimensionCode { get; set; } = string.Empty;
+        public string DimensionName { get; set; } = string.Empty;
+        public string Level { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
+        public string StyleCode { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A barcode slip layout.
+    /// </summary>
+    [Serializable]
+    public partial class BarcodeSlips
+    {
+        public string Id { get; set; } = string.Empty;
+        public string Name { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string Density { get; set; } = string.Empty;
+        public string Height { get; set; } = string.Empty;
+        public string Width { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A field printed on a barcode slip and where.
+    /// </summary>
+    [Serializable]
+    public partial class BarcodeSlipProperties
+    {
+        public string TemplateId { get; set; } = string.Empty;
+        public string Enabled { get; set; } = string.Empty;
+        public string DataFor { get; set; } = string.Empty;
+        public string X { get; set; } = string.Empty;
+        public string Y { get; set; } = string.Empty;
+        public string font { get; set; } = string.Empty;
+        public string Height { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -332,7 +441,7 @@ namespace Retail.Object
     /// A promotion price of a store item.
     /// </summary>
     [Serializable]
-    public class StoreItemPromotion
+    public partial class StoreItemPromotion
     {
         public string PriceType { get; set; } = string.Empty;
         public string ApplyPrice { get; set; } = string.Empty;

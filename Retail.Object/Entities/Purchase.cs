@@ -7,14 +7,14 @@ namespace Retail.Object
     /// A purchase order (PB_PurchaseOrder) and its lines.
     /// </summary>
     [Serializable]
-    public class PurchaseOrder : IHideField
+    public partial class PurchaseOrder : IHideField
     {
         public string Customer_CODE { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
         public List<AutoPurchaseOrder> AutoPurchaseOrderList { get; set; } = new List<AutoPurchaseOrder>();
         public List<PurchaseOrderDetail> PurchaseOrderDetailList { get; set; } = new List<PurchaseOrderDetail>();
-        public PurchaseOrderExtend PurchaseOrderExtend { get; set; }
+        public PurchaseOrderExtend PurchaseOrderExtend { get; set; } = new PurchaseOrderExtend();
         public string CustomerName { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
@@ -33,8 +33,19 @@ namespace Retail.Object
         public string tOrderQty { get; set; } = string.Empty;
         public string TotalItemQty { get; set; } = string.Empty;
         public string ApplyItemQty { get; set; } = string.Empty;
+        public string FORMATE_PurchaseDate { get; set; } = string.Empty;
+        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public string InContractSection { get; set; } = string.Empty;
+        public string PurchaseDate { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string FHDATE { get; set; } = string.Empty;
+        public string CmdParamID { get; set; } = string.Empty;
+        public string CommandParameter { get; set; } = string.Empty;
+        public string RowStateCompare { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -42,9 +53,9 @@ namespace Retail.Object
     /// A line of a purchase order (PB_PurchaseOrderDetail).
     /// </summary>
     [Serializable]
-    public class PurchaseOrderDetail
+    public partial class PurchaseOrderDetail
     {
-        public CustomerLevelPrice CustomerLevelPrice { get; set; }
+        public CustomerLevelPrice CustomerLevelPrice { get; set; } = new CustomerLevelPrice();
         public string Item_CODE { get; set; } = string.Empty;
         public string OrderQuantity { get; set; } = string.Empty;
         public string Rate { get; set; } = string.Empty;
@@ -96,7 +107,7 @@ namespace Retail.Object
     /// The delivery and terms of a purchase order.
     /// </summary>
     [Serializable]
-    public class PurchaseOrderExtend
+    public partial class PurchaseOrderExtend
     {
         public string ShipTo { get; set; } = string.Empty;
         public string Freight { get; set; } = string.Empty;
@@ -123,7 +134,7 @@ namespace Retail.Object
     /// A sales quotation or order as the quotation screens keep it, with its lines.
     /// </summary>
     [Serializable]
-    public class QuotationPurchaseOrder : IHideField
+    public partial class QuotationPurchaseOrder : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string OrderStatus { get; set; } = string.Empty;
@@ -131,7 +142,7 @@ namespace Retail.Object
         public string BillNumber { get; set; } = string.Empty;
         public List<PurchaseOrderDetail> PurchaseOrderDetailList { get; set; } = new List<PurchaseOrderDetail>();
         public string Note { get; set; } = string.Empty;
-        public PurchaseOrderExtend PurchaseOrderExtend { get; set; }
+        public PurchaseOrderExtend PurchaseOrderExtend { get; set; } = new PurchaseOrderExtend();
         public string Customer_CODE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string PaymentReceiptNumber { get; set; } = string.Empty;
@@ -160,32 +171,32 @@ namespace Retail.Object
     /// An item line the automatic purchase order proposes.
     /// </summary>
     [Serializable]
-    public class AutoPurchaseOrder
+    public partial class AutoPurchaseOrder
     {
         public string Item_CODE { get; set; } = string.Empty;
-        public string OrderQty { get; set; } = string.Empty;
+        public decimal OrderQty { get; set; }
         public string Supplier_CODE { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
-        public string Price { get; set; } = string.Empty;
+        public decimal Price { get; set; }
         public string RateBracket { get; set; } = string.Empty;
-        public string Rate { get; set; } = string.Empty;
-        public string Amount { get; set; } = string.Empty;
-        public string InUnit { get; set; } = string.Empty;
+        public decimal Amount { get; set; }
+        public decimal Rate { get; set; }
+        public decimal InUnit { get; set; }
         public string SupplierName { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
-        public string InventoryQty { get; set; } = string.Empty;
-        public string SalesQty1 { get; set; } = string.Empty;
-        public string SalesQty3 { get; set; } = string.Empty;
-        public string SalesQty6 { get; set; } = string.Empty;
-        public string SalesQty12 { get; set; } = string.Empty;
-        public string MinQty { get; set; } = string.Empty;
-        public string OriginalOrderQty { get; set; } = string.Empty;
+        public decimal InventoryQty { get; set; }
+        public decimal SalesQty1 { get; set; }
+        public decimal SalesQty3 { get; set; }
+        public decimal SalesQty6 { get; set; }
+        public decimal SalesQty12 { get; set; }
+        public decimal MinQty { get; set; }
+        public decimal OriginalOrderQty { get; set; }
         public string Standard { get; set; } = string.Empty;
         public string Barcode { get; set; } = string.Empty;
         public string DESC1 { get; set; } = string.Empty;
         public string DESC2 { get; set; } = string.Empty;
         public string DESC3 { get; set; } = string.Empty;
-        public string BeforeOrderQty { get; set; } = string.Empty;
+        public decimal BeforeOrderQty { get; set; }
         public string UnitCode { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
@@ -200,7 +211,7 @@ namespace Retail.Object
     /// A receiving bill (PB_PurchaseBill) and its lines.
     /// </summary>
     [Serializable]
-    public class PurchaseBill : IHideField
+    public partial class PurchaseBill : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
@@ -239,10 +250,10 @@ namespace Retail.Object
     /// A line of a receiving bill (PB_PurchaseBillDetail).
     /// </summary>
     [Serializable]
-    public class PurchaseBillDetail
+    public partial class PurchaseBillDetail
     {
         public string InQty { get; set; } = string.Empty;
-        public CustomerLevelPrice CustomerLevelPrice { get; set; }
+        public CustomerLevelPrice CustomerLevelPrice { get; set; } = new CustomerLevelPrice();
         public string Price { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
         public string BillNumber { get; set; } = string.Empty;
@@ -271,8 +282,8 @@ namespace Retail.Object
         public string NettAmount { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
         public string Tax { get; set; } = string.Empty;
-        public string BatchNo { get; set; } = string.Empty;
         public string Count { get; set; } = string.Empty;
+        public string BatchNo { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -280,7 +291,7 @@ namespace Retail.Object
     /// The key of a bill: store, date, number and type.
     /// </summary>
     [Serializable]
-    public class BillPrimaryKey : IHideField
+    public partial class BillPrimaryKey : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
@@ -295,7 +306,7 @@ namespace Retail.Object
     /// A tax invoice (PB_TMHeader) and its lines.
     /// </summary>
     [Serializable]
-    public class TMHeader
+    public partial class TMHeader
     {
         public List<TMItem> TMItemList { get; set; } = new List<TMItem>();
         public string HNumber { get; set; } = string.Empty;
@@ -326,7 +337,16 @@ namespace Retail.Object
         public string EDI_Code { get; set; } = string.Empty;
         public string EDI_State { get; set; } = string.Empty;
         public string EDI_Employee { get; set; } = string.Empty;
+        public string CheckBool { get; set; } = string.Empty;
+        public string HDateFormat { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string Total { get; set; } = string.Empty;
+        public string EDI_YNName { get; set; } = string.Empty;
+        public string Reg_EmployeeName { get; set; } = string.Empty;
+        public string HTypeName { get; set; } = string.Empty;
         public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -334,7 +354,7 @@ namespace Retail.Object
     /// A line of a tax invoice.
     /// </summary>
     [Serializable]
-    public class TMItem : IHideField
+    public partial class TMItem : IHideField
     {
         public string ItemName { get; set; } = string.Empty;
         public string Price { get; set; } = string.Empty;
@@ -350,8 +370,27 @@ namespace Retail.Object
     /// The receiving total of a month.
     /// </summary>
     [Serializable]
-    public class MonthReceivingTotal
+    public partial class MonthReceivingTotal
     {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public string Address { get; set; } = string.Empty;
+        public string Phone { get; set; } = string.Empty;
+        public string Mon1 { get; set; } = string.Empty;
+        public string Mon2 { get; set; } = string.Empty;
+        public string Mon3 { get; set; } = string.Empty;
+        public string Mon4 { get; set; } = string.Empty;
+        public string Mon5 { get; set; } = string.Empty;
+        public string Mon6 { get; set; } = string.Empty;
+        public string Mon7 { get; set; } = string.Empty;
+        public string Mon8 { get; set; } = string.Empty;
+        public string Mon9 { get; set; } = string.Empty;
+        public string Mon10 { get; set; } = string.Empty;
+        public string Mon11 { get; set; } = string.Empty;
+        public string Mon12 { get; set; } = string.Empty;
+        public string MonthSum { get; set; } = string.Empty;
+        public string Grouping { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -359,7 +398,7 @@ namespace Retail.Object
     /// The purchase and sale totals of a period.
     /// </summary>
     [Serializable]
-    public class PurchaseSaleTotal
+    public partial class PurchaseSaleTotal
     {
         public string OutAmount { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;

@@ -7,7 +7,7 @@ namespace Retail.Object
     /// A sale (PB_POSH): its header, lines, tenders and taxes.
     /// </summary>
     [Serializable]
-    public class POSH
+    public partial class POSH
     {
         public string Store_CODE { get; set; } = string.Empty;
         public List<POSD> POSDList { get; set; } = new List<POSD>();
@@ -28,7 +28,7 @@ namespace Retail.Object
         public string TMStatus { get; set; } = string.Empty;
         public string MemberName { get; set; } = string.Empty;
         public string TenderAmount { get; set; } = string.Empty;
-        public Rental Rental { get; set; }
+        public Rental Rental { get; set; } = new Rental();
         public string ShipAmount { get; set; } = string.Empty;
         public string SaleDueDate { get; set; } = string.Empty;
         public string Deposit { get; set; } = string.Empty;
@@ -49,12 +49,20 @@ namespace Retail.Object
         public string SaleDate { get; set; } = string.Empty;
         public string BillTypeName { get; set; } = string.Empty;
         public string ShipTax { get; set; } = string.Empty;
-        public string OrderLeftDays { get; set; } = string.Empty;
+        public int OrderLeftDays { get; set; }
         public string CustomerName { get; set; } = string.Empty;
         public string PaymentHouseAcct { get; set; } = string.Empty;
         public string SalesPrice { get; set; } = string.Empty;
         public string Quantity { get; set; } = string.Empty;
         public string POSD_TMID { get; set; } = string.Empty;
+        public string ReturnCHK { get; set; } = string.Empty;
+        public List<POSTAX> POSTAXList { get; set; } = new List<POSTAX>();
+        public POSH_EINVOICE POSH_EINVOICE { get; set; } = new POSH_EINVOICE();
+        public List<Layaway> LayawayList { get; set; } = new List<Layaway>();
+        public string StoreName { get; set; } = string.Empty;
+        public string Phone { get; set; } = string.Empty;
+        public string EMail { get; set; } = string.Empty;
+        public string Reg_EmployeeName { get; set; } = string.Empty;
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
@@ -64,7 +72,7 @@ namespace Retail.Object
     /// A line of a sale (PB_POSD).
     /// </summary>
     [Serializable]
-    public class POSD
+    public partial class POSD
     {
         public string Quantity { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
@@ -78,24 +86,24 @@ namespace Retail.Object
         public string Store_CODE { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
         public string StandardCost { get; set; } = string.Empty;
-        public Rental Rental { get; set; }
+        public Rental Rental { get; set; } = new Rental();
         public string TaxSalesH_CODE { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string SalesPrice { get; set; } = string.Empty;
-        public string ItemKind { get; set; } = string.Empty;
+        public E_ItemKind ItemKind { get; set; }
         public string SalesFullPrice { get; set; } = string.Empty;
         public string SNO { get; set; } = string.Empty;
         public string ItemType { get; set; } = string.Empty;
         public string LINK_ID { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
-        public Item Item { get; set; }
+        public Item Item { get; set; } = new Item();
         public string POSD_TMID { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
         public string AvgCost { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
         public string SaleQuantity { get; set; } = string.Empty;
         public string OddQuantity { get; set; } = string.Empty;
-        public string StatusName { get; set; } = string.Empty;
         public string FORMAT_HDATE { get; set; } = string.Empty;
         public string SaleDueDate { get; set; } = string.Empty;
         public string OrderLeftAmount { get; set; } = string.Empty;
@@ -105,7 +113,7 @@ namespace Retail.Object
         public string OrderQty { get; set; } = string.Empty;
         public string ACNT_CODE { get; set; } = string.Empty;
         public string StockQuantity { get; set; } = string.Empty;
-        public string OrderLeftDays { get; set; } = string.Empty;
+        public int OrderLeftDays { get; set; }
         public string Total { get; set; } = string.Empty;
         public string WorkStationID { get; set; } = string.Empty;
         public string Ordinal { get; set; } = string.Empty;
@@ -117,6 +125,11 @@ namespace Retail.Object
         public string Note { get; set; } = string.Empty;
         public bool PriceDefineMode { get; set; }
         public string SerialNo { get; set; } = string.Empty;
+        public string ShippingStatus { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public string Madein { get; set; } = string.Empty;
+        public string CommissionAmount { get; set; } = string.Empty;
+        public string SalesDate { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
@@ -125,11 +138,12 @@ namespace Retail.Object
     /// A tender of a sale (PB_POSAC).
     /// </summary>
     [Serializable]
-    public class POSAC
+    public partial class POSAC
     {
-        public Rental Rental { get; set; }
+        public Rental Rental { get; set; } = new Rental();
         public string Status { get; set; } = string.Empty;
         public string StatusName { get; set; } = string.Empty;
+        public string HDATE1 { get; set; } = string.Empty;
         public string FORMAT_HDATE { get; set; } = string.Empty;
         public string SaleDueDate { get; set; } = string.Empty;
         public string OrderLeftAmount { get; set; } = string.Empty;
@@ -137,16 +151,20 @@ namespace Retail.Object
         public string SaleDate { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
         public string BillTypeName { get; set; } = string.Empty;
-        public string HDATE1 { get; set; } = string.Empty;
-        public string OrderLeftDays { get; set; } = string.Empty;
-        public string Total { get; set; } = string.Empty;
-        public string LINK_ID { get; set; } = string.Empty;
-        public string Item_CODE { get; set; } = string.Empty;
         public string CurrencyName { get; set; } = string.Empty;
         public string CurrencyBAS { get; set; } = string.Empty;
         public string PaymentTypeName { get; set; } = string.Empty;
         public string PaymentType { get; set; } = string.Empty;
+        public string OrderLeftDays { get; set; } = string.Empty;
+        public string Total { get; set; } = string.Empty;
+        public string LINK_ID { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
         public string PayAmount { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public string CurrencyAmount { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string CardName { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
@@ -155,7 +173,7 @@ namespace Retail.Object
     /// A discount given on a sale.
     /// </summary>
     [Serializable]
-    public class POSDiscount
+    public partial class POSDiscount
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
@@ -166,6 +184,23 @@ namespace Retail.Object
         public string Customer_CODE { get; set; } = string.Empty;
         public string LINK_ID { get; set; } = string.Empty;
         public string DiscountValue { get; set; } = string.Empty;
+        public string CountNo { get; set; } = string.Empty;
+        public string DiscountApplyAmount { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string PromotionCode { get; set; } = string.Empty;
+        public string AutoSection { get; set; } = string.Empty;
+        public string DefaultPrice { get; set; } = string.Empty;
+        public string DiscountTargetAmount { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string POSName { get; set; } = string.Empty;
+        public string FormatHATE { get; set; } = string.Empty;
+        public string DiscountSection { get; set; } = string.Empty;
+        public string ReasonCode { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string PromotionName { get; set; } = string.Empty;
+        public string ReasonName { get; set; } = string.Empty;
+        public string PromotionType { get; set; } = string.Empty;
         public string Reg_Employee { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
@@ -174,7 +209,7 @@ namespace Retail.Object
     /// A sales bill (PB_SalesBill) and its lines.
     /// </summary>
     [Serializable]
-    public class SalesBill : IHideField
+    public partial class SalesBill : IHideField
     {
         public List<SalesBillDetail> SalesBillDetailList { get; set; } = new List<SalesBillDetail>();
         public string BillType { get; set; } = string.Empty;
@@ -190,7 +225,12 @@ namespace Retail.Object
         public string TotalAmount { get; set; } = string.Empty;
         public string Note { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
+        public string WarehouseName { get; set; } = string.Empty;
+        public string EmployeeName { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -198,20 +238,24 @@ namespace Retail.Object
     /// A line of a sales bill.
     /// </summary>
     [Serializable]
-    public class SalesBillDetail
+    public partial class SalesBillDetail
     {
-        public string Quantity { get; set; } = string.Empty;
+        public decimal Quantity { get; set; }
         public string TaxSalesH_CODE { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
+        public decimal Amount { get; set; }
+        public decimal Tax { get; set; }
         public string Note { get; set; } = string.Empty;
-        public string Amount { get; set; } = string.Empty;
-        public string Tax { get; set; } = string.Empty;
         public string Barcode { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;
         public string ItemType { get; set; } = string.Empty;
         public string Price { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
         public int INO { get; set; }
+        public string HDATE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -219,7 +263,7 @@ namespace Retail.Object
     /// A sales order.
     /// </summary>
     [Serializable]
-    public class SaleOrder
+    public partial class SaleOrder : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string SaleOrderDetailList { get; set; } = string.Empty;
@@ -228,6 +272,10 @@ namespace Retail.Object
         public string Note { get; set; } = string.Empty;
         public string CurrencyUnit { get; set; } = string.Empty;
         public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public string PONumber { get; set; } = string.Empty;
+        public SaleOrderExtend SaleOrderExtend { get; set; } = new SaleOrderExtend();
+        public string Status { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
 
@@ -235,25 +283,25 @@ namespace Retail.Object
     /// A line of a sales order.
     /// </summary>
     [Serializable]
-    public class SaleOrderDetail
+    public partial class SaleOrderDetail
     {
         public string OrderQuantity { get; set; } = string.Empty;
         public string TaxSalesH_CODE { get; set; } = string.Empty;
         public string Rate { get; set; } = string.Empty;
         public string Price { get; set; } = string.Empty;
         public string CurrencyAmt { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
-        public string Amount { get; set; } = string.Empty;
         public string MinInQty { get; set; } = string.Empty;
         public string InUnit { get; set; } = string.Empty;
-        public string Tax { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
-        public string Item_CODE { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
         public string VendorItemName { get; set; } = string.Empty;
         public string VendorItemCode { get; set; } = string.Empty;
-        public string Status { get; set; } = string.Empty;
         public string TaxAdd { get; set; } = string.Empty;
         public string INO { get; set; } = string.Empty;
         public string Barcode { get; set; } = string.Empty;
@@ -278,7 +326,7 @@ namespace Retail.Object
     /// The delivery of a sales order.
     /// </summary>
     [Serializable]
-    public class SaleOrderExtend
+    public partial class SaleOrderExtend
     {
         public string OrderedBy { get; set; } = string.Empty;
         public string ConfirmWith { get; set; } = string.Empty;
@@ -305,7 +353,7 @@ namespace Retail.Object
     /// A row of a sales report.
     /// </summary>
     [Serializable]
-    public class SalesReport
+    public partial class SalesReport
     {
         public string KeyCode { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
@@ -314,8 +362,8 @@ namespace Retail.Object
         public string POSName { get; set; } = string.Empty;
         public string Quantity { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
-        public string RowNumber { get; set; } = string.Empty;
-        public string SortNumber { get; set; } = string.Empty;
+        public int RowNumber { get; set; }
+        public int SortNumber { get; set; }
         public string Note { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
@@ -324,7 +372,7 @@ namespace Retail.Object
     /// The sales total of a customer.
     /// </summary>
     [Serializable]
-    public class CustomerSaleTotal
+    public partial class CustomerSaleTotal
     {
         public string Customer_CODE { get; set; } = string.Empty;
         public string RemainStoreCredit { get; set; } = string.Empty;
@@ -341,6 +389,13 @@ namespace Retail.Object
         public string CreditAmount { get; set; } = string.Empty;
         public string CustomerName { get; set; } = string.Empty;
         public string BalanceStoreCredit { get; set; } = string.Empty;
+        public string LastVisitDate { get; set; } = string.Empty;
+        public string UserGroup { get; set; } = string.Empty;
+        public string Phone { get; set; } = string.Empty;
+        public string Address { get; set; } = string.Empty;
+        public string UserGroupName { get; set; } = string.Empty;
+        public string Mobile { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -348,7 +403,7 @@ namespace Retail.Object
     /// A promotion (PB_Promotion) and its stores.
     /// </summary>
     [Serializable]
-    public class Promotion : IHideField
+    public partial class Promotion : IHideField
     {
         public string PromotionType { get; set; } = string.Empty;
         public string PromotionCode { get; set; } = string.Empty;
@@ -364,7 +419,20 @@ namespace Retail.Object
         public string PromotionName { get; set; } = string.Empty;
         public string Priority { get; set; } = string.Empty;
         public string EachItemSection { get; set; } = string.Empty;
+        public string AdminStore { get; set; } = string.Empty;
+        public List<PromotionApplyStore> PromotionStoreList { get; set; } = new List<PromotionApplyStore>();
+        public List<PromotionApplyCycle> PromotionCycleList { get; set; } = new List<PromotionApplyCycle>();
+        public string ItemTargetSection { get; set; } = string.Empty;
+        public string CycleTargetSection { get; set; } = string.Empty;
+        public string ApplyMaxQuantity { get; set; } = string.Empty;
+        public string CustomerTargetSection { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public string AdminStoreName { get; set; } = string.Empty;
+        public string EmployeeName { get; set; } = string.Empty;
+        public string IsFinished { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -372,19 +440,17 @@ namespace Retail.Object
     /// A voucher or coupon (PB_Voucher).
     /// </summary>
     [Serializable]
-    public class Voucher
+    public partial class Voucher
     {
         public string Voucher_CODE { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
         public string IssueDate { get; set; } = string.Empty;
         public string ExpiryDate { get; set; } = string.Empty;
+        public List<CouponApplyItem> CouponApplyItemList { get; set; } = new List<CouponApplyItem>();
         public string StatusName { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
+        public E_RowState RowStateCompare { get; set; }
         public string DeepClone { get; set; } = string.Empty;
-        public List<CouponApplyItem> CouponApplyItemList { get; set; } = new List<CouponApplyItem>();
-        public string RowStateCompare { get; set; } = string.Empty;
-        public string FirstDate { get; set; } = string.Empty;
-        public string LastDate { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
@@ -392,6 +458,30 @@ namespace Retail.Object
         public string FirstEmployee { get; set; } = string.Empty;
         public string FirstEmployeeName { get; set; } = string.Empty;
         public string VoucherType { get; set; } = string.Empty;
+        public string FirstDate { get; set; } = string.Empty;
+        public string LastDate { get; set; } = string.Empty;
+        public string CouponBackQty { get; set; } = string.Empty;
+        public string FORMAT_ExpiryDate { get; set; } = string.Empty;
+        public string FORMAT_IssueDate { get; set; } = string.Empty;
+        public string GiftCardType { get; set; } = string.Empty;
+        public string IssueAmount { get; set; } = string.Empty;
+        public string AddAmount { get; set; } = string.Empty;
+        public string UseAmount { get; set; } = string.Empty;
+        public string BalanceAmount { get; set; } = string.Empty;
+        public string CouponIssueQty { get; set; } = string.Empty;
+        public string CouponApplySection { get; set; } = string.Empty;
+        public string CouponItemTargetSection { get; set; } = string.Empty;
+        public string CouponDuplicateSection { get; set; } = string.Empty;
+        public string LastEmployee { get; set; } = string.Empty;
+        public string UserGroup { get; set; } = string.Empty;
+        public string Phone { get; set; } = string.Empty;
+        public string Address { get; set; } = string.Empty;
+        public string UserGroupName { get; set; } = string.Empty;
+        public string CouponApplySectionName { get; set; } = string.Empty;
+        public string CouponItemTargetSectionName { get; set; } = string.Empty;
+        public string CouponDuplicateSectionName { get; set; } = string.Empty;
+        public string Withdraw { get; set; } = string.Empty;
+        public string LastEmployeeName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -399,9 +489,131 @@ namespace Retail.Object
     /// An item or category a coupon applies to.
     /// </summary>
     [Serializable]
-    public class CouponApplyItem
+    public partial class CouponApplyItem
     {
         public string Voucher_CODE { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A price rule of a promotion.
+    /// </summary>
+    [Serializable]
+    public partial class PromotionPrice
+    {
+        public string TargetCode { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string ApplyPrice { get; set; } = string.Empty;
+        public string SaleQuantity { get; set; } = string.Empty;
+        public string PriceType { get; set; } = string.Empty;
+        public string ApplySaleQuantity { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Name { get; set; } = string.Empty;
+        public string ApplyBasic { get; set; } = string.Empty;
+        public string PresentSection { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// When a promotion applies: the days of the week or the month.
+    /// </summary>
+    [Serializable]
+    public partial class PromotionApplyCycle
+    {
+        public string CycleCode { get; set; } = string.Empty;
+        public string CycleCodeName { get; set; } = string.Empty;
+        public string CycleValue { get; set; } = string.Empty;
+        public string CycleValueName { get; set; } = string.Empty;
+        public string StartHourMin { get; set; } = string.Empty;
+        public string FinishHourMin { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A store a promotion applies in.
+    /// </summary>
+    [Serializable]
+    public partial class PromotionApplyStore
+    {
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string TargetCode { get; set; } = string.Empty;
+        public string TargetName { get; set; } = string.Empty;
+        public string Name { get; set; } = string.Empty;
+        public string ApplySaleQuantity { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A deposit or pick-up of a layaway order.
+    /// </summary>
+    [Serializable]
+    public partial class Layaway
+    {
+        public string Status { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
+        public string HDATE1 { get; set; } = string.Empty;
+        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public string SaleDueDate { get; set; } = string.Empty;
+        public string OrderLeftAmount { get; set; } = string.Empty;
+        public string TenderAmount { get; set; } = string.Empty;
+        public string SaleDate { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string BillTypeName { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
+        public string CurrencyName { get; set; } = string.Empty;
+        public string CurrencyBAS { get; set; } = string.Empty;
+        public string PaymentTypeName { get; set; } = string.Empty;
+        public string PaymentType { get; set; } = string.Empty;
+        public string OrderLeftDays { get; set; } = string.Empty;
+        public string Total { get; set; } = string.Empty;
+        public string LINK_ID { get; set; } = string.Empty;
+        public string Deposit { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string Quantity { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A tax of a sale.
+    /// </summary>
+    [Serializable]
+    public partial class POSTAX
+    {
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The e-invoice state of a sale.
+    /// </summary>
+    [Serializable]
+    public partial class POSH_EINVOICE
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string COUNTRY_CODE { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A row of the sales comparison.
+    /// </summary>
+    [Serializable]
+    public partial class CompareSales
+    {
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A row of the daily sales comparison.
+    /// </summary>
+    [Serializable]
+    public partial class CompareDaySales
+    {
         public E_RowState RowState { get; set; }
     }
 
@@ -409,7 +621,7 @@ namespace Retail.Object
     /// A voucher issued to a customer.
     /// </summary>
     [Serializable]
-    public class VoucherEntry
+    public partial class VoucherEntry
     {
         public string ReturnCHK { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
@@ -430,7 +642,16 @@ namespace Retail.Object
         public string LINK_ID { get; set; } = string.Empty;
         public string Quantity { get; set; } = string.Empty;
         public string Note { get; set; } = string.Empty;
+        public string HDATE1 { get; set; } = string.Empty;
+        public string ExpiryDate1 { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public string EmployeeName { get; set; } = string.Empty;
+        public string ProcessAmount { get; set; } = string.Empty;
+        public string POSName { get; set; } = string.Empty;
+        public string Balance { get; set; } = string.Empty;
         public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -438,8 +659,13 @@ namespace Retail.Object
     /// The rental terms of a sale line.
     /// </summary>
     [Serializable]
-    public class Rental
+    public partial class Rental
     {
+        public string RentalDate { get; set; } = string.Empty;
+        public string RentalType { get; set; } = string.Empty;
+        public string RentalTypeName { get; set; } = string.Empty;
+        public string ReturnDate { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -447,16 +673,16 @@ namespace Retail.Object
     /// A reservation or subscription of a member.
     /// </summary>
     [Serializable]
-    public class Reservation
+    public partial class Reservation
     {
         public string AutharizationType { get; set; } = string.Empty;
-        public Subscription Subscription { get; set; }
-        public string AdminStore { get; set; } = string.Empty;
+        public Subscription Subscription { get; set; } = new Subscription();
         public string PublicItem { get; set; } = string.Empty;
-        public string LargeCategoryCode { get; set; } = string.Empty;
-        public string Barcode { get; set; } = string.Empty;
+        public string AdminStore { get; set; } = string.Empty;
         public string AdminStoreName { get; set; } = string.Empty;
         public bool IsDataValid { get; set; }
+        public string LargeCategoryCode { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -464,10 +690,22 @@ namespace Retail.Object
     /// A subscription of a member.
     /// </summary>
     [Serializable]
-    public class Subscription
+    public partial class Subscription : IHideField
     {
         public string UserGroup { get; set; } = string.Empty;
         public string AdminStore { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string AdminStoreName { get; set; } = string.Empty;
+        public string UserGroupName { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Period_ByDay { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string CanBe_Paused { get; set; } = string.Empty;
+        public string Maximum_PauseCount { get; set; } = string.Empty;
+        public string Maximum_TotalPauseDays { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
 
@@ -475,10 +713,15 @@ namespace Retail.Object
     /// A locker.
     /// </summary>
     [Serializable]
-    public class LockerH
+    public partial class LockerH : IHideField
     {
         public string LockerH_Store_CODE { get; set; } = string.Empty;
         public string LockerH_Code { get; set; } = string.Empty;
+        public string LockerH_Name { get; set; } = string.Empty;
+        public string LockerH_Price { get; set; } = string.Empty;
+        public string LockerH_Period_ByDay { get; set; } = string.Empty;
+        public string LockerH_Memo { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
 
@@ -486,7 +729,7 @@ namespace Retail.Object
     /// A rental of a locker.
     /// </summary>
     [Serializable]
-    public class LockerD : IHideField
+    public partial class LockerD : IHideField
     {
         public string Barcode { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;

@@ -61,6 +61,9 @@ namespace Retail.Object
         public string IPAddress { get; set; } = string.Empty;
         public string MacAddress { get; set; } = string.Empty;
         public string POSUseCheck { get; set; } = string.Empty;
+        /// <summary>"1" when the PC's MAC address is to be set again at the next sign-in.</summary>
+        public string MacAddressChange { get; set; } = string.Empty;
+        public bool ClearInfo { get; set; }
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
@@ -73,7 +76,7 @@ namespace Retail.Object
     /// A device of a POS register (PB_POSDevice): SettingType names the kind, PortProperty holds its port settings as XML.
     /// </summary>
     [Serializable]
-    public class POSDevice
+    public partial class POSDevice
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;

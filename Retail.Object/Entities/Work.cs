@@ -7,21 +7,30 @@ namespace Retail.Object
     /// A working day of an employee (PB_EmployeeTimeClock) and its breaks.
     /// </summary>
     [Serializable]
-    public class EmployeeTimeClock
+    public partial class EmployeeTimeClock
     {
         public List<EmployeeTimeBreak> EmployeeTimeBreakList { get; set; } = new List<EmployeeTimeBreak>();
-        public string ApplyWorkingStartTime { get; set; } = string.Empty;
         public DateTime ApplyWorkingEndTime { get; set; }
+        public DateTime ApplyWorkingStartTime { get; set; }
         public string FORMATHDATE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
+        public string Employee_Name { get; set; } = string.Empty;
         public DateTime WorkingStartTime { get; set; }
         public DateTime WorkingEndTime { get; set; }
-        public string Employee_Name { get; set; } = string.Empty;
         public string ModifyEmployee { get; set; } = string.Empty;
         public string MODIFYEMPLOYEENAME { get; set; } = string.Empty;
         public string BillSerialNo { get; set; } = string.Empty;
         public string Employee_CODE { get; set; } = string.Empty;
         public string ModifyReason { get; set; } = string.Empty;
+        public string TotalWorkingTime { get; set; } = string.Empty;
+        public string StandardWorkingTime { get; set; } = string.Empty;
+        public string DayOverTime { get; set; } = string.Empty;
+        public string WeekOverTime { get; set; } = string.Empty;
+        public string TotalDoubleTime { get; set; } = string.Empty;
+        public string TotalHolidayTime { get; set; } = string.Empty;
+        public string WorkClose { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string DifferenceTime { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -29,10 +38,10 @@ namespace Retail.Object
     /// A break of a working day.
     /// </summary>
     [Serializable]
-    public class EmployeeTimeBreak
+    public partial class EmployeeTimeBreak
     {
-        public DateTime ApplyHolidayEndtime { get; set; }
         public DateTime ApplyHolidayStartTime { get; set; }
+        public DateTime ApplyHolidayEndtime { get; set; }
         public DateTime HolidayStartTime { get; set; }
         public DateTime HolidayEndTime { get; set; }
         public string BillSerialNo { get; set; } = string.Empty;
@@ -42,6 +51,11 @@ namespace Retail.Object
         public string ModifyEmployeeName { get; set; } = string.Empty;
         public string SerialNo { get; set; } = string.Empty;
         public string EmployeeTimeBreakList { get; set; } = string.Empty;
+        public string HolidayTime { get; set; } = string.Empty;
+        public string HolidayReason { get; set; } = string.Empty;
+        public string ApplyHolidayTime { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public string HolidayReasonName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -49,7 +63,7 @@ namespace Retail.Object
     /// A shift of a POS (PB_WorkChange) and its cash count.
     /// </summary>
     [Serializable]
-    public class WorkChange
+    public partial class WorkChange
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
@@ -59,6 +73,7 @@ namespace Retail.Object
         public string EndTime { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
         public string CasherCashTotal { get; set; } = string.Empty;
+        public List<WorkChangeD> WorkChangeDList { get; set; } = new List<WorkChangeD>();
         public string Confirm_Date { get; set; } = string.Empty;
         public string BatchNumber { get; set; } = string.Empty;
         public string BussinessSection { get; set; } = string.Empty;
@@ -69,6 +84,29 @@ namespace Retail.Object
         public string CurrencyWorkCloseList { get; set; } = string.Empty;
         public string DiffAmount { get; set; } = string.Empty;
         public string SystemAmount { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string FORMATHDATE { get; set; } = string.Empty;
+        public string POSNAME { get; set; } = string.Empty;
+        public string BeforeChange { get; set; } = string.Empty;
+        public string AfterChange { get; set; } = string.Empty;
+        public string Cnt { get; set; } = string.Empty;
+        public string Cash { get; set; } = string.Empty;
+        public string Credit { get; set; } = string.Empty;
+        public string Etc { get; set; } = string.Empty;
+        public string FinishAmount { get; set; } = string.Empty;
+        public string SalesTotalAmount { get; set; } = string.Empty;
+        public string SalesTotalCount { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A tender total of a shift.
+    /// </summary>
+    [Serializable]
+    public partial class WorkChangeD
+    {
+        public string InputCount { get; set; } = string.Empty;
+        public string InputAmount { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -76,19 +114,20 @@ namespace Retail.Object
     /// The cash of a currency counted at a shift change.
     /// </summary>
     [Serializable]
-    public class CasherCash : IHideField
+    public partial class CasherCash : IHideField
     {
         public string CurrencyNational { get; set; } = string.Empty;
         public string InputQuantity { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
         public string BAS_CODE { get; set; } = string.Empty;
-        public string ApplyCurrencyRate { get; set; } = string.Empty;
         public string CurrencyCode { get; set; } = string.Empty;
+        public string ApplyCurrencyRate { get; set; } = string.Empty;
         public string SNO { get; set; } = string.Empty;
         public string SetAmount { get; set; } = string.Empty;
         public string Name_basd { get; set; } = string.Empty;
         public string Field3 { get; set; } = string.Empty;
         public string Field1 { get; set; } = string.Empty;
+        public string InputBasicAmount { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
@@ -98,7 +137,6 @@ namespace Retail.Object
         public string Name { get; set; } = string.Empty;
         public string InputCurrencyAmount { get; set; } = string.Empty;
         public string CurrencyBAS { get; set; } = string.Empty;
-        public string InputBasicAmount { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
@@ -107,7 +145,7 @@ namespace Retail.Object
     /// The close of a currency at the end of a day.
     /// </summary>
     [Serializable]
-    public class CurrencyWorkClose
+    public partial class CurrencyWorkClose
     {
         public string ApplyCurrencyRate { get; set; } = string.Empty;
         public string InputCurrencyAmount { get; set; } = string.Empty;
@@ -129,7 +167,7 @@ namespace Retail.Object
     /// The layout of a POS screen.
     /// </summary>
     [Serializable]
-    public class POSWorkDisplay : IHideField
+    public partial class POSWorkDisplay : IHideField
     {
         public string DisplayClass { get; set; } = string.Empty;
         public string DisplayCode { get; set; } = string.Empty;
@@ -141,9 +179,9 @@ namespace Retail.Object
         public string DisplayClass3 { get; set; } = string.Empty;
         public string DisplayClass4 { get; set; } = string.Empty;
         public string DisplayClass5 { get; set; } = string.Empty;
-        public string RowStateCompare { get; set; } = string.Empty;
         public string BASD_CODE { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
+        public E_RowState RowStateCompare { get; set; }
         public string IsScrollableMenu { get; set; } = string.Empty;
         public string BAS_CODE { get; set; } = string.Empty;
         public string DisableUserEdit { get; set; } = string.Empty;
@@ -156,7 +194,7 @@ namespace Retail.Object
     /// A button of a POS screen layout.
     /// </summary>
     [Serializable]
-    public class POSButtonLayout
+    public partial class POSButtonLayout
     {
         public string Width_Layout { get; set; } = string.Empty;
         public string Height_Layout { get; set; } = string.Empty;
@@ -170,7 +208,7 @@ namespace Retail.Object
     /// The menu buttons of a POS screen.
     /// </summary>
     [Serializable]
-    public class POSMenuButtonLayout
+    public partial class POSMenuButtonLayout
     {
         public string GroupRows { get; set; } = string.Empty;
         public string GroupColumns { get; set; } = string.Empty;
@@ -188,13 +226,14 @@ namespace Retail.Object
     /// The main controls of a POS screen.
     /// </summary>
     [Serializable]
-    public class POSMainControlLayout
+    public partial class POSMainControlLayout
     {
         public string MainAssembly { get; set; } = string.Empty;
         public string ControlValue { get; set; } = string.Empty;
         public string IsUseTitle { get; set; } = string.Empty;
         public string SplitList { get; set; } = string.Empty;
         public string ControlType { get; set; } = string.Empty;
+        public List<POSMainControl> MainControlList { get; set; } = new List<POSMainControl>();
         public E_RowState RowState { get; set; }
     }
 
@@ -202,16 +241,20 @@ namespace Retail.Object
     /// A reason code.
     /// </summary>
     [Serializable]
-    public class ReasonCodeManage
+    public partial class ReasonCodeManage : IHideField
     {
-        public string CodeName { get; set; } = string.Empty;
         public string Code { get; set; } = string.Empty;
+        public string CodeName { get; set; } = string.Empty;
         public string CodeGroup { get; set; } = string.Empty;
         public string Value { get; set; } = string.Empty;
-        public string CodeGroupName { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;
-        public string Name { get; set; } = string.Empty;
+        public string CodeGroupName { get; set; } = string.Empty;
         public string WarehouseCode { get; set; } = string.Empty;
+        public string Name { get; set; } = string.Empty;
+        public string ReasonCode { get; set; } = string.Empty;
+        public string Reg_Empolyee { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -219,7 +262,7 @@ namespace Retail.Object
     /// A notice to the stores.
     /// </summary>
     [Serializable]
-    public class NOTICE
+    public partial class NOTICE
     {
         public string Title { get; set; } = string.Empty;
         public string Content { get; set; } = string.Empty;
@@ -236,12 +279,11 @@ namespace Retail.Object
     /// A season setting and its seasons.
     /// </summary>
     [Serializable]
-    public class SeasonSetting
+    public partial class SeasonSetting : IHideField
     {
+        public string SeasonCode { get; set; } = string.Empty;
         public List<Season> SeasonList { get; set; } = new List<Season>();
         public string SeasonName { get; set; } = string.Empty;
-        public string SeasonCode { get; set; } = string.Empty;
-        public string YYYY { get; set; } = string.Empty;
         public string SettingOption { get; set; } = string.Empty;
         public string SettingValue1 { get; set; } = string.Empty;
         public string SettingValue2 { get; set; } = string.Empty;
@@ -249,12 +291,19 @@ namespace Retail.Object
         public string SettingValue1Name { get; set; } = string.Empty;
         public string BeforeAddValue { get; set; } = string.Empty;
         public string AfterAddValue { get; set; } = string.Empty;
+        public string YYYY { get; set; } = string.Empty;
         public string BasicDate { get; set; } = string.Empty;
         public string Format_BasicData { get; set; } = string.Empty;
         public string StartDate { get; set; } = string.Empty;
         public string Format_StartDate { get; set; } = string.Empty;
         public string FinishDate { get; set; } = string.Empty;
         public string Format_FinishDate { get; set; } = string.Empty;
+        public string MoonSetting { get; set; } = string.Empty;
+        public string MoonSettingName { get; set; } = string.Empty;
+        public string SettingOptionName { get; set; } = string.Empty;
+        public string SettingValue2Name { get; set; } = string.Empty;
+        public string SettingValue3Name { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
 
@@ -262,10 +311,14 @@ namespace Retail.Object
     /// A season of a year.
     /// </summary>
     [Serializable]
-    public class Season
+    public partial class Season : IHideField
     {
-        public string SettingOption { get; set; } = string.Empty;
         public string SeasonCode { get; set; } = string.Empty;
+        public string SettingOption { get; set; } = string.Empty;
+        public string YYYY { get; set; } = string.Empty;
+        public string BasicDate { get; set; } = string.Empty;
+        public string StartDate { get; set; } = string.Empty;
+        public string FinishDate { get; set; } = string.Empty;
         public string SeasonName { get; set; } = string.Empty;
         public string SettingValue1 { get; set; } = string.Empty;
         public string SettingValue2 { get; set; } = string.Empty;
@@ -273,27 +326,56 @@ namespace Retail.Object
         public string SettingValue1Name { get; set; } = string.Empty;
         public string BeforeAddValue { get; set; } = string.Empty;
         public string AfterAddValue { get; set; } = string.Empty;
-        public string YYYY { get; set; } = string.Empty;
-        public string BasicDate { get; set; } = string.Empty;
         public string Format_BasicData { get; set; } = string.Empty;
-        public string StartDate { get; set; } = string.Empty;
         public string Format_StartDate { get; set; } = string.Empty;
-        public string FinishDate { get; set; } = string.Empty;
         public string Format_FinishDate { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
     /// <summary>
-    /// A tax location.
+    /// A tax location and its other names.
     /// </summary>
     [Serializable]
-    public class TaxLocation : IHideField
+    public partial class TaxLocation : IHideField
     {
         public string TaxLocation_CODE { get; set; } = string.Empty;
+        public List<TaxLocationAlias> TaxLocationAliasList { get; set; } = new List<TaxLocationAlias>();
         public string Name { get; set; } = string.Empty;
         public string Description { get; set; } = string.Empty;
         public string Type { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// Another name of a tax location.
+    /// </summary>
+    [Serializable]
+    public partial class TaxLocationAlias : IHideField
+    {
+        public string Arias { get; set; } = string.Empty;
+        public string TaxLocation_CODE { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A control of a POS main screen layout.
+    /// </summary>
+    [Serializable]
+    public partial class POSMainControl
+    {
+        public string ControlValue { get; set; } = string.Empty;
+        public E_ControlType ControlType { get; set; }
+        public string ControlAssembly { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -301,10 +383,17 @@ namespace Retail.Object
     /// An expense.
     /// </summary>
     [Serializable]
-    public class Expense
+    public partial class Expense : IHideField
     {
         public string YYYYMM { get; set; } = string.Empty;
+        public string ACCOUNT_CODE { get; set; } = string.Empty;
+        public string ACCOUNT_NAME { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string Reg_EmployeeName { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -312,10 +401,10 @@ namespace Retail.Object
     /// An account entry of a POS (PB_POSAcount).
     /// </summary>
     [Serializable]
-    public class POSAcount : IHideField
+    public partial class POSAcount : IHideField
     {
-        public string CurrencyAmount { get; set; } = string.Empty;
-        public string RemainingAmount { get; set; } = string.Empty;
+        public decimal CurrencyAmount { get; set; }
+        public decimal RemainingAmount { get; set; }
         public string InvoiceNo { get; set; } = string.Empty;
         public string OrderStatus { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
@@ -337,7 +426,7 @@ namespace Retail.Object
         public string CommonMemo { get; set; } = string.Empty;
         public string CurrencyUnit { get; set; } = string.Empty;
         public string ApplyCurrencyRate { get; set; } = string.Empty;
-        public string isPaid { get; set; } = string.Empty;
+        public bool isPaid { get; set; }
         public string BillNumber { get; set; } = string.Empty;
         public string REMA { get; set; } = string.Empty;
         public string DCSection { get; set; } = string.Empty;
@@ -350,7 +439,7 @@ namespace Retail.Object
     /// The header of a payment of accounts.
     /// </summary>
     [Serializable]
-    public class POSAcountHeader : IHideField
+    public partial class POSAcountHeader : IHideField
     {
         public string CommonMemo { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
@@ -366,7 +455,7 @@ namespace Retail.Object
     /// A code and its name.
     /// </summary>
     [Serializable]
-    public class CodeNameValue : IHideField
+    public partial class CodeNameValue : IHideField
     {
         public string Name { get; set; } = string.Empty;
         public string Value { get; set; } = string.Empty;
@@ -382,7 +471,7 @@ namespace Retail.Object
     /// The result of an e-tax send.
     /// </summary>
     [Serializable]
-    public class ETaxResult
+    public partial class ETaxResult
     {
         public string InEDI_YN { get; set; } = string.Empty;
         public string UniqueID { get; set; } = string.Empty;
@@ -395,13 +484,13 @@ namespace Retail.Object
     /// A free key setting of the POS.
     /// </summary>
     [Serializable]
-    public class FreeSetKey
+    public partial class FreeSetKey
     {
+        public string FreeSetCode { get; set; } = string.Empty;
         public string FreeSetGubun { get; set; } = string.Empty;
         public string FreeSetValueCode { get; set; } = string.Empty;
-        public string FreeSetValueName { get; set; } = string.Empty;
         public string FreeSetKeyValue { get; set; } = string.Empty;
-        public string FreeSetCode { get; set; } = string.Empty;
+        public string FreeSetValueName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -409,7 +498,7 @@ namespace Retail.Object
     /// How a report prints.
     /// </summary>
     [Serializable]
-    public class ReportPrintSetting : IHideField
+    public partial class ReportPrintSetting : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
@@ -423,10 +512,26 @@ namespace Retail.Object
     /// An account.
     /// </summary>
     [Serializable]
-    public class Account
+    public partial class Account
     {
         public string AccountName { get; set; } = string.Empty;
         public string ACCOUNT_CODE { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// A role (PB_RolePolicy) and the employees who have it.
+    /// </summary>
+    [Serializable]
+    public partial class RolePolicy : IHideField
+    {
+        public List<Employee> m_EmployeeList { get; set; } = new List<Employee>();
+        public string RoleID { get; set; } = string.Empty;
+        public string RoleName { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 }

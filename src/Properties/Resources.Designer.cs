@@ -97,6 +97,11 @@ namespace Retail.Main.BackOffice.Properties
             get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("icon_serch", resourceCulture); }
         }
 
+        internal static global::System.Drawing.Icon JalvaNiaWizard
+        {
+            get { return (global::System.Drawing.Icon)ResourceManager.GetObject("JalvaNiaWizard", resourceCulture); }
+        }
+
         internal static global::System.Drawing.Bitmap NoTaxForm
         {
             get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("NoTaxForm", resourceCulture); }

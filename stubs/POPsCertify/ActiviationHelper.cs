@@ -80,3 +80,15 @@ namespace POPsMiddleEast_Certify.Helper
         }
     }
 }
+
+namespace POPsMiddleEast_Certify.Helper
+{
+    // Stand-in for the certification server's REST client: the server can't be reached from here.
+    public static class REST_Helper
+    {
+        public static string GetNewsUrl()
+        {
+            throw new WebException("The certification server can't be reached.");
+        }
+    }
+}

@@ -1,6 +1,9 @@
 using System;
 using System.ComponentModel;
 
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+
 namespace Retail.Component.Extend.Backoffice_Control.Customer
 {
     /// <summary>
@@ -19,7 +22,7 @@ namespace Retail.Component.Extend.Backoffice_Control.Customer
             Default, Display, General, Input, Layout
         }
 
-        public event EventHandler onCustomerChange;
+        public event ClosedEventHandler onCustomerChange;
 
         public E_ConnectType ConnectType { get; set; }
 
@@ -33,7 +36,82 @@ namespace Retail.Component.Extend.Backoffice_Control.Customer
             try
             {
                 string code = this.CustomerCode;
-                if (!string.IsNullOrEmpty(code)) this.CustomerCode = code;
+                if (!string.IsNullOrEmpty(code)) this.SetObjectValue(code);
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Shows the customer of the code.
+        /// </summary>
+        public void LoadCustomer(string customerCode)
+        {
+            try
+            {
+                this.SetObjectValue(customerCode);
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Clears the customer for a new document.
+        /// </summary>
+        public void onNew()
+        {
+            try
+            {
+                this.SetObjectValue();
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Reads the details of the shown customer again.
+        /// </summary>
+        public void setCustomerDetails()
+        {
+            try
+            {
+                this.Refresh_Data();
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Puts the shown customer's code back in the search box.
+        /// </summary>
+        public void setSearchFieldValue()
+        {
+            try
+            {
+                this.txtSearch.Text = this.CustomerCode;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Shows the text as the customer's name.
+        /// </summary>
+        public void setSearchLookUptext(string text)
+        {
+            try
+            {
+                this.CustomerName = text;
             }
             catch
             {
@@ -44,7 +122,7 @@ namespace Retail.Component.Extend.Backoffice_Control.Customer
         protected override void RaiseChanged(EventArgs e)
         {
             base.RaiseChanged(e);
-            onCustomerChange?.Invoke(this, e);
+            onCustomerChange?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal));
         }
     }
 }

@@ -67,9 +67,6 @@ namespace DevExpress.LookAndFeel
     /// <summary>A component whose look and feel is the program's default one.</summary>
     public class DefaultLookAndFeel : Component
     {
-        public DefaultLookAndFeel() { }
-        public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
-
         public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
     }
 

@@ -76,7 +76,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public class AppearanceObject : IDisposable
+    public class AppearanceObject
     {
         private Font m_Font;
         private Color m_ForeColor = Color.Empty, m_BackColor = Color.Empty, m_BackColor2 = Color.Empty, m_BorderColor = Color.Empty;
@@ -132,17 +132,6 @@ namespace DevExpress.Utils
             EndUpdate();
         }
 
-        public virtual void Reset()
-        {
-            BeginUpdate();
-            m_Font = null; m_ForeColor = m_BackColor = m_BackColor2 = m_BorderColor = Color.Empty; m_Image = null;
-            m_Options.Assign(new AppearanceOptions());
-            m_TextOptions.Assign(new TextOptions());
-            EndUpdate();
-        }
-
-        public void Dispose() { }
-
         /// <summary>Gives the control the font, colours and alignment this appearance sets.</summary>
         public void ApplyTo(Control control)
         {
@@ -155,19 +144,6 @@ namespace DevExpress.Utils
             }
             TextBox box = control as TextBox;
             if (box != null && m_Options.UseTextOptions) box.TextAlign = TextOptions.ToHorizontalAlignment(m_TextOptions.HAlignment);
-        }
-
-        /// <summary>Draws text in the bounds with this appearance's font, colour and alignment.</summary>
-        public void DrawString(Graphics g, string text, Rectangle bounds, Color defaultForeColor, Font defaultFont)
-        {
-            if (string.IsNullOrEmpty(text)) return;
-            Font font = m_Options.UseFont && m_Font != null ? m_Font : defaultFont;
-            Color color = m_Options.UseForeColor && !m_ForeColor.IsEmpty ? m_ForeColor : defaultForeColor;
-            using (StringFormat format = m_TextOptions.GetStringFormat())
-            using (Brush brush = new SolidBrush(color))
-            {
-                g.DrawString(text, font, brush, bounds, format);
-            }
         }
 
         /// <summary>Fills the bounds with the back colour (and gradient to BackColor2) when one is set.</summary>

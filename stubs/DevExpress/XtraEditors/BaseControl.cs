@@ -1,9 +1,8 @@
-// Stand-in for DevExpress: the base of the editor controls (border style, look and feel, tool tips).
+// Stand-in for DevExpress: the base of the editor controls (border style, initialisation) and the tool tip they share.
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
@@ -13,48 +12,19 @@ namespace DevExpress.XtraEditors
     {
         private static readonly ToolTip s_ToolTip = new ToolTip();
 
-        private readonly UserLookAndFeel m_LookAndFeel;
         private BorderStyles m_BorderStyle = BorderStyles.Default;
-        private string m_ToolTip = string.Empty, m_ToolTipTitle = string.Empty;
-        private SuperToolTip m_SuperTip;
         private int m_InitLock;
 
         public BaseControl()
         {
-            m_LookAndFeel = new UserLookAndFeel(this);
-            m_LookAndFeel.StyleChanged += delegate { Invalidate(); };
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
         }
-
-        public UserLookAndFeel LookAndFeel { get { return m_LookAndFeel; } }
 
         public virtual BorderStyles BorderStyle
         {
             get { return m_BorderStyle; }
             set { m_BorderStyle = value; OnBorderStyleChanged(); }
         }
-
-        public string ToolTip
-        {
-            get { return m_ToolTip; }
-            set { m_ToolTip = value ?? string.Empty; UpdateToolTip(); }
-        }
-
-        public SuperToolTip SuperTip
-        {
-            get { return m_SuperTip; }
-            set { m_SuperTip = value; UpdateToolTip(); }
-        }
-
-        public string ToolTipTitle
-        {
-            get { return m_ToolTipTitle; }
-            set { m_ToolTipTitle = value ?? string.Empty; UpdateToolTip(); }
-        }
-
-        public ToolTipIconType ToolTipIconType { get; set; }
-
-        protected bool IsInitializing { get { return m_InitLock > 0; } }
 
         public virtual void BeginInit() { m_InitLock++; }
 
@@ -95,11 +65,6 @@ namespace DevExpress.XtraEditors
             }
             using (Pen pen = new Pen(BorderColor))
                 g.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
-        }
-
-        private void UpdateToolTip()
-        {
-            s_ToolTip.SetToolTip(this, ToolTipText(m_ToolTipTitle, m_ToolTip, m_SuperTip));
         }
 
         /// <summary>The text a plain tool tip shows for a title, a text and a rich tool tip.</summary>

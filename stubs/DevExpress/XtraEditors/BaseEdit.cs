@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors
         private object m_EditValue;
         private object m_OldEditValue;
         private bool m_IsModified;
-        private string m_ErrorText = string.Empty;
 
         public BaseEdit()
         {
@@ -83,12 +82,6 @@ namespace DevExpress.XtraEditors
         {
             add { m_Properties.EditValueChanged += value; }
             remove { m_Properties.EditValueChanged -= value; }
-        }
-
-        public event ChangingEventHandler EditValueChanging
-        {
-            add { m_Properties.EditValueChanging += value; }
-            remove { m_Properties.EditValueChanging -= value; }
         }
 
         [Bindable(true)]
@@ -172,12 +165,6 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Room beside the text that parts of the editor (its buttons) take.</summary>
         protected virtual int ExtraBestWidth { get { return 0; } }
-
-        public string ErrorText
-        {
-            get { return m_ErrorText; }
-            set { m_ErrorText = value ?? string.Empty; Invalidate(); }
-        }
 
         #endregion
 
@@ -268,9 +255,25 @@ namespace DevExpress.XtraEditors
             if (!e.Handled && e.KeyCode == Keys.Enter && EnterMoveNextControl && !e.Control && !e.Alt)
             {
                 Control form = FindForm() ?? Parent;
-                if (form != null) form.SelectNextControl(this, !e.Shift, true, true, true);
+                if (form != null) form.SelectNextControl(e.Shift ? this : LastInTabOrder(this), !e.Shift, true, true, true);
                 e.Handled = true;
             }
+        }
+
+        /// <summary>Keys the editor handles itself (opening its popup, spinning), so that the form does not move the focus on them.</summary>
+        protected virtual bool IsEditorKey(Keys keyData) { return false; }
+
+        /// <summary>The last control inside the given one in tab order (itself when it holds none), so that the next one is outside it.</summary>
+        private static Control LastInTabOrder(Control control)
+        {
+            while (control.Controls.Count > 0)
+            {
+                Control last = control.Controls[0];
+                foreach (Control child in control.Controls)
+                    if (child.TabIndex >= last.TabIndex) last = child;
+                control = last;
+            }
+            return control;
         }
 
         protected override bool IsInputKey(Keys keyData)
@@ -283,11 +286,6 @@ namespace DevExpress.XtraEditors
         {
             base.OnPaint(e);
             DrawBorder(e.Graphics, ClientRectangle);
-            if (!string.IsNullOrEmpty(m_ErrorText))
-            {
-                Rectangle r = new Rectangle(Width - 10, 1, 8, 8);
-                e.Graphics.FillEllipse(Brushes.Red, r);
-            }
         }
 
         protected override void OnParentChanged(EventArgs e)
@@ -309,7 +307,11 @@ namespace DevExpress.XtraEditors
             part.MouseEnter += (s, e) => OnMouseEnter(e);
             part.MouseLeave += (s, e) => OnMouseLeave(e);
             part.MouseWheel += (s, e) => OnMouseWheel(e);
-            part.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
+            part.PreviewKeyDown += (s, e) =>
+            {
+                if ((e.KeyCode == Keys.Enter && EnterMoveNextControl) || IsEditorKey(e.KeyData)) e.IsInputKey = true;
+                OnPreviewKeyDown(e);
+            };
             part.LostFocus += (s, e) => OnLostFocus(e);
         }
 

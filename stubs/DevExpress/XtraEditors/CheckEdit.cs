@@ -140,8 +140,7 @@ namespace DevExpress.XtraEditors
             get { return Properties.Items.GetItemIndexByValue(EditValue); }
             set
             {
-                if (value < -1 || value >= Properties.Items.Count) throw new ArgumentOutOfRangeException("value");
-                EditValue = value < 0 ? null : Properties.Items[value].Value;
+                EditValue = value < 0 || value >= Properties.Items.Count ? null : Properties.Items[value].Value;
             }
         }
 

@@ -17,14 +17,10 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckedComboBoxEdit(); }
 
-        public void CheckAll() { SetAll(CheckState.Checked); }
-
-        public void UnCheckAll() { SetAll(CheckState.Unchecked); }
-
-        private void SetAll(CheckState state)
+        public void CheckAll()
         {
             foreach (CheckedListBoxItem item in Properties.Items)
-                if (item.Enabled) item.CheckState = state;
+                if (item.Enabled) item.CheckState = CheckState.Checked;
             EditValue = Properties.GetCheckedValues();
         }
 
@@ -96,8 +92,6 @@ namespace DevExpress.XtraEditors
 
         public bool CheckOnClick { get { return m_List.CheckOnClick; } set { m_List.CheckOnClick = value; } }
         public bool AllowGrayed { get; set; }
-
-        public int SelectedIndex { get { return m_List.SelectedIndex; } set { m_List.SelectedIndex = value; } }
 
 
         public void CheckAll() { SetAll(CheckState.Checked); }

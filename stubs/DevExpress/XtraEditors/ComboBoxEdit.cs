@@ -36,8 +36,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 IList items = Properties.ItemList;
-                if (value < -1 || value >= items.Count) throw new ArgumentOutOfRangeException("value");
-                EditValue = value < 0 ? null : Properties.GetItemValue(items[value]);
+                EditValue = value < 0 || value >= items.Count ? null : Properties.GetItemValue(items[value]);
             }
         }
 

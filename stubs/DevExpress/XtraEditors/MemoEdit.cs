@@ -24,12 +24,6 @@ namespace DevExpress.XtraEditors
 
         protected override bool Multiline { get { return true; } }
 
-        public string[] Lines
-        {
-            get { return MaskBox.Lines; }
-            set { Text = value == null ? string.Empty : string.Join(Environment.NewLine, value); }
-        }
-
         protected override void OnPropertiesChanged()
         {
             if (MaskBox != null && MaskBox.Multiline)

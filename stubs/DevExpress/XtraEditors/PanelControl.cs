@@ -11,7 +11,6 @@ namespace DevExpress.XtraEditors
 {
     public class PanelControl : Panel, ISupportInitialize
     {
-        private readonly AppearanceObject m_Appearance = new AppearanceObject();
         private readonly UserLookAndFeel m_LookAndFeel;
         private BorderStyles m_BorderStyle = BorderStyles.Default;
 
@@ -19,12 +18,8 @@ namespace DevExpress.XtraEditors
         {
             m_LookAndFeel = new UserLookAndFeel(this);
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
-            m_Appearance.Changed += delegate { ApplyAppearance(); Invalidate(); };
             base.BorderStyle = System.Windows.Forms.BorderStyle.None;
         }
-
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public AppearanceObject Appearance { get { return m_Appearance; } }
 
         public UserLookAndFeel LookAndFeel { get { return m_LookAndFeel; } }
 
@@ -51,17 +46,9 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        private void ApplyAppearance()
-        {
-            if (m_Appearance.Options.UseFont) Font = m_Appearance.Font;
-            if (m_Appearance.Options.UseForeColor) ForeColor = m_Appearance.ForeColor;
-            if (m_Appearance.Options.UseBackColor && !m_Appearance.BackColor.IsEmpty) BackColor = m_Appearance.BackColor;
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            m_Appearance.FillBackground(e.Graphics, ClientRectangle);
             DrawFrame(e.Graphics, ClientRectangle);
         }
 
@@ -69,9 +56,7 @@ namespace DevExpress.XtraEditors
         {
             if (m_BorderStyle == BorderStyles.NoBorder || bounds.Width <= 0 || bounds.Height <= 0) return;
             if (m_BorderStyle == BorderStyles.Style3D) { ControlPaint.DrawBorder3D(g, bounds, Border3DStyle.Sunken); return; }
-            Color color = m_Appearance.Options.UseBorderColor ? m_Appearance.BorderColor : SystemColors.ControlDark;
-            using (Pen pen = new Pen(color))
-                g.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+            g.DrawRectangle(SystemPens.ControlDark, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
         }
     }
 

@@ -19,9 +19,6 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
 
-        public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
-        public event ClosedEventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
-
         public bool IsPopupOpen { get { return m_Popup != null; } }
 
         /// <summary>The control the popup shows (a list, a calendar...); null shows none.</summary>
@@ -67,6 +64,8 @@ namespace DevExpress.XtraEditors
             try
             {
                 object value = accept ? GetPopupEditValue() : null;
+                Form form = FindForm();
+                if (form != null && CanSelect) form.ActiveControl = this;
                 m_Popup = null;
                 popup.PopupClosed -= OnPopupHostClosed;
                 popup.ClosePopup();
@@ -103,6 +102,11 @@ namespace DevExpress.XtraEditors
         protected override void OnTextAreaClick()
         {
             if (!IsPopupOpen) ShowPopup();
+        }
+
+        protected override bool IsEditorKey(Keys keyData)
+        {
+            return keyData == Keys.F4 || keyData == (Keys.Alt | Keys.Down) || keyData == Keys.Up || keyData == Keys.Down || base.IsEditorKey(keyData);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

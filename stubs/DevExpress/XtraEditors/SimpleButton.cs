@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
@@ -11,23 +10,19 @@ namespace DevExpress.XtraEditors
     public class SimpleButton : Button
     {
         private readonly AppearanceObject m_Appearance = new AppearanceObject();
-        private readonly UserLookAndFeel m_LookAndFeel;
         private ImageLocation m_ImageLocation = ImageLocation.Default;
         private bool m_AllowFocus = true;
-        private string m_ToolTip = string.Empty, m_ToolTipTitle = string.Empty;
+        private string m_ToolTipTitle = string.Empty;
         private SuperToolTip m_SuperTip;
 
         public SimpleButton()
         {
-            m_LookAndFeel = new UserLookAndFeel(this);
             m_Appearance.Changed += delegate { ApplyAppearance(); };
             UseVisualStyleBackColor = true;
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public AppearanceObject Appearance { get { return m_Appearance; } }
-
-        public UserLookAndFeel LookAndFeel { get { return m_LookAndFeel; } }
 
         public bool AllowFocus
         {
@@ -41,14 +36,13 @@ namespace DevExpress.XtraEditors
             set { m_ImageLocation = value; ApplyImageLocation(); }
         }
 
-        public string ToolTip { get { return m_ToolTip; } set { m_ToolTip = value ?? string.Empty; UpdateToolTip(); } }
         public string ToolTipTitle { get { return m_ToolTipTitle; } set { m_ToolTipTitle = value ?? string.Empty; UpdateToolTip(); } }
         public ToolTipIconType ToolTipIconType { get; set; }
         public SuperToolTip SuperTip { get { return m_SuperTip; } set { m_SuperTip = value; UpdateToolTip(); } }
 
         private void UpdateToolTip()
         {
-            BaseControl.SetToolTip(this, BaseControl.ToolTipText(m_ToolTipTitle, m_ToolTip, m_SuperTip));
+            BaseControl.SetToolTip(this, BaseControl.ToolTipText(m_ToolTipTitle, null, m_SuperTip));
         }
 
         private void ApplyAppearance()

@@ -27,17 +27,13 @@ namespace DevExpress.XtraEditors
     public class XtraUserControl : UserControl
     {
         private readonly AppearanceObject m_Appearance = new AppearanceObject();
-        private readonly UserLookAndFeel m_LookAndFeel;
 
         public XtraUserControl()
         {
-            m_LookAndFeel = new UserLookAndFeel(this);
             m_Appearance.Changed += delegate { m_Appearance.ApplyTo(this); };
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public AppearanceObject Appearance { get { return m_Appearance; } }
-
-        public UserLookAndFeel LookAndFeel { get { return m_LookAndFeel; } }
     }
 }

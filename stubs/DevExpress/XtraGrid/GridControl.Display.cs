@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.Drawing;
+using DevExpress.XtraGrid.Views.Grid.Handler;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid
@@ -223,6 +224,8 @@ namespace DevExpress.XtraGrid
                     m_Footer.Visible = false;
                     m_GroupPanel.Visible = false;
                 }
+                if (m_MainView != null)
+                    BorderStyle = m_MainView.BorderStyle == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
                 SyncCurrentCellFromView();
             }
             finally { m_Syncing = false; }
@@ -901,8 +904,8 @@ namespace DevExpress.XtraGrid
                 MoveFocusedColumn(view, (keyData & Keys.Shift) != 0 ? -1 : 1);
                 return true;
             }
-            if ((key == Keys.Add || key == Keys.Right) && view.IsGroupRow(view.FocusedRowHandle)) { view.SetRowExpanded(view.FocusedRowHandle, true); return true; }
-            if ((key == Keys.Subtract || key == Keys.Left) && view.IsGroupRow(view.FocusedRowHandle)) { view.SetRowExpanded(view.FocusedRowHandle, false); return true; }
+            if (GridKeyMap.IsExpandKey(key) && view.IsGroupRow(view.FocusedRowHandle)) { view.SetRowExpanded(view.FocusedRowHandle, true); return true; }
+            if (GridKeyMap.IsCollapseKey(key) && view.IsGroupRow(view.FocusedRowHandle)) { view.SetRowExpanded(view.FocusedRowHandle, false); return true; }
             return false;
         }
 
@@ -917,17 +920,12 @@ namespace DevExpress.XtraGrid
             if (!view.CanEditCell(view.FocusedRowHandle, view.FocusedColumn)) return;
             ShowEditor(view);
             TextEdit te = view.ActiveEditor as TextEdit;
-            if (te != null && !te.ReadOnly && IsTypingEditor(te.EditorTypeName))
+            if (te != null && !te.ReadOnly && GridKeyMap.IsTypingEditor(te.EditorTypeName))
             {
                 te.Text = e.KeyChar.ToString();
                 te.SelectionStart = te.Text.Length;
                 e.Handled = true;
             }
-        }
-
-        private static bool IsTypingEditor(string editorTypeName)
-        {
-            return editorTypeName == "TextEdit" || editorTypeName == "SpinEdit" || editorTypeName == "CalcEdit" || editorTypeName == "ButtonEdit" || editorTypeName == "MemoEdit";
         }
 
         #endregion

@@ -80,6 +80,7 @@ namespace DevExpress.XtraGrid
         public UserLookAndFeel LookAndFeel { get { return m_LookAndFeel; } }
         public RepositoryItemCollection RepositoryItems { get { return m_RepositoryItems; } }
         public bool UseEmbeddedNavigator { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
 
         public BaseView MainView

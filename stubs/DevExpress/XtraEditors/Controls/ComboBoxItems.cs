@@ -184,8 +184,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ImageComboBoxItemCollection : EditorItemCollection<ImageComboBoxItem>
     {
-        public void Add(string description, object value, int imageIndex) { base.Add(new ImageComboBoxItem(description, value, imageIndex)); }
-
         /// <summary>Adds a value that is not yet an item as an item showing the value's text.</summary>
         public int Add(object value)
         {

@@ -59,9 +59,6 @@ namespace DevExpress.XtraEditors.Controls
         public SuperToolTip SuperTip { get; set; }
         public bool EnableImageTransparency { get; set; }
 
-        public int Index { get { return Collection == null ? -1 : Collection.IndexOf(this); } }
-
-        internal EditorButtonCollection Collection { get; set; }
 
         /// <summary>The text the button shows: its caption, or the sign of its kind.</summary>
         internal string GetDisplayText()
@@ -118,7 +115,6 @@ namespace DevExpress.XtraEditors.Controls
         protected override void InsertItem(int index, EditorButton item)
         {
             base.InsertItem(index, item);
-            item.Collection = this;
             item.Changed += OnItemChanged;
             OnCollectionChanged();
         }
@@ -127,7 +123,6 @@ namespace DevExpress.XtraEditors.Controls
         {
             this[index].Changed -= OnItemChanged;
             base.SetItem(index, item);
-            item.Collection = this;
             item.Changed += OnItemChanged;
             OnCollectionChanged();
         }
@@ -135,14 +130,13 @@ namespace DevExpress.XtraEditors.Controls
         protected override void RemoveItem(int index)
         {
             this[index].Changed -= OnItemChanged;
-            this[index].Collection = null;
             base.RemoveItem(index);
             OnCollectionChanged();
         }
 
         protected override void ClearItems()
         {
-            foreach (EditorButton b in this) { b.Changed -= OnItemChanged; b.Collection = null; }
+            foreach (EditorButton b in this) b.Changed -= OnItemChanged;
             base.ClearItems();
             OnCollectionChanged();
         }

@@ -7,7 +7,6 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfo
     {
         public LookUpColumnInfo() : this(string.Empty, string.Empty) { }
-        public LookUpColumnInfo(string fieldName) : this(fieldName, fieldName) { }
         public LookUpColumnInfo(string fieldName, string caption) : this(fieldName, caption, 20) { }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption, width, FormatType.None, string.Empty, true, HorzAlignment.Default) { }
 
@@ -45,14 +44,5 @@ namespace DevExpress.XtraEditors.Controls
             foreach (LookUpColumnInfo column in columns) Add(column);
         }
 
-        public LookUpColumnInfo this[string fieldName]
-        {
-            get
-            {
-                foreach (LookUpColumnInfo column in this)
-                    if (column.FieldName == fieldName) return column;
-                return null;
-            }
-        }
     }
 }

@@ -97,14 +97,8 @@ namespace DevExpress.XtraEditors.Mask
             if (IsNumeric)
             {
                 NumberFormatInfo nf = CultureInfo.CurrentCulture.NumberFormat;
-                foreach (char c in text)
-                {
-                    if (char.IsDigit(c) || c == '%' || c == ' ') continue;
-                    string s = c.ToString();
-                    if (s == nf.NumberDecimalSeparator || s == nf.NumberGroupSeparator || s == nf.NegativeSign || s == nf.CurrencySymbol) continue;
-                    return false;
-                }
-                return true;
+                string pattern = "^" + Regex.Escape(nf.NegativeSign) + "?[\\d" + Regex.Escape(nf.NumberGroupSeparator) + " ]*(" + Regex.Escape(nf.NumberDecimalSeparator) + "\\d*)?\\s*%?$";
+                return Regex.IsMatch(text, pattern);
             }
             if (IsRegEx)
             {

@@ -19,7 +19,7 @@ namespace DevExpress.XtraEditors.Repository
         private readonly FormatInfo m_DisplayFormat = new FormatInfo();
         private readonly FormatInfo m_EditFormat = new FormatInfo();
         private readonly UserLookAndFeel m_LookAndFeel;
-        private bool m_ReadOnly, m_AutoHeight = true, m_AllowFocused = true, m_Enabled = true;
+        private bool m_ReadOnly, m_AutoHeight = true, m_AllowFocused = true;
         private BorderStyles m_BorderStyle = BorderStyles.Default;
         private string m_NullText = string.Empty;
         private int m_UpdateLock;
@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Click;
 
         /// <summary>Raised when a setting changes that the editors showing this item must apply.</summary>
-        public event EventHandler PropertiesChanged;
+        internal event EventHandler PropertiesChanged;
 
         public RepositoryItem()
         {
@@ -61,7 +61,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ReadOnly { get { return m_ReadOnly; } set { m_ReadOnly = value; OnPropertiesChanged(); } }
         public bool AutoHeight { get { return m_AutoHeight; } set { m_AutoHeight = value; OnPropertiesChanged(); } }
         public bool AllowFocused { get { return m_AllowFocused; } set { m_AllowFocused = value; OnPropertiesChanged(); } }
-        public bool Enabled { get { return m_Enabled; } set { m_Enabled = value; OnPropertiesChanged(); } }
         public BorderStyles BorderStyle { get { return m_BorderStyle; } set { m_BorderStyle = value; OnPropertiesChanged(); } }
         public string NullText { get { return m_NullText; } set { m_NullText = value ?? string.Empty; OnPropertiesChanged(); } }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
@@ -114,7 +113,7 @@ namespace DevExpress.XtraEditors.Repository
                 m_EditFormat.Assign(item.m_EditFormat);
                 m_LookAndFeel.Assign(item.m_LookAndFeel);
                 m_ReadOnly = item.m_ReadOnly; m_AutoHeight = item.m_AutoHeight; m_AllowFocused = item.m_AllowFocused;
-                m_Enabled = item.m_Enabled; m_BorderStyle = item.m_BorderStyle; m_NullText = item.m_NullText;
+                m_BorderStyle = item.m_BorderStyle; m_NullText = item.m_NullText;
                 AllowNullInput = item.AllowNullInput; EditValueChangedFiringMode = item.EditValueChangedFiringMode;
                 Name = item.Name; Tag = item.Tag;
                 EditValueChanged = item.EditValueChanged; EditValueChanging = item.EditValueChanging;

@@ -10,14 +10,5 @@ namespace DevExpress.XtraEditors.Repository
             foreach (RepositoryItem item in items) Add(item);
         }
 
-        public RepositoryItem this[string name]
-        {
-            get
-            {
-                foreach (RepositoryItem item in this)
-                    if (item.Name == name) return item;
-                return null;
-            }
-        }
     }
 }

@@ -88,6 +88,7 @@ namespace DevExpress.XtraGrid.Columns
         public int MinWidth { get; set; } = 20;
         public bool ShowUnboundExpressionMenu { get; set; }
         public FixedStyle Fixed { get; set; }
+        public System.Drawing.StringAlignment ImageAlignment { get; set; }
 
         public AppearanceObject AppearanceCell { get; private set; }
         public AppearanceObject AppearanceHeader { get; private set; }
@@ -194,6 +195,8 @@ namespace DevExpress.XtraGrid.Columns
         public int AbsoluteIndex { get { return OwnerView == null ? -1 : OwnerView.Columns.IndexOf(this); } }
         public bool IsUnbound { get { return UnboundType != UnboundColumnType.Bound || !string.IsNullOrEmpty(UnboundExpression); } }
         public bool ReadOnly { get { return OptionsColumn.ReadOnly || !OptionsColumn.AllowEdit; } }
+
+        public void ClearFilter() { if (OwnerView != null) OwnerView.ClearColumnFilter(this); }
 
         public void BestFit() { if (OwnerView != null) OwnerView.BestFitColumn(this); }
 

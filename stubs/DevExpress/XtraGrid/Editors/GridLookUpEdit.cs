@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
@@ -93,7 +94,7 @@ namespace DevExpress.XtraEditors
             if (ShowFindPanel)
             {
                 m_FindBox = new TextBox { Dock = DockStyle.Top, Font = Font };
-                m_FindBox.TextChanged += delegate { view.ActiveFilterString = FindFilter(view, m_FindBox.Text); };
+                m_FindBox.TextChanged += delegate { view.ActiveFilterString = LookUpFindFilter.Build(view, m_FindBox.Text); };
                 m_FindBox.KeyDown += PopupKeyDown;
                 panel.Controls.Add(m_FindBox);
             }
@@ -126,20 +127,6 @@ namespace DevExpress.XtraEditors
                 Properties.View.MoveBy(e.KeyCode == Keys.Down ? 1 : -1);
                 e.Handled = true;
             }
-        }
-
-        private static string FindFilter(GridView view, string text)
-        {
-            text = (text ?? string.Empty).Trim();
-            if (text.Length == 0) return string.Empty;
-            StringBuilder sb = new StringBuilder();
-            foreach (GridColumn c in view.VisibleColumnsList())
-            {
-                if (string.IsNullOrEmpty(c.FieldName)) continue;
-                if (sb.Length > 0) sb.Append(" Or ");
-                sb.Append("Contains([").Append(c.FieldName).Append("], '").Append(text.Replace("'", "''")).Append("')");
-            }
-            return sb.ToString();
         }
 
         protected override Size GetPopupSize(Control content)

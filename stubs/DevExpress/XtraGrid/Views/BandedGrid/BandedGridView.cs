@@ -100,6 +100,19 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
     }
 
+    public class BandedGridColumnCollection : GridColumnCollection
+    {
+        public BandedGridColumnCollection(BandedGridView view) : base(view) { }
+
+        public new BandedGridColumn this[int index] { get { return (BandedGridColumn)base[index]; } }
+        public new BandedGridColumn this[string fieldName] { get { return (BandedGridColumn)base[fieldName]; } }
+        public new BandedGridColumn ColumnByFieldName(string fieldName) { return (BandedGridColumn)base.ColumnByFieldName(fieldName); }
+        public new BandedGridColumn ColumnByName(string name) { return (BandedGridColumn)base.ColumnByName(name); }
+        public new BandedGridColumn AddField(string fieldName) { return (BandedGridColumn)base.AddField(fieldName); }
+        public new BandedGridColumn AddVisible(string fieldName) { return (BandedGridColumn)base.AddVisible(fieldName); }
+        public new BandedGridColumn AddVisible(string fieldName, string caption) { return (BandedGridColumn)base.AddVisible(fieldName, caption); }
+    }
+
     public class GridBandOptions
     {
         public bool AllowMove { get; set; } = true;
@@ -177,6 +190,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             }
             set { m_Width = value; Changed(); }
         }
+
+        public int VisibleWidth { get { return m_Visible ? Width : 0; } }
 
         public string GetCaption() { return m_Caption; }
         public override string ToString() { return m_Caption; }
@@ -284,6 +299,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int BandPanelRowHeight { get { return m_BandPanelRowHeight; } set { m_BandPanelRowHeight = value; LayoutChanged(); } }
 
         internal protected override GridColumn CreateColumn() { return new BandedGridColumn(); }
+        protected override GridColumnCollection CreateColumnCollection() { return new BandedGridColumnCollection(this); }
+        public new BandedGridColumnCollection Columns { get { return (BandedGridColumnCollection)base.Columns; } }
 
         internal void OnBandsChanged() { LayoutChanged(); }
 

@@ -29,6 +29,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public string PaintStyleName { get; set; }
         public OptionsLayoutBase OptionsLayout { get; private set; }
 
+        private DevExpress.XtraEditors.Controls.BorderStyles m_BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get { return m_BorderStyle; }
+            set { m_BorderStyle = value; LayoutChanged(); }
+        }
+
         public GridControl GridControl
         {
             get { return m_GridControl; }
@@ -70,6 +77,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler GotFocus;
         public event EventHandler LostFocus;
         public event EventHandler DataSourceChanged;
+        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
+        internal void RaiseValidatingEditor(DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e) { ValidatingEditor?.Invoke(this, e); }
 
         internal void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
         internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }

@@ -7,6 +7,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
@@ -86,7 +87,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected ColumnView()
         {
-            m_Columns = new GridColumnCollection(this);
+            m_Columns = CreateColumnCollection();
             m_SortInfo = new GridColumnSortInfoCollection(this);
             m_FormatConditions = new StyleFormatConditionCollection();
             m_FormatConditions.Changed += delegate { Invalidate(); };
@@ -105,6 +106,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsFilter OptionsFilter { get; private set; }
 
         internal protected virtual GridColumn CreateColumn() { return new GridColumn(); }
+        protected virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
 
         public virtual List<GridColumn> VisibleColumnsList()
         {
@@ -443,6 +445,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(m_FocusedRowHandle, fieldName); }
         public string GetFocusedDisplayText() { return GetRowCellDisplayText(m_FocusedRowHandle, m_FocusedColumn); }
         public object GetFocusedValue() { return GetRowCellValue(m_FocusedRowHandle, m_FocusedColumn); }
+        public object FocusedValue
+        {
+            get { return GetFocusedValue(); }
+            set { SetRowCellValue(m_FocusedRowHandle, m_FocusedColumn, value); }
+        }
 
         internal string GetDisplayText(GridColumn column, object value, int listIndex, int groupRowHandle)
         {
@@ -572,6 +579,10 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public bool ActiveFilterEnabled { get; set; } = true;
         public void ClearColumnsFilter() { ActiveFilterString = string.Empty; }
+        internal void ClearColumnFilter(GridColumn column)
+        {
+            if (m_ActiveFilterString.IndexOf("[" + column.FieldName + "]", StringComparison.OrdinalIgnoreCase) >= 0) ActiveFilterString = string.Empty;
+        }
 
         private bool IsListRowVisible(int listIndex)
         {
@@ -1117,6 +1128,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void ShowEditor() { if (GridControl != null) GridControl.ShowEditor(this); }
         public void ShowEditorByMouse() { ShowEditor(); }
         public void HideEditor() { CancelEditor(); }
+        public void RefreshEditor(bool updateEditorValue)
+        {
+            if (m_ActiveEditor != null && updateEditorValue) m_ActiveEditor.EditValue = GetRowCellValue(m_EditRowHandle, m_EditColumn);
+        }
 
         public bool CloseEditor()
         {
@@ -1131,7 +1146,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (m_ActiveEditor == null) return true;
             object value = m_ActiveEditor.EditValue;
             DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(value);
-            ValidatingEditor?.Invoke(this, e);
+            RaiseValidatingEditor(e);
             if (!e.Valid)
             {
                 if (GridControl != null && GridControl.IsHandleCreated)
@@ -1221,7 +1236,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event RowObjectEventHandler RowUpdated;
         public event RowFilterEventHandler CustomRowFilter;
         public event DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler InitNewRow;
-        public event DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;

@@ -170,6 +170,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override GridGroupSummaryItemCollection GroupSummaryItems { get { return m_GroupSummary; } }
 
         public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public GroupFooterShowMode GroupFooterShowMode
+        {
+            get { return OptionsView.GroupFooterShowMode; }
+            set { OptionsView.GroupFooterShowMode = value; }
+        }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
         public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;

@@ -3,7 +3,7 @@ using System;
 using System.Globalization;
 using DevExpress.XtraGrid.Columns;
 
-namespace DevExpress.XtraGrid
+namespace DevExpress.XtraGrid.Views.Base.ViewInfo
 {
     internal static class GridDisplayText
     {

@@ -1,0 +1,2 @@
+// The screens import this namespace before its types are written; one internal marker makes it exist.
+namespace Retail.BarcodePrinter { internal static class NamespaceMarker { } }

@@ -1,1 +1,0 @@
-namespace Retail.BarcodePrinter { }

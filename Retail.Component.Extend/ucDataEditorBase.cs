@@ -1,0 +1,95 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Retail.Component.Base;
+
+namespace Retail.Component.Extend
+{
+    /// <summary>
+    /// The editor of one record of a screen (a member, a vendor, a store, ...): SetData shows the record's fields
+    /// for editing, GetData gives the record back with the changes.
+    /// </summary>
+    public abstract class ucDataEditorBase : UUserControl
+    {
+        private readonly PropertyGrid m_Property;
+        private object m_Data;
+
+        protected ucDataEditorBase()
+        {
+            m_Property = new PropertyGrid
+            {
+                Name = "pgData",
+                Dock = DockStyle.Fill,
+                ToolbarVisible = false,
+                HelpVisible = false,
+                PropertySort = PropertySort.Alphabetical
+            };
+            this.Controls.Add(m_Property);
+            this.Size = new Size(400, 300);
+        }
+
+        /// <summary>
+        /// Shows the record for editing.
+        /// </summary>
+        public virtual void SetData(object data)
+        {
+            try
+            {
+                m_Data = data;
+                m_Property.SelectedObject = data;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// The record shown, with the user's changes.
+        /// </summary>
+        public virtual object GetData()
+        {
+            try
+            {
+                return m_Data;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public void ClearData()
+        {
+            try
+            {
+                this.SetData(null);
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public void SetFocus()
+        {
+            try
+            {
+                m_Property.Focus();
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Shows the record's values again (after the code lists it refers to changed).
+        /// </summary>
+        protected void RefreshFields()
+        {
+            m_Property.Refresh();
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+namespace Retail.Object
+{
+    public partial class PLUKey
+    {
+        /// <summary>
+        /// Frees the key: no key value, no modifier and no command.
+        /// </summary>
+        public void DefaultValue()
+        {
+            this.KeyValue = string.Empty;
+            this.KeyCode = string.Empty;
+            this.Ascii = string.Empty;
+            this.Ctrl = false;
+            this.Alt = false;
+            this.CommandCode = string.Empty;
+            this.CommandName = string.Empty;
+            this.CommandLanguage = string.Empty;
+            this.CommandParam = string.Empty;
+            if (this.RowState != E_RowState.Insert) this.RowState = E_RowState.Update;
+        }
+    }
+
+    public partial class StyleItem
+    {
+        /// <summary>
+        /// Makes this a new, empty style to be inserted.
+        /// </summary>
+        public void NewItem()
+        {
+            this.StyleCode = string.Empty;
+            this.StyleName = string.Empty;
+            this.Memo = string.Empty;
+            this.StyleCategoryBracketList = new List<StyleCategoryBracket>();
+            this.RowState = E_RowState.Insert;
+        }
+    }
+
+    public partial class POSWorkDisplay
+    {
+        /// <summary>
+        /// Makes this a new, empty layout of the given kind of POS screen part.
+        /// </summary>
+        public void NewData(E_ControlType controlType)
+        {
+            this.DisplayCode = string.Empty;
+            this.DisplayName = string.Empty;
+            this.DisplaySection = controlType.ToString();
+            this.DisplayClass = string.Empty;
+            this.Memo = string.Empty;
+            this.HIDE = "0";
+            this.RowState = E_RowState.Insert;
+        }
+    }
+}

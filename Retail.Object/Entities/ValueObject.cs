@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+
+namespace Retail.Object.ValueObject.QuotationSale
+{
+    /// <summary>
+    /// A payment received on sales quotations and invoices, and its lines.
+    /// </summary>
+    [Serializable]
+    public partial class SalesPayment
+    {
+        public Member Customer { get; set; } = new Member();
+        public List<SalesPaymentDetails> SalesPaymentDetailList { get; set; } = new List<SalesPaymentDetails>();
+        public string Store_CODE { get; set; } = string.Empty;
+        public decimal TotalAmount { get; set; }
+        public string Note { get; set; } = string.Empty;
+        public string MemberName { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string PaymentReceiptNumber { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The part of a payment put on one bill.
+    /// </summary>
+    [Serializable]
+    public partial class SalesPaymentDetails
+    {
+        public decimal Amount { get; set; }
+        public string BillNumber { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string ACCOUNT_CODE { get; set; } = string.Empty;
+        public string SequenceNo { get; set; } = string.Empty;
+        public decimal RemainingAmount { get; set; }
+        public string TotalAmount { get; set; } = string.Empty;
+        public string OrderStatus { get; set; } = string.Empty;
+        public string AccountName { get; set; } = string.Empty;
+        public string SaleDate { get; set; } = string.Empty;
+        public string PreviousPayment { get; set; } = string.Empty;
+        public string PaymentReceiptNumber { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+}
+
+namespace Retail.Object.ValueObject.ITEM
+{
+    /// <summary>
+    /// An item line of a barcode label print.
+    /// </summary>
+    [Serializable]
+    public partial class BarcodePrinterData
+    {
+        public string Item_CODE { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string PrintCount { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public bool CheckPrint { get; set; }
+        public string Barcode { get; set; } = string.Empty;
+        public string ParentsItemSection { get; set; } = string.Empty;
+        public string ItemGroupName { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string UnitCodeName { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string MiddleCategoryName { get; set; } = string.Empty;
+        public string SmallCategoryName { get; set; } = string.Empty;
+        public string Style1 { get; set; } = string.Empty;
+        public string Style2 { get; set; } = string.Empty;
+        public string Style3 { get; set; } = string.Empty;
+        public string MSRP { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string Madein { get; set; } = string.Empty;
+        public string PeriodCircle { get; set; } = string.Empty;
+        public string StoreManufacture { get; set; } = string.Empty;
+        public string StoreManufactureName { get; set; } = string.Empty;
+        public string StoreOutPrice { get; set; } = string.Empty;
+        public string StoreOutRateBracket { get; set; } = string.Empty;
+        public string CurrentDate { get; set; } = string.Empty;
+        public string ParentItemCode { get; set; } = string.Empty;
+        public string ParentItemName { get; set; } = string.Empty;
+        public string ParentItemStandard { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Taxadd { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string SameItemPrintCount { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string ItemTypeName { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string Serial1 { get; set; } = string.Empty;
+        public string Serial2 { get; set; } = string.Empty;
+        public string Serial3 { get; set; } = string.Empty;
+        public string OutRateBracket { get; set; } = string.Empty;
+        public string HeaderName { get; set; } = string.Empty;
+        public string FieldName { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+}
