@@ -42,10 +42,16 @@ namespace Retail.BusinessLayer
             }
         }
 
+        /// <summary>Adds the tax; an empty code is refused with the input message, a code in use with the duplicate message.</summary>
         public void Insert_Data(Tax tax)
         {
             try
             {
+                if (string.IsNullOrWhiteSpace(tax.Tax_Code))
+                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1923"));
+                if (m_TaxList.Exists(p => p != tax && p.Tax_Code == tax.Tax_Code))
+                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("2487"));
+
                 this.Save(tax);
                 if (!m_TaxList.Contains(tax)) m_TaxList.Add(tax);
             }
@@ -55,11 +61,14 @@ namespace Retail.BusinessLayer
             }
         }
 
+        /// <summary>Changes the tax; a copy takes the place of the list's tax of the same code.</summary>
         public void Update_Data(Tax tax)
         {
             try
             {
                 this.Save(tax);
+                int index = m_TaxList.FindIndex(p => p.Tax_Code == tax.Tax_Code);
+                if (index >= 0) m_TaxList[index] = tax;
             }
             catch
             {

@@ -51,10 +51,16 @@ namespace Retail.BusinessLayer
             }
         }
 
+        /// <summary>Adds the tax location; an empty code is refused with the input message, a code in use with the duplicate message.</summary>
         public void Insert_Data(TaxLocation taxLocation)
         {
             try
             {
+                if (string.IsNullOrWhiteSpace(taxLocation.TaxLocation_CODE))
+                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1923"));
+                if (m_TaxLocationList.Exists(p => p != taxLocation && p.TaxLocation_CODE == taxLocation.TaxLocation_CODE))
+                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("2487"));
+
                 this.Save(taxLocation);
                 if (!m_TaxLocationList.Contains(taxLocation)) m_TaxLocationList.Add(taxLocation);
             }
@@ -64,11 +70,14 @@ namespace Retail.BusinessLayer
             }
         }
 
+        /// <summary>Changes the tax location; a copy takes the place of the list's location of the same code.</summary>
         public void Update_Data(TaxLocation taxLocation)
         {
             try
             {
                 this.Save(taxLocation);
+                int index = m_TaxLocationList.FindIndex(p => p.TaxLocation_CODE == taxLocation.TaxLocation_CODE);
+                if (index >= 0) m_TaxLocationList[index] = taxLocation;
             }
             catch
             {
@@ -93,7 +102,7 @@ namespace Retail.BusinessLayer
             }
         }
 
-        /// <summary>Writes the location and its changed aliases in one transaction.</summary>
+        /// <summary>Writes the location and its aliases (those not deleted) in one transaction; the location's old aliases go.</summary>
         private void Save(TaxLocation taxLocation)
         {
             List<CommandParameter> paramList = new List<CommandParameter>();
@@ -106,10 +115,10 @@ namespace Retail.BusinessLayer
             param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
             paramList.Add(param);
 
-            foreach (TaxLocationAlias alias in taxLocation.TaxLocationAliasList.Where(p => p.RowState != E_RowState.None && !string.IsNullOrWhiteSpace(p.Arias)))
+            foreach (TaxLocationAlias alias in taxLocation.TaxLocationAliasList.Where(p => p.RowState != E_RowState.Delete && !string.IsNullOrWhiteSpace(p.Arias)))
             {
                 CommandParameter aliasParam = new CommandParameter("sp_PB_TaxLocationAlias_Update");
-                aliasParam.AddParameter("@SaveType", alias.RowState == E_RowState.Delete ? "D" : "U");
+                aliasParam.AddParameter("@SaveType", "U");
                 aliasParam.AddParameter("@TaxLocation_CODE", taxLocation.TaxLocation_CODE);
                 aliasParam.AddParameter("@Arias", alias.Arias.Trim());
                 aliasParam.AddParameter("@HIDE", string.IsNullOrEmpty(alias.HIDE) ? "0" : alias.HIDE);

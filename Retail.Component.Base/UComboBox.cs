@@ -156,15 +156,10 @@ namespace Retail.Component.Base
             this.Properties.Items.BeginUpdate();
             try
             {
-                switch (addItem.ToString())
-                {
-                    case "All":
-                        this.Properties.Items.Add(new ImageComboBoxItem(LoginLanguage.Instance.GetValue("All", "All"), string.Empty));
-                        break;
-                    case "Empty":
-                        this.Properties.Items.Add(new ImageComboBoxItem(emptyText ?? string.Empty, string.Empty));
-                        break;
-                }
+                if (addItem == E_ComboAddItem.All)
+                    this.Properties.Items.Add(new ImageComboBoxItem(LoginLanguage.Instance.GetValue("All", "All"), string.Empty));
+                else if (addItem == E_ComboAddItem.Empty)
+                    this.Properties.Items.Add(new ImageComboBoxItem(emptyText ?? string.Empty, string.Empty));
 
                 if (list == null) return;
 
@@ -181,15 +176,10 @@ namespace Retail.Component.Base
                     }
 
                     string name = string.IsNullOrEmpty(basd.Name_basd) ? basd.Name : basd.Name_basd;
-                    switch (addItem.ToString())
-                    {
-                        case "Value":
-                            name = value;
-                            break;
-                        case "ValueAndBasnm":
-                            name = string.Format("{0} : {1}", value, name);
-                            break;
-                    }
+                    if (addItem == E_ComboAddItem.Value)
+                        name = value;
+                    else if (addItem == E_ComboAddItem.ValueAndBasnm)
+                        name = string.Format("{0} : {1}", value, name);
 
                     this.Properties.Items.Add(new ImageComboBoxItem(name, value));
                 }

@@ -326,25 +326,15 @@ namespace Retail.Component.Base
 
         private void SetFormLocation()
         {
-            switch (this.FormLocation.ToString())
-            {
-                case "Center":
-                case "CenterParentForm":
-                    Form parent = this.Owner ?? this.MdiParent;
-                    if (parent != null && !this.IsMdiChild)
-                    {
-                        this.StartPosition = FormStartPosition.Manual;
-                        this.Location = new Point(parent.Left + (parent.Width - this.Width) / 2, parent.Top + (parent.Height - this.Height) / 2);
-                        break;
-                    }
-                    goto case "CenterScreen";
-                case "CenterScreen":
-                    if (this.IsMdiChild) break;
-                    Rectangle area = Screen.FromControl(this).WorkingArea;
-                    this.StartPosition = FormStartPosition.Manual;
-                    this.Location = new Point(area.Left + (area.Width - this.Width) / 2, area.Top + (area.Height - this.Height) / 2);
-                    break;
-            }
+            if (this.IsMdiChild || this.FormLocation == SystemUtil.E_Location.None) return;
+
+            Rectangle area = Screen.FromControl(this).WorkingArea;
+            Form parent = this.Owner;
+            if (this.FormLocation == SystemUtil.E_Location.CenterParent && parent != null)
+                area = parent.Bounds;
+
+            this.StartPosition = FormStartPosition.Manual;
+            this.Location = new Point(area.Left + (area.Width - this.Width) / 2, area.Top + (area.Height - this.Height) / 2);
         }
 
         #endregion
@@ -409,7 +399,7 @@ namespace Retail.Component.Base
             {
                 e.Handled = true;
                 if (this.ESCKeyCloseMessage
-                    && UMessageBox.Shows(LoginLanguage.Instance.GetValue(null, "Close this screen?"), this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    && UMessageBox.Shows("Close this screen?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     return;
                 this.Close();
             }

@@ -383,7 +383,7 @@ namespace Retail.Component.Base
         public void PasteObjectCheck(Type type)
         {
             if (m_CopyValue == null || type == null || !type.IsInstanceOfType(m_CopyValue))
-                throw new JalvaNiaException(LoginLanguage.Instance.GetValue(null, "There is nothing copied to paste."));
+                throw new JalvaNiaException("There is nothing copied to paste.");
         }
 
         #endregion

@@ -15,6 +15,7 @@ namespace Retail.Component.Base
 
         private Color m_ButtonBackColor2 = SystemColors.ControlLight;
         private bool m_IsMouseDown;
+        private POSButton m_POSButton;
 
         public UPOSButton()
         {
@@ -33,6 +34,24 @@ namespace Retail.Component.Base
         {
             get { return m_ButtonBackColor2; }
             set { m_ButtonBackColor2 = value; this.Invalidate(); }
+        }
+
+        /// <summary>
+        /// The layout button the key shows; setting it shows its text, colours and font.
+        /// </summary>
+        public POSButton POSButton
+        {
+            get { return m_POSButton; }
+            set
+            {
+                m_POSButton = value;
+                if (value == null) return;
+                this.Text = value.ButtonText;
+                this.BackColor = value.BackColor;
+                this.ForeColor = value.ForeColor;
+                this.ButtonBackColor2 = value.BackColor2;
+                this.Font = value.GetFont();
+            }
         }
         #endregion
 

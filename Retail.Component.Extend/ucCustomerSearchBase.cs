@@ -208,6 +208,15 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
+        /// Clears the customer when the screen resets its controls.
+        /// </summary>
+        public override void Initiate()
+        {
+            base.Initiate();
+            this.SetCustomer(null, false);
+        }
+
+        /// <summary>
         /// Shows the customer of the code (looked up), with no event.
         /// </summary>
         public void SetObjectValue(string code)

@@ -131,6 +131,15 @@ namespace Retail.Component.Extend
             this.SetParamRefresh();
         }
 
+        /// <summary>
+        /// Empties the list when the screen resets its controls.
+        /// </summary>
+        public override void Initiate()
+        {
+            base.Initiate();
+            this.ClearData();
+        }
+
         public void ClearData()
         {
             try

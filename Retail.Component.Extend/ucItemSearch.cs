@@ -148,6 +148,15 @@ namespace Retail.Component.Extend
 
         #region '메서드'
 
+        /// <summary>
+        /// Clears the item when the screen resets its controls.
+        /// </summary>
+        public override void Initiate()
+        {
+            base.Initiate();
+            this.SetItem(null, false);
+        }
+
         private void SizeLabel()
         {
             m_Layout.ColumnStyles[0].Width = m_IsLabelString ? m_LabelWidth : 0F;

@@ -245,11 +245,7 @@ namespace Retail.DataLayer
         {
             if (row == null || target == null) return;
 
-            Dictionary<string, PropertyInfo> properties = s_PropertyCache.GetOrAdd(target.GetType(), t =>
-                t.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                 .Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetSetMethod() != null)
-                 .GroupBy(p => p.Name, StringComparer.OrdinalIgnoreCase)
-                 .ToDictionary(g => g.Key, g => g.First(), StringComparer.OrdinalIgnoreCase));
+            Dictionary<string, PropertyInfo> properties = Properties(target.GetType());
 
             foreach (DataColumn column in row.Table.Columns)
             {
@@ -258,6 +254,29 @@ namespace Retail.DataLayer
                 if (value == null && property.PropertyType.IsValueType && Nullable.GetUnderlyingType(property.PropertyType) == null) continue;
                 property.SetValue(target, value, null);
             }
+        }
+
+        /// <summary>
+        /// The way back of FillObject: adds a parameter "@name" for each name, valued from the entity property of that name
+        /// (any case); a name the entity has no property for is left out, and the call passes it as NULL.
+        /// </summary>
+        public static void AddParameters(CommandParameter param, object entity, params string[] names)
+        {
+            Dictionary<string, PropertyInfo> properties = Properties(entity.GetType());
+            foreach (string name in names)
+            {
+                if (properties.TryGetValue(name, out PropertyInfo property))
+                    param.AddParameter("@" + name, property.GetValue(entity, null));
+            }
+        }
+
+        private static Dictionary<string, PropertyInfo> Properties(Type type)
+        {
+            return s_PropertyCache.GetOrAdd(type, t =>
+                t.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                 .Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetSetMethod() != null)
+                 .GroupBy(p => p.Name, StringComparer.OrdinalIgnoreCase)
+                 .ToDictionary(g => g.Key, g => g.First(), StringComparer.OrdinalIgnoreCase));
         }
 
         private static object ToPropertyValue(object value, Type type)

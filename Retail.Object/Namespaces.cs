@@ -12,7 +12,6 @@ namespace Retail.Object.CommonModule { internal static class NamespaceMarker { }
 namespace Retail.Object.ConstantData { internal static class NamespaceMarker { } }
 namespace Retail.Object.GroupArea { internal static class NamespaceMarker { } }
 namespace Retail.Object.InitializeObject { internal static class NamespaceMarker { } }
-namespace Retail.Object.Inventory { internal static class NamespaceMarker { } }
 namespace Retail.Object.Object { internal static class NamespaceMarker { } }
 namespace Retail.Object.Object.Sales { internal static class NamespaceMarker { } }
 namespace Retail.Object.ObjectHelp { internal static class NamespaceMarker { } }

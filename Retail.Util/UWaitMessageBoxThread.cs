@@ -22,6 +22,7 @@ namespace Retail.Util
         {
             try
             {
+                ManualResetEvent shown = new ManualResetEvent(false);
                 lock (m_Lock)
                 {
                     if (m_Form != null && m_Thread != null && m_Thread.IsAlive)
@@ -32,27 +33,41 @@ namespace Retail.Util
                         return;
                     }
 
-                    using (ManualResetEvent shown = new ManualResetEvent(false))
+                    Thread thread = null;
+                    thread = new Thread(() =>
                     {
-                        m_Thread = new Thread(() =>
+                        WaitForm form = new WaitForm(message, topMost, showProgress);
+                        form.Shown += (s, e) =>
                         {
-                            WaitForm form = new WaitForm(message, topMost, showProgress);
-                            form.Shown += (s, e) => shown.Set();
-                            lock (m_Lock) { m_Form = form; }
-                            try { Application.Run(form); }
-                            finally
+                            shown.Set();
+                            // Closed while the box was being shown.
+                            if (m_Thread != thread) form.Close();
+                        };
+                        lock (m_Lock)
+                        {
+                            // Closed before the box could be shown.
+                            if (m_Thread != thread)
                             {
                                 shown.Set();
-                                lock (m_Lock) { if (m_Form == form) m_Form = null; }
                                 form.Dispose();
+                                return;
                             }
-                        });
-                        m_Thread.IsBackground = true;
-                        m_Thread.SetApartmentState(ApartmentState.STA);
-                        m_Thread.Start();
-                        shown.WaitOne(3000);
-                    }
+                            m_Form = form;
+                        }
+                        try { Application.Run(form); }
+                        finally
+                        {
+                            shown.Set();
+                            lock (m_Lock) { if (m_Form == form) m_Form = null; }
+                            form.Dispose();
+                        }
+                    });
+                    thread.IsBackground = true;
+                    thread.SetApartmentState(ApartmentState.STA);
+                    m_Thread = thread;
+                    thread.Start();
                 }
+                shown.WaitOne(3000);
             }
             catch
             {

@@ -544,3 +544,55 @@ CREATE TABLE PB_StoreItemChangeLog (
     Reg_Date        VARCHAR(30)     NOT NULL DEFAULT '',
     UNIQUE KEY UX_PB_StoreItemChangeLog (Store_CODE, Item_CODE, ChangeType, LINK_ID)
 );
+
+-- Account titles: a five-digit code whose first digit is the account group (BASD 'AC' Field1).
+CREATE TABLE PB_Account (
+    ACCOUNT_CODE    VARCHAR(5)      NOT NULL PRIMARY KEY,
+    Name            VARCHAR(200)    NOT NULL DEFAULT '',
+    USECHK          VARCHAR(1)      NOT NULL DEFAULT '0',
+    CustomerType    VARCHAR(1)      NOT NULL DEFAULT '0',
+    FIXMM           VARCHAR(1)      NOT NULL DEFAULT '0',
+    POSUse          VARCHAR(1)      NOT NULL DEFAULT '0',
+    IsExpense       VARCHAR(1)      NOT NULL DEFAULT '0',
+    REMA            VARCHAR(200)    NOT NULL DEFAULT '',
+    REMB            VARCHAR(200)    NOT NULL DEFAULT '',
+    REMC            VARCHAR(200)    NOT NULL DEFAULT '',
+    REMD            VARCHAR(200)    NOT NULL DEFAULT '',
+    REME            VARCHAR(200)    NOT NULL DEFAULT '',
+    HIDE            VARCHAR(1)      NOT NULL DEFAULT '0',
+    Reg_Employee    VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE        DATETIME        NULL
+);
+
+-- Zip codes and the address parts they stand for, with the delivery fee of the area.
+CREATE TABLE PB_ZipCode (
+    SEQ                 INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ZIP                 VARCHAR(20)     NOT NULL DEFAULT '',
+    SIDO                VARCHAR(100)    NOT NULL DEFAULT '',
+    GUGUN               VARCHAR(100)    NOT NULL DEFAULT '',
+    DONG                VARCHAR(100)    NOT NULL DEFAULT '',
+    RI                  VARCHAR(100)    NOT NULL DEFAULT '',
+    BUNJI               VARCHAR(100)    NOT NULL DEFAULT '',
+    Delivery_Fee        DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Delivery_EMPCharge  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    HIDE                VARCHAR(1)      NOT NULL DEFAULT '0',
+    Reg_Employee        VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE            DATETIME        NULL
+);
+
+-- Notices: numbered INO within their registration day HDATE (yyyyMMdd); NoticeType is a BAS_CODE of group 'M0'.
+CREATE TABLE PB_Notice (
+    HDATE           VARCHAR(8)      NOT NULL,
+    INO             INT             NOT NULL,
+    NoticeType      VARCHAR(10)     NOT NULL DEFAULT '',
+    Title           VARCHAR(200)    NOT NULL DEFAULT '',
+    Content         MEDIUMTEXT      NULL,
+    ContentType     VARCHAR(1)      NOT NULL DEFAULT '0',
+    Emergency       VARCHAR(1)      NOT NULL DEFAULT '0',
+    StartDate       DATETIME        NOT NULL,
+    EndDate         DATETIME        NOT NULL,
+    HIDE            VARCHAR(1)      NOT NULL DEFAULT '0',
+    Reg_Employee    VARCHAR(20)     NOT NULL DEFAULT '',
+    REG_DATE        DATETIME        NULL,
+    PRIMARY KEY (HDATE, INO)
+);

@@ -455,7 +455,7 @@ END //
 CREATE PROCEDURE sp_PB_ReasonCodeManage_Get(IN CodeGroup VARCHAR(10))
 BEGIN
     SELECT r.CodeGroup, r.Code, r.Code AS ReasonCode, r.CodeName, r.CodeName AS Name, r.Value, r.Item_CODE, r.WarehouseCode,
-           r.HIDE, r.Reg_Employee, r.REG_DATE AS Reg_Date
+           r.HIDE, r.Reg_Employee, r.Reg_Employee AS Reg_Empolyee, r.REG_DATE AS Reg_Date
       FROM PB_ReasonCodeManage r
      WHERE r.CodeGroup LIKE IFNULL(NULLIF(CodeGroup, ''), '%')
      ORDER BY r.CodeGroup, r.Code;
@@ -1109,9 +1109,11 @@ BEGIN
      ORDER BY a.TaxLocation_CODE, a.Arias;
 END //
 
+-- Writes the location anew and drops its aliases; the caller writes the aliases it keeps after this.
 CREATE PROCEDURE sp_PB_TaxLocation_Update(IN TaxLocation_CODE VARCHAR(10), IN Name VARCHAR(100), IN Description VARCHAR(500),
     IN Type VARCHAR(10), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
 BEGIN
+    DELETE FROM PB_TaxLocationAlias WHERE PB_TaxLocationAlias.TaxLocation_CODE = TaxLocation_CODE;
     DELETE FROM PB_TaxLocation WHERE PB_TaxLocation.TaxLocation_CODE = TaxLocation_CODE;
     INSERT INTO PB_TaxLocation (TaxLocation_CODE, Name, Description, Type, HIDE, Reg_Employee, REG_DATE)
     VALUES (TaxLocation_CODE, IFNULL(Name, ''), IFNULL(Description, ''), IFNULL(Type, ''), IFNULL(HIDE, '0'), IFNULL(Reg_Employee, ''), NOW());
@@ -1238,6 +1240,137 @@ BEGIN
     INSERT INTO PB_StoreItemChangeLog (Store_CODE, Item_CODE, ChangeType, LINK_ID, Quantity, Price, Reg_Employee, Reg_Date)
     VALUES (Store_CODE, Item_CODE, ChangeType, IFNULL(LINK_ID, ''), IFNULL(Quantity, 0), IFNULL(Price, 0), IFNULL(Reg_Employee, ''),
             IFNULL(NULLIF(Reg_Date, ''), DATE_FORMAT(NOW(), '%Y-%m-%d %H:%i:%s')));
+END //
+
+-- Account titles, shown and hidden; AccountName repeats Name.
+CREATE PROCEDURE sp_PB_Account_GetAll()
+BEGIN
+    SELECT a.ACCOUNT_CODE, a.Name, a.Name AS AccountName, a.USECHK, a.CustomerType, a.FIXMM, a.POSUse, a.IsExpense,
+           a.REMA, a.REMB, a.REMC, a.REMD, a.REME, a.HIDE, a.Reg_Employee, a.REG_DATE AS Reg_Date
+      FROM PB_Account a
+     ORDER BY a.ACCOUNT_CODE;
+END //
+
+-- SaveType 'I' adds the account (a known code is refused); otherwise it is changed.
+CREATE PROCEDURE sp_PB_Account_Update(IN SaveType VARCHAR(1), IN ACCOUNT_CODE VARCHAR(5), IN Name VARCHAR(200), IN USECHK VARCHAR(1),
+    IN CustomerType VARCHAR(1), IN FIXMM VARCHAR(1), IN POSUse VARCHAR(1), IN IsExpense VARCHAR(1), IN REMA VARCHAR(200),
+    IN REMB VARCHAR(200), IN REMC VARCHAR(200), IN REMD VARCHAR(200), IN REME VARCHAR(200), IN HIDE VARCHAR(1),
+    IN Reg_Employee VARCHAR(20))
+BEGIN
+    IF SaveType = 'I' THEN
+        INSERT INTO PB_Account (ACCOUNT_CODE, Name, USECHK, CustomerType, FIXMM, POSUse, IsExpense, REMA, REMB, REMC, REMD, REME,
+                                HIDE, Reg_Employee, REG_DATE)
+        VALUES (ACCOUNT_CODE, IFNULL(Name, ''), IFNULL(NULLIF(USECHK, ''), '0'), IFNULL(NULLIF(CustomerType, ''), '0'),
+                IFNULL(NULLIF(FIXMM, ''), '0'), IFNULL(NULLIF(POSUse, ''), '0'), IFNULL(NULLIF(IsExpense, ''), '0'), IFNULL(REMA, ''),
+                IFNULL(REMB, ''), IFNULL(REMC, ''), IFNULL(REMD, ''), IFNULL(REME, ''), IFNULL(NULLIF(HIDE, ''), '0'),
+                IFNULL(Reg_Employee, ''), NOW());
+    ELSE
+        UPDATE PB_Account a
+           SET a.Name = IFNULL(Name, ''), a.USECHK = IFNULL(NULLIF(USECHK, ''), '0'), a.CustomerType = IFNULL(NULLIF(CustomerType, ''), '0'),
+               a.FIXMM = IFNULL(NULLIF(FIXMM, ''), '0'), a.POSUse = IFNULL(NULLIF(POSUse, ''), '0'),
+               a.IsExpense = IFNULL(NULLIF(IsExpense, ''), '0'), a.REMA = IFNULL(REMA, ''), a.REMB = IFNULL(REMB, ''),
+               a.REMC = IFNULL(REMC, ''), a.REMD = IFNULL(REMD, ''), a.REME = IFNULL(REME, ''), a.HIDE = IFNULL(NULLIF(HIDE, ''), '0'),
+               a.Reg_Employee = IFNULL(Reg_Employee, ''), a.REG_DATE = NOW()
+         WHERE a.ACCOUNT_CODE = ACCOUNT_CODE;
+    END IF;
+END //
+
+-- Zip codes, shown and hidden.
+CREATE PROCEDURE sp_PB_ZipCode_GetAll()
+BEGIN
+    SELECT z.SEQ, z.ZIP, z.SIDO, z.GUGUN, z.DONG, z.RI, z.BUNJI, z.Delivery_Fee, z.Delivery_EMPCharge, z.HIDE, z.Reg_Employee,
+           z.REG_DATE AS Reg_Date
+      FROM PB_ZipCode z
+     ORDER BY z.SEQ;
+END //
+
+-- SaveType 'I' (or an unknown SEQ) adds the zip code under a new SEQ; otherwise it is changed. Returns the saved row.
+CREATE PROCEDURE sp_PB_ZipCode_Update(IN SaveType VARCHAR(1), IN SEQ VARCHAR(20), IN ZIP VARCHAR(20), IN SIDO VARCHAR(100),
+    IN GUGUN VARCHAR(100), IN DONG VARCHAR(100), IN RI VARCHAR(100), IN BUNJI VARCHAR(100), IN Delivery_Fee VARCHAR(30),
+    IN Delivery_EMPCharge VARCHAR(30), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    DECLARE v_SEQ INT DEFAULT NULL;
+    IF IFNULL(SaveType, '') <> 'I' THEN
+        SELECT x.SEQ INTO v_SEQ FROM PB_ZipCode x WHERE x.SEQ = CAST(NULLIF(SEQ, '') AS SIGNED);
+    END IF;
+
+    IF v_SEQ IS NULL THEN
+        INSERT INTO PB_ZipCode (ZIP, SIDO, GUGUN, DONG, RI, BUNJI, Delivery_Fee, Delivery_EMPCharge, HIDE, Reg_Employee, REG_DATE)
+        VALUES (IFNULL(ZIP, ''), IFNULL(SIDO, ''), IFNULL(GUGUN, ''), IFNULL(DONG, ''), IFNULL(RI, ''), IFNULL(BUNJI, ''),
+                CAST(IFNULL(NULLIF(Delivery_Fee, ''), '0') AS DECIMAL(18,4)), CAST(IFNULL(NULLIF(Delivery_EMPCharge, ''), '0') AS DECIMAL(18,4)),
+                IFNULL(NULLIF(HIDE, ''), '0'), IFNULL(Reg_Employee, ''), NOW());
+        SET v_SEQ = LAST_INSERT_ID();
+    ELSE
+        UPDATE PB_ZipCode z
+           SET z.ZIP = IFNULL(ZIP, ''), z.SIDO = IFNULL(SIDO, ''), z.GUGUN = IFNULL(GUGUN, ''), z.DONG = IFNULL(DONG, ''),
+               z.RI = IFNULL(RI, ''), z.BUNJI = IFNULL(BUNJI, ''),
+               z.Delivery_Fee = CAST(IFNULL(NULLIF(Delivery_Fee, ''), '0') AS DECIMAL(18,4)),
+               z.Delivery_EMPCharge = CAST(IFNULL(NULLIF(Delivery_EMPCharge, ''), '0') AS DECIMAL(18,4)),
+               z.HIDE = IFNULL(NULLIF(HIDE, ''), '0'), z.Reg_Employee = IFNULL(Reg_Employee, ''), z.REG_DATE = NOW()
+         WHERE z.SEQ = v_SEQ;
+    END IF;
+
+    SELECT z.SEQ, z.ZIP, z.SIDO, z.GUGUN, z.DONG, z.RI, z.BUNJI, z.Delivery_Fee, z.Delivery_EMPCharge, z.HIDE, z.Reg_Employee,
+           z.REG_DATE AS Reg_Date
+      FROM PB_ZipCode z
+     WHERE z.SEQ = v_SEQ;
+END //
+
+-- Notices whose posting period meets the days StartDate..EndDate (yyyyMMdd), shown and hidden.
+CREATE PROCEDURE sp_PB_Notice_GetList(IN StartDate VARCHAR(8), IN EndDate VARCHAR(8))
+BEGIN
+    SELECT n.HDATE, n.INO, n.NoticeType, IFNULL(b.Name, '') AS NoticeTypeText, n.Title, n.Content, n.ContentType, n.Emergency,
+           n.StartDate, n.EndDate, n.HIDE, n.Reg_Employee, n.REG_DATE AS Reg_Date
+      FROM PB_Notice n
+      LEFT JOIN PB_BASD b ON b.BAS_CODE = n.NoticeType
+     WHERE n.StartDate < DATE_ADD(CAST(EndDate AS DATE), INTERVAL 1 DAY)
+       AND n.EndDate >= CAST(StartDate AS DATE)
+     ORDER BY n.HDATE, n.INO;
+END //
+
+-- One notice.
+CREATE PROCEDURE sp_PB_Notice_Get(IN HDATE VARCHAR(8), IN INO VARCHAR(10))
+BEGIN
+    SELECT n.HDATE, n.INO, n.NoticeType, IFNULL(b.Name, '') AS NoticeTypeText, n.Title, n.Content, n.ContentType, n.Emergency,
+           n.StartDate, n.EndDate, n.HIDE, n.Reg_Employee, n.REG_DATE AS Reg_Date
+      FROM PB_Notice n
+      LEFT JOIN PB_BASD b ON b.BAS_CODE = n.NoticeType
+     WHERE n.HDATE = HDATE AND n.INO = CAST(NULLIF(INO, '') AS SIGNED);
+END //
+
+-- A notice not yet numbered (or unknown) is added as the next INO of its day HDATE (today when empty);
+-- otherwise it is changed. Returns the saved notice.
+CREATE PROCEDURE sp_PB_Notice_Update(IN HDATE VARCHAR(8), IN INO VARCHAR(10), IN NoticeType VARCHAR(10), IN Title VARCHAR(200),
+    IN Content MEDIUMTEXT, IN ContentType VARCHAR(1), IN Emergency VARCHAR(1), IN StartDate VARCHAR(30), IN EndDate VARCHAR(30),
+    IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+BEGIN
+    DECLARE v_HDATE VARCHAR(8) DEFAULT IFNULL(NULLIF(HDATE, ''), DATE_FORMAT(NOW(), '%Y%m%d'));
+    DECLARE v_INO INT DEFAULT NULL;
+    DECLARE v_Start DATETIME DEFAULT IFNULL(CAST(NULLIF(StartDate, '') AS DATETIME), CURDATE());
+    DECLARE v_End DATETIME DEFAULT IFNULL(CAST(NULLIF(EndDate, '') AS DATETIME), CURDATE());
+
+    SELECT x.INO INTO v_INO FROM PB_Notice x WHERE x.HDATE = v_HDATE AND x.INO = CAST(NULLIF(INO, '') AS SIGNED);
+
+    IF v_INO IS NULL THEN
+        SELECT IFNULL(MAX(x.INO), 0) + 1 INTO v_INO FROM PB_Notice x WHERE x.HDATE = v_HDATE;
+        INSERT INTO PB_Notice (HDATE, INO, NoticeType, Title, Content, ContentType, Emergency, StartDate, EndDate, HIDE,
+                               Reg_Employee, REG_DATE)
+        VALUES (v_HDATE, v_INO, IFNULL(NoticeType, ''), IFNULL(Title, ''), Content, IFNULL(NULLIF(ContentType, ''), '0'),
+                IFNULL(NULLIF(Emergency, ''), '0'), v_Start, v_End, IFNULL(NULLIF(HIDE, ''), '0'), IFNULL(Reg_Employee, ''), NOW());
+    ELSE
+        UPDATE PB_Notice n
+           SET n.NoticeType = IFNULL(NoticeType, ''), n.Title = IFNULL(Title, ''), n.Content = Content,
+               n.ContentType = IFNULL(NULLIF(ContentType, ''), '0'), n.Emergency = IFNULL(NULLIF(Emergency, ''), '0'),
+               n.StartDate = v_Start, n.EndDate = v_End, n.HIDE = IFNULL(NULLIF(HIDE, ''), '0'),
+               n.Reg_Employee = IFNULL(Reg_Employee, ''), n.REG_DATE = NOW()
+         WHERE n.HDATE = v_HDATE AND n.INO = v_INO;
+    END IF;
+
+    SELECT n.HDATE, n.INO, n.NoticeType, IFNULL(b.Name, '') AS NoticeTypeText, n.Title, n.Content, n.ContentType, n.Emergency,
+           n.StartDate, n.EndDate, n.HIDE, n.Reg_Employee, n.REG_DATE AS Reg_Date
+      FROM PB_Notice n
+      LEFT JOIN PB_BASD b ON b.BAS_CODE = n.NoticeType
+     WHERE n.HDATE = v_HDATE AND n.INO = v_INO;
 END //
 
 DELIMITER ;

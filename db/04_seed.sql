@@ -49,9 +49,13 @@ INSERT INTO PB_BASH (BASH_CODE, CodeType, Title_Name, REG_DATE) VALUES
     ('CD', '0', 'Payment codes', NOW()),
     ('CF', '0', 'Store information', NOW()),
     ('LG', '0', 'Languages', NOW()),
+    ('M0', '0', 'Notice types', NOW()),
     ('P0', '0', 'POS settings', NOW()),
     ('PF', '0', 'Receipt formats', NOW()),
     ('ZZ', '0', 'Miscellaneous', NOW());
+
+-- Groups whose codes the user adds and hides in frmBaseConfig (AddSection '1'); the others hold fixed codes.
+UPDATE PB_BASH h SET h.AddSection = '1' WHERE h.BASH_CODE IN ('AF', 'AG', 'AH', 'C5', 'CB', 'M0');
 
 INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, SNO, Field1, Field2, Field3, Field4, Field5, Field6, Field7, Field14, REG_DATE) VALUES
     ('A1100', 'A1', '100', 'Default store group', 1, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
@@ -82,8 +86,14 @@ INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, SNO, Field1, Field2, 
     ('A5100', 'A5', '100', 'Default', 26, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
     ('A6100', 'A6', '100', 'Default', 27, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
     ('C5100', 'C5', '100', 'Default', 28, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
-    ('AC100', 'AC', '100', 'Sales', 29, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
-    ('AC101', 'AC', '101', 'Expenses', 30, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
+    ('AC100', 'AC', '100', 'Assets', 29, '1', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
+    ('AC101', 'AC', '101', 'Liabilities', 30, '2', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
+    ('AC102', 'AC', '102', 'Capital', 30, '3', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
+    ('AC103', 'AC', '103', 'Revenue', 30, '4', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
+    ('AC104', 'AC', '104', 'Expenses', 30, '5', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
+    ('M0100', 'M0', '100', 'General', 30, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
+    ('M0101', 'M0', '101', 'Event', 30, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
+    ('M0102', 'M0', '102', 'System', 30, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
     ('AF100', 'AF', '100', 'Cash', 31, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
     ('AF101', 'AF', '101', 'Bank transfer', 32, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
     ('AF102', 'AF', '102', 'Cheque', 33, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NOW()),
@@ -584,12 +594,25 @@ INSERT INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, REG_DATE) VALUES
 
 -- Language pack: the texts the start shows and the menu captions (LangID = MenuID).
 INSERT INTO PB_LanguagePack (ID, TYPE, Korean, English, REG_DATE) VALUES
-    ('1079', 'T', 'POPs Retail Back Office', 'POPs Retail Back Office', NOW()),
+    ('1079', 'T', 'Retail Back Office', 'Retail Back Office', NOW()),
     ('1849', 'T', 'Do you want to exit the program?', 'Do you want to exit the program?', NOW()),
     ('1850', 'T', 'Exit', 'Exit', NOW()),
     ('1853', 'T', 'User', 'User', NOW()),
     ('1854', 'T', 'Store', 'Store', NOW()),
-    ('1923', 'T', 'Enter the store name.', 'Enter the store name.', NOW()),
+    ('1923', 'T', 'Enter the required value.', 'Enter the required value.', NOW()),
+    ('1924', 'T', 'Check Input', 'Check Input', NOW()),
+    ('1925', 'T', 'Duplicate', 'Duplicate', NOW()),
+    ('1983', 'T', 'All', 'All', NOW()),
+    ('2035', 'T', 'Notice Type', 'Notice Type', NOW()),
+    ('2274', 'T', 'Discount', 'Discount', NOW()),
+    ('2404', 'T', 'Codes cannot be added to this group.', 'Codes cannot be added to this group.', NOW()),
+    ('2405', 'T', 'Codes of this group cannot be deleted.', 'Codes of this group cannot be deleted.', NOW()),
+    ('2487', 'T', 'It is already registered.', 'It is already registered.', NOW()),
+    ('3780', 'T', 'There is nothing to save.', 'There is nothing to save.', NOW()),
+    ('7413', 'T', 'A sales tax group uses this tax; it cannot be deleted.', 'A sales tax group uses this tax; it cannot be deleted.', NOW()),
+    ('7414', 'T', 'Cannot Delete', 'Cannot Delete', NOW()),
+    ('7415', 'T', 'A tax with this name already exists.', 'A tax with this name already exists.', NOW()),
+    ('7416', 'T', 'A sales tax group uses this tax location; it cannot be deleted.', 'A sales tax group uses this tax location; it cannot be deleted.', NOW()),
     ('2009', 'T', 'Country', 'Country', NOW()),
     ('2167', 'T', 'Opening {0}...', 'Opening {0}...', NOW()),
     ('2941', 'T', 'Language', 'Language', NOW()),

@@ -32,7 +32,8 @@ namespace Retail.Component.Base.Data
             {
                 case "NONE": case "NO": case "ZERO": case "ZORE": case "INTEGER": case "INTEGRALPART": case "WHOLE":
                 case "N0": case "P0": case "POINT0": case "_0": case "NOPOINT": case "NONPOINT": case "NONEPOINT": case "POINT_ZERO":
-                case "NUMBER": case "원단위": case "PERSON": case "COUNT": case "MASK_DOUBLE_INTEGER":
+                case "NUMBER": case "원단위": case "PERSON": case "COUNT": case "MASK_DOUBLE_INTEGER": case "CEIL": case "TENTHOUSAND":
+                case "_만단위_소수점_버림_표시": case "_만단위_절사_표시":
                     return 0;
                 case "POINT1": case "EPOINT1": case "POINTONE": case "NUMBER1POINT":
                     return 1;

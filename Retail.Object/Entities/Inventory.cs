@@ -47,7 +47,6 @@ namespace Retail.Object
         public string Dispose { get; set; } = string.Empty;
         public string UnitCodeName { get; set; } = string.Empty;
         public string InPrice { get; set; } = string.Empty;
-        public string expiryAddReceiving { get; set; } = string.Empty;
         public string InventoryQty { get; set; } = string.Empty;
         public string UnitName { get; set; } = string.Empty;
         public string Cost { get; set; } = string.Empty;
@@ -63,7 +62,7 @@ namespace Retail.Object
     /// A line of an inventory move (PB_InventoryTransDetail).
     /// </summary>
     [Serializable]
-    public partial class InventoryTransDetail
+    public class InventoryTransDetail
     {
         public string CheckInventory { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;
@@ -82,13 +81,13 @@ namespace Retail.Object
         public string HDATE { get; set; } = string.Empty;
         public string Warehouse_CODE { get; set; } = string.Empty;
         public string State { get; set; } = string.Empty;
-        public string StoreName { get; set; } = string.Empty;
         public string BillSection { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
         public string Cost { get; set; } = string.Empty;
+        public string IOType { get; set; } = string.Empty;
         public string DESC1 { get; set; } = string.Empty;
         public string DESC2 { get; set; } = string.Empty;
         public string DESC3 { get; set; } = string.Empty;
-        public string IOType { get; set; } = string.Empty;
         public bool ExpiryAddReceiving { get; set; }
         public string AfterStore_CODE { get; set; } = string.Empty;
         public string AfterWarehouse_CODE { get; set; } = string.Empty;
@@ -98,21 +97,19 @@ namespace Retail.Object
         public List<BatchExpiry> Batches { get; set; } = new List<BatchExpiry>();
         public string CurrentStoreCode { get; set; } = string.Empty;
         public string WarehouseName { get; set; } = string.Empty;
-        public string TotalAmount { get; set; } = string.Empty;
         public string BatchNo { get; set; } = string.Empty;
+        public string TotalAmount { get; set; } = string.Empty;
         public string UnitCodeName { get; set; } = string.Empty;
         public string InPrice { get; set; } = string.Empty;
-        public string expiryAddReceiving { get; set; } = string.Empty;
         public string InventoryQty { get; set; } = string.Empty;
         public string CurrentStoreName { get; set; } = string.Empty;
-        public string PublicItem { get; set; } = string.Empty;
         public string batchDetails { get; set; } = string.Empty;
+        public string PublicItem { get; set; } = string.Empty;
         public string FormatHDATE { get; set; } = string.Empty;
         public string AfterStoreName { get; set; } = string.Empty;
         public string AfterWareHouseName { get; set; } = string.Empty;
         public string ReasonCode { get; set; } = string.Empty;
         public string ReasonName { get; set; } = string.Empty;
-        public string WareHouseName { get; set; } = string.Empty;
         public string Reg_Employee { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
@@ -173,7 +170,7 @@ namespace Retail.Object
     /// The inventory value of an item.
     /// </summary>
     [Serializable]
-    public partial class InventoryAsset
+    public class InventoryAsset
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
@@ -184,12 +181,57 @@ namespace Retail.Object
     }
 
     /// <summary>
+    /// The opening stock of an item carried over.
+    /// </summary>
+    [Serializable]
+    public class Inventory : IHideField
+    {
+        public string BeginQty { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string ItemTypeName { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The stock of an item on a day.
+    /// </summary>
+    [Serializable]
+    public class InventoryByDay
+    {
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string InventoryQty { get; set; } = string.Empty;
+        public string Price { get; set; } = string.Empty;
+        public string Sum { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
+        public string WarehouseName { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
     /// The optimal stock of an item.
     /// </summary>
     [Serializable]
-    public partial class InventoryOptimalLevel
+    public class InventoryOptimalLevel
     {
-        public string PublicItem { get; set; } = string.Empty;
         public string InventoryMonth1 { get; set; } = string.Empty;
         public string InventoryMonth2 { get; set; } = string.Empty;
         public string InventoryMonth3 { get; set; } = string.Empty;
@@ -204,6 +246,8 @@ namespace Retail.Object
         public string InventoryMonth12 { get; set; } = string.Empty;
         public string ReorderQty { get; set; } = string.Empty;
         public string InventoryMonth0 { get; set; } = string.Empty;
+        public string PublicItem { get; set; } = string.Empty;
+        public string AdminStore { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 }

@@ -41,8 +41,8 @@ namespace Retail.Object
         public string HNO { get; set; } = string.Empty;
         public string AdminStore { get; set; } = string.Empty;
         public string SmallCategoryCode { get; set; } = string.Empty;
-        public int Department { get; set; }
         public string WeightType { get; set; } = string.Empty;
+        public int Department { get; set; }
         public string PublicItem { get; set; } = string.Empty;
         public string QtyCheck { get; set; } = string.Empty;
         public string ApplyQty { get; set; } = string.Empty;
@@ -72,6 +72,7 @@ namespace Retail.Object
         public string StoreName { get; set; } = string.Empty;
         public string WareHouseName { get; set; } = string.Empty;
         public string CheckInventory { get; set; } = string.Empty;
+        public string PrintCount { get; set; } = string.Empty;
         public string ItemGroupName { get; set; } = string.Empty;
         public string MiddleCategoryName { get; set; } = string.Empty;
         public string SmallCategoryName { get; set; } = string.Empty;
@@ -79,11 +80,11 @@ namespace Retail.Object
         public string StoreOutPrice { get; set; } = string.Empty;
         public string AdminStoreName { get; set; } = string.Empty;
         public string ParentItemName { get; set; } = string.Empty;
-        public string PrintCount { get; set; } = string.Empty;
         public List<SetItem> SetItemList { get; set; } = new List<SetItem>();
         public string Tax { get; set; } = string.Empty;
         public string CheckBool { get; set; } = string.Empty;
         public string OutRateBracket { get; set; } = string.Empty;
+        public bool OpenPrice { get; set; }
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
@@ -93,7 +94,7 @@ namespace Retail.Object
     /// A component item of a set item.
     /// </summary>
     [Serializable]
-    public partial class SetItem : IHideField
+    public class SetItem : IHideField
     {
         public string MemberPrice { get; set; } = string.Empty;
         public string MemberQty { get; set; } = string.Empty;
@@ -109,7 +110,7 @@ namespace Retail.Object
     /// The commission an item pays: a rate or a fixed amount.
     /// </summary>
     [Serializable]
-    public partial class ItemCommission
+    public class ItemCommission
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string ExtraAmount { get; set; } = string.Empty;
@@ -138,7 +139,7 @@ namespace Retail.Object
     /// An item's values in one store (PB_StoreItem).
     /// </summary>
     [Serializable]
-    public partial class StoreItem : IHideField
+    public class StoreItem : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string InRateBracket { get; set; } = string.Empty;
@@ -173,7 +174,7 @@ namespace Retail.Object
     /// Where an item is displayed in a store.
     /// </summary>
     [Serializable]
-    public partial class ItemLocation : IHideField
+    public class ItemLocation : IHideField
     {
         public string Item_CODE { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
@@ -207,7 +208,7 @@ namespace Retail.Object
     /// An item whose category is moved to another one.
     /// </summary>
     [Serializable]
-    public partial class ItemCategoryMove
+    public class ItemCategoryMove
     {
         public string Item_CODE { get; set; } = string.Empty;
         public string LargeCategory { get; set; } = string.Empty;
@@ -225,7 +226,7 @@ namespace Retail.Object
     /// A special price of an item for one customer.
     /// </summary>
     [Serializable]
-    public partial class CustomerPrice
+    public class CustomerPrice
     {
         public string MinInQty { get; set; } = string.Empty;
         public string Price { get; set; } = string.Empty;
@@ -235,10 +236,10 @@ namespace Retail.Object
         public string RateBracket { get; set; } = string.Empty;
         public string VendorItemName { get; set; } = string.Empty;
         public string VendorItemCode { get; set; } = string.Empty;
-        public string Store_CODE { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
-        public string BasicVendorSection { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
         public string CustomerName { get; set; } = string.Empty;
+        public string BasicVendorSection { get; set; } = string.Empty;
         public string priceByLow { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
@@ -247,8 +248,9 @@ namespace Retail.Object
     /// A price of an item for a customer level.
     /// </summary>
     [Serializable]
-    public partial class CustomerLevelPrice
+    public class CustomerLevelPrice
     {
+        public string Store_CODE { get; set; } = string.Empty;
         public string Level0 { get; set; } = string.Empty;
         public string Level1 { get; set; } = string.Empty;
         public string Level2 { get; set; } = string.Empty;
@@ -258,7 +260,6 @@ namespace Retail.Object
         public string Level6 { get; set; } = string.Empty;
         public string Level7 { get; set; } = string.Empty;
         public string Level8 { get; set; } = string.Empty;
-        public string Store_CODE { get; set; } = string.Empty;
         public string InPrice { get; set; } = string.Empty;
         public string MSRP { get; set; } = string.Empty;
         public string OutPrice { get; set; } = string.Empty;
@@ -296,7 +297,7 @@ namespace Retail.Object
     /// A serial number an item line moves.
     /// </summary>
     [Serializable]
-    public partial class SerialItemTransaction : IHideField
+    public class SerialItemTransaction : IHideField
     {
         public string SerialNo1 { get; set; } = string.Empty;
         public string SerialNo2 { get; set; } = string.Empty;
@@ -320,7 +321,7 @@ namespace Retail.Object
     /// A batch of an item line with its expiry date.
     /// </summary>
     [Serializable]
-    public partial class BatchExpiry
+    public class BatchExpiry
     {
         public DateTime ExpiryDate { get; set; }
         public DateTime ProductionDate { get; set; }
@@ -334,7 +335,7 @@ namespace Retail.Object
     /// An item as the item grids bind it.
     /// </summary>
     [Serializable]
-    public partial class ItemBindingData
+    public class ItemBindingData
     {
         public string ItemName { get; set; } = string.Empty;
         public string WeightCode { get; set; } = string.Empty;
@@ -371,10 +372,39 @@ namespace Retail.Object
     }
 
     /// <summary>
+    /// A short-cut key set of the POS (PB_POSShortCut); its layout is kept as XML in ShortCutClass.
+    /// </summary>
+    [Serializable]
+    public class POSShortCut : IHideField
+    {
+        public object ShortCutClass { get; set; }
+        public string ShortCutName { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
+        public string ShortCutSection { get; set; } = string.Empty;
+        public string ShortCutCode { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The rows, columns and keys of a short-cut key set.
+    /// </summary>
+    [Serializable]
+    public class POSShortCutLayout
+    {
+        public int Rows { get; set; }
+        public List<PLUKey> PLUKeyList { get; set; } = new List<PLUKey>();
+        public int Columns { get; set; }
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
     /// A display location of items.
     /// </summary>
     [Serializable]
-    public partial class DisplayLocation : IHideField
+    public class DisplayLocation : IHideField
     {
         public string DisplayLocationCode { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
@@ -386,6 +416,7 @@ namespace Retail.Object
         public string LocationString { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
         public string WarehouseName { get; set; } = string.Empty;
+        public E_RowState RowStateCompare { get; set; }
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
@@ -396,7 +427,7 @@ namespace Retail.Object
     /// A dimension (colour, size ...) of a style.
     /// </summary>
     [Serializable]
-    public partial class StyleCategoryBracket
+    public class StyleCategoryBracket
     {
         public string DimensionCode { get; set; } = string.Empty;
         public string DimensionName { get; set; } = string.Empty;
@@ -410,7 +441,7 @@ namespace Retail.Object
     /// A barcode slip layout.
     /// </summary>
     [Serializable]
-    public partial class BarcodeSlips
+    public class BarcodeSlips
     {
         public string Id { get; set; } = string.Empty;
         public string Name { get; set; } = string.Empty;
@@ -425,7 +456,7 @@ namespace Retail.Object
     /// A field printed on a barcode slip and where.
     /// </summary>
     [Serializable]
-    public partial class BarcodeSlipProperties
+    public class BarcodeSlipProperties
     {
         public string TemplateId { get; set; } = string.Empty;
         public string Enabled { get; set; } = string.Empty;

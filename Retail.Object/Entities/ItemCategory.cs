@@ -41,5 +41,8 @@ namespace Retail.Object
     {
         public string ItemCode { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
+        public string ItemCategoryCode { get; set; } = string.Empty;
+        public string ViewSection { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
     }
 }

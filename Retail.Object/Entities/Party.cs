@@ -7,7 +7,7 @@ namespace Retail.Object
     /// A vendor (PB_Vendor).
     /// </summary>
     [Serializable]
-    public partial class Vendor : Customer, IHideField
+    public class Vendor : Customer, IHideField
     {
         public string Vendor_CODE { get; set; } = string.Empty;
         public CommissionManager CommissionManager { get; set; } = new CommissionManager();
@@ -21,6 +21,7 @@ namespace Retail.Object
         public CustomerPolicy CustomerPolicy { get; set; } = new CustomerPolicy();
         public string UserGroup { get; set; } = string.Empty;
         public string CheckBool { get; set; } = string.Empty;
+        public string TaxID { get; set; } = string.Empty;
         public string Fax { get; set; } = string.Empty;
         public string BankName { get; set; } = string.Empty;
         public string BankNo { get; set; } = string.Empty;
@@ -75,11 +76,6 @@ namespace Retail.Object
         public ShippingAddress ShippingAddress { get; set; } = new ShippingAddress();
         public string LastVisitDate { get; set; } = string.Empty;
         public string UserGroupName { get; set; } = string.Empty;
-        public string TOTALAMOUNT { get; set; } = string.Empty;
-        public string POINT { get; set; } = string.Empty;
-        public string CREDITAMOUNT { get; set; } = string.Empty;
-        public string VISITCOUNT { get; set; } = string.Empty;
-        public string REMAINPOINT { get; set; } = string.Empty;
         public string Hobby { get; set; } = string.Empty;
         public string Blood { get; set; } = string.Empty;
         public string Sex { get; set; } = string.Empty;
@@ -114,7 +110,7 @@ namespace Retail.Object
     /// The terms a member or vendor deals on.
     /// </summary>
     [Serializable]
-    public partial class CustomerPolicy
+    public class CustomerPolicy
     {
         public E_RowState RowState { get; set; }
     }
@@ -123,7 +119,7 @@ namespace Retail.Object
     /// The memorial days of a member.
     /// </summary>
     [Serializable]
-    public partial class CustomerMemorialDay
+    public class CustomerMemorialDay
     {
         public E_RowState RowState { get; set; }
     }
@@ -132,7 +128,7 @@ namespace Retail.Object
     /// The kind settings of a member.
     /// </summary>
     [Serializable]
-    public partial class CustomerType
+    public class CustomerType
     {
         public E_RowState RowState { get; set; }
     }
@@ -141,7 +137,7 @@ namespace Retail.Object
     /// A shipping address of a member.
     /// </summary>
     [Serializable]
-    public partial class ShippingAddress
+    public class ShippingAddress
     {
         public bool _DefaultValue { get; set; }
         public string Name { get; set; } = string.Empty;
@@ -162,7 +158,7 @@ namespace Retail.Object
     /// The commission a vendor or member earns.
     /// </summary>
     [Serializable]
-    public partial class CommissionManager
+    public class CommissionManager
     {
         public E_RowState RowState { get; set; }
     }
@@ -171,7 +167,7 @@ namespace Retail.Object
     /// A member whose group is moved to another one.
     /// </summary>
     [Serializable]
-    public partial class MemberCategoryMove
+    public class MemberCategoryMove
     {
         public string Member_CODE { get; set; } = string.Empty;
         public string UserGroup_CODE { get; set; } = string.Empty;
@@ -183,7 +179,7 @@ namespace Retail.Object
     /// A zip code and its place.
     /// </summary>
     [Serializable]
-    public partial class ZipCode : IHideField
+    public class ZipCode : IHideField
     {
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
@@ -193,7 +189,7 @@ namespace Retail.Object
     /// The company information.
     /// </summary>
     [Serializable]
-    public partial class Company
+    public class Company
     {
         public E_RowState RowState { get; set; }
     }

@@ -7,7 +7,7 @@ namespace Retail.Object
 {
     /// <summary>
     /// Turns an entity's values into the text a printed form shows: bill dates (yyyyMMdd) into the FORMAT_ date fields,
-    /// amounts, quantities and rates into LoginSystem's number formats; the lines of its lists likewise.
+    /// fields named as amounts, quantities and rates into LoginSystem's number formats; the lines of its lists likewise.
     /// </summary>
     internal static class PrintFormat
     {
@@ -72,9 +72,9 @@ namespace Retail.Object
             if (!decimal.TryParse(value, NumberStyles.Number, CultureInfo.CurrentCulture, out number)) return;
 
             string numberFormat = null;
-            if (name.Contains("QTY") || name.Contains("QUANTITY")) numberFormat = LoginSystem.Instance.QuantityPoint;
-            else if (name.Contains("RATE")) numberFormat = LoginSystem.Instance.TaxRatePoint;
-            else if (Array.Exists(m_AmountWords, p => name.Contains(p)) && !name.Contains("CODE") && !name.Contains("NAME") && !name.Contains("CHK")) numberFormat = LoginSystem.Instance.AmountPoint;
+            if (name.EndsWith("QTY") || name.EndsWith("QUANTITY")) numberFormat = LoginSystem.Instance.QuantityPoint;
+            else if (name.EndsWith("RATE")) numberFormat = LoginSystem.Instance.TaxRatePoint;
+            else if (Array.Exists(m_AmountWords, p => name.EndsWith(p))) numberFormat = LoginSystem.Instance.AmountPoint;
 
             if (numberFormat != null) property.SetValue(data, number.ToString(numberFormat), null);
         }

@@ -29,7 +29,7 @@ namespace Retail.Object
         public string Tax { get; set; } = string.Empty;
         public string ShipCost { get; set; } = string.Empty;
         public string TotalAmount { get; set; } = string.Empty;
-        public string Vendor { get; set; } = string.Empty;
+        public Vendor Vendor { get; set; } = new Vendor();
         public string tOrderQty { get; set; } = string.Empty;
         public string TotalItemQty { get; set; } = string.Empty;
         public string ApplyItemQty { get; set; } = string.Empty;
@@ -42,7 +42,7 @@ namespace Retail.Object
         public string FHDATE { get; set; } = string.Empty;
         public string CmdParamID { get; set; } = string.Empty;
         public string CommandParameter { get; set; } = string.Empty;
-        public string RowStateCompare { get; set; } = string.Empty;
+        public E_RowState RowStateCompare { get; set; }
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
@@ -53,7 +53,7 @@ namespace Retail.Object
     /// A line of a purchase order (PB_PurchaseOrderDetail).
     /// </summary>
     [Serializable]
-    public partial class PurchaseOrderDetail
+    public class PurchaseOrderDetail
     {
         public CustomerLevelPrice CustomerLevelPrice { get; set; } = new CustomerLevelPrice();
         public string Item_CODE { get; set; } = string.Empty;
@@ -93,7 +93,6 @@ namespace Retail.Object
         public string InPrice { get; set; } = string.Empty;
         public string InRateBracket { get; set; } = string.Empty;
         public string OutPrice { get; set; } = string.Empty;
-        public string expiryAddReceiving { get; set; } = string.Empty;
         public string ItemKind { get; set; } = string.Empty;
         public string NAME { get; set; } = string.Empty;
         public string ExtraDescription { get; set; } = string.Empty;
@@ -107,7 +106,7 @@ namespace Retail.Object
     /// The delivery and terms of a purchase order.
     /// </summary>
     [Serializable]
-    public partial class PurchaseOrderExtend
+    public class PurchaseOrderExtend
     {
         public string ShipTo { get; set; } = string.Empty;
         public string Freight { get; set; } = string.Empty;
@@ -146,7 +145,7 @@ namespace Retail.Object
         public string Customer_CODE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string PaymentReceiptNumber { get; set; } = string.Empty;
-        public string Vendor { get; set; } = string.Empty;
+        public Vendor Vendor { get; set; } = new Vendor();
         public string Pos_Code { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
@@ -171,7 +170,7 @@ namespace Retail.Object
     /// An item line the automatic purchase order proposes.
     /// </summary>
     [Serializable]
-    public partial class AutoPurchaseOrder
+    public class AutoPurchaseOrder
     {
         public string Item_CODE { get; set; } = string.Empty;
         public decimal OrderQty { get; set; }
@@ -200,7 +199,6 @@ namespace Retail.Object
         public string UnitCode { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
-        public string STORE_CODE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string SupplyAmount { get; set; } = string.Empty;
         public string TaxAmount { get; set; } = string.Empty;
@@ -250,7 +248,7 @@ namespace Retail.Object
     /// A line of a receiving bill (PB_PurchaseBillDetail).
     /// </summary>
     [Serializable]
-    public partial class PurchaseBillDetail
+    public class PurchaseBillDetail
     {
         public string InQty { get; set; } = string.Empty;
         public CustomerLevelPrice CustomerLevelPrice { get; set; } = new CustomerLevelPrice();
@@ -282,8 +280,10 @@ namespace Retail.Object
         public string NettAmount { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
         public string Tax { get; set; } = string.Empty;
-        public string Count { get; set; } = string.Empty;
         public string BatchNo { get; set; } = string.Empty;
+        public string Count { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
+        public string TotalAmount { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -291,7 +291,7 @@ namespace Retail.Object
     /// The key of a bill: store, date, number and type.
     /// </summary>
     [Serializable]
-    public partial class BillPrimaryKey : IHideField
+    public class BillPrimaryKey : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
@@ -337,6 +337,7 @@ namespace Retail.Object
         public string EDI_Code { get; set; } = string.Empty;
         public string EDI_State { get; set; } = string.Empty;
         public string EDI_Employee { get; set; } = string.Empty;
+        public E_TaxFormType TaxFormType { get; set; }
         public string CheckBool { get; set; } = string.Empty;
         public string HDateFormat { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
@@ -370,7 +371,7 @@ namespace Retail.Object
     /// The receiving total of a month.
     /// </summary>
     [Serializable]
-    public partial class MonthReceivingTotal
+    public class MonthReceivingTotal
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
@@ -398,7 +399,7 @@ namespace Retail.Object
     /// The purchase and sale totals of a period.
     /// </summary>
     [Serializable]
-    public partial class PurchaseSaleTotal
+    public class PurchaseSaleTotal
     {
         public string OutAmount { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;

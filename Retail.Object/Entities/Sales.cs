@@ -15,19 +15,19 @@ namespace Retail.Object
         public string HDATE { get; set; } = string.Empty;
         public string BillNumber { get; set; } = string.Empty;
         public string Total { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
         public string ItemAmount { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string Tax { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
-        public string Note { get; set; } = string.Empty;
-        public string Amount { get; set; } = string.Empty;
-        public string OrderStatus { get; set; } = string.Empty;
         public string LINK_ID { get; set; } = string.Empty;
-        public string Status { get; set; } = string.Empty;
-        public string TMStatus { get; set; } = string.Empty;
-        public string MemberName { get; set; } = string.Empty;
+        public string OrderStatus { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
         public string TenderAmount { get; set; } = string.Empty;
+        public string MemberName { get; set; } = string.Empty;
+        public string TMStatus { get; set; } = string.Empty;
         public Rental Rental { get; set; } = new Rental();
         public string ShipAmount { get; set; } = string.Empty;
         public string SaleDueDate { get; set; } = string.Empty;
@@ -39,6 +39,10 @@ namespace Retail.Object
         public string DiscountAmount { get; set; } = string.Empty;
         public string ItemCost { get; set; } = string.Empty;
         public string StatusName { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public string ReferenceHDATE { get; set; } = string.Empty;
+        public string ReferenceHNO { get; set; } = string.Empty;
+        public string ReferenceStore_CODE { get; set; } = string.Empty;
         public string VoucherAmount { get; set; } = string.Empty;
         public string StoreCreditPayment { get; set; } = string.Empty;
         public string CreditAmount { get; set; } = string.Empty;
@@ -48,18 +52,42 @@ namespace Retail.Object
         public string OrderLeftAmount { get; set; } = string.Empty;
         public string SaleDate { get; set; } = string.Empty;
         public string BillTypeName { get; set; } = string.Empty;
+        public string ReferenceType { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string POSH_UNIT_ORDER_SEND_HDATE { get; set; } = string.Empty;
+        public string POSH_UNIT_PR_HNO { get; set; } = string.Empty;
+        public string DefaultVendor { get; set; } = string.Empty;
+        public string TransactionDate { get; set; } = string.Empty;
+        public string Narration { get; set; } = string.Empty;
+        public string PoNumber { get; set; } = string.Empty;
+        public string ToStoreName { get; set; } = string.Empty;
+        public string ToStoreCode { get; set; } = string.Empty;
+        public string CreditRefNo { get; set; } = string.Empty;
+        public string ToStore { get; set; } = string.Empty;
+        public string SalesType { get; set; } = string.Empty;
+        public string DecimalDigit { get; set; } = string.Empty;
+        public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public string CurrencyUnit { get; set; } = string.Empty;
+        public string PoDate { get; set; } = string.Empty;
+        public string ShipTo { get; set; } = string.Empty;
+        public string ShipDate { get; set; } = string.Empty;
+        public string FOBPoint { get; set; } = string.Empty;
+        public string Term { get; set; } = string.Empty;
+        public string Ship_VIA { get; set; } = string.Empty;
         public string ShipTax { get; set; } = string.Empty;
         public int OrderLeftDays { get; set; }
-        public string CustomerName { get; set; } = string.Empty;
-        public string PaymentHouseAcct { get; set; } = string.Empty;
         public string SalesPrice { get; set; } = string.Empty;
         public string Quantity { get; set; } = string.Empty;
         public string POSD_TMID { get; set; } = string.Empty;
+        public string PaymentHouseAcct { get; set; } = string.Empty;
+        public string POSH_UNIT_ORDER_READY_HDATE { get; set; } = string.Empty;
+        public string POSH_UNIT_ORDER_RECEIVED_HDATE { get; set; } = string.Empty;
+        public string CreateDate { get; set; } = string.Empty;
         public string ReturnCHK { get; set; } = string.Empty;
         public List<POSTAX> POSTAXList { get; set; } = new List<POSTAX>();
         public POSH_EINVOICE POSH_EINVOICE { get; set; } = new POSH_EINVOICE();
         public List<Layaway> LayawayList { get; set; } = new List<Layaway>();
-        public string StoreName { get; set; } = string.Empty;
+        public Customer Customer { get; set; } = new Customer();
         public string Phone { get; set; } = string.Empty;
         public string EMail { get; set; } = string.Empty;
         public string Reg_EmployeeName { get; set; } = string.Empty;
@@ -101,9 +129,9 @@ namespace Retail.Object
         public string POSD_TMID { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
         public string AvgCost { get; set; } = string.Empty;
-        public string StatusName { get; set; } = string.Empty;
         public string SaleQuantity { get; set; } = string.Empty;
         public string OddQuantity { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
         public string FORMAT_HDATE { get; set; } = string.Empty;
         public string SaleDueDate { get; set; } = string.Empty;
         public string OrderLeftAmount { get; set; } = string.Empty;
@@ -125,6 +153,7 @@ namespace Retail.Object
         public string Note { get; set; } = string.Empty;
         public bool PriceDefineMode { get; set; }
         public string SerialNo { get; set; } = string.Empty;
+        public string TaxSalesHName { get; set; } = string.Empty;
         public string ShippingStatus { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
         public string Madein { get; set; } = string.Empty;
@@ -143,7 +172,6 @@ namespace Retail.Object
         public Rental Rental { get; set; } = new Rental();
         public string Status { get; set; } = string.Empty;
         public string StatusName { get; set; } = string.Empty;
-        public string HDATE1 { get; set; } = string.Empty;
         public string FORMAT_HDATE { get; set; } = string.Empty;
         public string SaleDueDate { get; set; } = string.Empty;
         public string OrderLeftAmount { get; set; } = string.Empty;
@@ -151,14 +179,15 @@ namespace Retail.Object
         public string SaleDate { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
         public string BillTypeName { get; set; } = string.Empty;
+        public string HDATE1 { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string OrderLeftDays { get; set; } = string.Empty;
+        public string Total { get; set; } = string.Empty;
+        public string LINK_ID { get; set; } = string.Empty;
         public string CurrencyName { get; set; } = string.Empty;
         public string CurrencyBAS { get; set; } = string.Empty;
         public string PaymentTypeName { get; set; } = string.Empty;
         public string PaymentType { get; set; } = string.Empty;
-        public string OrderLeftDays { get; set; } = string.Empty;
-        public string Total { get; set; } = string.Empty;
-        public string LINK_ID { get; set; } = string.Empty;
-        public string Item_CODE { get; set; } = string.Empty;
         public string PayAmount { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string ApplyCurrencyRate { get; set; } = string.Empty;
@@ -173,7 +202,7 @@ namespace Retail.Object
     /// A discount given on a sale.
     /// </summary>
     [Serializable]
-    public partial class POSDiscount
+    public class POSDiscount
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
@@ -238,14 +267,14 @@ namespace Retail.Object
     /// A line of a sales bill.
     /// </summary>
     [Serializable]
-    public partial class SalesBillDetail
+    public class SalesBillDetail
     {
         public decimal Quantity { get; set; }
         public string TaxSalesH_CODE { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
         public decimal Amount { get; set; }
         public decimal Tax { get; set; }
-        public string Note { get; set; } = string.Empty;
         public string Barcode { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;
         public string ItemType { get; set; } = string.Empty;
@@ -265,8 +294,8 @@ namespace Retail.Object
     [Serializable]
     public partial class SaleOrder : IHideField
     {
-        public string Store_CODE { get; set; } = string.Empty;
         public string SaleOrderDetailList { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string Note { get; set; } = string.Empty;
@@ -283,7 +312,7 @@ namespace Retail.Object
     /// A line of a sales order.
     /// </summary>
     [Serializable]
-    public partial class SaleOrderDetail
+    public class SaleOrderDetail
     {
         public string OrderQuantity { get; set; } = string.Empty;
         public string TaxSalesH_CODE { get; set; } = string.Empty;
@@ -326,7 +355,7 @@ namespace Retail.Object
     /// The delivery of a sales order.
     /// </summary>
     [Serializable]
-    public partial class SaleOrderExtend
+    public class SaleOrderExtend
     {
         public string OrderedBy { get; set; } = string.Empty;
         public string ConfirmWith { get; set; } = string.Empty;
@@ -353,7 +382,7 @@ namespace Retail.Object
     /// A row of a sales report.
     /// </summary>
     [Serializable]
-    public partial class SalesReport
+    public class SalesReport
     {
         public string KeyCode { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
@@ -372,7 +401,7 @@ namespace Retail.Object
     /// The sales total of a customer.
     /// </summary>
     [Serializable]
-    public partial class CustomerSaleTotal
+    public class CustomerSaleTotal
     {
         public string Customer_CODE { get; set; } = string.Empty;
         public string RemainStoreCredit { get; set; } = string.Empty;
@@ -387,8 +416,8 @@ namespace Retail.Object
         public string RemainPoint { get; set; } = string.Empty;
         public string Deposit { get; set; } = string.Empty;
         public string CreditAmount { get; set; } = string.Empty;
-        public string CustomerName { get; set; } = string.Empty;
         public string BalanceStoreCredit { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
         public string LastVisitDate { get; set; } = string.Empty;
         public string UserGroup { get; set; } = string.Empty;
         public string Phone { get; set; } = string.Empty;
@@ -422,6 +451,11 @@ namespace Retail.Object
         public string AdminStore { get; set; } = string.Empty;
         public List<PromotionApplyStore> PromotionStoreList { get; set; } = new List<PromotionApplyStore>();
         public List<PromotionApplyCycle> PromotionCycleList { get; set; } = new List<PromotionApplyCycle>();
+        public string ApplyOnLowesItemPrice { get; set; } = string.Empty;
+        public string ApplyQuantity { get; set; } = string.Empty;
+        public string NotificationSection { get; set; } = string.Empty;
+        public List<PromotionApplyCustomer> PromotionCustomerList { get; set; } = new List<PromotionApplyCustomer>();
+        public List<PromotionPrice> PromotionPriceList { get; set; } = new List<PromotionPrice>();
         public string ItemTargetSection { get; set; } = string.Empty;
         public string CycleTargetSection { get; set; } = string.Empty;
         public string ApplyMaxQuantity { get; set; } = string.Empty;
@@ -489,7 +523,7 @@ namespace Retail.Object
     /// An item or category a coupon applies to.
     /// </summary>
     [Serializable]
-    public partial class CouponApplyItem
+    public class CouponApplyItem
     {
         public string Voucher_CODE { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
@@ -511,6 +545,7 @@ namespace Retail.Object
         public string Name { get; set; } = string.Empty;
         public string ApplyBasic { get; set; } = string.Empty;
         public string PresentSection { get; set; } = string.Empty;
+        public string TargetName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -518,7 +553,7 @@ namespace Retail.Object
     /// When a promotion applies: the days of the week or the month.
     /// </summary>
     [Serializable]
-    public partial class PromotionApplyCycle
+    public class PromotionApplyCycle
     {
         public string CycleCode { get; set; } = string.Empty;
         public string CycleCodeName { get; set; } = string.Empty;
@@ -530,16 +565,28 @@ namespace Retail.Object
     }
 
     /// <summary>
+    /// A customer a promotion applies to.
+    /// </summary>
+    [Serializable]
+    public class PromotionApplyCustomer
+    {
+        public string TargetCode { get; set; } = string.Empty;
+        public string TargetName { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
     /// A store a promotion applies in.
     /// </summary>
     [Serializable]
-    public partial class PromotionApplyStore
+    public class PromotionApplyStore
     {
         public string Customer_CODE { get; set; } = string.Empty;
         public string TargetCode { get; set; } = string.Empty;
         public string TargetName { get; set; } = string.Empty;
         public string Name { get; set; } = string.Empty;
         public string ApplySaleQuantity { get; set; } = string.Empty;
+        public string ApplyMaxQuantity { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -547,11 +594,12 @@ namespace Retail.Object
     /// A deposit or pick-up of a layaway order.
     /// </summary>
     [Serializable]
-    public partial class Layaway
+    public class Layaway
     {
         public string Status { get; set; } = string.Empty;
         public string StatusName { get; set; } = string.Empty;
         public string HDATE1 { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
         public string FORMAT_HDATE { get; set; } = string.Empty;
         public string SaleDueDate { get; set; } = string.Empty;
         public string OrderLeftAmount { get; set; } = string.Empty;
@@ -559,7 +607,6 @@ namespace Retail.Object
         public string SaleDate { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
         public string BillTypeName { get; set; } = string.Empty;
-        public string Item_CODE { get; set; } = string.Empty;
         public string SNO { get; set; } = string.Empty;
         public string CurrencyName { get; set; } = string.Empty;
         public string CurrencyBAS { get; set; } = string.Empty;
@@ -579,8 +626,12 @@ namespace Retail.Object
     /// A tax of a sale.
     /// </summary>
     [Serializable]
-    public partial class POSTAX
+    public class POSTAX
     {
+        public string HDATE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -588,7 +639,7 @@ namespace Retail.Object
     /// The e-invoice state of a sale.
     /// </summary>
     [Serializable]
-    public partial class POSH_EINVOICE
+    public class POSH_EINVOICE
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
@@ -603,7 +654,7 @@ namespace Retail.Object
     /// A row of the sales comparison.
     /// </summary>
     [Serializable]
-    public partial class CompareSales
+    public class CompareSales
     {
         public E_RowState RowState { get; set; }
     }
@@ -612,7 +663,7 @@ namespace Retail.Object
     /// A row of the daily sales comparison.
     /// </summary>
     [Serializable]
-    public partial class CompareDaySales
+    public class CompareDaySales
     {
         public E_RowState RowState { get; set; }
     }
@@ -621,7 +672,7 @@ namespace Retail.Object
     /// A voucher issued to a customer.
     /// </summary>
     [Serializable]
-    public partial class VoucherEntry
+    public class VoucherEntry
     {
         public string ReturnCHK { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
@@ -673,16 +724,16 @@ namespace Retail.Object
     /// A reservation or subscription of a member.
     /// </summary>
     [Serializable]
-    public partial class Reservation
+    public class Reservation
     {
         public string AutharizationType { get; set; } = string.Empty;
         public Subscription Subscription { get; set; } = new Subscription();
-        public string PublicItem { get; set; } = string.Empty;
         public string AdminStore { get; set; } = string.Empty;
-        public string AdminStoreName { get; set; } = string.Empty;
-        public bool IsDataValid { get; set; }
+        public string PublicItem { get; set; } = string.Empty;
         public string LargeCategoryCode { get; set; } = string.Empty;
         public string Barcode { get; set; } = string.Empty;
+        public string AdminStoreName { get; set; } = string.Empty;
+        public bool IsDataValid { get; set; }
         public E_RowState RowState { get; set; }
     }
 
@@ -690,7 +741,7 @@ namespace Retail.Object
     /// A subscription of a member.
     /// </summary>
     [Serializable]
-    public partial class Subscription : IHideField
+    public class Subscription : IHideField
     {
         public string UserGroup { get; set; } = string.Empty;
         public string AdminStore { get; set; } = string.Empty;
@@ -713,7 +764,7 @@ namespace Retail.Object
     /// A locker.
     /// </summary>
     [Serializable]
-    public partial class LockerH : IHideField
+    public class LockerH : IHideField
     {
         public string LockerH_Store_CODE { get; set; } = string.Empty;
         public string LockerH_Code { get; set; } = string.Empty;
@@ -729,7 +780,7 @@ namespace Retail.Object
     /// A rental of a locker.
     /// </summary>
     [Serializable]
-    public partial class LockerD : IHideField
+    public class LockerD : IHideField
     {
         public string Barcode { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;

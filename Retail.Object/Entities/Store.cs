@@ -20,6 +20,7 @@ namespace Retail.Object
         public string UserGroupName { get; set; } = string.Empty;
         /// <summary>"1" when the store's tax-reporting fields are in use.</summary>
         public string ExtraFieldsContent { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;

@@ -40,6 +40,13 @@ namespace Retail.Object
         public string TaxRemove { get; set; } = string.Empty;
         public string Description { get; set; } = string.Empty;
         public string SNO { get; set; } = string.Empty;
+        public decimal SO_ROW_ID { get; set; }
+        public decimal TOTAL_TAX_VALUE { get; set; }
+        public decimal TOTAL_TAX_RATE { get; set; }
+        public decimal TAX_NET { get; set; }
+        public decimal TAX_BEFORE_DISCOUNT { get; set; }
+        public decimal TAX_DISCOUNT { get; set; }
+        public decimal TAX_AMOUNT { get; set; }
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;

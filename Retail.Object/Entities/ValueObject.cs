@@ -51,16 +51,16 @@ namespace Retail.Object.ValueObject.ITEM
     /// An item line of a barcode label print.
     /// </summary>
     [Serializable]
-    public partial class BarcodePrinterData
+    public class BarcodePrinterData
     {
         public string Item_CODE { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
         public string PrintCount { get; set; } = string.Empty;
         public string OutPrice { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
+        public string ParentsItemSection { get; set; } = string.Empty;
         public bool CheckPrint { get; set; }
         public string Barcode { get; set; } = string.Empty;
-        public string ParentsItemSection { get; set; } = string.Empty;
         public string ItemGroupName { get; set; } = string.Empty;
         public string Standard { get; set; } = string.Empty;
         public string UnitCodeName { get; set; } = string.Empty;
@@ -87,8 +87,8 @@ namespace Retail.Object.ValueObject.ITEM
         public string Tax { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
         public string Taxadd { get; set; } = string.Empty;
-        public string ItemType { get; set; } = string.Empty;
         public string SameItemPrintCount { get; set; } = string.Empty;
+        public string ItemType { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
         public string ItemTypeName { get; set; } = string.Empty;
         public string Note { get; set; } = string.Empty;

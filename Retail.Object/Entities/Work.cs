@@ -7,16 +7,16 @@ namespace Retail.Object
     /// A working day of an employee (PB_EmployeeTimeClock) and its breaks.
     /// </summary>
     [Serializable]
-    public partial class EmployeeTimeClock
+    public class EmployeeTimeClock
     {
         public List<EmployeeTimeBreak> EmployeeTimeBreakList { get; set; } = new List<EmployeeTimeBreak>();
-        public DateTime ApplyWorkingEndTime { get; set; }
         public DateTime ApplyWorkingStartTime { get; set; }
+        public DateTime ApplyWorkingEndTime { get; set; }
         public string FORMATHDATE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
-        public string Employee_Name { get; set; } = string.Empty;
         public DateTime WorkingStartTime { get; set; }
         public DateTime WorkingEndTime { get; set; }
+        public string Employee_Name { get; set; } = string.Empty;
         public string ModifyEmployee { get; set; } = string.Empty;
         public string MODIFYEMPLOYEENAME { get; set; } = string.Empty;
         public string BillSerialNo { get; set; } = string.Empty;
@@ -38,7 +38,7 @@ namespace Retail.Object
     /// A break of a working day.
     /// </summary>
     [Serializable]
-    public partial class EmployeeTimeBreak
+    public class EmployeeTimeBreak
     {
         public DateTime ApplyHolidayStartTime { get; set; }
         public DateTime ApplyHolidayEndtime { get; set; }
@@ -63,7 +63,7 @@ namespace Retail.Object
     /// A shift of a POS (PB_WorkChange) and its cash count.
     /// </summary>
     [Serializable]
-    public partial class WorkChange
+    public class WorkChange
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
@@ -103,7 +103,7 @@ namespace Retail.Object
     /// A tender total of a shift.
     /// </summary>
     [Serializable]
-    public partial class WorkChangeD
+    public class WorkChangeD
     {
         public string InputCount { get; set; } = string.Empty;
         public string InputAmount { get; set; } = string.Empty;
@@ -114,7 +114,7 @@ namespace Retail.Object
     /// The cash of a currency counted at a shift change.
     /// </summary>
     [Serializable]
-    public partial class CasherCash : IHideField
+    public class CasherCash : IHideField
     {
         public string CurrencyNational { get; set; } = string.Empty;
         public string InputQuantity { get; set; } = string.Empty;
@@ -123,20 +123,20 @@ namespace Retail.Object
         public string CurrencyCode { get; set; } = string.Empty;
         public string ApplyCurrencyRate { get; set; } = string.Empty;
         public string SNO { get; set; } = string.Empty;
-        public string SetAmount { get; set; } = string.Empty;
         public string Name_basd { get; set; } = string.Empty;
         public string Field3 { get; set; } = string.Empty;
         public string Field1 { get; set; } = string.Empty;
+        public string SetAmount { get; set; } = string.Empty;
         public string InputBasicAmount { get; set; } = string.Empty;
+        public string InputCurrencyAmount { get; set; } = string.Empty;
+        public string CurrencyBAS { get; set; } = string.Empty;
+        public string Field2 { get; set; } = string.Empty;
+        public string Name { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
         public string POS_CODE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string INO { get; set; } = string.Empty;
         public string CurrencyCodeName { get; set; } = string.Empty;
-        public string Field2 { get; set; } = string.Empty;
-        public string Name { get; set; } = string.Empty;
-        public string InputCurrencyAmount { get; set; } = string.Empty;
-        public string CurrencyBAS { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
@@ -145,7 +145,7 @@ namespace Retail.Object
     /// The close of a currency at the end of a day.
     /// </summary>
     [Serializable]
-    public partial class CurrencyWorkClose
+    public class CurrencyWorkClose
     {
         public string ApplyCurrencyRate { get; set; } = string.Empty;
         public string InputCurrencyAmount { get; set; } = string.Empty;
@@ -191,11 +191,12 @@ namespace Retail.Object
     }
 
     /// <summary>
-    /// A button of a POS screen layout.
+    /// A button panel of a POS screen layout and its buttons.
     /// </summary>
     [Serializable]
-    public partial class POSButtonLayout
+    public class POSButtonLayout
     {
+        public List<POSButton> POSButtonList { get; set; } = new List<POSButton>();
         public string Width_Layout { get; set; } = string.Empty;
         public string Height_Layout { get; set; } = string.Empty;
         public string Rows { get; set; } = string.Empty;
@@ -208,7 +209,7 @@ namespace Retail.Object
     /// The menu buttons of a POS screen.
     /// </summary>
     [Serializable]
-    public partial class POSMenuButtonLayout
+    public class POSMenuButtonLayout
     {
         public string GroupRows { get; set; } = string.Empty;
         public string GroupColumns { get; set; } = string.Empty;
@@ -226,7 +227,7 @@ namespace Retail.Object
     /// The main controls of a POS screen.
     /// </summary>
     [Serializable]
-    public partial class POSMainControlLayout
+    public class POSMainControlLayout
     {
         public string MainAssembly { get; set; } = string.Empty;
         public string ControlValue { get; set; } = string.Empty;
@@ -262,7 +263,7 @@ namespace Retail.Object
     /// A notice to the stores.
     /// </summary>
     [Serializable]
-    public partial class NOTICE
+    public class NOTICE
     {
         public string Title { get; set; } = string.Empty;
         public string Content { get; set; } = string.Empty;
@@ -279,7 +280,7 @@ namespace Retail.Object
     /// A season setting and its seasons.
     /// </summary>
     [Serializable]
-    public partial class SeasonSetting : IHideField
+    public class SeasonSetting : IHideField
     {
         public string SeasonCode { get; set; } = string.Empty;
         public List<Season> SeasonList { get; set; } = new List<Season>();
@@ -311,7 +312,7 @@ namespace Retail.Object
     /// A season of a year.
     /// </summary>
     [Serializable]
-    public partial class Season : IHideField
+    public class Season : IHideField
     {
         public string SeasonCode { get; set; } = string.Empty;
         public string SettingOption { get; set; } = string.Empty;
@@ -339,7 +340,7 @@ namespace Retail.Object
     /// A tax location and its other names.
     /// </summary>
     [Serializable]
-    public partial class TaxLocation : IHideField
+    public class TaxLocation : IHideField
     {
         public string TaxLocation_CODE { get; set; } = string.Empty;
         public List<TaxLocationAlias> TaxLocationAliasList { get; set; } = new List<TaxLocationAlias>();
@@ -356,7 +357,7 @@ namespace Retail.Object
     /// Another name of a tax location.
     /// </summary>
     [Serializable]
-    public partial class TaxLocationAlias : IHideField
+    public class TaxLocationAlias : IHideField
     {
         public string Arias { get; set; } = string.Empty;
         public string TaxLocation_CODE { get; set; } = string.Empty;
@@ -371,7 +372,7 @@ namespace Retail.Object
     /// A control of a POS main screen layout.
     /// </summary>
     [Serializable]
-    public partial class POSMainControl
+    public class POSMainControl
     {
         public string ControlValue { get; set; } = string.Empty;
         public E_ControlType ControlType { get; set; }
@@ -383,7 +384,7 @@ namespace Retail.Object
     /// An expense.
     /// </summary>
     [Serializable]
-    public partial class Expense : IHideField
+    public class Expense : IHideField
     {
         public string YYYYMM { get; set; } = string.Empty;
         public string ACCOUNT_CODE { get; set; } = string.Empty;
@@ -418,6 +419,7 @@ namespace Retail.Object
         public string InvoiceAmount { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
+        public POSCheckAccount POSCheckAccount { get; set; } = new POSCheckAccount();
         public string CurrencyAmt { get; set; } = string.Empty;
         public string SNO { get; set; } = string.Empty;
         public string REMB { get; set; } = string.Empty;
@@ -432,6 +434,20 @@ namespace Retail.Object
         public string DCSection { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The check an account entry was paid with.
+    /// </summary>
+    [Serializable]
+    public class POSCheckAccount
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string HNO { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -455,7 +471,7 @@ namespace Retail.Object
     /// A code and its name.
     /// </summary>
     [Serializable]
-    public partial class CodeNameValue : IHideField
+    public class CodeNameValue : IHideField
     {
         public string Name { get; set; } = string.Empty;
         public string Value { get; set; } = string.Empty;
@@ -471,7 +487,7 @@ namespace Retail.Object
     /// The result of an e-tax send.
     /// </summary>
     [Serializable]
-    public partial class ETaxResult
+    public class ETaxResult
     {
         public string InEDI_YN { get; set; } = string.Empty;
         public string UniqueID { get; set; } = string.Empty;
@@ -484,7 +500,7 @@ namespace Retail.Object
     /// A free key setting of the POS.
     /// </summary>
     [Serializable]
-    public partial class FreeSetKey
+    public class FreeSetKey
     {
         public string FreeSetCode { get; set; } = string.Empty;
         public string FreeSetGubun { get; set; } = string.Empty;
@@ -498,7 +514,7 @@ namespace Retail.Object
     /// How a report prints.
     /// </summary>
     [Serializable]
-    public partial class ReportPrintSetting : IHideField
+    public class ReportPrintSetting : IHideField
     {
         public string Store_CODE { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
@@ -523,7 +539,7 @@ namespace Retail.Object
     /// A role (PB_RolePolicy) and the employees who have it.
     /// </summary>
     [Serializable]
-    public partial class RolePolicy : IHideField
+    public class RolePolicy : IHideField
     {
         public List<Employee> m_EmployeeList { get; set; } = new List<Employee>();
         public string RoleID { get; set; } = string.Empty;

@@ -21,6 +21,7 @@ namespace Retail.Tests
         private static readonly Type s_Program = typeof(frmMain).Assembly.GetType("Retail.Main.BackOffice.Program");
         private static readonly Control s_Host;
         private static frmMain s_Main;
+        private static bool s_Initialized;
 
         /// <summary>What each modal dialog closed by the watcher showed: its caption and texts.</summary>
         public static readonly List<string> Dialogs = new List<string>();
@@ -35,7 +36,7 @@ namespace Retail.Tests
             Thread thread = new Thread(() =>
             {
                 host = new Control();
-                host.CreateControl();
+                IntPtr handle = host.Handle;
                 System.Windows.Forms.Timer watcher = new System.Windows.Forms.Timer { Interval = 300 };
                 watcher.Tick += (s, e) => AnswerDialogs();
                 watcher.Start();
@@ -47,16 +48,20 @@ namespace Retail.Tests
             thread.Start();
             ready.WaitOne();
             s_Host = host;
-            Run(() => CallProgram("Program_Initialize"));
         }
 
         public static void Run(Action action)
         {
-            s_Host.Invoke(action);
+            Run<object>(() => { action(); return null; });
         }
 
         public static T Run<T>(Func<T> func)
         {
+            if (!s_Initialized)
+            {
+                s_Initialized = true;
+                s_Host.Invoke(new Action(() => CallProgram("Program_Initialize")));
+            }
             return (T)s_Host.Invoke(func);
         }
 

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -36,6 +37,7 @@ namespace DevExpress.XtraGrid
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 GridControl g = Parent as GridControl;
+                if (g != null && g.RaiseDialogKeyDown(keyData)) return true;
                 if (g != null && g.HandleGridKey(keyData)) return true;
                 return base.ProcessDialogKey(keyData);
             }
@@ -101,16 +103,16 @@ namespace DevExpress.XtraGrid
             m_Grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
             m_Grid.ColumnWidthChanged += Grid_ColumnWidthChanged;
             m_Grid.Scroll += delegate { m_Footer.Invalidate(); CancelActiveEditor(); };
-            m_Grid.KeyDown += delegate (object s, KeyEventArgs e) { ColumnView v = m_MainView as ColumnView; if (v != null) v.RaiseKeyDown(e); if (!e.Handled) OnKeyDown(e); };
-            m_Grid.KeyUp += delegate (object s, KeyEventArgs e) { ColumnView v = m_MainView as ColumnView; if (v != null) v.RaiseKeyUp(e); if (!e.Handled) OnKeyUp(e); };
+            m_Grid.KeyDown += delegate (object s, KeyEventArgs e) { ColumnView v = DisplayView as ColumnView; if (v != null) v.RaiseKeyDown(e); if (!e.Handled) OnKeyDown(e); };
+            m_Grid.KeyUp += delegate (object s, KeyEventArgs e) { ColumnView v = DisplayView as ColumnView; if (v != null) v.RaiseKeyUp(e); if (!e.Handled) OnKeyUp(e); };
             m_Grid.KeyPress += Grid_KeyPress;
-            m_Grid.MouseDown += delegate (object s, MouseEventArgs e) { if (m_MainView != null) m_MainView.RaiseMouseDown(e); OnMouseDown(e); };
-            m_Grid.MouseUp += delegate (object s, MouseEventArgs e) { if (m_MainView != null) m_MainView.RaiseMouseUp(e); OnMouseUp(e); };
-            m_Grid.MouseMove += delegate (object s, MouseEventArgs e) { if (m_MainView != null) m_MainView.RaiseMouseMove(e); OnMouseMove(e); };
-            m_Grid.Click += delegate (object s, EventArgs e) { if (m_MainView != null) m_MainView.RaiseClick(e); OnClick(e); };
-            m_Grid.DoubleClick += delegate (object s, EventArgs e) { if (m_MainView != null) m_MainView.RaiseDoubleClick(e); OnDoubleClick(e); };
-            m_Grid.GotFocus += delegate { FocusedView = m_MainView; if (m_MainView != null) m_MainView.RaiseGotFocus(); };
-            m_Grid.LostFocus += delegate { if (m_MainView != null) m_MainView.RaiseLostFocus(); };
+            m_Grid.MouseDown += delegate (object s, MouseEventArgs e) { e = ToControl(e); if (DisplayView != null) DisplayView.RaiseMouseDown(e); OnMouseDown(e); };
+            m_Grid.MouseUp += delegate (object s, MouseEventArgs e) { e = ToControl(e); if (DisplayView != null) DisplayView.RaiseMouseUp(e); OnMouseUp(e); };
+            m_Grid.MouseMove += delegate (object s, MouseEventArgs e) { e = ToControl(e); if (DisplayView != null) DisplayView.RaiseMouseMove(e); OnMouseMove(e); };
+            m_Grid.Click += delegate (object s, EventArgs e) { if (DisplayView != null) DisplayView.RaiseClick(e); OnClick(e); };
+            m_Grid.DoubleClick += delegate (object s, EventArgs e) { if (DisplayView != null) DisplayView.RaiseDoubleClick(e); OnDoubleClick(e); };
+            m_Grid.GotFocus += delegate { FocusedView = DisplayView; if (DisplayView != null) DisplayView.RaiseGotFocus(); };
+            m_Grid.LostFocus += delegate { if (DisplayView != null) DisplayView.RaiseLostFocus(); };
             m_Grid.DragEnter += delegate (object s, DragEventArgs e) { OnDragEnter(e); };
             m_Grid.DragOver += delegate (object s, DragEventArgs e) { OnDragOver(e); };
             m_Grid.DragDrop += delegate (object s, DragEventArgs e) { OnDragDrop(e); };
@@ -121,6 +123,11 @@ namespace DevExpress.XtraGrid
         }
 
         public new bool Focused { get { return ContainsFocus; } }
+
+        private MouseEventArgs ToControl(MouseEventArgs e)
+        {
+            return new MouseEventArgs(e.Button, e.Clicks, e.X + m_Grid.Left, e.Y + m_Grid.Top, e.Delta);
+        }
 
         public override bool AllowDrop
         {
@@ -154,15 +161,29 @@ namespace DevExpress.XtraGrid
 
         #region Rebuilding the display
 
+        private GridControl Route(BaseView view)
+        {
+            if (view == DisplayView) return this;
+            if (m_DetailGrid != null && view != null && view == m_DetailGrid.DisplayView) return m_DetailGrid;
+            return null;
+        }
+
         internal void OnViewLayoutChanged(BaseView view)
         {
-            if (view == m_MainView) ScheduleRebuild();
+            GridControl g = Route(view);
+            if (g != null) g.ScheduleRebuild();
         }
-        internal void OnMasterRowsChanged(BaseView view) { InvalidateView(view); }
+        internal void OnMasterRowsChanged(BaseView view)
+        {
+            InvalidateView(view);
+            if (view == DisplayView) UpdateDetail();
+        }
 
         internal void InvalidateView(BaseView view)
         {
-            if (view != m_MainView || m_Grid == null) return;
+            GridControl g = Route(view);
+            if (g != null && g != this) { g.InvalidateView(view); return; }
+            if (view != DisplayView || m_Grid == null) return;
             m_Grid.Invalidate();
             m_Footer.Invalidate();
         }
@@ -179,8 +200,10 @@ namespace DevExpress.XtraGrid
 
         private void EnsureDisplay() { if (m_DisplayDirty) DoRebuild(); }
 
-        private ColumnView MainColumnView { get { return m_MainView as ColumnView; } }
-        private GridView MainGridView { get { return m_MainView as GridView; } }
+        private ColumnView MainColumnView { get { return DisplayView as ColumnView; } }
+        private BaseView m_ShownView;
+        private BaseView DisplayView { get { return m_ShownView ?? m_MainView; } }
+        private GridView MainGridView { get { return DisplayView as GridView; } }
 
         private void DoRebuild()
         {
@@ -195,12 +218,12 @@ namespace DevExpress.XtraGrid
                 GridView gv = MainGridView;
                 BuildColumns(view, gv);
                 BuildVisualRows(view, gv);
+                int rh = gv != null && gv.RowHeight > 0 ? gv.RowHeight : Math.Max(20, Font.Height + 6);
                 m_Grid.RowCount = 0;
+                m_Grid.RowTemplate.Height = rh;
                 m_Grid.RowCount = m_Visual.Count;
                 if (gv != null)
                 {
-                    int rh = gv.RowHeight > 0 ? gv.RowHeight : Math.Max(20, Font.Height + 6);
-                    m_Grid.RowTemplate.Height = rh;
                     for (int i = 0; i < m_Grid.Rows.Count && i < 2000; i++)
                     {
                         VisualRow vr = m_Visual[i];
@@ -224,8 +247,8 @@ namespace DevExpress.XtraGrid
                     m_Footer.Visible = false;
                     m_GroupPanel.Visible = false;
                 }
-                if (m_MainView != null)
-                    BorderStyle = m_MainView.BorderStyle == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+                if (DisplayView != null)
+                    BorderStyle = DisplayView.BorderStyle == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
                 SyncCurrentCellFromView();
             }
             finally { m_Syncing = false; }
@@ -248,7 +271,9 @@ namespace DevExpress.XtraGrid
             try
             {
                 m_DisplayColumns.Clear();
-                if (view != null) m_DisplayColumns.AddRange(view.VisibleColumnsList());
+                if (view != null)
+                    foreach (GridColumn c in view.VisibleColumnsList())
+                        if (gv == null || c.GroupIndex < 0) m_DisplayColumns.Add(c);
                 bool autoWidth = gv != null && gv.OptionsView.ColumnAutoWidth;
                 m_Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
                 while (m_Grid.Columns.Count > m_DisplayColumns.Count) m_Grid.Columns.RemoveAt(m_Grid.Columns.Count - 1);
@@ -468,6 +493,17 @@ namespace DevExpress.XtraGrid
                 return;
             }
             if (e.ColumnIndex < 0 || e.ColumnIndex >= m_DisplayColumns.Count) return;
+            if (vr.Kind == VisualKind.NewItem)
+            {
+                e.PaintBackground(e.ClipBounds, false);
+                Rectangle row = RowDataBounds(m_Grid.GetRowDisplayRectangle(e.RowIndex, false));
+                GraphicsState state = e.Graphics.Save();
+                e.Graphics.SetClip(e.CellBounds);
+                TextRenderer.DrawText(e.Graphics, "Click here to add a new row", Font, row, SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                e.Graphics.Restore(state);
+                e.Handled = true;
+                return;
+            }
             GridColumn col = m_DisplayColumns[e.ColumnIndex];
             if (vr.Kind == VisualKind.Data && IsCheckColumn(view, col))
             {
@@ -480,13 +516,8 @@ namespace DevExpress.XtraGrid
         private static bool IsChecked(ColumnView view, GridColumn col, object value)
         {
             if (value == null) return false;
-            RepositoryItem ri = col.ColumnEdit;
-            if (ri != null)
-            {
-                string t = ri.GetDisplayText(value);
-                bool b;
-                if (bool.TryParse(t, out b)) return b;
-            }
+            RepositoryItemCheckEdit ce = col.ColumnEdit as RepositoryItemCheckEdit;
+            if (ce != null) return ce.GetCheckState(value) == CheckState.Checked;
             if (value is bool) return (bool)value;
             string s = Convert.ToString(value);
             return s == "1" || s.Equals("Y", StringComparison.OrdinalIgnoreCase) || s.Equals("true", StringComparison.OrdinalIgnoreCase);
@@ -502,11 +533,7 @@ namespace DevExpress.XtraGrid
                 Rectangle r = RowDataBounds(e.RowBounds);
                 GridPainter.PaintGroupText(e.Graphics, r, vr.Level, view.GetRowExpanded(vr.Handle), view.GetGroupRowDisplayText(vr.Handle), Font, vr.Handle == view.FocusedRowHandle);
             }
-            else if (vr.Kind == VisualKind.NewItem && view.GetRow(NewItemRowHandle) == null)
-            {
-                Rectangle r = RowDataBounds(e.RowBounds);
-                TextRenderer.DrawText(e.Graphics, "Click here to add a new row", Font, r, SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
-            }
+
         }
 
         private Rectangle RowDataBounds(Rectangle rowBounds)
@@ -547,7 +574,10 @@ namespace DevExpress.XtraGrid
 
         internal void OnFocusedRowMoved(BaseView view)
         {
-            if (view != m_MainView || m_Grid == null) return;
+            GridControl g = Route(view);
+            if (g != null && g != this) { g.OnFocusedRowMoved(view); return; }
+            if (view != DisplayView || m_Grid == null) return;
+            if (m_DetailHost != null) UpdateDetail();
             m_Grid.Invalidate();
             if (m_DisplayDirty) return;
             bool old = m_Syncing;
@@ -582,8 +612,11 @@ namespace DevExpress.XtraGrid
             if (view.FocusedColumn == null && ci < m_DisplayColumns.Count) view.SetFocusedColumnSilently(m_DisplayColumns[ci]);
         }
 
+        private int m_FocusChangedAt;
+
         private void Grid_CurrentCellChanged(object sender, EventArgs e)
         {
+            m_FocusChangedAt = Environment.TickCount;
             if (m_Syncing) return;
             ColumnView view = MainColumnView;
             DataGridViewCell cell = m_Grid.CurrentCell;
@@ -639,7 +672,7 @@ namespace DevExpress.XtraGrid
             VisualRow vr = m_Visual[e.RowIndex];
             GridView gv = MainGridView;
             Rectangle cellRect = e.ColumnIndex >= 0 ? m_Grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false) : m_Grid.GetRowDisplayRectangle(e.RowIndex, false);
-            MouseEventArgs me = new MouseEventArgs(e.Button, e.Clicks, cellRect.X + e.X, cellRect.Y + e.Y, 0);
+            MouseEventArgs me = new MouseEventArgs(e.Button, e.Clicks, cellRect.X + e.X + m_Grid.Left, cellRect.Y + e.Y + m_Grid.Top, 0);
             if (gv != null && vr.Kind != VisualKind.GroupFooter)
             {
                 RowClickEventArgs rc = new RowClickEventArgs(me, vr.Handle, CalcHitInfo(gv, me.Location));
@@ -651,8 +684,18 @@ namespace DevExpress.XtraGrid
             GridColumn col = m_DisplayColumns[e.ColumnIndex];
             if (view.FocusedRowHandle != vr.Handle || view.FocusedColumn != col) return;
             if (!view.CanEditCell(vr.Handle, col)) return;
-            if (vr.Kind == VisualKind.Data && IsCheckColumn(view, col)) { ShowEditor(view); return; }
+            bool justFocused = unchecked(Environment.TickCount - m_FocusChangedAt) < 400;
+            if (vr.Kind == VisualKind.Data && IsCheckColumn(view, col))
+            {
+                ShowEditor(view);
+                CheckEdit check = view.ActiveEditor as CheckEdit;
+                if (check != null && !check.ReadOnly) check.Checked = !check.Checked;
+                return;
+            }
+            if (justFocused && view.OptionsBehavior.EditorShowMode != DevExpress.Utils.EditorShowMode.Click) return;
             ShowEditor(view);
+            TextEdit te = view.ActiveEditor as TextEdit;
+            if (te != null) te.SelectAll();
         }
 
         private void Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -709,7 +752,9 @@ namespace DevExpress.XtraGrid
 
         internal void BestFit(ColumnView view, GridColumn column)
         {
-            if (view != m_MainView || column == null) return;
+            GridControl g = Route(view);
+            if (g != null && g != this) { g.BestFit(view, column); return; }
+            if (view != DisplayView || column == null) return;
             int w = TextRenderer.MeasureText(column.GetCaption(), Font).Width + 24;
             int n = Math.Min(view.DataRowCount, 500);
             for (int h = 0; h < n; h++) w = Math.Max(w, TextRenderer.MeasureText(view.GetRowCellDisplayText(h, column), Font).Width + 12);
@@ -719,9 +764,11 @@ namespace DevExpress.XtraGrid
         internal GridHitInfo CalcHitInfo(GridView view, Point pt)
         {
             EnsureDisplay();
+            GridControl g = Route(view);
+            if (g != null && g != this) return g.CalcHitInfo(view, pt);
             GridHitInfo hi = view is BandedGridView ? new BandedGridHitInfo(pt) : new GridHitInfo(pt);
-            if (view != m_MainView) return hi;
-            DataGridView.HitTestInfo t = m_Grid.HitTest(pt.X, pt.Y);
+            if (view != DisplayView) return hi;
+            DataGridView.HitTestInfo t = m_Grid.HitTest(pt.X - m_Grid.Left, pt.Y - m_Grid.Top);
             if (t.ColumnIndex >= 0 && t.ColumnIndex < m_DisplayColumns.Count) hi.Column = m_DisplayColumns[t.ColumnIndex];
             switch (t.Type)
             {
@@ -740,7 +787,7 @@ namespace DevExpress.XtraGrid
                     hi.HitTest = GridHitTest.Column;
                     break;
                 case DataGridViewHitTestType.None:
-                    hi.HitTest = pt.Y > m_Grid.ColumnHeadersHeight ? GridHitTest.EmptyRow : GridHitTest.None;
+                    hi.HitTest = pt.Y - m_Grid.Top > m_Grid.ColumnHeadersHeight ? GridHitTest.EmptyRow : GridHitTest.None;
                     break;
                 case DataGridViewHitTestType.VerticalScrollBar:
                     hi.HitTest = GridHitTest.VScrollBar;
@@ -760,7 +807,9 @@ namespace DevExpress.XtraGrid
 
         internal void ShowEditor(ColumnView view)
         {
-            if (view != m_MainView || m_EditorHosted) return;
+            GridControl g = Route(view);
+            if (g != null && g != this) { g.ShowEditor(view); return; }
+            if (view != DisplayView || m_EditorHosted) return;
             EnsureDisplay();
             int h = view.FocusedRowHandle;
             GridColumn col = view.FocusedColumn;
@@ -770,7 +819,7 @@ namespace DevExpress.XtraGrid
             if (vi < 0 || ci < 0) return;
             if (!view.RaiseShowingEditor()) return;
             RepositoryItem ri = view.GetRowCellRepositoryItem(h, col);
-            BaseEdit editor = ri != null ? ri.CreateEditor() : new TextEdit();
+            BaseEdit editor = ri != null ? ri.CreateEditor() : (IsCheckColumn(view, col) ? (BaseEdit)new CheckEdit() : new TextEdit());
             editor.InplaceType = true;
             object value = view.GetRowCellValue(h, col);
             editor.EditValue = value;
@@ -785,7 +834,7 @@ namespace DevExpress.XtraGrid
             view.m_EditColumn = col;
             m_EditorHosted = true;
             editor.KeyDown += Editor_KeyDown;
-            editor.LostFocus += Editor_LostFocus;
+            editor.Leave += Editor_Leave;
             m_Grid.Controls.Add(editor);
             editor.Focus();
             view.RaiseShownEditor();
@@ -818,38 +867,31 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        private void Editor_LostFocus(object sender, EventArgs e)
+        private void Editor_Leave(object sender, EventArgs e)
         {
             if (!IsHandleCreated) return;
             BeginInvoke((MethodInvoker)delegate
             {
                 ColumnView view = MainColumnView;
-                if (view == null || view.ActiveEditor != sender) return;
+                BaseEdit editor = sender as BaseEdit;
+                if (view == null || editor == null || editor.IsDisposed || view.ActiveEditor != editor) return;
+                if (editor.ContainsFocus) return;
+                PopupBaseEdit popup = editor as PopupBaseEdit;
+                if (popup != null && popup.IsPopupOpen) return;
+                Form form = FindForm();
                 Form active = Form.ActiveForm;
-                Control focused = FindFocused(active);
-                if (focused != null && ((Control)sender).Contains(focused)) return;
-                if (active != null && active != FindForm() && !(active.MdiParent != null && active == FindForm())) return;
-                if (focused == sender) return;
+                if (active != null && form != null && active != form && active != form.MdiParent) return;
                 view.CloseEditor();
             });
         }
 
-        private static Control FindFocused(Control c)
-        {
-            ContainerControl cc = c as ContainerControl;
-            while (cc != null && cc.ActiveControl != null)
-            {
-                c = cc.ActiveControl;
-                cc = c as ContainerControl;
-            }
-            return c;
-        }
-
         internal void RemoveEditor(ColumnView view, BaseEdit editor)
         {
+            GridControl g = Route(view);
+            if (g != null && g != this) { g.RemoveEditor(view, editor); return; }
             m_EditorHosted = false;
             editor.KeyDown -= Editor_KeyDown;
-            editor.LostFocus -= Editor_LostFocus;
+            editor.Leave -= Editor_Leave;
             bool hadFocus = editor.ContainsFocus;
             if (m_Grid.Controls.Contains(editor)) m_Grid.Controls.Remove(editor);
             editor.Dispose();
@@ -883,6 +925,17 @@ namespace DevExpress.XtraGrid
                 foreach (GridColumn c in m_DisplayColumns)
                     if (c.OptionsColumn.AllowFocus && c.OptionsColumn.TabStop) { view.FocusedColumn = c; return; }
             }
+        }
+
+        private bool RaiseDialogKeyDown(Keys keyData)
+        {
+            Keys key = keyData & Keys.KeyCode;
+            if (key != Keys.Enter && key != Keys.Tab && key != Keys.Escape) return false;
+            KeyEventArgs e = new KeyEventArgs(keyData);
+            ColumnView view = MainColumnView;
+            if (view != null) view.RaiseKeyDown(e);
+            if (!e.Handled) OnKeyDown(e);
+            return e.Handled;
         }
 
         private bool HandleGridKey(Keys keyData)
@@ -922,9 +975,14 @@ namespace DevExpress.XtraGrid
             TextEdit te = view.ActiveEditor as TextEdit;
             if (te != null && !te.ReadOnly && GridKeyMap.IsTypingEditor(te.EditorTypeName))
             {
-                te.Text = e.KeyChar.ToString();
-                te.SelectionStart = te.Text.Length;
+                te.EditValue = e.KeyChar.ToString();
                 e.Handled = true;
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    if (te.IsDisposed) return;
+                    if (te.Text != e.KeyChar.ToString()) te.EditValue = e.KeyChar.ToString();
+                    te.SelectionStart = te.Text.Length;
+                });
             }
         }
 

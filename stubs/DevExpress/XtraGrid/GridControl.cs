@@ -152,7 +152,7 @@ namespace DevExpress.XtraGrid
             foreach (BaseView v in ViewCollection) if (v.GridControl == this && v == m_MainView) v.OnDataSourceChanged();
         }
 
-        internal bool AutoPopulateColumns(ColumnView view) { return view == m_MainView && view.Columns.Count == 0; }
+        internal bool AutoPopulateColumns(ColumnView view) { return view.Columns.Count == 0 && (view == m_MainView || view.IsDetailView); }
 
         internal object GetDataSourceFor(BaseView view) { return view == m_MainView ? m_DataSource : null; }
 

@@ -29,14 +29,16 @@ namespace DevExpress.XtraGrid
         public string GetDisplayText(object value)
         {
             if (SummaryType == SummaryItemType.None) return string.Empty;
-            if (value == null || value is DBNull) return m_DisplayFormat.Contains("{0") ? string.Format(m_DisplayFormat, string.Empty) : string.Empty;
-            try
-            {
-                if (m_DisplayFormat.Contains("{0")) return string.Format(m_DisplayFormat, value);
-                if (m_DisplayFormat.Length > 0 && value is IFormattable) return ((IFormattable)value).ToString(m_DisplayFormat, null);
-            }
-            catch (FormatException) { }
-            return Convert.ToString(value);
+            bool placeholder = m_DisplayFormat.Contains("{0");
+            if (value == null || value is DBNull) return m_DisplayFormat.Length > 0 && !placeholder ? SafeFormat(string.Empty) : string.Empty;
+            if (m_DisplayFormat.Length == 0) return Convert.ToString(value);
+            return SafeFormat(value);
+        }
+
+        private string SafeFormat(object value)
+        {
+            try { return string.Format(m_DisplayFormat, value); }
+            catch (FormatException) { return Convert.ToString(value); }
         }
 
         public virtual void Assign(GridSummaryItem source)
@@ -104,6 +106,9 @@ namespace DevExpress.XtraGrid
     public class GridGroupSummaryItemCollection : CollectionBase
     {
         public GridGroupSummaryItemCollection() { }
+        public GridGroupSummaryItemCollection(DevExpress.XtraGrid.Views.Grid.GridView view) { View = view; }
+
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get; private set; }
 
         internal event EventHandler Changed;
 

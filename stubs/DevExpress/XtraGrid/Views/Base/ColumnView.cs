@@ -193,7 +193,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void PopulateColumns()
         {
-            PropertyDescriptorCollection props = m_Props ?? (DataSource == null ? null : ListBindingHelper.GetListItemProperties(DataSource));
+            PopulateColumns(m_Props ?? (DataSource == null ? null : ListBindingHelper.GetListItemProperties(DataSource)));
+        }
+        public void PopulateColumns(object dataSource)
+        {
+            PopulateColumns(dataSource == null ? null : ListBindingHelper.GetListItemProperties(dataSource));
+        }
+        private void PopulateColumns(PropertyDescriptorCollection props)
+        {
             if (props == null) return;
             BeginUpdate();
             try
@@ -279,7 +286,12 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 object focusedKey = null;
-                if (IsDataRow(m_FocusedRowHandle)) focusedKey = RowKey(m_List[m_Rows[m_FocusedRowHandle]]);
+                if (IsDataRow(m_FocusedRowHandle) && m_List != null && m_Rows[m_FocusedRowHandle] < m_List.Count)
+                {
+                    object item = m_List[m_Rows[m_FocusedRowHandle]];
+                    DataRowView drv = item as DataRowView;
+                    if (drv == null || drv.Row.RowState != DataRowState.Deleted) focusedKey = RowKey(item);
+                }
                 m_Rows.Clear();
                 m_Groups.Clear();
                 m_RootGroups.Clear();
@@ -776,10 +788,13 @@ namespace DevExpress.XtraGrid.Views.Base
                     item.SummaryValue = Calculate(item.SummaryType, ColumnOrField(item.EffectiveFieldName) ?? c, all);
                 }
             }
-            foreach (GridColumnSummaryItem item in custom)
+            for (int pass = 0; pass < (custom.Count > 1 ? 2 : 1); pass++)
             {
-                GridColumn c = ColumnOrField(item.EffectiveFieldName) ?? item.Column;
-                item.SummaryValue = CalculateCustom(item, c, all, GridControl.InvalidRowHandle, true);
+                foreach (GridColumnSummaryItem item in custom)
+                {
+                    GridColumn c = ColumnOrField(item.EffectiveFieldName) ?? item.Column;
+                    item.SummaryValue = CalculateCustom(item, c, all, GridControl.InvalidRowHandle, true);
+                }
             }
             m_GroupSummaryValues.Clear();
             GridGroupSummaryItemCollection groupItems = GroupSummaryItems;
@@ -870,7 +885,7 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (value == m_FocusedRowHandle) return;
-                if (!IsValidRowHandle(value) && value != GridControl.NewItemRowHandle) value = m_Rows.Count == 0 ? GridControl.InvalidRowHandle : (value >= m_Rows.Count ? m_Rows.Count - 1 : (value == GridControl.InvalidRowHandle ? value : 0));
+                if (!IsValidRowHandle(value) && value != GridControl.NewItemRowHandle) value = value >= m_Rows.Count && m_Rows.Count > 0 ? m_Rows.Count - 1 : GridControl.InvalidRowHandle;
                 if (value == m_FocusedRowHandle) return;
                 if (!CloseEditor()) return;
                 if (!ValidateFocusedRow()) return;

@@ -1,0 +1,9 @@
+using Xunit;
+
+namespace Retail.Tests
+{
+    [CollectionDefinition("App", DisableParallelization = true)]
+    public class AppCollection
+    {
+    }
+}

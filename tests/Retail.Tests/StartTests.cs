@@ -1,0 +1,138 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using Retail.Component.Base;
+using Retail.Main.BackOffice;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    [Collection("App")]
+    public class StartTests
+    {
+        private static string BaseDir => AppDomain.CurrentDomain.BaseDirectory;
+
+        [Fact]
+        public void SignIn_FromCommandLine_WritesLogAndSettings_ThenLicenceCheckEndsProgram()
+        {
+            frmMain main = App.Main;
+            string loginLog = Path.Combine(BaseDir, "log", "Login Information", DateTime.Now.ToString("yyyyMMdd") + ".log");
+            long logLength = File.Exists(loginLog) ? new FileInfo(loginLog).Length : 0;
+            Db.Execute("UPDATE PB_Employee SET LoginDate = '' WHERE LoginID = @LoginID", "@LoginID", App.UserID);
+            object loginLogRows = Db.Scalar("SELECT COUNT(*) FROM PB_LoginLog");
+            DateTime started = DateTime.Now.AddSeconds(-1);
+
+            ProcessStartInfo start = new ProcessStartInfo("mono", $"\"{Path.Combine(BaseDir, "Retail.Main.BackOffice.exe")}\" {App.UserID} {App.Password}")
+            {
+                UseShellExecute = false,
+                WorkingDirectory = BaseDir
+            };
+            using (Process program = Process.Start(start))
+            {
+                Assert.True(program.WaitForExit(120000), "the program did not end");
+                Assert.Equal(0, program.ExitCode);
+            }
+
+            Assert.True(new FileInfo(loginLog).Length > logLength, "no line in the login log");
+            Assert.True(File.GetLastWriteTime(Path.Combine(BaseDir, LoginSystem.Instance.BackofficeSetFile)) >= started, "settings file not written");
+            Assert.NotEqual("", Db.Scalar("SELECT LoginDate FROM PB_Employee WHERE LoginID = @LoginID", "@LoginID", App.UserID));
+            Assert.Equal(loginLogRows, Db.Scalar("SELECT COUNT(*) FROM PB_LoginLog"));
+        }
+
+        [Fact]
+        public void SignIn_WrongPassword_ShowsMessageAndWindowStays()
+        {
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                using (frmLogin login = new frmLogin())
+                {
+                    login.Show();
+                    Assert.Equal("127.0.0.1", ((Control)App.Field(login, "TxtIP")).Text);
+                    Assert.Equal("BackOffice", ((Control)App.Field(login, "TxtDataBase")).Text);
+
+                    ((Control)App.Field(login, "txtUserID")).Text = App.UserID;
+                    ((Control)App.Field(login, "txtUserPwd")).Text = "wrong";
+                    App.Call(login, "btnLogin_Click", null, EventArgs.Empty);
+
+                    Assert.True(login.Visible);
+                    Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                }
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("9011", "The password is not correct.")));
+        }
+
+        [Fact]
+        public void SignIn_EmptyID_KeepsFocusOnID()
+        {
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                using (frmLogin login = new frmLogin())
+                {
+                    login.Show();
+                    Control id = (Control)App.Field(login, "txtUserID");
+                    id.Text = "";
+                    ((Control)App.Field(login, "txtUserPwd")).Text = App.Password;
+                    ((Control)App.Field(login, "txtUserPwd")).Focus();
+                    App.Call(login, "btnLogin_Click", null, EventArgs.Empty);
+                    Application.DoEvents();
+
+                    Assert.True(id.ContainsFocus || login.ActiveControl == id || id.Contains(login.ActiveControl));
+                    Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                }
+            });
+            Assert.Empty(App.Dialogs);
+        }
+
+        [Fact]
+        public void Main_BuildsMenuFromRoleAndLanguagePack_AndStatusBar()
+        {
+            frmMain main = App.Main;
+            App.Run(() =>
+            {
+                BarManager bars = main.MainBar;
+                BarItem system = bars.Items.Cast<BarItem>().Single(p => p.Name == "101001");
+                Assert.IsType<BarSubItem>(system);
+                Assert.Equal("System and administration", system.Caption);
+                Assert.Contains(bars.Items.Cast<BarItem>(), p => p.Name == "101148" && p.Caption == "Store Item Stock");
+                Assert.All(SystemMenu.Instance.SearchList.Where(p => p.m_MenuFormManager.MenuSection == "2"),
+                    menu => Assert.Contains(bars.Items.Cast<BarItem>(), p => p is BarButtonItem && p.Name == menu.MenuID));
+
+                Assert.Contains(VarObject.g_StoreInfo.m_LoginStore.Name, ((BarItem)App.Field(main, "m_StoreInfoItem")).Caption);
+                Assert.Contains(VarObject.g_EmployeeInfo.m_LoginEmployee.Name, ((BarItem)App.Field(main, "m_EmployeeInfoItem")).Caption);
+                Assert.NotEmpty(((BarSubItem)App.Field(main, "m_SkinMenuItem")).ItemLinks);
+            });
+        }
+
+        [Fact]
+        public void Main_OpensScreenByMenuId()
+        {
+            UForm screen = App.Open<UForm>("101148");
+            App.Run(() =>
+            {
+                Assert.IsType<frmStoreItemStock>(screen);
+                Assert.Same(App.Main, screen.MdiParent);
+                Assert.Equal("101148", screen.m_MenuID);
+                screen.Close();
+            });
+        }
+
+        [Fact]
+        public void MenuData_NamedIdsOpenTheirScreens()
+        {
+            frmMain main = App.Main;
+            foreach (var pair in new[] { ("100203", "frmMemberVendorLedgerDetail"), ("100212", "frmVendorLedger"), ("100306", "frmItemDisplay"),
+                ("100457", "frmInventoryLedger"), ("100566", "frmBarcodePrinting"), ("100636", "frmInventoryAdjust"), ("100669", "frmDetailSalesReportByReceitDetail") })
+            {
+                MenuManager menu = App.Run(() => main.GetMenuManager(pair.Item1));
+                Assert.Equal("Retail.Main.BackOffice." + pair.Item2, menu.UIClass);
+            }
+            Assert.Equal(13L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_MenuManager WHERE LEVEL = '0' AND UseManage = '0'")));
+        }
+    }
+}
