@@ -59,11 +59,12 @@ namespace Retail.BusinessLayer
         #endregion
 
         #region 저장
+        /// <summary>Saves the code, changed or not (a hide mark set on the grid leaves RowState as it was).</summary>
         public void SaveData(BASH bash, BASD basd)
         {
             try
             {
-                this.SaveData(new List<BASD> { basd });
+                this.Save(new List<BASD> { basd });
             }
             catch
             {
@@ -71,11 +72,12 @@ namespace Retail.BusinessLayer
             }
         }
 
+        /// <summary>Saves the code, changed or not.</summary>
         public void SaveData(BASD basd)
         {
             try
             {
-                this.SaveData(new List<BASD> { basd });
+                this.Save(new List<BASD> { basd });
             }
             catch
             {
@@ -88,10 +90,21 @@ namespace Retail.BusinessLayer
         {
             try
             {
-                DLBASD dlBasd = new DLBASD();
-                List<BASD> changed = basdList.Where(p => p != null && p.RowState != E_RowState.None).ToList();
+                this.Save(basdList.Where(p => p != null && p.RowState != E_RowState.None).ToList());
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        private void Save(List<BASD> changed)
+        {
+            try
+            {
                 if (changed.Count == 0) return;
 
+                DLBASD dlBasd = new DLBASD();
                 List<CommandParameter> paramList = changed.Select(p => dlBasd.GetSaveParam(p)).ToList();
                 dlBasd.ExecProc(ref paramList);
 

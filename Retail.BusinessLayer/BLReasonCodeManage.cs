@@ -36,18 +36,21 @@ namespace Retail.BusinessLayer
             }
         }
 
-        /// <summary>Saves the changed codes in one transaction; a new code without a number gets the group's next one.</summary>
+        /// <summary>
+        /// Saves in one transaction the codes that are new, deleted, or differ from the database (a grid edit leaves RowState as it
+        /// was); a new code without a number gets the group's next one.
+        /// </summary>
         public void SaveData(List<ReasonCodeManage> list)
         {
             try
             {
                 DLReasonCodeManage dl = new DLReasonCodeManage();
-                List<ReasonCodeManage> changed = list.Where(p => p != null && p.RowState != E_RowState.None).ToList();
+                List<ReasonCodeManage> known = dl.GetData("%");
+                List<ReasonCodeManage> changed = list.Where(p => p != null && (p.RowState != E_RowState.None || IsChanged(p, known))).ToList();
                 if (changed.Count == 0) return;
 
                 foreach (IGrouping<string, ReasonCodeManage> group in changed.Where(p => string.IsNullOrWhiteSpace(p.Code)).GroupBy(p => p.CodeGroup))
                 {
-                    List<ReasonCodeManage> known = dl.GetData(group.Key);
                     int next = known.Concat(list).Where(p => p.CodeGroup == group.Key)
                         .Select(p => int.TryParse(p.Code, out int code) ? code : 0).DefaultIfEmpty(0).Max();
                     foreach (ReasonCodeManage reason in group) reason.Code = (++next).ToString("000");
@@ -63,6 +66,16 @@ namespace Retail.BusinessLayer
             {
                 throw;
             }
+        }
+
+        private static bool IsChanged(ReasonCodeManage reason, List<ReasonCodeManage> known)
+        {
+            if (string.IsNullOrWhiteSpace(reason.Code)) return true;
+            ReasonCodeManage saved = known.Find(p => p.CodeGroup == reason.CodeGroup && p.Code == reason.Code);
+            return saved == null
+                || saved.CodeName != (string.IsNullOrEmpty(reason.CodeName) ? reason.Name : reason.CodeName)
+                || saved.Value != reason.Value || saved.Item_CODE != reason.Item_CODE
+                || saved.WarehouseCode != reason.WarehouseCode || saved.HIDE != (string.IsNullOrEmpty(reason.HIDE) ? "0" : reason.HIDE);
         }
     }
 }

@@ -21,6 +21,7 @@ namespace Retail.Component.Base
     {
         #region 필드
         public string m_MenuID = string.Empty;
+        protected bool m_IsNew;
 
         private string m_LanguageCode;
         private IAccessLayer m_IAccessLayer;
@@ -140,8 +141,9 @@ namespace Retail.Component.Base
             set { m_IsUseKeyboard = value; if (btnKeyboard != null) btnKeyboard.Visible = value; }
         }
 
+        /// <summary>Where the on-screen keyboard button sits; empty puts it in the bottom right corner.</summary>
         [UTongProperty]
-        public E_LocationSimple KeyboardLocation { get; set; }
+        public Point KeyboardLocation { get; set; }
 
         [UTongProperty]
         public bool UFormKeyUse { get; set; }
@@ -357,8 +359,13 @@ namespace Retail.Component.Base
 
                 if (this.IsLoadInitiate) this.Initiate(this);
 
-                this.btnKeyboard.Location = new Point(this.ClientSize.Width - this.btnKeyboard.Width - 2, this.ClientSize.Height - this.btnKeyboard.Height - 2);
-                this.btnKeyboard.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+                if (this.KeyboardLocation.IsEmpty)
+                {
+                    this.btnKeyboard.Location = new Point(this.ClientSize.Width - this.btnKeyboard.Width - 2, this.ClientSize.Height - this.btnKeyboard.Height - 2);
+                    this.btnKeyboard.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+                }
+                else
+                    this.btnKeyboard.Location = this.KeyboardLocation;
             }
             catch (Exception ex)
             {

@@ -23,7 +23,7 @@ namespace Retail.Component.Base
     /// delete, hide, restore, import/export, Excel export, search, print preview), language captions for columns
     /// and bands, and Enter-key moves as the grid's IsFocusSelect says.
     /// </summary>
-    public partial class UGridView : BandedGridView
+    public partial class UGridView : AdvBandedGridView
     {
         /// <summary>
         /// The row numbers in the row indicator: none, or counted up.
@@ -514,6 +514,15 @@ namespace Retail.Component.Base
             column.SummaryItem.DisplayFormat = displayFormat;
             this.OptionsView.ShowFooter = true;
             this.UpdateTotalSummary();
+        }
+
+        /// <summary>
+        /// Shows a total of a column in the footer and, with isGroupTotal, in each group's footer too.
+        /// </summary>
+        public void ShowGrandTotal(GridColumn column, SummaryItemType summaryType, string displayFormat, bool isGroupTotal)
+        {
+            this.ShowGrandTotal(column, summaryType, displayFormat);
+            if (isGroupTotal) this.ShowSubTotal(column, summaryType, displayFormat);
         }
 
         /// <summary>

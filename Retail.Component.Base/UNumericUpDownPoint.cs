@@ -13,7 +13,7 @@ namespace Retail.Component.Base
     /// The number editor of a grid column: shows and rounds values to the decimal places of its NumericPoint
     /// (the amount, quantity or rate places of LoginSystem), and can show zero as blank.
     /// </summary>
-    public class UNumericUpDownPoint : RepositoryItemSpinEdit
+    public class UNumericUpDownPoint : RepositoryItemNumericUpDown
     {
         private E_NumericPoint m_NumericPoint;
 

@@ -93,7 +93,7 @@ namespace Retail.Object
         /// <summary>
         /// Reports an error caught in a screen's handler; see Shows(Exception).
         /// </summary>
-        public static void NotifyErrorStatus(Exception ex)
+        public static void NotifyErrorStatus(this Exception ex)
         {
             Shows(ex);
         }

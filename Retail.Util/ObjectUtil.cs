@@ -153,26 +153,36 @@ namespace Retail.Util
 
         #region XML
         /// <summary>
-        /// Between an object of the type and its XML: an XML string is read into a new object, any other object is written
-        /// out as an XML string. An empty string gives null.
+        /// Reads an XML string into a new object of the type; an empty string gives null.
         /// </summary>
-        public object ConvertXmlString(Type type, object value)
+        public object ConvertXmlString(Type type, string xml)
+        {
+            try
+            {
+                if (string.IsNullOrWhiteSpace(xml)) return null;
+
+                XmlSerializer serializer = new XmlSerializer(type);
+                using (StringReader reader = new StringReader(xml))
+                {
+                    return serializer.Deserialize(reader);
+                }
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Writes an object of the type out as an XML string; null gives null.
+        /// </summary>
+        public string ConvertXmlString(Type type, object value)
         {
             try
             {
                 if (value == null) return null;
 
                 XmlSerializer serializer = new XmlSerializer(type);
-
-                if (value is string xml)
-                {
-                    if (string.IsNullOrWhiteSpace(xml)) return null;
-                    using (StringReader reader = new StringReader(xml))
-                    {
-                        return serializer.Deserialize(reader);
-                    }
-                }
-
                 StringBuilder text = new StringBuilder();
                 using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings() { Indent = true, Encoding = Encoding.Unicode }))
                 {

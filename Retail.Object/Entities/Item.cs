@@ -431,8 +431,8 @@ namespace Retail.Object
     {
         public string DimensionCode { get; set; } = string.Empty;
         public string DimensionName { get; set; } = string.Empty;
-        public string Level { get; set; } = string.Empty;
-        public string SNO { get; set; } = string.Empty;
+        public int Level { get; set; }
+        public int SNO { get; set; }
         public string StyleCode { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }

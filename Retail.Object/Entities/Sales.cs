@@ -446,19 +446,19 @@ namespace Retail.Object
         public string RegStartDate { get; set; } = string.Empty;
         public string RegFinishDate { get; set; } = string.Empty;
         public string PromotionName { get; set; } = string.Empty;
-        public string Priority { get; set; } = string.Empty;
+        public int Priority { get; set; }
         public string EachItemSection { get; set; } = string.Empty;
         public string AdminStore { get; set; } = string.Empty;
         public List<PromotionApplyStore> PromotionStoreList { get; set; } = new List<PromotionApplyStore>();
         public List<PromotionApplyCycle> PromotionCycleList { get; set; } = new List<PromotionApplyCycle>();
         public string ApplyOnLowesItemPrice { get; set; } = string.Empty;
-        public string ApplyQuantity { get; set; } = string.Empty;
+        public int ApplyQuantity { get; set; }
         public string NotificationSection { get; set; } = string.Empty;
         public List<PromotionApplyCustomer> PromotionCustomerList { get; set; } = new List<PromotionApplyCustomer>();
         public List<PromotionPrice> PromotionPriceList { get; set; } = new List<PromotionPrice>();
         public string ItemTargetSection { get; set; } = string.Empty;
         public string CycleTargetSection { get; set; } = string.Empty;
-        public string ApplyMaxQuantity { get; set; } = string.Empty;
+        public int ApplyMaxQuantity { get; set; }
         public string CustomerTargetSection { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
         public string AdminStoreName { get; set; } = string.Empty;
@@ -538,7 +538,7 @@ namespace Retail.Object
         public string TargetCode { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
         public string ApplyPrice { get; set; } = string.Empty;
-        public string SaleQuantity { get; set; } = string.Empty;
+        public int SaleQuantity { get; set; }
         public string PriceType { get; set; } = string.Empty;
         public string ApplySaleQuantity { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
@@ -607,7 +607,7 @@ namespace Retail.Object
         public string SaleDate { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
         public string BillTypeName { get; set; } = string.Empty;
-        public string SNO { get; set; } = string.Empty;
+        public int SNO { get; set; }
         public string CurrencyName { get; set; } = string.Empty;
         public string CurrencyBAS { get; set; } = string.Empty;
         public string PaymentTypeName { get; set; } = string.Empty;

@@ -270,8 +270,8 @@ namespace Retail.Object
         public string NoticeType { get; set; } = string.Empty;
         public string Emergency { get; set; } = string.Empty;
         public string ContentType { get; set; } = string.Empty;
-        public string StartDate { get; set; } = string.Empty;
-        public string EndDate { get; set; } = string.Empty;
+        public DateTime StartDate { get; set; }
+        public DateTime EndDate { get; set; }
         public string NoticeTypeText { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }

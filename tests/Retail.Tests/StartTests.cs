@@ -7,6 +7,7 @@ using DevExpress.XtraBars;
 using Retail.Component.Base;
 using Retail.Main.BackOffice;
 using Retail.Object;
+using Retail.Util;
 using Xunit;
 
 namespace Retail.Tests
@@ -133,6 +134,95 @@ namespace Retail.Tests
                 Assert.Equal("Retail.Main.BackOffice." + pair.Item2, menu.UIClass);
             }
             Assert.Equal(13L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_MenuManager WHERE LEVEL = '0' AND UseManage = '0'")));
+        }
+    
+
+        [Fact]
+        public void Start_InitialSettingsAskedByCodeA0222_AreShownOnce()
+        {
+            frmMain main = App.Main;
+            Db.Execute("UPDATE PB_BASD SET Field1 = '1' WHERE BAS_CODE = 'A0222'");
+            App.Dialogs.Clear();
+            App.Run(() => App.CallProgram("Program_Start"));
+
+            Assert.Contains(App.Dialogs, d => d.Contains(VarObject.g_StoreInfo.m_LoginStore.Name));
+            Assert.Equal(DBNull.Value, Db.Scalar("SELECT Field1 FROM PB_BASD WHERE BAS_CODE = 'A0222'"));
+        }
+
+        [Fact]
+        public void Main_DuplicateLoginFromAnotherPC_IsShownAndEndsProgram()
+        {
+            frmMain main = App.Main;
+            string programType = ObjectUtil.Instance.GetEnumValue(typeof(LoginSystem.E_ProgramType), LoginSystem.E_ProgramType.POS_BT.ToString()).ToString();
+            Db.Execute("UPDATE PB_LoginLog SET EndTime = NOW() WHERE EndTime IS NULL");
+            Db.Execute("INSERT INTO PB_LoginLog (Employee_CODE, ProgramType, IPAddress, PCName, MacAddress, StartTime, LastTime) VALUES (@Employee_CODE, @ProgramType, '10.1.1.9', 'OTHER-PC', 'AA-BB-CC-DD-EE-FF', NOW(), NOW())",
+                "@Employee_CODE", LoginEmployee.Instance.Employee_CODE, "@ProgramType", programType);
+            try
+            {
+                (int exitCode, string output) = RunTries("open");
+
+                Assert.Equal(0, exitCode);
+                Assert.Contains("OTHER-PC", output);
+                Assert.Contains("AA-BB-CC-DD-EE-FF", output);
+            }
+            finally
+            {
+                Db.Execute("UPDATE PB_LoginLog SET EndTime = NOW() WHERE EndTime IS NULL");
+            }
+        }
+
+        [Fact]
+        public void Main_ClosingAsksThenSavesWindowPositionAndSignsOut()
+        {
+            frmMain main = App.Main;
+            Db.Execute("UPDATE PB_LoginLog SET EndTime = NOW() WHERE EndTime IS NULL");
+            string ini = Path.Combine(TriesDir, "BackOffice.ini");
+            if (File.Exists(ini)) File.Delete(ini);
+            long lastLog = Convert.ToInt64(Db.Scalar("SELECT IFNULL(MAX(LOG_NO), 0) FROM PB_LoginLog"));
+
+            (int exitCode, string output) = RunTries("close");
+
+            Assert.Equal(0, exitCode);
+            Assert.Contains(LoginLanguage.Instance.GetValue("1849"), output);
+            Assert.NotEqual("", FileUtil.Instance.ReadIniFile("frmMain", "Width", ini));
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_LoginLog WHERE LOG_NO > @LOG_NO AND EndTime IS NOT NULL", "@LOG_NO", lastLog)));
+        }
+
+        [Fact]
+        public void Main_WhatsNewByCodeA0119_ShownWhenSetToEveryTime()
+        {
+            frmMain main = App.Main;
+            Db.Execute("UPDATE PB_LoginLog SET EndTime = NOW() WHERE EndTime IS NULL");
+            Db.Execute("UPDATE PB_BASD SET Field3 = '1' WHERE BAS_CODE = 'A0119'");
+            try
+            {
+                (int exitCode, string output) = RunTries("close");
+
+                Assert.Equal(0, exitCode);
+                Assert.Contains("dialog: " + LoginLanguage.Instance.GetValue("7497"), output);
+            }
+            finally
+            {
+                Db.Execute("UPDATE PB_BASD SET Field3 = '0' WHERE BAS_CODE = 'A0119'");
+            }
+        }
+
+        private static string TriesDir => Path.GetFullPath(Path.Combine(BaseDir, "..", "..", "..", "Retail.Tries", "bin", "Debug"));
+
+        private static (int, string) RunTries(string scenario)
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mono", $"\"{Path.Combine(TriesDir, "Retail.Tries.exe")}\" {scenario}")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                WorkingDirectory = TriesDir
+            };
+            using (Process tries = Process.Start(start))
+            {
+                string output = tries.StandardOutput.ReadToEnd();
+                Assert.True(tries.WaitForExit(120000), "the program did not end");
+                return (tries.ExitCode, output);
+            }
         }
     }
 }

@@ -719,8 +719,8 @@ namespace DevExpress.XtraGrid
                 return;
             }
             if (e.Button != MouseButtons.Left) return;
-            if (gv != null && !gv.OptionsCustomization.AllowSort) return;
-            if (!col.OptionsColumn.AllowSort) return;
+            if (col.OptionsColumn.AllowSort == DefaultBoolean.False) return;
+            if (col.OptionsColumn.AllowSort == DefaultBoolean.Default && gv != null && !gv.OptionsCustomization.AllowSort) return;
             if (!view.CloseEditor()) return;
             ColumnSortOrder next = col.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             if ((ModifierKeys & Keys.Control) != 0) next = ColumnSortOrder.None;

@@ -22,6 +22,7 @@ namespace DevExpress.XtraEditors.Controls
         public ImageComboBoxItem() : this(string.Empty, null, -1) { }
         public ImageComboBoxItem(string description) : this(description, description, -1) { }
         public ImageComboBoxItem(string description, object value) : this(description, value, -1) { }
+        public ImageComboBoxItem(object description, object value) : this(Convert.ToString(description), value, -1) { }
         public ImageComboBoxItem(object value, int imageIndex) : this(Convert.ToString(value), value, imageIndex) { }
 
         public ImageComboBoxItem(string description, object value, int imageIndex) : base(value)

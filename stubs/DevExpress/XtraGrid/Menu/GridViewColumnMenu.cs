@@ -1,6 +1,7 @@
 // Stand-in for DevExpress: the column header menu of a grid view (sort, group, hide, best fit).
 using System.Windows.Forms;
 using DevExpress.Data;
+using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -12,7 +13,7 @@ namespace DevExpress.XtraGrid.Menu
         {
             View = view;
             Column = column;
-            bool sort = view.OptionsCustomization.AllowSort && column.OptionsColumn.AllowSort;
+            bool sort = column.OptionsColumn.AllowSort == DefaultBoolean.Default ? view.OptionsCustomization.AllowSort : column.OptionsColumn.AllowSort == DefaultBoolean.True;
             AddItem("Sort Ascending", sort, () => column.SortOrder = ColumnSortOrder.Ascending);
             AddItem("Sort Descending", sort, () => column.SortOrder = ColumnSortOrder.Descending);
             AddItem("Clear Sorting", sort && column.SortOrder != ColumnSortOrder.None, () => column.SortOrder = ColumnSortOrder.None);

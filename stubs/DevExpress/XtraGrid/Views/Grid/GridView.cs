@@ -201,7 +201,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        public object NewItemRow { get { return GetRow(GridControl.NewItemRowHandle); } }
+        public int NewItemRow { get { return GridControl.NewItemRowHandle; } }
         public bool IsNewItemRowFocused { get { return FocusedRowHandle == GridControl.NewItemRowHandle; } }
 
         public GridHitInfo CalcHitInfo(Point pt) { return GridControl == null ? new GridHitInfo(pt) : GridControl.CalcHitInfo(this, pt); }
