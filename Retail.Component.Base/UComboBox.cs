@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -83,6 +84,11 @@ namespace Retail.Component.Base
         public void AddItem(string description, object value)
         {
             this.Properties.Items.Add(new ImageComboBoxItem(description, value));
+        }
+
+        public void AddItem(string description, int imageIndex, object value)
+        {
+            this.Properties.Items.Add(new ImageComboBoxItem(description, value, imageIndex));
         }
 
         /// <summary>
@@ -239,12 +245,38 @@ namespace Retail.Component.Base
         /// </summary>
         public void AddItems<T>(bool isAll)
         {
+            this.AddUnitItems(typeof(T), null, isAll, false);
+        }
+
+        /// <summary>
+        /// As AddItems&lt;T&gt;(isAll); isClear empties the list first, else the items are added after those there.
+        /// </summary>
+        public void AddItems<T>(bool isAll, bool isClear)
+        {
+            this.AddUnitItems(typeof(T), null, isAll, isClear);
+        }
+
+        /// <summary>
+        /// Adds only the code values of T that are in values, in their order; isClear empties the list first.
+        /// </summary>
+        public void AddItems<T>(List<string> values, bool isClear)
+        {
+            this.AddUnitItems(typeof(T), values, false, isClear);
+        }
+
+        private void AddUnitItems(Type type, List<string> values, bool isAll, bool isClear)
+        {
             this.Properties.Items.BeginUpdate();
             try
             {
+                if (isClear) this.ClearItems();
                 if (isAll) this.Properties.Items.Add(new ImageComboBoxItem(LoginLanguage.Instance.GetValue("All", "All"), string.Empty));
 
-                foreach (object unit in StaticValues(typeof(T)))
+                List<object> units = new List<object>(StaticValues(type));
+                if (values != null)
+                    units = values.Select(v => units.FirstOrDefault(u => Convert.ToString(MemberValue(u, "Value")) == v)).Where(u => u != null).ToList();
+
+                foreach (object unit in units)
                 {
                     if (unit == null) continue;
                     object value = MemberValue(unit, "Value");
@@ -267,8 +299,13 @@ namespace Retail.Component.Base
                 foreach (object value in Enum.GetValues(type)) yield return value;
                 yield break;
             }
+            List<UnitCodeValue> codes = new List<UnitCodeValue>();
             foreach (System.Reflection.FieldInfo field in type.GetFields(flags))
+            {
                 if (field.FieldType == type) yield return field.GetValue(null);
+                else if (field.FieldType == typeof(UnitCodeValue) && field.GetValue(null) is UnitCodeValue code) codes.Add(code);
+            }
+            foreach (UnitCodeValue code in codes.OrderBy(c => c.OrderNo)) yield return code;
             foreach (System.Reflection.PropertyInfo property in type.GetProperties(flags))
                 if (property.PropertyType == type && property.GetIndexParameters().Length == 0) yield return property.GetValue(null, null);
         }

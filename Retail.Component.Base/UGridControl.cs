@@ -93,6 +93,14 @@ namespace Retail.Component.Base
         /// </summary>
         public void DataBinding(object dataSource)
         {
+            this.DataBinding(dataSource, this.AllowRestoreSelectionAndFocusedRow == DevExpress.Utils.DefaultBoolean.True);
+        }
+
+        /// <summary>
+        /// Shows a data source; with isRestoreFocus the row at the focused position stays focused.
+        /// </summary>
+        public void DataBinding(object dataSource, bool isRestoreFocus)
+        {
             try
             {
                 ColumnView main = this.MainView as ColumnView;
@@ -102,7 +110,7 @@ namespace Retail.Component.Base
                 foreach (UGridView view in this.UGridViews())
                     view.OnDataBound();
 
-                if (this.AllowRestoreSelectionAndFocusedRow == DevExpress.Utils.DefaultBoolean.True && main != null && focused >= 0 && main.RowCount > 0)
+                if (isRestoreFocus && main != null && focused >= 0 && main.RowCount > 0)
                     main.FocusedRowHandle = Math.Min(focused, main.RowCount - 1);
             }
             catch { throw; }

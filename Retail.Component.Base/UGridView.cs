@@ -342,6 +342,63 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
+        /// Shows a saved object without reading the list again: a new one (RowState Insert) is added to the bound list,
+        /// any other takes the place of the row it was copied from (the object itself, else the focused row). Its row is
+        /// focused and its RowState becomes None.
+        /// </summary>
+        public void ReLoadData(object item)
+        {
+            if (item == null)
+            {
+                this.ReLoadData();
+                return;
+            }
+
+            IList list = this.DataList();
+            if (list == null)
+            {
+                list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(item.GetType()));
+                UGridControl grid = this.GridControl as UGridControl;
+                if (grid != null) grid.DataBinding(list);
+                else if (this.GridControl != null) this.GridControl.DataSource = list;
+            }
+
+            object row = item;
+            int index = list.IndexOf(item);
+            if (index < 0)
+            {
+                object focused = Equals(GetMember(item, "RowState"), E_RowState.Insert) ? null : this.GetFocusedRow();
+                if (focused != null && focused.GetType() == item.GetType() && list.IndexOf(focused) >= 0)
+                {
+                    Retail.Util.ObjectUtil.Instance.CopyObjectValue(item, focused);
+                    row = focused;
+                    index = list.IndexOf(focused);
+                }
+                else
+                    index = list.Add(item);
+            }
+
+            SetMember(row, "RowState", E_RowState.None);
+            if (!ReferenceEquals(row, item)) SetMember(item, "RowState", E_RowState.None);
+
+            this.RefreshData();
+            int handle = this.GetRowHandle(index);
+            if (handle != GridControl.InvalidRowHandle) this.FocusedRowHandle = handle;
+        }
+
+        private static object GetMember(object target, string name)
+        {
+            System.Reflection.PropertyInfo property = target.GetType().GetProperty(name);
+            return property == null || !property.CanRead ? null : property.GetValue(target, null);
+        }
+
+        private static void SetMember(object target, string name, object value)
+        {
+            System.Reflection.PropertyInfo property = target.GetType().GetProperty(name);
+            if (property != null && property.CanWrite && property.PropertyType == value.GetType()) property.SetValue(target, value, null);
+        }
+
+        /// <summary>
         /// Empties the grid.
         /// </summary>
         public void Clear()
@@ -411,6 +468,18 @@ namespace Retail.Component.Base
                 m_HideRows.Remove(row);
             }
             this.RefreshData();
+        }
+
+        /// <summary>
+        /// Marks a row object hidden or not (its HIDE "1" or "0", which a save then stores); with isRefresh the grid also
+        /// hides or shows the row at once.
+        /// </summary>
+        public void SetHideValue(object row, bool isHide, bool isRefresh)
+        {
+            if (row == null) return;
+            IHideField hideField = row as IHideField;
+            if (hideField != null) hideField.HIDE = isHide ? "1" : "0";
+            if (isRefresh) this.SetHideValue(row, isHide);
         }
 
         /// <summary>

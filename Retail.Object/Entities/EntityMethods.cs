@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Retail.Object
 {
@@ -51,6 +53,30 @@ namespace Retail.Object
             this.Memo = string.Empty;
             this.HIDE = "0";
             this.RowState = E_RowState.Insert;
+        }
+    }
+
+    public partial class Voucher
+    {
+        /// <summary>
+        /// A copy of the voucher that shares nothing with it (its lists included).
+        /// </summary>
+        public T DeepClone<T>() where T : class
+        {
+            try
+            {
+                BinaryFormatter formatter = new BinaryFormatter();
+                using (MemoryStream stream = new MemoryStream())
+                {
+                    formatter.Serialize(stream, this);
+                    stream.Position = 0;
+                    return formatter.Deserialize(stream) as T;
+                }
+            }
+            catch
+            {
+                throw;
+            }
         }
     }
 }

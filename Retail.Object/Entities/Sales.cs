@@ -294,7 +294,7 @@ namespace Retail.Object
     [Serializable]
     public partial class SaleOrder : IHideField
     {
-        public string SaleOrderDetailList { get; set; } = string.Empty;
+        public List<SaleOrderDetail> SaleOrderDetailList { get; set; } = new List<SaleOrderDetail>();
         public string Store_CODE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
@@ -484,7 +484,6 @@ namespace Retail.Object
         public string StatusName { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
         public E_RowState RowStateCompare { get; set; }
-        public string DeepClone { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
@@ -553,7 +552,7 @@ namespace Retail.Object
     /// When a promotion applies: the days of the week or the month.
     /// </summary>
     [Serializable]
-    public class PromotionApplyCycle
+    public partial class PromotionApplyCycle
     {
         public string CycleCode { get; set; } = string.Empty;
         public string CycleCodeName { get; set; } = string.Empty;

@@ -75,6 +75,21 @@ namespace Retail.Object
         }
     }
 
+    public partial class PromotionApplyCycle
+    {
+        /// <summary>The days of the week a promotion's weekly cycle takes (Sunday first).</summary>
+        public class ValuePromotionPeriodWeek : UnitCode<ValuePromotionPeriodWeek>
+        {
+            public static readonly UnitCodeValue Sunday = new UnitCodeValue(1, "Sunday", "1");
+            public static readonly UnitCodeValue Monday = new UnitCodeValue(2, "Monday", "2");
+            public static readonly UnitCodeValue Tuesday = new UnitCodeValue(3, "Tuesday", "3");
+            public static readonly UnitCodeValue Wednesday = new UnitCodeValue(4, "Wednesday", "4");
+            public static readonly UnitCodeValue Thursday = new UnitCodeValue(5, "Thursday", "5");
+            public static readonly UnitCodeValue Friday = new UnitCodeValue(6, "Friday", "6");
+            public static readonly UnitCodeValue Saturday = new UnitCodeValue(7, "Saturday", "7");
+        }
+    }
+
     public partial class PromotionPrice
     {
         /// <summary>How a promotion sets the price.</summary>

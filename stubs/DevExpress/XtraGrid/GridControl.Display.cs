@@ -324,8 +324,8 @@ namespace DevExpress.XtraGrid
         {
             m_Visual.Clear();
             if (view == null) return;
-            bool newTop = gv != null && gv.OptionsView.NewItemRowPosition == NewItemRowPosition.Top && view.OptionsBehavior.Editable && !view.OptionsBehavior.ReadOnly && view.OptionsBehavior.AllowAddRows;
-            bool newBottom = gv != null && gv.OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom && view.OptionsBehavior.Editable && !view.OptionsBehavior.ReadOnly && view.OptionsBehavior.AllowAddRows;
+            bool newTop = gv != null && gv.OptionsView.NewItemRowPosition == NewItemRowPosition.Top && view.OptionsBehavior.Editable && !view.OptionsBehavior.ReadOnly && view.OptionsBehavior.AllowAddRows != DefaultBoolean.False;
+            bool newBottom = gv != null && gv.OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom && view.OptionsBehavior.Editable && !view.OptionsBehavior.ReadOnly && view.OptionsBehavior.AllowAddRows != DefaultBoolean.False;
             if (newTop) m_Visual.Add(new VisualRow { Kind = VisualKind.NewItem, Handle = NewItemRowHandle });
             if (view.m_RootGroups.Count == 0)
             {

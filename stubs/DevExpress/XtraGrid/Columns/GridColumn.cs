@@ -37,7 +37,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowAutoFilter { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
         public bool AllowFilterModeChanging { get; set; } = true;
-        public bool FilterBySortField { get; set; }
+        public DefaultBoolean FilterBySortField { get; set; }
         public bool ImmediateUpdateAutoFilter { get; set; } = true;
         public bool ImmediateUpdatePopupDateFilterOnCheck { get; set; } = true;
         public bool ImmediateUpdatePopupDateFilterOnDateChange { get; set; } = true;

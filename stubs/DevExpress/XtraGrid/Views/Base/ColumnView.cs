@@ -1,4 +1,5 @@
 // Stand-in for DevExpress: the column view, the grid's data model (rows from the data source, row handles, values, focus, selection, sort, group, filter, summaries), written from the program's callers.
+using DevExpress.Utils;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -18,7 +19,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool m_ReadOnly;
         public bool Editable { get { return m_Editable; } set { m_Editable = value; if (View != null) View.LayoutChanged(); } }
         public bool ReadOnly { get { return m_ReadOnly; } set { m_ReadOnly = value; if (View != null) View.LayoutChanged(); } }
-        public bool AllowAddRows { get; set; } = true;
+        public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
         public bool AllowDeleteRows { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoExpandAllGroups { get; set; }
