@@ -12,7 +12,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A button with a language-pack caption and a picture for each state (normal, over, pressed, disabled).
     /// </summary>
-    public class UButton : SimpleButton, IUControl
+    public class UButton : SimpleButton, IUControl, IControlExtend
     {
         private Image m_ImageDefault;
         private Image m_ImageDisable;

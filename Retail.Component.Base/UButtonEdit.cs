@@ -15,7 +15,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A text box with buttons: Enter moves the focus, the text is selected on entry, the focused box is coloured.
     /// </summary>
-    public class UButtonEdit : ButtonEdit, IUControl
+    public class UButtonEdit : ButtonEdit, IUControl, IControlExtend
     {
         private readonly UFocusColor m_FocusColor;
 

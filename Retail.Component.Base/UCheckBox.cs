@@ -13,7 +13,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A check box with a language-pack caption.
     /// </summary>
-    public class UCheckBox : CheckEdit, IUControl
+    public class UCheckBox : CheckEdit, IUControl, IControlExtend
     {
         public UCheckBox()
         {

@@ -13,7 +13,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A drop-down list with check boxes; the checked values are handed on as one comma-separated string.
     /// </summary>
-    public class UCheckedComboBox : CheckedComboBoxEdit, IUControl
+    public class UCheckedComboBox : CheckedComboBoxEdit, IUControl, IControlExtend
     {
         public UCheckedComboBox()
         {

@@ -9,7 +9,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A list with check boxes.
     /// </summary>
-    public class UCheckedListBox : CheckedListBoxControl, IUControl
+    public class UCheckedListBox : CheckedListBoxControl, IUControl, IControlExtend
     {
         public UCheckedListBox()
         {

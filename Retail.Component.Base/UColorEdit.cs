@@ -14,7 +14,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A colour picker.
     /// </summary>
-    public class UColorEdit : ColorEdit, IUControl
+    public class UColorEdit : ColorEdit, IUControl, IControlExtend
     {
         private readonly UFocusColor m_FocusColor;
 

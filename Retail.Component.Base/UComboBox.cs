@@ -16,7 +16,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A drop-down list of (description, value) items; EditValue is the selected item's value.
     /// </summary>
-    public class UComboBox : ImageComboBoxEdit, IUControl
+    public class UComboBox : ImageComboBoxEdit, IUControl, IControlExtend
     {
         private readonly UFocusColor m_FocusColor;
         private bool m_IsPOSStyle;

@@ -12,7 +12,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A docking panel whose caption comes from the language pack.
     /// </summary>
-    public class UDockPanel : DockPanel, IUControl
+    public class UDockPanel : DockPanel, IUControl, IControlExtend
     {
         public UDockPanel()
         {

@@ -10,7 +10,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A flow layout panel; with IsDock its controls take the width of the panel.
     /// </summary>
-    public class UFlowLayoutPanel : FlowLayoutPanel, IUControl
+    public class UFlowLayoutPanel : FlowLayoutPanel, IUControl, IControlExtend
     {
         public UFlowLayoutPanel()
         {

@@ -15,7 +15,7 @@ namespace Retail.Component.Base
     /// The grid: binds data (DataBinding, DataClear), moves the focus on Enter as IsFocusSelect says, gives its
     /// columns their language texts, and keeps the column layout of its views (by GridViewName).
     /// </summary>
-    public class UGridControl : GridControl, IUControl
+    public class UGridControl : GridControl, IUControl, IControlExtend
     {
         /// <summary>
         /// Where Enter in the grid sends the focus: nowhere, to the next cell, to the next row, or out of the grid.

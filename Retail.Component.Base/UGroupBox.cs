@@ -12,7 +12,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A captioned group box; the caption comes from the language pack.
     /// </summary>
-    public class UGroupBox : GroupControl, IUControl
+    public class UGroupBox : GroupControl, IUControl, IControlExtend
     {
         public UGroupBox()
         {

@@ -11,7 +11,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A flat button drawn from a picture for each state.
     /// </summary>
-    public class UImageButton : Button, IUControl
+    public class UImageButton : Button, IUControl, IControlExtend
     {
         private Image m_ImageDefault;
         private Image m_ImageDisable;

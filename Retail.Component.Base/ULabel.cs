@@ -12,7 +12,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A label whose text comes from the language pack.
     /// </summary>
-    public class ULabel : LabelControl, IUControl
+    public class ULabel : LabelControl, IUControl, IControlExtend
     {
         private ContentAlignment m_TextAlign = ContentAlignment.TopLeft;
 

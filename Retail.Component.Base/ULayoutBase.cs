@@ -12,7 +12,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A layout control.
     /// </summary>
-    public class ULayoutBase : LayoutControl, IUControl
+    public class ULayoutBase : LayoutControl, IUControl, IControlExtend
     {
         public ULayoutBase()
         {

@@ -12,7 +12,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A two-panel split; AfterShownSplitterPosition puts the splitter in place once the screen is shown at its full size.
     /// </summary>
-    public class ULayoutSplit : SplitContainerControl, IUControl
+    public class ULayoutSplit : SplitContainerControl, IUControl, IControlExtend
     {
         public ULayoutSplit()
         {

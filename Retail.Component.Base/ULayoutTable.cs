@@ -10,10 +10,12 @@ namespace Retail.Component.Base
     /// <summary>
     /// A table layout; with IsDock the controls put into it fill their cells.
     /// </summary>
-    public class ULayoutTable : TableLayoutPanel, IUControl
+    public class ULayoutTable : TableLayoutPanel, IUControl, IControlExtend
     {
         public ULayoutTable()
         {
+            this.ColumnStyles = new ULayoutStyleCollection<ColumnStyle>(base.ColumnStyles);
+            this.RowStyles = new ULayoutStyleCollection<RowStyle>(base.RowStyles);
         }
 
         public ULayoutTable(IContainer container) : this()
@@ -28,6 +30,12 @@ namespace Retail.Component.Base
         public string TagInfomation1 { get; set; }
         public string TagInfomation2 { get; set; }
         public bool IsDock { get; set; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public new ULayoutStyleCollection<ColumnStyle> ColumnStyles { get; private set; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public new ULayoutStyleCollection<RowStyle> RowStyles { get; private set; }
         #endregion
 
         /// <summary>

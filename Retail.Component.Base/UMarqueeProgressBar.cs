@@ -9,7 +9,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A running "busy" bar with a language-pack title.
     /// </summary>
-    public class UMarqueeProgressBar : MarqueeProgressBarControl, IUControl
+    public class UMarqueeProgressBar : MarqueeProgressBarControl, IUControl, IControlExtend
     {
         public UMarqueeProgressBar()
         {

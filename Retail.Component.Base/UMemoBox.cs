@@ -14,7 +14,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A text box for long texts that opens a larger editor; Enter moves the focus when EnterNextFocus is set.
     /// </summary>
-    public class UMemoBox : MemoExEdit, IUControl
+    public class UMemoBox : MemoExEdit, IUControl, IControlExtend
     {
         private readonly UFocusColor m_FocusColor;
 

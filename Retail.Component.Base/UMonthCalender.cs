@@ -18,7 +18,7 @@ namespace Retail.Component.Base
     /// A date box shown in its DateTimeFormat (a day, a month or a year), which gives its date as the bill-date
     /// ("yyyyMMdd") and report-month ("yyyyMM") strings the database keeps.
     /// </summary>
-    public class UMonthCalender : DateEdit, IUControl
+    public class UMonthCalender : DateEdit, IUControl, IControlExtend
     {
         private readonly UFocusColor m_FocusColor;
         private DateUtil.DateTimeFormat m_DateTimeFormat;

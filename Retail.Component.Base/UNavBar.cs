@@ -11,7 +11,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A navigation bar.
     /// </summary>
-    public class UNavBar : NavBarControl, IUControl
+    public class UNavBar : NavBarControl, IUControl, IControlExtend
     {
         public UNavBar()
         {

@@ -18,7 +18,7 @@ namespace Retail.Component.Base
     /// A number box whose decimal places follow its NumericPoint (the amount, quantity or rate places of
     /// LoginSystem); the value is rounded to them when it is entered.
     /// </summary>
-    public class UNumericUpDown : SpinEdit, IUControl
+    public class UNumericUpDown : SpinEdit, IUControl, IControlExtend
     {
         private readonly UFocusColor m_FocusColor;
         private E_NumericPoint m_NumericPoint;

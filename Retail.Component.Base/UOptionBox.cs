@@ -12,7 +12,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// An option (radio) button with a language-pack caption.
     /// </summary>
-    public class UOptionBox : RadioButton, IUControl
+    public class UOptionBox : RadioButton, IUControl, IControlExtend
     {
         public UOptionBox()
         {

@@ -12,7 +12,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A touch button drawn from pictures: one face for each state, and an optional checked state.
     /// </summary>
-    public class UPOSImageButton : LabelControl, IUControl
+    public class UPOSImageButton : LabelControl, IUControl, IControlExtend
     {
         public enum ButtonImageType
         {

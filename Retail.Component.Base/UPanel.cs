@@ -10,7 +10,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A plain panel.
     /// </summary>
-    public class UPanel : Panel, IUControl
+    public class UPanel : Panel, IUControl, IControlExtend
     {
         public UPanel()
         {

@@ -8,7 +8,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A picture box.
     /// </summary>
-    public class UPictureBox : PictureEdit, IUControl
+    public class UPictureBox : PictureEdit, IUControl, IControlExtend
     {
         public UPictureBox()
         {

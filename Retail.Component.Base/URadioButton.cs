@@ -14,7 +14,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A group of option buttons; EditValue is the chosen item's value.
     /// </summary>
-    public class URadioButton : RadioGroup, IUControl
+    public class URadioButton : RadioGroup, IUControl, IControlExtend
     {
         private readonly UFocusColor m_FocusColor;
 

@@ -14,7 +14,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A multi-line text box.
     /// </summary>
-    public class URichTextBox : MemoEdit, IUControl
+    public class URichTextBox : MemoEdit, IUControl, IControlExtend
     {
         private readonly UFocusColor m_FocusColor;
 

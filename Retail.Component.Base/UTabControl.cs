@@ -13,7 +13,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A tab control; its pages take their captions from the language pack (the code is the page's ImageIndex).
     /// </summary>
-    public class UTabControl : XtraTabControl, IUControl
+    public class UTabControl : XtraTabControl, IUControl, IControlExtend
     {
         public UTabControl()
         {

@@ -17,7 +17,7 @@ namespace Retail.Component.Base
     /// A text box: Enter and the arrow keys move the focus, the text is selected on entry, the focused box is
     /// coloured, and a touch keyboard can be called up.
     /// </summary>
-    public class UTextBox : TextEdit, IUControl
+    public class UTextBox : TextEdit, IUControl, IControlExtend
     {
         /// <summary>
         /// When the touch keyboard comes up: never, or when the box is clicked.

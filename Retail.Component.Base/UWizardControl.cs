@@ -12,7 +12,7 @@ namespace Retail.Component.Base
     /// <summary>
     /// A wizard whose button and page texts come from the language pack.
     /// </summary>
-    public class UWizardControl : WizardControl, IUControl
+    public class UWizardControl : WizardControl, IUControl, IControlExtend
     {
         public UWizardControl()
         {

@@ -8,3 +8,5 @@ namespace Retail.Component.Extend.UserControl_Ext { internal static class Namesp
 namespace Retail.Component.Extend.IF { internal static class NamespaceMarker { } }
 namespace Retail.Component.Extend.Controls { internal static class NamespaceMarker { } }
 namespace Retail.Component.Extend.Backoffice_Control.SalesCustomer { internal static class NamespaceMarker { } }
+namespace Retail.Component.BaseCustomerControl { internal static class NamespaceMarker { } }
+namespace Retail.Component.OtherSettingForm { internal static class NamespaceMarker { } }

@@ -303,10 +303,23 @@ namespace Retail.Component.Extend
             set { m_txtItemName.Text = value ?? string.Empty; }
         }
 
+        /// <summary>
+        /// The picked item; with none picked, an item holding the typed item code and the chosen categories.
+        /// </summary>
         [Browsable(false)]
         public Item pItem
         {
-            get { return m_Item; }
+            get
+            {
+                if (m_Item != null) return m_Item;
+                return new Item
+                {
+                    Item_CODE = this.ItemText,
+                    LargeCategoryCode = this.LargeCategoryCode,
+                    MiddleCategoryCode = this.MiddleCategoryCode,
+                    SmallCategoryCode = this.SmallCategoryCode
+                };
+            }
             set
             {
                 m_Item = value;
@@ -315,6 +328,28 @@ namespace Retail.Component.Extend
                     this.ItemText = value.Item_CODE;
                     this.Caption = value.ItemName;
                 }
+            }
+        }
+
+        /// <summary>
+        /// The filter's vendor, quick search, item and group as one search object.
+        /// </summary>
+        public ItemCategorySearch GetItemCategorySearch()
+        {
+            try
+            {
+                return new ItemCategorySearch
+                {
+                    CustomerCode = this.CustomerCode,
+                    QuickSearchField = this.QuickSearchField,
+                    QuickSearchText = this.QuickSearchText,
+                    ItemText = this.ItemText,
+                    ItemGroup = this.ItemGroup
+                };
+            }
+            catch
+            {
+                throw;
             }
         }
 

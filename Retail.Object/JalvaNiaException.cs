@@ -20,4 +20,12 @@ namespace Retail.Object
         {
         }
     }
+
+    [Serializable]
+    public class UMelverelException : JalvaNiaException
+    {
+        public UMelverelException(string message) : base(message)
+        {
+        }
+    }
 }

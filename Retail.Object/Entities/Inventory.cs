@@ -3,6 +3,43 @@ using System.Collections.Generic;
 
 namespace Retail.Object
 {
+    /// <summary>The states of a stock move: WC warehouse move done, RW store move being written, SW sent and waiting,
+    /// RC received, SC sending cancelled.</summary>
+    public enum E_InventoryTransStatus
+    {
+        WC,
+        RW,
+        SW,
+        RC,
+        SC,
+    }
+
+    /// <summary>Names of stored procedures the screens call directly.</summary>
+    public static class ParameterList
+    {
+        public const string spView_PB_Inventory_Base = "spView_PB_Inventory_Base";
+    }
+
+    /// <summary>The kinds of item by code: I0101 serial-numbered, I0102 set (KIT).</summary>
+    public enum E_ItemType
+    {
+        I0101,
+        I0102,
+    }
+
+    /// <summary>The state of a serial number on a line: O open (on the way), C closed.</summary>
+    public enum E_SerialItemStatus
+    {
+        O,
+        C,
+    }
+
+    /// <summary>The section a serial number's bill belongs to: C a stock slip.</summary>
+    public enum E_BillSection
+    {
+        C,
+    }
+
     /// <summary>
     /// An inventory move, adjustment or count (PB_InventoryTrans) and its lines.
     /// </summary>
@@ -53,6 +90,7 @@ namespace Retail.Object
         public string ExpiryAddReceiving { get; set; } = string.Empty;
         public string IOType { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
+        public string DeliveryDate { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
@@ -97,7 +135,9 @@ namespace Retail.Object
         public List<BatchExpiry> Batches { get; set; } = new List<BatchExpiry>();
         public string CurrentStoreCode { get; set; } = string.Empty;
         public string WarehouseName { get; set; } = string.Empty;
-        public string BatchNo { get; set; } = string.Empty;
+        public int BatchNo { get; set; }
+        public string MemberQty { get; set; } = string.Empty;
+        public string TotalQTY { get; set; } = string.Empty;
         public string TotalAmount { get; set; } = string.Empty;
         public string UnitCodeName { get; set; } = string.Empty;
         public string InPrice { get; set; } = string.Empty;
@@ -110,6 +150,7 @@ namespace Retail.Object
         public string AfterWareHouseName { get; set; } = string.Empty;
         public string ReasonCode { get; set; } = string.Empty;
         public string ReasonName { get; set; } = string.Empty;
+        public string OutPrice { get; set; } = string.Empty;
         public string Reg_Employee { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
@@ -186,6 +227,8 @@ namespace Retail.Object
     [Serializable]
     public class Inventory : IHideField
     {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Warehouse_CODE { get; set; } = string.Empty;
         public string BeginQty { get; set; } = string.Empty;
         public string LargeCategoryName { get; set; } = string.Empty;
         public string ItemTypeName { get; set; } = string.Empty;
@@ -248,6 +291,38 @@ namespace Retail.Object
         public string InventoryMonth0 { get; set; } = string.Empty;
         public string PublicItem { get; set; } = string.Empty;
         public string AdminStore { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string ItemStandard { get; set; } = string.Empty;
+        public string ItemTypeName { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string LargeCategory { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string MiddleCategory { get; set; } = string.Empty;
+        public string MiddleCategoryName { get; set; } = string.Empty;
+        public string SmallCategory { get; set; } = string.Empty;
+        public string SmallCategoryName { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        /// <summary>ReorderQty and InventoryMonth0..12 as read, '|'-separated: what a save compares against.</summary>
+        public string OriginalValues { get; set; } = string.Empty;
+        public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The reorder quantity and the optimal stock of each month of an item in a store, as saved (PB_ItemMonthStock).
+    /// </summary>
+    [Serializable]
+    public class ItemMonthStock
+    {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ReorderQty { get; set; } = string.Empty;
+        public string[] MonthQty { get; set; } = new string[13];
         public E_RowState RowState { get; set; }
     }
 }

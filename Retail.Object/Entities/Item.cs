@@ -41,6 +41,9 @@ namespace Retail.Object
         public string HNO { get; set; } = string.Empty;
         public string AdminStore { get; set; } = string.Empty;
         public string SmallCategoryCode { get; set; } = string.Empty;
+        public string LargeCategoryCode { get; set; } = string.Empty;
+        public string MiddleCategoryCode { get; set; } = string.Empty;
+        public string Barcode_CODE { get; set; } = string.Empty;
         public string WeightType { get; set; } = string.Empty;
         public int Department { get; set; }
         public string PublicItem { get; set; } = string.Empty;
@@ -85,6 +88,21 @@ namespace Retail.Object
         public string CheckBool { get; set; } = string.Empty;
         public string OutRateBracket { get; set; } = string.Empty;
         public bool OpenPrice { get; set; }
+        public string StoreInPrice { get; set; } = string.Empty;
+        public string BeginQty { get; set; } = string.Empty;
+        public string ReceiveTotal { get; set; } = string.Empty;
+        public string InventoryMoveIn { get; set; } = string.Empty;
+        public string SaleTotal { get; set; } = string.Empty;
+        public string InventoryMoveOut { get; set; } = string.Empty;
+        public string Available { get; set; } = string.Empty;
+        public string UnAvailable { get; set; } = string.Empty;
+        public string BeforeReceive { get; set; } = string.Empty;
+        public string OnOrder { get; set; } = string.Empty;
+        public string LastReceived { get; set; } = string.Empty;
+        public string LastSold { get; set; } = string.Empty;
+        public string LastUpdated { get; set; } = string.Empty;
+        public string DateCreated { get; set; } = string.Empty;
+        public string EmployeeName { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
@@ -132,6 +150,13 @@ namespace Retail.Object
         public string OutPrice { get; set; } = string.Empty;
         public string InPrice { get; set; } = string.Empty;
         public string CheckRow { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string EmployeeName { get; set; } = string.Empty;
+        public string CommissionProcessType { get; set; } = string.Empty;
+        public string FeeProcessType { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -284,12 +309,16 @@ namespace Retail.Object
     /// A style (an item with dimensions) and its category brackets.
     /// </summary>
     [Serializable]
-    public partial class StyleItem
+    public partial class StyleItem : IHideField
     {
         public List<StyleCategoryBracket> StyleCategoryBracketList { get; set; } = new List<StyleCategoryBracket>();
         public string StyleName { get; set; } = string.Empty;
         public string StyleCode { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
+        public string Reg_EmployeeName { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -386,6 +415,18 @@ namespace Retail.Object
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
+
+        /// <summary>Keys a PLU short cut may use: letters, digits, the number pad and the function keys.</summary>
+        public static bool CheckingPLUKey(int keycode)
+        {
+            return (keycode >= 48 && keycode <= 57) || CheckingAlphabet(keycode) || (keycode >= 96 && keycode <= 111)
+                || (keycode >= 112 && keycode <= 135);
+        }
+
+        public static bool CheckingAlphabet(int keycode)
+        {
+            return keycode >= 65 && keycode <= 90;
+        }
     }
 
     /// <summary>
@@ -427,13 +468,20 @@ namespace Retail.Object
     /// A dimension (colour, size ...) of a style.
     /// </summary>
     [Serializable]
-    public class StyleCategoryBracket
+    public class StyleCategoryBracket : IHideField
     {
         public string DimensionCode { get; set; } = string.Empty;
         public string DimensionName { get; set; } = string.Empty;
         public int Level { get; set; }
         public int SNO { get; set; }
         public string StyleCode { get; set; } = string.Empty;
+        public string NameSection { get; set; } = string.Empty;
+        public string BarcodeSection { get; set; } = string.Empty;
+        public string StandardSection { get; set; } = string.Empty;
+        public string Reg_EmployeeName { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -443,12 +491,12 @@ namespace Retail.Object
     [Serializable]
     public class BarcodeSlips
     {
-        public string Id { get; set; } = string.Empty;
+        public int Id { get; set; }
         public string Name { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
         public string Density { get; set; } = string.Empty;
-        public string Height { get; set; } = string.Empty;
-        public string Width { get; set; } = string.Empty;
+        public int Height { get; set; }
+        public int Width { get; set; }
         public E_RowState RowState { get; set; }
     }
 
@@ -458,13 +506,13 @@ namespace Retail.Object
     [Serializable]
     public class BarcodeSlipProperties
     {
-        public string TemplateId { get; set; } = string.Empty;
-        public string Enabled { get; set; } = string.Empty;
+        public int TemplateId { get; set; }
+        public bool Enabled { get; set; }
         public string DataFor { get; set; } = string.Empty;
-        public string X { get; set; } = string.Empty;
-        public string Y { get; set; } = string.Empty;
-        public string font { get; set; } = string.Empty;
-        public string Height { get; set; } = string.Empty;
+        public int X { get; set; }
+        public int Y { get; set; }
+        public float font { get; set; }
+        public int Height { get; set; }
         public E_RowState RowState { get; set; }
     }
 
@@ -477,6 +525,33 @@ namespace Retail.Object
         public string PriceType { get; set; } = string.Empty;
         public string ApplyPrice { get; set; } = string.Empty;
         public string ApplyKB { get; set; } = string.Empty;
+        public string Store_CODE { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string LargeCategoryName { get; set; } = string.Empty;
+        public string ItemTypeName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
+        public string StoreOutPrice { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
+        public string Reg_EmployeeName { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// The search conditions of an item category search besides the categories (vendor, quick search, item, group).
+    /// </summary>
+    public class ItemCategorySearch
+    {
+        public string CustomerCode { get; set; } = string.Empty;
+        public string QuickSearchField { get; set; } = string.Empty;
+        public string QuickSearchText { get; set; } = string.Empty;
+        public string ManufactureName { get; set; } = string.Empty;
+        public string ItemText { get; set; } = string.Empty;
+        public string ItemGroup { get; set; } = string.Empty;
     }
 }

@@ -241,6 +241,9 @@ namespace Retail.Object
         public string CustomerVatNo { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
+        public string ItemCount { get; set; } = string.Empty;
+        public string InContractSection { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 
@@ -263,7 +266,7 @@ namespace Retail.Object
         public string INO { get; set; } = string.Empty;
         public bool ExpiryAddReceiving { get; set; }
         public string ItemType { get; set; } = string.Empty;
-        public string SerialItemTransactionList { get; set; } = string.Empty;
+        public List<SerialItemTransaction> SerialItemTransactionList { get; set; } = new List<SerialItemTransaction>();
         public string Item_CODE { get; set; } = string.Empty;
         public string TaxSalesH_CODE { get; set; } = string.Empty;
         public string Rate { get; set; } = string.Empty;
@@ -284,6 +287,20 @@ namespace Retail.Object
         public string Count { get; set; } = string.Empty;
         public string OutPrice { get; set; } = string.Empty;
         public string TotalAmount { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string OrderQuantity { get; set; } = string.Empty;
+        public string OrderInQty { get; set; } = string.Empty;
+        public string POINO { get; set; } = string.Empty;
+        public string UnitCodeName { get; set; } = string.Empty;
+        public string ProfitAmount { get; set; } = string.Empty;
+        public string ProfitRate { get; set; } = string.Empty;
+        public string TotalOutPrice { get; set; } = string.Empty;
+        public string TotalProfitAmount { get; set; } = string.Empty;
+        public string TaxRate { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
+        public string DESC1 { get; set; } = string.Empty;
+        public string DESC2 { get; set; } = string.Empty;
+        public string DESC3 { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 

@@ -93,6 +93,7 @@ namespace Retail.Object
         public string Reg_EmployeeName { get; set; } = string.Empty;
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
+        public string CheckBool { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
 
@@ -121,7 +122,7 @@ namespace Retail.Object
         public string SalesPrice { get; set; } = string.Empty;
         public E_ItemKind ItemKind { get; set; }
         public string SalesFullPrice { get; set; } = string.Empty;
-        public string SNO { get; set; } = string.Empty;
+        public int SNO { get; set; }
         public string ItemType { get; set; } = string.Empty;
         public string LINK_ID { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
@@ -246,12 +247,12 @@ namespace Retail.Object
         public string Warehouse_CODE { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
-        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public DateTime FORMAT_HDATE { get; set; }
         public string Customer_CODE { get; set; } = string.Empty;
-        public string Amount { get; set; } = string.Empty;
-        public string Tax { get; set; } = string.Empty;
-        public string ShipCost { get; set; } = string.Empty;
-        public string TotalAmount { get; set; } = string.Empty;
+        public decimal Amount { get; set; }
+        public decimal Tax { get; set; }
+        public decimal ShipCost { get; set; }
+        public decimal TotalAmount { get; set; }
         public string Note { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
         public string CustomerName { get; set; } = string.Empty;
@@ -278,7 +279,7 @@ namespace Retail.Object
         public string Barcode { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;
         public string ItemType { get; set; } = string.Empty;
-        public string Price { get; set; } = string.Empty;
+        public decimal Price { get; set; }
         public string Status { get; set; } = string.Empty;
         public int INO { get; set; }
         public string HDATE { get; set; } = string.Empty;
@@ -304,6 +305,24 @@ namespace Retail.Object
         public string PONumber { get; set; } = string.Empty;
         public SaleOrderExtend SaleOrderExtend { get; set; } = new SaleOrderExtend();
         public string Status { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
+        public string Customer_CODE { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public string StoreName { get; set; } = string.Empty;
+        public string InContractSection { get; set; } = string.Empty;
+        public string SaleDate { get; set; } = string.Empty;
+        public string FORMATE_SaleDate { get; set; } = string.Empty;
+        public DateTime FORMAT_HDATE { get; set; }
+        public string CurrencyAmt { get; set; } = string.Empty;
+        public string Amount { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string ShipCost { get; set; } = string.Empty;
+        public string TotalAmount { get; set; } = string.Empty;
+        public string TotalItemQty { get; set; } = string.Empty;
+        public string EmployeeName { get; set; } = string.Empty;
+        public string ItemDescription { get; set; } = string.Empty;
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
@@ -627,6 +646,13 @@ namespace Retail.Object
     [Serializable]
     public class POSTAX
     {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string BillType { get; set; } = string.Empty;
+        public string Tax_Code { get; set; } = string.Empty;
+        public string TaxSalesH_CODE { get; set; } = string.Empty;
+        public string TaxRate { get; set; } = string.Empty;
+        public string TaxableAmount { get; set; } = string.Empty;
+        public string TaxAmount { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string INO { get; set; } = string.Empty;
@@ -786,5 +812,41 @@ namespace Retail.Object
         public string AdminStore { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
+    }
+
+    /// <summary>
+    /// One hour's sales and takings by kind of payment (a row of the sales report by time).
+    /// </summary>
+    [Serializable]
+    public class DetailSalesReportByTime
+    {
+        public string Hour { get; set; } = string.Empty;
+        public decimal Amount { get; set; }
+        public decimal Cnt { get; set; }
+        public decimal CreditAmount { get; set; }
+        public decimal DiscountAmount { get; set; }
+        public decimal NetSales { get; set; }
+        public decimal PaymentBank { get; set; }
+        public decimal PaymentCard { get; set; }
+        public decimal PaymentCardTotal { get; set; }
+        public decimal PaymentCash { get; set; }
+        public decimal PaymentCheck { get; set; }
+        public decimal PaymentDebit { get; set; }
+        public decimal PaymentEBT { get; set; }
+        public decimal PaymentETC { get; set; }
+        public decimal PaymentExtra { get; set; }
+        public decimal PaymentGift { get; set; }
+        public decimal PaymentHouseAcct { get; set; }
+        public decimal PaymentOfflineCredit { get; set; }
+        public decimal PaymentPoint { get; set; }
+        public decimal PaymentStoreCredit { get; set; }
+        public decimal RoundOff { get; set; }
+        public decimal ShipAmount { get; set; }
+        public decimal StoreCreditPayment { get; set; }
+        public decimal Tax { get; set; }
+        public decimal TenderAmount { get; set; }
+        public decimal Total { get; set; }
+        public decimal TotalSales { get; set; }
+        public decimal VoucherAmount { get; set; }
     }
 }

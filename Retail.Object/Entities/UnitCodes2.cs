@@ -174,6 +174,45 @@ namespace Retail.Object
         }
     }
 
+    /// <summary>The months of the year (a season's month, or a number of months).</summary>
+    public class Month : UnitCode<Month>
+    {
+        public static readonly UnitCodeValue January = new UnitCodeValue(1, "January", "1");
+        public static readonly UnitCodeValue February = new UnitCodeValue(2, "February", "2");
+        public static readonly UnitCodeValue March = new UnitCodeValue(3, "March", "3");
+        public static readonly UnitCodeValue April = new UnitCodeValue(4, "April", "4");
+        public static readonly UnitCodeValue May = new UnitCodeValue(5, "May", "5");
+        public static readonly UnitCodeValue June = new UnitCodeValue(6, "June", "6");
+        public static readonly UnitCodeValue July = new UnitCodeValue(7, "July", "7");
+        public static readonly UnitCodeValue August = new UnitCodeValue(8, "August", "8");
+        public static readonly UnitCodeValue September = new UnitCodeValue(9, "September", "9");
+        public static readonly UnitCodeValue October = new UnitCodeValue(10, "October", "10");
+        public static readonly UnitCodeValue November = new UnitCodeValue(11, "November", "11");
+        public static readonly UnitCodeValue December = new UnitCodeValue(12, "December", "12");
+    }
+
+    /// <summary>The week of a month (first to fifth).</summary>
+    public class Weeks : UnitCode<Weeks>
+    {
+        public static readonly UnitCodeValue First = new UnitCodeValue(1, "First Week", "1");
+        public static readonly UnitCodeValue Second = new UnitCodeValue(2, "Second Week", "2");
+        public static readonly UnitCodeValue Third = new UnitCodeValue(3, "Third Week", "3");
+        public static readonly UnitCodeValue Fourth = new UnitCodeValue(4, "Fourth Week", "4");
+        public static readonly UnitCodeValue Fifth = new UnitCodeValue(5, "Fifth Week", "5");
+    }
+
+    /// <summary>The days of the week, Sunday first (as a date's weekday number).</summary>
+    public class OneWeek : UnitCode<OneWeek>
+    {
+        public static readonly UnitCodeValue Sunday = new UnitCodeValue(1, "Sunday", "1");
+        public static readonly UnitCodeValue Monday = new UnitCodeValue(2, "Monday", "2");
+        public static readonly UnitCodeValue Tuesday = new UnitCodeValue(3, "Tuesday", "3");
+        public static readonly UnitCodeValue Wednesday = new UnitCodeValue(4, "Wednesday", "4");
+        public static readonly UnitCodeValue Thursday = new UnitCodeValue(5, "Thursday", "5");
+        public static readonly UnitCodeValue Friday = new UnitCodeValue(6, "Friday", "6");
+        public static readonly UnitCodeValue Saturday = new UnitCodeValue(7, "Saturday", "7");
+    }
+
     /// <summary>The kinds of data deletion the delete log records.</summary>
     public class LOGProcessType : UnitCode<LOGProcessType>
     {

@@ -81,7 +81,7 @@ namespace Retail.Object
         public string StartTime { get; set; } = string.Empty;
         public string SaveEmployeeName { get; set; } = string.Empty;
         public string Reg_EmployeeName { get; set; } = string.Empty;
-        public string CurrencyWorkCloseList { get; set; } = string.Empty;
+        public List<CurrencyWorkClose> CurrencyWorkCloseList { get; set; } = new List<CurrencyWorkClose>();
         public string DiffAmount { get; set; } = string.Empty;
         public string SystemAmount { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
@@ -105,6 +105,11 @@ namespace Retail.Object
     [Serializable]
     public class WorkChangeD
     {
+        public string Store_CODE { get; set; } = string.Empty;
+        public string POS_CODE { get; set; } = string.Empty;
+        public string HDATE { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string BAS_CODE { get; set; } = string.Empty;
         public string InputCount { get; set; } = string.Empty;
         public string InputAmount { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
@@ -122,7 +127,7 @@ namespace Retail.Object
         public string BAS_CODE { get; set; } = string.Empty;
         public string CurrencyCode { get; set; } = string.Empty;
         public string ApplyCurrencyRate { get; set; } = string.Empty;
-        public string SNO { get; set; } = string.Empty;
+        public int SNO { get; set; }
         public string Name_basd { get; set; } = string.Empty;
         public string Field3 { get; set; } = string.Empty;
         public string Field1 { get; set; } = string.Empty;

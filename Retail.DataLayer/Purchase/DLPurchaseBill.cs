@@ -1,0 +1,240 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using Retail.DataAccess;
+using Retail.Object;
+
+namespace Retail.DataLayer
+{
+    /// <summary>
+    /// Receiving bills (PB_PurchaseBill) and their lines (PB_PurchaseBillDetail). Bill_Type: "0" receiving, "1" return of
+    /// receiving, "3" tax invoice, "4" return tax invoice. Each saved line writes its stock move through the procedures.
+    /// </summary>
+    public class DLPurchaseBill : CDataLayerBase
+    {
+        public DLPurchaseBill()
+        {
+        }
+        public DLPurchaseBill(IAccessLayer accessLayer) : base(accessLayer)
+        {
+        }
+
+        protected override Type EntityType
+        {
+            get { return typeof(PurchaseBill); }
+        }
+
+        #region 조회
+        /// <summary>The shown bills of a type, store and period (yyyyMMdd), of a vendor ("" or "%": all) and status ("%": all).</summary>
+        public List<PurchaseBill> GetData(string storeCode, string startDate, string endDate, string customerCode, string status, string billType)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_PB_PurchaseBill_GetList") { ResultType = typeof(PurchaseBill) };
+                param.AddParameter("@Store_CODE", storeCode);
+                param.AddParameter("@StartDate", startDate);
+                param.AddParameter("@EndDate", endDate);
+                param.AddParameter("@Customer_CODE", string.IsNullOrEmpty(customerCode) ? "%" : customerCode);
+                param.AddParameter("@Status", string.IsNullOrEmpty(status) ? "%" : status);
+                param.AddParameter("@Bill_Type", billType);
+                this.GetDataSetProc(ref param);
+                return (List<PurchaseBill>)this.FillData(param);
+            }
+            catch { throw; }
+        }
+
+        /// <summary>The bill with its lines, read again from the database.</summary>
+        public PurchaseBill GetData(PurchaseBill purchaseBill)
+        {
+            try
+            {
+                return this.GetData(purchaseBill.Store_CODE, purchaseBill.HDATE, purchaseBill.HNO);
+            }
+            catch { throw; }
+        }
+
+        /// <summary>The bill with its lines; null when there is none.</summary>
+        public PurchaseBill GetData(string storeCode, string hdate, string hno)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_PB_PurchaseBill_Get");
+                param.AddParameter("@Store_CODE", storeCode);
+                param.AddParameter("@HDATE", hdate);
+                param.AddParameter("@HNO", hno);
+                this.GetDataSetProc(ref param);
+                if (param.DataSet == null || param.DataSet.Tables.Count == 0 || param.DataSet.Tables[0].Rows.Count == 0) return null;
+
+                PurchaseBill bill = new PurchaseBill();
+                FillObject(param.DataSet.Tables[0].Rows[0], bill);
+                if (param.DataSet.Tables.Count > 1)
+                    bill.PurchaseBillDetailList = FillList<PurchaseBillDetail>(param.DataSet.Tables[1]);
+                bill.PurchaseBillDetailList.ForEach(p => p.RowState = E_RowState.None);
+                bill.RowState = E_RowState.None;
+                return bill;
+            }
+            catch { throw; }
+        }
+
+        /// <summary>The receivings of a purchase order line (all lines of the order when itemCode is "").</summary>
+        public CommandParameter spView_PurchaseBill_Get(string poNumber, string itemCode, string poINO)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("spView_PurchaseBill_Get") { ResultType = typeof(PurchaseBillDetail) };
+                param.AddParameter("@PONumber", poNumber);
+                param.AddParameter("@Item_CODE", itemCode);
+                param.AddParameter("@INO", poINO);
+                return param;
+            }
+            catch { throw; }
+        }
+
+        /// <summary>The PO number a receiving bill (store + date + number) was made from; "" when none.</summary>
+        public string GetPONumber(string purchaseBillNumber)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_PB_PurchaseBill_GetPONumber");
+                param.AddParameter("@BillNumber", purchaseBillNumber);
+                this.GetDataSetProc(ref param);
+                if (param.DataSet == null || param.DataSet.Tables.Count == 0 || param.DataSet.Tables[0].Rows.Count == 0) return "";
+                return Convert.ToString(param.DataSet.Tables[0].Rows[0]["PONumber"]);
+            }
+            catch { throw; }
+        }
+
+        /// <summary>The vendor's unpaid balance of receivings before a day (yyyyMMdd).</summary>
+        public decimal GetPrevCredit(string storeCode, string customerCode, string hdate)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_PB_PurchaseBill_PrevCredit");
+                param.AddParameter("@Store_CODE", storeCode);
+                param.AddParameter("@Customer_CODE", customerCode);
+                param.AddParameter("@HDATE", hdate);
+                this.GetDataSetProc(ref param);
+                if (param.DataSet == null || param.DataSet.Tables.Count == 0 || param.DataSet.Tables[0].Rows.Count == 0) return 0;
+                object value = param.DataSet.Tables[0].Rows[0]["PrevCredit"];
+                return value == DBNull.Value ? 0 : Convert.ToDecimal(value);
+            }
+            catch { throw; }
+        }
+        #endregion
+
+        #region 저장
+        /// <summary>
+        /// Writes the bill in one transaction: the header when it is new or changed (a new bill gets the next number of its
+        /// store and day), and each line by its RowState (a new line gets the next INO). Returns the bill as stored.
+        /// </summary>
+        public PurchaseBill SaveData(PurchaseBill purchaseBill)
+        {
+            try
+            {
+                bool isNew = purchaseBill.RowState == E_RowState.Insert || string.IsNullOrEmpty(purchaseBill.HNO);
+                if (isNew)
+                {
+                    if (string.IsNullOrEmpty(purchaseBill.HDATE)) purchaseBill.HDATE = DateTime.Today.ToString("yyyyMMdd");
+                    purchaseBill.HNO = this.NewHNO(purchaseBill.Store_CODE, purchaseBill.HDATE);
+                    purchaseBill.RowState = E_RowState.Insert;
+                }
+                if (string.IsNullOrEmpty(purchaseBill.Status)) purchaseBill.Status = "O";
+                if (string.IsNullOrEmpty(purchaseBill.HIDE)) purchaseBill.HIDE = "0";
+                if (string.IsNullOrEmpty(purchaseBill.Bill_Type)) purchaseBill.Bill_Type = "0";
+
+                List<CommandParameter> paramList = new List<CommandParameter>();
+                if (isNew || purchaseBill.RowState != E_RowState.None)
+                    paramList.Add(this.GetHeaderParam(purchaseBill));
+
+                int ino = purchaseBill.PurchaseBillDetailList.Select(p => int.TryParse(p.INO, out int n) ? n : 0).DefaultIfEmpty(0).Max();
+                foreach (PurchaseBillDetail detail in purchaseBill.PurchaseBillDetailList)
+                {
+                    if (isNew && detail.RowState != E_RowState.Delete) detail.RowState = E_RowState.Insert;
+                    if (purchaseBill.HIDE == "1" && !string.IsNullOrEmpty(detail.INO)) detail.RowState = E_RowState.Delete;
+                    if (detail.RowState == E_RowState.None) continue;
+                    if (detail.RowState == E_RowState.Delete)
+                    {
+                        if (!string.IsNullOrEmpty(detail.INO) && !isNew) paramList.Add(this.GetDetailDeleteParam(purchaseBill, detail));
+                        continue;
+                    }
+                    if (string.IsNullOrEmpty(detail.INO)) detail.INO = (++ino).ToString();
+                    paramList.Add(this.GetDetailParam(purchaseBill, detail));
+                }
+                if (purchaseBill.HIDE == "1")
+                {
+                    CommandParameter hide = new CommandParameter("sp_PB_PurchaseBill_Hide");
+                    AddParameters(hide, purchaseBill, "Store_CODE", "HDATE", "HNO");
+                    hide.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+                    paramList.Add(hide);
+                }
+                if (paramList.Count > 0) this.ExecProc(ref paramList);
+
+                purchaseBill.PurchaseBillDetailList.RemoveAll(p => p.RowState == E_RowState.Delete);
+                purchaseBill.PurchaseBillDetailList.ForEach(p => { p.RowState = E_RowState.None; p.HNO = purchaseBill.HNO; p.HDATE = purchaseBill.HDATE; p.Store_CODE = purchaseBill.Store_CODE; });
+                purchaseBill.RowState = E_RowState.None;
+                return purchaseBill;
+            }
+            catch { throw; }
+        }
+
+        private string NewHNO(string storeCode, string hdate)
+        {
+            CommandParameter param = new CommandParameter("sp_PB_PurchaseBill_NewHNO");
+            param.AddParameter("@Store_CODE", storeCode);
+            param.AddParameter("@HDATE", hdate);
+            this.GetDataSetProc(ref param);
+            return Convert.ToString(param.DataSet.Tables[0].Rows[0]["HNO"]);
+        }
+
+        private CommandParameter GetHeaderParam(PurchaseBill bill)
+        {
+            CommandParameter param = new CommandParameter("sp_PB_PurchaseBill_Update");
+            AddParameters(param, bill, "Store_CODE", "HDATE", "HNO", "Bill_Type", "Warehouse_CODE", "Customer_CODE", "PONumber", "Status",
+                "CurrencyUnit", "Inv_date", "Inv_No", "DeliveryDate", "RefNo", "InContractSection", "Note", "HIDE");
+            param.AddParameter("@ApplyCurrencyRate", DLPurchaseOrder.Number(bill.ApplyCurrencyRate));
+            param.AddParameter("@CurrencyAmt", DLPurchaseOrder.Number(bill.CurrencyAmt));
+            param.AddParameter("@Amount", DLPurchaseOrder.Number(bill.Amount));
+            param.AddParameter("@Tax", DLPurchaseOrder.Number(bill.Tax));
+            param.AddParameter("@ShipCost", DLPurchaseOrder.Number(bill.ShipCost));
+            param.AddParameter("@TotalAmount", DLPurchaseOrder.Number(bill.TotalAmount));
+            param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+            return param;
+        }
+
+        private CommandParameter GetDetailParam(PurchaseBill bill, PurchaseBillDetail detail)
+        {
+            CommandParameter param = new CommandParameter("sp_PB_PurchaseBillDetail_Update");
+            param.AddParameter("@Store_CODE", bill.Store_CODE);
+            param.AddParameter("@HDATE", bill.HDATE);
+            param.AddParameter("@HNO", bill.HNO);
+            param.AddParameter("@INO", detail.INO);
+            param.AddParameter("@Bill_Type", bill.Bill_Type);
+            param.AddParameter("@Warehouse_CODE", string.IsNullOrEmpty(detail.Warehouse_CODE) ? bill.Warehouse_CODE : detail.Warehouse_CODE);
+            AddParameters(param, detail, "Item_CODE", "TaxSalesH_CODE", "POINO", "BatchNo", "ExpiryDate", "ProductionDate", "Note");
+            param.AddParameter("@PONumber", bill.PONumber);
+            param.AddParameter("@InQty", DLPurchaseOrder.Number(detail.InQty));
+            param.AddParameter("@OrderQuantity", DLPurchaseOrder.Number(detail.OrderQuantity));
+            param.AddParameter("@Price", DLPurchaseOrder.Number(detail.Price));
+            param.AddParameter("@CurrencyAmt", DLPurchaseOrder.Number(detail.CurrencyAmt));
+            param.AddParameter("@OutPrice", DLPurchaseOrder.Number(detail.OutPrice));
+            param.AddParameter("@Rate", DLPurchaseOrder.Number(detail.Rate));
+            param.AddParameter("@Amount", DLPurchaseOrder.Number(detail.Amount));
+            param.AddParameter("@Tax", DLPurchaseOrder.Number(detail.Tax));
+            param.AddParameter("@TotalAmount", DLPurchaseOrder.Number(detail.TotalAmount));
+            param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+            return param;
+        }
+
+        private CommandParameter GetDetailDeleteParam(PurchaseBill bill, PurchaseBillDetail detail)
+        {
+            CommandParameter param = new CommandParameter("sp_PB_PurchaseBillDetail_Delete");
+            param.AddParameter("@Store_CODE", bill.Store_CODE);
+            param.AddParameter("@HDATE", bill.HDATE);
+            param.AddParameter("@HNO", bill.HNO);
+            param.AddParameter("@INO", detail.INO);
+            return param;
+        }
+        #endregion
+    }
+}
