@@ -93,7 +93,7 @@ namespace Retail.Object
         /// <summary>
         /// Reports an error caught in a screen's handler; see Shows(Exception).
         /// </summary>
-        public static void NotifyErrorStatus(this Exception ex)
+        public static void NotifyErrorStatus(Exception ex)
         {
             Shows(ex);
         }
@@ -178,5 +178,16 @@ namespace Retail.Object
             }
         }
         #endregion
+    }
+
+    /// <summary>
+    /// UMessageBox.NotifyErrorStatus as an extension of the exception (ex.NotifyErrorStatus()).
+    /// </summary>
+    public static class UMessageBoxExtensions
+    {
+        public static void NotifyErrorStatus(this Exception ex)
+        {
+            UMessageBox.NotifyErrorStatus(ex);
+        }
     }
 }

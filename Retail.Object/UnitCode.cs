@@ -23,6 +23,9 @@ namespace Retail.Object
         public int OrderNo { get; set; }
         public string Code { get; set; }
         public string Value { get; set; }
+
+        /// <summary>The caption shown where the language pack has no text for Code: the code's own name.</summary>
+        public string Text { get { return this.Code; } }
     }
 
     /// <summary>

@@ -71,6 +71,8 @@ CREATE TABLE IF NOT EXISTS PB_InventoryTransDetail (
 );
 
 -- Serial numbers moved by a slip line, a receipt line or a sale (BillNumber of the line, BillSection of the kind).
+-- Batches (lots) are the received lines (PB_PurchaseBillDetail of 11_purchase.sql) with a batch text or an expiry date;
+-- a move line names the batch it takes from by BatchNo.
 CREATE TABLE IF NOT EXISTS PB_SerialItemTransaction (
     SerialID            INT             NOT NULL AUTO_INCREMENT PRIMARY KEY,
     Store_CODE          VARCHAR(20)     NOT NULL,
@@ -94,24 +96,6 @@ CREATE TABLE IF NOT EXISTS PB_SerialItemTransaction (
     REG_DATE            DATETIME        NULL,
     KEY IX_PB_SerialItemTransaction_Bill (BillNumber, Item_CODE),
     KEY IX_PB_SerialItemTransaction_Item (Store_CODE, Item_CODE, SerialNo1)
-);
-
--- Batches (lots) of an item received into a store, with production and expiry dates; Quantity received, UsedQty moved out.
-CREATE TABLE IF NOT EXISTS PB_BatchExpiry (
-    Store_CODE          VARCHAR(20)     NOT NULL,
-    Item_CODE           VARCHAR(30)     NOT NULL,
-    BatchNo             INT             NOT NULL,
-    batchDetails        VARCHAR(200)    NOT NULL DEFAULT '',
-    ProductionDate      DATETIME        NULL,
-    ExpiryDate          DATETIME        NULL,
-    ReceivedDate        VARCHAR(8)      NOT NULL DEFAULT '',
-    BillNumber          VARCHAR(60)     NOT NULL DEFAULT '',
-    Quantity            DECIMAL(18,4)   NOT NULL DEFAULT 0,
-    UsedQty             DECIMAL(18,4)   NOT NULL DEFAULT 0,
-    HIDE                VARCHAR(1)      NOT NULL DEFAULT '0',
-    Reg_Employee        VARCHAR(20)     NOT NULL DEFAULT '',
-    REG_DATE            DATETIME        NULL,
-    PRIMARY KEY (Store_CODE, Item_CODE, BatchNo)
 );
 
 -- Month-end stock carried forward by the asset report (HDATE yyyyMM).
@@ -229,7 +213,7 @@ BEGIN
      WHERE d.Store_CODE = Store_CODE AND d.HDATE = HDATE AND d.HNO = HNO;
 END //
 
--- Adds the slip header, or changes it when its key exists.
+-- Adds the slip header, or changes it when its key exists; no warehouse: the store's main one.
 DROP PROCEDURE IF EXISTS sp_PB_InventoryTrans_Update //
 CREATE PROCEDURE sp_PB_InventoryTrans_Update(IN Store_CODE VARCHAR(20), IN HDATE VARCHAR(8), IN HNO VARCHAR(10),
     IN BillSection VARCHAR(3), IN State VARCHAR(2), IN Status VARCHAR(2), IN IOType VARCHAR(1), IN Warehouse_CODE VARCHAR(10),
@@ -241,7 +225,8 @@ BEGIN
                                    AfterWarehouse_CODE, Item_CODE, ApplyQty, ReasonCode, Dispose, DeliveryDate, Note, HIDE,
                                    Reg_Employee, REG_DATE)
     VALUES (Store_CODE, HDATE, HNO, IFNULL(BillSection, ''), IFNULL(State, 'C'), IFNULL(Status, ''), IFNULL(IOType, ''),
-            IFNULL(Warehouse_CODE, ''), IFNULL(AfterStore_CODE, ''), IFNULL(AfterWarehouse_CODE, ''), IFNULL(Item_CODE, ''),
+            IFNULL(NULLIF(Warehouse_CODE, ''), IFNULL((SELECT w.Warehouse_CODE FROM PB_WareHouse w WHERE w.Store_CODE = Store_CODE
+                                                        ORDER BY w.BasicWareHouse DESC, w.Warehouse_CODE LIMIT 1), '')), IFNULL(AfterStore_CODE, ''), IFNULL(AfterWarehouse_CODE, ''), IFNULL(Item_CODE, ''),
             IFNULL(ApplyQty, 0), IFNULL(ReasonCode, ''), IFNULL(NULLIF(Dispose, ''), '0'), IFNULL(DeliveryDate, ''),
             IFNULL(Note, ''), IFNULL(NULLIF(HIDE, ''), '0'), IFNULL(Reg_Employee, ''), NOW())
     ON DUPLICATE KEY UPDATE BillSection = VALUES(BillSection), State = VALUES(State), Status = VALUES(Status),
@@ -276,15 +261,6 @@ BEGIN
             CheckInventory = VALUES(CheckInventory), ApplyQty = VALUES(ApplyQty), QtyCheck = VALUES(QtyCheck),
             Cost = VALUES(Cost), BatchNo = VALUES(BatchNo), batchDetails = VALUES(batchDetails), Note = VALUES(Note),
             HIDE = VALUES(HIDE), Reg_Employee = VALUES(Reg_Employee), REG_DATE = NOW();
-    IF IFNULL(BatchNo, 0) <> 0 AND IFNULL(HIDE, '0') <> '1' THEN
-        UPDATE PB_BatchExpiry b
-           SET b.UsedQty = (SELECT IFNULL(SUM(x.ApplyQty), 0)
-                              FROM PB_InventoryTransDetail x
-                              JOIN PB_InventoryTrans h ON h.Store_CODE = x.Store_CODE AND h.HDATE = x.HDATE AND h.HNO = x.HNO
-                             WHERE x.Store_CODE = b.Store_CODE AND x.Item_CODE = b.Item_CODE AND x.BatchNo = b.BatchNo
-                               AND x.HIDE = '0' AND h.HIDE = '0' AND h.BillSection IN ('82', '83'))
-         WHERE b.Store_CODE = Store_CODE AND b.Item_CODE = Item_CODE AND b.BatchNo = BatchNo;
-    END IF;
 END //
 
 -- Slips of a store (as sender or, for store moves, as receiver) over a date range. BillSection1..4 are the kinds looked
@@ -469,18 +445,49 @@ BEGIN
      WHERE PB_SerialItemTransaction.BillNumber = BillNumber AND PB_SerialItemTransaction.Item_CODE = Item_CODE;
 END //
 
--- The batches of a store's item that still have stock, oldest expiry first.
+-- Fills tmp_Batch with the batches of a store's items ('' or '%' all): one per item, batch text and dates of the received
+-- lines, numbered per item (BatchNo) in the order first received, with what came in and what moves took out of them.
+DROP PROCEDURE IF EXISTS sp_PB_Batch_Fill //
+CREATE PROCEDURE sp_PB_Batch_Fill(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_Batch;
+    CREATE TEMPORARY TABLE tmp_Batch AS
+    SELECT g.Store_CODE, g.Item_CODE,
+           CAST(ROW_NUMBER() OVER (PARTITION BY g.Store_CODE, g.Item_CODE ORDER BY g.FirstKey) AS SIGNED) AS BatchNo,
+           g.batchDetails, g.ProductionDate, g.ExpiryDate, g.ReceivedDate, g.InQty, CAST(0 AS DECIMAL(18,4)) AS OutQty
+      FROM (SELECT d.Store_CODE, d.Item_CODE, d.BatchNo AS batchDetails, d.ProductionDate, d.ExpiryDate,
+                   MIN(d.HDATE) AS ReceivedDate, MIN(CONCAT(d.HDATE, d.HNO, LPAD(d.INO, 6, '0'))) AS FirstKey,
+                   SUM(CASE WHEN h.Bill_Type IN ('1', '4') THEN -d.InQty ELSE d.InQty END) AS InQty
+              FROM PB_PurchaseBillDetail d
+              JOIN PB_PurchaseBill h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO AND h.HIDE = '0'
+             WHERE (IFNULL(Store_CODE, '') IN ('', '%') OR d.Store_CODE = Store_CODE)
+               AND (IFNULL(Item_CODE, '') IN ('', '%') OR d.Item_CODE = Item_CODE)
+               AND (d.BatchNo <> '' OR d.ExpiryDate <> '')
+             GROUP BY d.Store_CODE, d.Item_CODE, d.BatchNo, d.ProductionDate, d.ExpiryDate) g;
+
+    UPDATE tmp_Batch b
+       SET b.OutQty = (SELECT IFNULL(SUM(x.ApplyQty), 0)
+                         FROM PB_InventoryTransDetail x
+                         JOIN PB_InventoryTrans h ON h.Store_CODE = x.Store_CODE AND h.HDATE = x.HDATE AND h.HNO = x.HNO
+                        WHERE x.Store_CODE = b.Store_CODE AND x.Item_CODE = b.Item_CODE AND x.BatchNo = b.BatchNo
+                          AND x.HIDE = '0' AND h.HIDE = '0'
+                          AND (h.BillSection = '82' OR h.Status = 'WC' OR (h.BillSection = '83' AND h.Status IN ('SW', 'RC'))));
+END //
+
+-- The batches of a store's item that still have stock, the soonest to expire first.
 DROP PROCEDURE IF EXISTS sp_PB_BatchExpiry_Get //
 CREATE PROCEDURE sp_PB_BatchExpiry_Get(IN Item_CODE VARCHAR(30), IN Store_CODE VARCHAR(20))
 BEGIN
-    SELECT b.BatchNo, b.batchDetails, b.ProductionDate, b.ExpiryDate, b.Quantity - b.UsedQty AS RemainingQuantity
-      FROM PB_BatchExpiry b
-     WHERE b.Item_CODE = Item_CODE AND b.Store_CODE = Store_CODE AND b.HIDE = '0' AND b.Quantity - b.UsedQty > 0
+    CALL sp_PB_Batch_Fill(Store_CODE, Item_CODE);
+    SELECT b.BatchNo, b.batchDetails, b.ProductionDate, b.ExpiryDate, b.InQty - b.OutQty AS RemainingQuantity
+      FROM tmp_Batch b
+     WHERE b.InQty - b.OutQty > 0
      ORDER BY b.ExpiryDate, b.BatchNo;
+    DROP TEMPORARY TABLE IF EXISTS tmp_Batch;
 END //
 
 -- Fills tmp_InventoryMove with every stock movement of a store (of one warehouse; '' or '%' all) up to EndDate: opening
--- stock carried over (BillType '0'), KIT slips ('2' make, '3' break up), adjustments ('4'), moves out ('5') and in ('6') and
+-- stock carried over (BillType '0'), receiving ('1', returns negative), KIT slips ('2' make, '3' break up), adjustments ('4'), moves out ('5') and in ('6') and
 -- POS sales ('7', read from the sales tables PB_POSH/PB_POSD, BillType '10'). Qty is signed (+ in, - out).
 DROP PROCEDURE IF EXISTS sp_PB_InventoryMove_Fill //
 CREATE PROCEDURE sp_PB_InventoryMove_Fill(IN Store_CODE VARCHAR(20), IN Warehouse_CODE VARCHAR(10), IN EndDate VARCHAR(8))
@@ -522,6 +529,16 @@ BEGIN
      WHERE IFNULL(NULLIF(h.AfterStore_CODE, ''), h.Store_CODE) = Store_CODE
        AND (v_All = 1 OR h.AfterWarehouse_CODE = Warehouse_CODE) AND h.HIDE = '0' AND h.HDATE <= EndDate
        AND (h.BillSection = '82' OR h.Status = 'WC' OR (h.BillSection = '83' AND h.Status = 'RC'));
+
+    -- receiving and tax invoices in, their returns out (PB_PurchaseBill/PB_PurchaseBillDetail of 11_purchase.sql)
+    INSERT INTO tmp_InventoryMove
+    SELECT d.Store_CODE, IFNULL(NULLIF(d.Warehouse_CODE, ''), h.Warehouse_CODE), d.Item_CODE, d.HDATE, d.HNO, d.INO, '1',
+           CONCAT(d.HDATE, '-', d.HNO), CONCAT(d.Store_CODE, d.HDATE, d.HNO, d.INO), h.Customer_CODE,
+           CASE WHEN h.Bill_Type IN ('1', '4') THEN -d.InQty ELSE d.InQty END, d.Price, 0, '', d.Note, d.REG_DATE
+      FROM PB_PurchaseBillDetail d
+      JOIN PB_PurchaseBill h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO AND h.HIDE = '0'
+     WHERE d.Store_CODE = Store_CODE AND (v_All = 1 OR IFNULL(NULLIF(d.Warehouse_CODE, ''), h.Warehouse_CODE) = Warehouse_CODE)
+       AND d.HDATE <= EndDate;
 
     INSERT INTO tmp_InventoryMove
     SELECT d.Store_CODE, d.Warehouse_CODE, d.Item_CODE, d.HDATE, CAST(d.HNO AS CHAR), d.SNO, '7',
@@ -965,25 +982,26 @@ BEGIN
      ORDER BY t.HDATE, t.SerialID;
 END //
 
--- Batches of a store's items received over a date range, with what came in, went out and is left.
+-- Batches of a store's items first received over a date range, with what came in, went out and is left.
 DROP PROCEDURE IF EXISTS sp_PB_BatchNoDetails_Get //
 CREATE PROCEDURE sp_PB_BatchNoDetails_Get(IN Date1 VARCHAR(8), IN Date2 VARCHAR(8), IN Store_Code VARCHAR(20),
     IN Type VARCHAR(10), IN Item_Code VARCHAR(200))
 BEGIN
+    CALL sp_PB_Batch_Fill(Store_Code, '');
     SELECT b.Store_CODE, b.Item_CODE, i.ItemName, i.Standard, b.BatchNo, b.batchDetails, b.ProductionDate, b.ExpiryDate,
-           b.ReceivedDate AS HDATE, b.Quantity AS InQty, b.UsedQty AS OutQty, b.Quantity - b.UsedQty AS Residual
-      FROM PB_BatchExpiry b
+           b.ReceivedDate AS HDATE, b.InQty, b.OutQty, b.InQty - b.OutQty AS Residual
+      FROM tmp_Batch b
       JOIN PB_Item i ON i.Item_CODE = b.Item_CODE
-     WHERE b.HIDE = '0' AND b.ReceivedDate BETWEEN Date1 AND Date2
-       AND (IFNULL(Store_Code, '') IN ('', '%') OR b.Store_CODE = Store_Code)
+     WHERE b.ReceivedDate BETWEEN Date1 AND Date2
        AND (IFNULL(Item_Code, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', Item_Code, '%')
             OR i.ItemName LIKE CONCAT('%', Item_Code, '%') OR i.Barcode LIKE CONCAT('%', Item_Code, '%'))
      ORDER BY b.Item_CODE, b.ExpiryDate, b.BatchNo;
+    DROP TEMPORARY TABLE IF EXISTS tmp_Batch;
 END //
 
--- Month stock account of a store (StartDate yyyyMM): opening stock (carried forward for BeforeDate, else counted), sales,
+-- Month stock account of a store (StartDate yyyyMM): opening stock (carried forward for BeforeDate, else counted), purchases, sales,
 -- moves in/out, KIT and adjustments of the month, and the closing stock, per item (CategoryCheck '0') or per large category
--- ('1'), valued at the item's cost; sales at their price. Purchases are not counted here (their tables are another area's).
+-- ('1'), valued at the item's cost; purchases and sales at their prices.
 DROP PROCEDURE IF EXISTS spView_PB_InventoryAsset //
 CREATE PROCEDURE spView_PB_InventoryAsset(IN Store_CODE VARCHAR(20), IN BeforeDate VARCHAR(6), IN StartDate VARCHAR(6),
     IN Item_CODE VARCHAR(200), IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10),
@@ -1004,6 +1022,8 @@ BEGIN
     CREATE TEMPORARY TABLE tmp_InventoryAsset AS
     SELECT i.Item_CODE, i.LargeCategoryCode AS LargeCategory, IFNULL(NULLIF(si.StoreInPrice, 0), i.InPrice) AS Price,
            IFNULL(a.QTY, SUM(IF(t.HDATE < v_Start, t.Qty, 0))) AS BeforeQty, a.AMT AS BeforeAmt,
+           SUM(IF(t.HDATE >= v_Start AND t.BillType = '1', t.Qty, 0)) AS InQty,
+           SUM(IF(t.HDATE >= v_Start AND t.BillType = '1', t.Qty * t.Price, 0)) AS InAmt,
            SUM(IF(t.HDATE >= v_Start AND t.BillType = '7', -t.Qty, 0)) AS OutQty,
            SUM(IF(t.HDATE >= v_Start AND t.BillType = '7', -t.Qty * t.Price, 0)) AS OutAmt,
            SUM(IF(t.HDATE >= v_Start AND t.BillType = '6', t.Qty, 0)) AS AltInQty,
@@ -1017,12 +1037,12 @@ BEGIN
       LEFT JOIN PB_InventoryAsset a ON a.Store_CODE = Store_CODE AND a.HDATE = BeforeDate AND a.Item_CODE = i.Item_CODE
      GROUP BY i.Item_CODE, i.LargeCategoryCode, si.StoreInPrice, i.InPrice, a.QTY, a.AMT;
     DELETE FROM tmp_InventoryAsset
-     WHERE BeforeQty = 0 AND OutQty = 0 AND AltInQty = 0 AND AltOutQty = 0 AND BundleQty = 0 AND AdjQty = 0;
+     WHERE BeforeQty = 0 AND InQty = 0 AND OutQty = 0 AND AltInQty = 0 AND AltOutQty = 0 AND BundleQty = 0 AND AdjQty = 0;
 
     IF IFNULL(CategoryCheck, '0') = '1' THEN
         SELECT x.LargeCategory, IFNULL(cl.CategoryItemName, '') AS LargeCategoryName,
                SUM(x.BeforeQty) AS BeforeInventoryQty, SUM(IFNULL(x.BeforeAmt, x.BeforeQty * x.Price)) AS BeforeInventoryAmt,
-               0 AS InQty, 0 AS InAmt, 0 AS InTax, 0 AS InTotal,
+               SUM(x.InQty) AS InQty, SUM(x.InAmt) AS InAmt, 0 AS InTax, SUM(x.InAmt) AS InTotal,
                SUM(x.OutQty) AS OutQty, SUM(x.OutAmt) AS OutAmt, 0 AS OutTax, SUM(x.OutAmt) AS OutTotal,
                SUM(x.OutAmt) AS NormalSalesAmt, SUM(x.OutAmt - x.OutQty * x.Price) AS SalesProfitAmt,
                IF(SUM(x.OutAmt) = 0, 0, SUM(x.OutAmt - x.OutQty * x.Price) / SUM(x.OutAmt) * 100) AS SalesProfitPer,
@@ -1030,9 +1050,9 @@ BEGIN
                SUM(x.AltOutQty) AS AlternateOutQty, SUM(x.AltOutQty * x.Price) AS AlternateOutAmt,
                SUM(x.BundleQty) AS BundlesdemolitionQty, SUM(x.BundleQty * x.Price) AS BundlesdemolitionAmt,
                SUM(x.AdjQty) AS InventoryAdjmtQty, SUM(x.AdjQty * x.Price) AS InventoryAdjmtAmt,
-               SUM(x.BeforeQty + x.AltInQty - x.AltOutQty - x.OutQty + x.BundleQty + x.AdjQty) AS EndingInventoryQty,
+               SUM(x.BeforeQty + x.InQty + x.AltInQty - x.AltOutQty - x.OutQty + x.BundleQty + x.AdjQty) AS EndingInventoryQty,
                SUM(IFNULL(x.BeforeAmt, x.BeforeQty * x.Price)
-                   + (x.AltInQty - x.AltOutQty - x.OutQty + x.BundleQty + x.AdjQty) * x.Price) AS EndingInventoryAmt
+                   + x.InAmt + (x.AltInQty - x.AltOutQty - x.OutQty + x.BundleQty + x.AdjQty) * x.Price) AS EndingInventoryAmt
           FROM tmp_InventoryAsset x
           LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = x.LargeCategory
          GROUP BY x.LargeCategory, cl.CategoryItemName
@@ -1042,7 +1062,7 @@ BEGIN
                i.Standard, i.UnitCodeName AS UnitName, IFNULL(t.Name, '') AS ItemTypeName, i.Manufacture,
                IFNULL(mf.Name, '') AS ManufactureName, i.DESC1, i.DESC2, i.DESC3, x.Price,
                x.BeforeQty AS BeforeInventoryQty, IFNULL(x.BeforeAmt, x.BeforeQty * x.Price) AS BeforeInventoryAmt,
-               0 AS InQty, 0 AS InAmt, 0 AS InTax, 0 AS InTotal,
+               x.InQty, x.InAmt, 0 AS InTax, x.InAmt AS InTotal,
                x.OutQty, x.OutAmt, 0 AS OutTax, x.OutAmt AS OutTotal, x.OutAmt AS NormalSalesAmt,
                x.OutAmt - x.OutQty * x.Price AS SalesProfitAmt,
                IF(x.OutAmt = 0, 0, (x.OutAmt - x.OutQty * x.Price) / x.OutAmt * 100) AS SalesProfitPer,
@@ -1050,9 +1070,9 @@ BEGIN
                x.AltOutQty AS AlternateOutQty, x.AltOutQty * x.Price AS AlternateOutAmt,
                x.BundleQty AS BundlesdemolitionQty, x.BundleQty * x.Price AS BundlesdemolitionAmt,
                x.AdjQty AS InventoryAdjmtQty, x.AdjQty * x.Price AS InventoryAdjmtAmt,
-               x.BeforeQty + x.AltInQty - x.AltOutQty - x.OutQty + x.BundleQty + x.AdjQty AS EndingInventoryQty,
+               x.BeforeQty + x.InQty + x.AltInQty - x.AltOutQty - x.OutQty + x.BundleQty + x.AdjQty AS EndingInventoryQty,
                IFNULL(x.BeforeAmt, x.BeforeQty * x.Price)
-                   + (x.AltInQty - x.AltOutQty - x.OutQty + x.BundleQty + x.AdjQty) * x.Price AS EndingInventoryAmt
+                   + x.InAmt + (x.AltInQty - x.AltOutQty - x.OutQty + x.BundleQty + x.AdjQty) * x.Price AS EndingInventoryAmt
           FROM tmp_InventoryAsset x
           JOIN PB_Item i ON i.Item_CODE = x.Item_CODE
           LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = x.LargeCategory

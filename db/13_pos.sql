@@ -599,7 +599,7 @@ END //
 DELIMITER ;
 
 -- The card approvals and cancellations of the POS's tenders. AppType '1' an approval, '2' a cancellation (Cancel_SNO the
--- CountNo of the approval it cancels). PaymentType a "PF" payment type, CardBrand a "CB" code, CardSwipeMethod
+-- CountNo of the approval it cancels). PaymentType a "PF" payment type, CardBrand a "CD" code (BAS_CODE), CardSwipeMethod
 -- Swiped / Keyin / Terminal; IDNO the (masked) card number.
 CREATE TABLE IF NOT EXISTS PB_POSApproval (
     Store_CODE              VARCHAR(20)     NOT NULL,

@@ -183,7 +183,7 @@ namespace Retail.DataLayer
             }
 
             // A set slip shows its set item and quantity in the list of slips.
-            if (trans.BillSection == "80" && string.IsNullOrEmpty(trans.Item_CODE))
+            if (trans.BillSection == "80")
             {
                 InventoryTransDetail set = trans.InventoryTransDetailList.Find(d => d.IOType == "I" && d.RowState != E_RowState.Delete);
                 if (set != null)

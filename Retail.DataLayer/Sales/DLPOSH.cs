@@ -313,8 +313,9 @@ namespace Retail.DataLayer
             bool isUpdate = procedure == "sp_PB_POSH_Update";
             foreach (string name in s_HeaderNumber)
             {
-                string text = Convert.ToString(typeof(POSH).GetProperty(name).GetValue(posh, null));
-                param.AddParameter("@" + name, isUpdate && string.IsNullOrEmpty(text) ? null : (object)ToNumber(text));
+                object value = typeof(POSH).GetProperty(name).GetValue(posh, null);
+                if (value is decimal number) param.AddParameter("@" + name, number);
+                else param.AddParameter("@" + name, isUpdate && string.IsNullOrEmpty((string)value) ? null : (object)ToNumber((string)value));
             }
             param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
             return param;
@@ -349,8 +350,7 @@ namespace Retail.DataLayer
             param.AddParameter("@SNO", posd.SNO);
             param.AddParameter("@ItemKind", (int)posd.ItemKind);
             param.AddParameter("@Direction", posd.Direction == 0 ? 1 : posd.Direction);
-            foreach (string name in s_LineNumber)
-                param.AddParameter("@" + name, ToNumber(Convert.ToString(typeof(POSD).GetProperty(name).GetValue(posd, null))));
+            DLSaleOrder.AddNumbers(param, posd, s_LineNumber);
             param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
             return param;
         }

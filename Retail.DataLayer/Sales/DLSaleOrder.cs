@@ -159,7 +159,7 @@ namespace Retail.DataLayer
             foreach (string name in names)
             {
                 object value = entity.GetType().GetProperty(name).GetValue(entity, null);
-                param.AddParameter("@" + name, value is decimal number ? number : DLPOSH.ToNumber(Convert.ToString(value)));
+                param.AddParameter("@" + name, value is decimal number ? number : DLPOSH.ToNumber(value as string));
             }
         }
     }

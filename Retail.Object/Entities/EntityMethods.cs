@@ -12,8 +12,8 @@ namespace Retail.Object
         public void DefaultValue()
         {
             this.KeyValue = string.Empty;
-            this.KeyCode = string.Empty;
-            this.Ascii = string.Empty;
+            this.KeyCode = 0;
+            this.Ascii = false;
             this.Ctrl = false;
             this.Alt = false;
             this.CommandCode = string.Empty;

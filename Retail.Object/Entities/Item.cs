@@ -390,13 +390,13 @@ namespace Retail.Object
         public string CommandLanguage { get; set; } = string.Empty;
         public string CommandName { get; set; } = string.Empty;
         public bool Alt { get; set; }
-        public string Row { get; set; } = string.Empty;
-        public string ControlType { get; set; } = string.Empty;
+        public int Row { get; set; }
+        public E_ControlType ControlType { get; set; }
         public string CommandCode { get; set; } = string.Empty;
         public string CommandParam { get; set; } = string.Empty;
-        public string KeyCode { get; set; } = string.Empty;
-        public string Ascii { get; set; } = string.Empty;
-        public string Column { get; set; } = string.Empty;
+        public int KeyCode { get; set; }
+        public bool Ascii { get; set; }
+        public int Column { get; set; }
         public E_RowState RowState { get; set; }
     }
 
@@ -406,7 +406,7 @@ namespace Retail.Object
     [Serializable]
     public class POSShortCut : IHideField
     {
-        public object ShortCutClass { get; set; }
+        public string ShortCutClass { get; set; } = string.Empty;
         public string ShortCutName { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
         public string ShortCutSection { get; set; } = string.Empty;

@@ -46,8 +46,8 @@ namespace Retail.Object
         public string VoucherAmount { get; set; } = string.Empty;
         public string StoreCreditPayment { get; set; } = string.Empty;
         public string CreditAmount { get; set; } = string.Empty;
-        public string StandardCost { get; set; } = string.Empty;
-        public string AvgCost { get; set; } = string.Empty;
+        public decimal StandardCost { get; set; }
+        public decimal AvgCost { get; set; }
         public string FORMAT_HDATE { get; set; } = string.Empty;
         public string OrderLeftAmount { get; set; } = string.Empty;
         public string SaleDate { get; set; } = string.Empty;
@@ -312,7 +312,7 @@ namespace Retail.Object
         public string InContractSection { get; set; } = string.Empty;
         public string SaleDate { get; set; } = string.Empty;
         public string FORMATE_SaleDate { get; set; } = string.Empty;
-        public DateTime FORMAT_HDATE { get; set; }
+        public string FORMAT_HDATE { get; set; } = string.Empty;
         public string CurrencyAmt { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
         public string Tax { get; set; } = string.Empty;

@@ -268,8 +268,13 @@ namespace Retail.Object
     /// A notice to the stores.
     /// </summary>
     [Serializable]
-    public class NOTICE
+    public class NOTICE : IHideField
     {
+        public string HDATE { get; set; } = string.Empty;
+        public string INO { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public string Title { get; set; } = string.Empty;
         public string Content { get; set; } = string.Empty;
         public string NoticeType { get; set; } = string.Empty;

@@ -164,10 +164,17 @@ namespace Retail.Printing.Common
         private float[] ColumnWidths(Graphics g, ReportTable table, float width)
         {
             int maxColumns = Math.Max(1, (int)(width / 55));
+            // Where not all columns fit, those whose value differs between rows are kept first: a value the same
+            // on every line (store, date, document number) says little in a table.
+            List<int> kept = Enumerable.Range(0, table.Columns.Count)
+                .OrderBy(I => table.Rows.Select(R => R[I]).Distinct().Count() > 1 ? 0 : 1)
+                .ThenBy(I => I)
+                .Take(maxColumns)
+                .ToList();
             float[] widths = new float[table.Columns.Count];
             for (int i = 0; i < table.Columns.Count; i++)
             {
-                if (i >= maxColumns) { widths[i] = 0; continue; }
+                if (!kept.Contains(i)) { widths[i] = 0; continue; }
                 float w = g.MeasureString(table.Columns[i], m_BoldFont).Width;
                 foreach (string[] row in table.Rows.Take(200))
                     w = Math.Max(w, g.MeasureString(row[i], m_Font).Width);

@@ -26,8 +26,8 @@ namespace Retail.Tests
         /// <summary>What each modal dialog closed by the watcher showed: its caption and texts.</summary>
         public static readonly List<string> Dialogs = new List<string>();
 
-        /// <summary>Decides how a modal dialog is answered; by default it is closed with OK.</summary>
-        public static Func<Form, DialogResult> DialogAnswer = f => DialogResult.OK;
+        /// <summary>Decides how a modal dialog is answered; by default Yes (an OK box takes it as OK).</summary>
+        public static Func<Form, DialogResult> DialogAnswer = f => DialogResult.Yes;
 
         static App()
         {

@@ -4,9 +4,14 @@ using Retail.DataLayer;
 
 namespace Retail.Tests
 {
-    /// <summary>Reads and writes the test database through the program's own data layer (after App.Main has signed in).</summary>
+    /// <summary>Reads and writes the test database through the program's own data layer (signing in first).</summary>
     public static class Db
     {
+        static Db()
+        {
+            App.Main.ToString();
+        }
+
         public static DataTable Query(string sql, params object[] nameValues)
         {
             CommandParameter param = Param(sql, nameValues);

@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>The code-master screens, opened from the main menu and driven through their own handlers.</summary>
+    [Collection("App")]
+    public class CodeMasterTests
+    {
+        [Fact]
+        public void Tax_NewSaveRefreshHide_AndDuplicateNameRefused()
+        {
+            Db.Execute("DELETE FROM PB_Tax WHERE Tax_Code IN ('T91', 'T92')");
+            UForm screen = App.Open<UForm>("101133");
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                ucTax editor = (ucTax)App.Field(screen, "ucTaxValue");
+                App.Call(screen, "BtnTaxNew_click", null, EventArgs.Empty);
+                editor.m_SelectTax.Tax_Code = "T91";
+                editor.m_SelectTax.Name = "Test tax";
+                editor.m_SelectTax.Rate = "5";
+                App.Call(screen, "BtnTaxSave_click", null, EventArgs.Empty);
+
+                App.Call(screen, "BtnTaxNew_click", null, EventArgs.Empty);
+                editor.m_SelectTax.Tax_Code = "T92";
+                editor.m_SelectTax.Name = "TEST TAX";
+                App.Call(screen, "BtnTaxSave_click", null, EventArgs.Empty);
+            });
+            Assert.Equal("Test tax", Db.Scalar("SELECT Name FROM PB_Tax WHERE Tax_Code = 'T91'"));
+            Assert.Equal(5m, Convert.ToDecimal(Db.Scalar("SELECT Rate FROM PB_Tax WHERE Tax_Code = 'T91'")));
+            Assert.Null(Db.Scalar("SELECT Name FROM PB_Tax WHERE Tax_Code = 'T92'"));
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("7415")));
+
+            App.Run(() =>
+            {
+                UGridView grid = (UGridView)App.Field(screen, "gvTax");
+                App.Call(screen, "BtnTaxLRefresh_click", null, EventArgs.Empty);
+                int handle = Enumerable.Range(0, grid.RowCount).Single(h => ((Tax)grid.GetRow(h)).Tax_Code == "T91");
+                grid.FocusedRowHandle = handle;
+                App.Call(screen, "BtnTaxDelete_click", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_Tax WHERE Tax_Code = 'T91'"));
+        }
+    
+
+        [Fact]
+        public void TaxLocation_SaveWithAlias_AndEmptyNameRefused()
+        {
+            Db.Execute("DELETE FROM PB_TaxLocationAlias WHERE Arias = 'Test alias'");
+            Db.Execute("DELETE FROM PB_TaxLocation WHERE Name = 'Test location'");
+            long before = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_TaxLocation"));
+            UForm screen = App.Open<UForm>("101132");
+            App.Dialogs.Clear();
+            string code = App.Run(() =>
+            {
+                App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+
+                ((Control)App.Field(screen, "TxtTaxLocationName")).Text = "Test location";
+                TaxLocation location = (TaxLocation)App.Field(screen, "m_TaxLocation");
+                location.TaxLocationAliasList.Add(new TaxLocationAlias { Arias = "Test alias", RowState = E_RowState.Insert });
+                App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                string saved = ((Control)App.Field(screen, "TxtTaxLocationCode")).Text;
+                screen.Close();
+                return saved;
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
+            Assert.Equal(before + 1, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_TaxLocation")));
+            Assert.Equal("Test location", Db.Scalar("SELECT Name FROM PB_TaxLocation WHERE TaxLocation_CODE = @Code", "@Code", code));
+            Assert.Equal(code, Db.Scalar("SELECT TaxLocation_CODE FROM PB_TaxLocationAlias WHERE Arias = 'Test alias'"));
+        }
+    
+
+        [Fact]
+        public void ZipCode_NewSaveRefreshHide()
+        {
+            Db.Execute("DELETE FROM PB_ZipCode WHERE ZIP = '99901'");
+            UForm screen = App.Open<UForm>("101131");
+            App.Run(() =>
+            {
+                App.Call(screen, "BtnNew_Click", null, EventArgs.Empty);
+                ZipCode zip = (ZipCode)App.Field(screen, "m_ZipCode");
+                zip.ZIP = "99901";
+                zip.SIDO = "Test city";
+                zip.Delivery_Fee = "2.5";
+                App.Call(screen, "BtnSave_Click", null, EventArgs.Empty);
+                App.Call(screen, "BtnRefresh_Click", null, EventArgs.Empty);
+
+                UGridView grid = (UGridView)App.Field(screen, "GridViewZipCode");
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((ZipCode)grid.GetRow(h)).ZIP == "99901");
+                Assert.Equal("Test city", ((ZipCode)App.Field(screen, "m_ZipCode")).SIDO);
+                App.Call(screen, "BtnDelete_Click", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_ZipCode WHERE ZIP = '99901'")));
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_ZipCode WHERE ZIP = '99901'"));
+            Assert.Equal(2.5m, Convert.ToDecimal(Db.Scalar("SELECT Delivery_Fee FROM PB_ZipCode WHERE ZIP = '99901'")));
+        }
+    }
+}
