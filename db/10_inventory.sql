@@ -287,6 +287,10 @@ BEGIN
            h.ReasonCode, IFNULL(r.CodeName, '') AS ReasonName, h.Dispose, h.DeliveryDate, h.Note, h.HIDE,
            (SELECT COUNT(*) FROM PB_InventoryTransDetail c
              WHERE c.Store_CODE = h.Store_CODE AND c.HDATE = h.HDATE AND c.HNO = h.HNO AND c.HIDE = '0') AS ItemCount,
+           (SELECT CONCAT(i.ItemName, IF(COUNT(*) OVER () > 1, CONCAT(' +', COUNT(*) OVER () - 1), ''))
+              FROM PB_InventoryTransDetail c JOIN PB_Item i ON i.Item_CODE = c.Item_CODE
+             WHERE c.Store_CODE = h.Store_CODE AND c.HDATE = h.HDATE AND c.HNO = h.HNO AND c.HIDE = '0'
+             ORDER BY c.SNO LIMIT 1) AS ItemDescription,
            h.Reg_Employee, IFNULL(e.Name, '') AS EmployeeName, h.REG_DATE AS Reg_Date
       FROM PB_InventoryTrans h
       LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = h.Store_CODE

@@ -1172,4 +1172,148 @@ BEGIN
      ORDER BY x.StoreName, x.LargeCategoryName, x.Item_CODE;
 END //
 
+-- Each member's receipts and amount of a period and share of all members' amount; CustomerAll '1' lists every member,
+-- else the one of Customer_CODE.
+DROP PROCEDURE IF EXISTS sp_PB_MemberAnalysis_Get //
+CREATE PROCEDURE sp_PB_MemberAnalysis_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
+    IN CustomerAll VARCHAR(1), IN Customer_CODE VARCHAR(20))
+BEGIN
+    SELECT x.*, SUM(x.CNT) OVER () AS CalculateCount, SUM(x.Amount) OVER () AS CalculateAmount,
+           PB_fnRptRate(x.Amount, SUM(x.Amount) OVER ()) AS Ratio
+      FROM (SELECT r.Customer_CODE AS Member_Code, MAX(r.MemberName) AS Name, MAX(IFNULL(m.Phone, '')) AS Phone,
+                   MAX(IFNULL(m.Mobile, '')) AS Mobile, MAX(IFNULL(TRIM(CONCAT(m.Address1, ' ', m.Address2, ' ', m.City)), '')) AS Address,
+                   COUNT(*) AS CNT, SUM(r.Total) AS Amount,
+                   IFNULL((SELECT SUM(l.CommissionAmount) FROM PB_vwRptSalesLine l
+                            WHERE l.Member_CODE = r.Customer_CODE AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1
+                              AND l.HDATE BETWEEN StartDate AND EndDate), 0) AS CommissionAmount
+              FROM PB_vwRptReceipt r
+              LEFT JOIN PB_Customer m ON m.CUSTOMER_CODE = r.Customer_CODE
+             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate AND r.Customer_CODE <> ''
+               AND (IFNULL(CustomerAll, '1') = '1' OR IFNULL(Customer_CODE, '') = '' OR r.Customer_CODE = Customer_CODE)
+             GROUP BY r.Customer_CODE) x
+     ORDER BY x.Amount DESC, x.Member_Code;
+END //
+
+-- Each member group's (the member's UserGroup) receipts and amount of a period and share of all members' amount.
+DROP PROCEDURE IF EXISTS sp_PB_MemberGroupAnalysis_Get //
+CREATE PROCEDURE sp_PB_MemberGroupAnalysis_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
+    IN CustomerAll VARCHAR(1))
+BEGIN
+    SELECT x.*, SUM(x.CNT) OVER () AS CalculateCount, SUM(x.Amount) OVER () AS CalculateAmount,
+           PB_fnRptRate(x.Amount, SUM(x.Amount) OVER ()) AS Ratio
+      FROM (SELECT IFNULL(m.UserGroup, '') AS Member_Code, MAX(IFNULL(g.Name, '')) AS Name, COUNT(*) AS CNT, SUM(r.Total) AS Amount
+              FROM PB_vwRptReceipt r
+              LEFT JOIN PB_Customer m ON m.CUSTOMER_CODE = r.Customer_CODE
+              LEFT JOIN PB_BASD g ON g.BAS_CODE = m.UserGroup
+             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate AND r.Customer_CODE <> ''
+             GROUP BY IFNULL(m.UserGroup, '')) x
+     ORDER BY x.Amount DESC, x.Member_Code;
+END //
+
+-- Receipts of a period by hour of the day (of the receipt's REG_DATE): count, amounts and payments.
+DROP PROCEDURE IF EXISTS sp_PB_DetailSalesReportByTime_Get //
+CREATE PROCEDURE sp_PB_DetailSalesReportByTime_Get(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8))
+BEGIN
+    SELECT LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0') AS Hour, COUNT(*) AS Cnt, SUM(r.ItemAmount) AS TotalSales,
+           SUM(r.ItemAmount) AS Amount, SUM(r.DiscountAmount) AS DiscountAmount, SUM(r.ItemAmount - r.DiscountAmount) AS NetSales,
+           SUM(r.Tax) AS Tax, SUM(r.ShipAmount) AS ShipAmount, SUM(r.RoundOff) AS RoundOff, SUM(r.Total) AS Total,
+           SUM(r.TenderAmount) AS TenderAmount, SUM(r.PaymentCash) AS PaymentCash, SUM(r.PaymentCard) AS PaymentCard,
+           SUM(r.PaymentCardTotal) AS PaymentCardTotal, SUM(r.PaymentCheck) AS PaymentCheck, SUM(r.PaymentDebit) AS PaymentDebit,
+           SUM(r.PaymentHouseAcct) AS PaymentHouseAcct, SUM(r.PaymentStoreCredit) AS PaymentStoreCredit,
+           SUM(r.PaymentPoint) AS PaymentPoint, SUM(r.PaymentGift) AS PaymentGift, SUM(r.PaymentEBT) AS PaymentEBT,
+           SUM(r.PaymentBank) AS PaymentBank, SUM(r.PaymentExtra) AS PaymentExtra, SUM(r.PaymentOfflineCredit) AS PaymentOfflineCredit,
+           SUM(r.PaymentETC) AS PaymentETC, SUM(r.CreditAmount) AS CreditAmount, SUM(r.VoucherAmount) AS VoucherAmount,
+           SUM(r.StoreCreditPayment) AS StoreCreditPayment
+      FROM PB_vwRptReceipt r
+     WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN Start_Date AND End_Date
+     GROUP BY LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0')
+     ORDER BY 1;
+END //
+
+-- Each month (Hour, 'MM') of a year: sales and payments.
+DROP PROCEDURE IF EXISTS sp_PB_CompareSales_Get //
+CREATE PROCEDURE sp_PB_CompareSales_Get(IN Store_CODE VARCHAR(4000), IN YYYY VARCHAR(4))
+BEGIN
+    SELECT LPAD(mo.m, 2, '0') AS Hour, IFNULL(SUM(r.Total), 0) AS Sales, IFNULL(SUM(r.VoucherAmount), 0) AS VoucherAmount,
+           IFNULL(SUM(r.ShipAmount), 0) AS ShipAmount, IFNULL(SUM(r.StoreCreditPayment), 0) AS StoreCreditPayment,
+           IFNULL(SUM(r.Deposit), 0) AS DEPOSIT, IFNULL(SUM(r.PaymentCash), 0) AS PaymentCash, IFNULL(SUM(r.PaymentCard), 0) AS PaymentCard,
+           IFNULL(SUM(r.PaymentETC), 0) AS PaymentETC, IFNULL(SUM(r.PaymentCheck), 0) AS PaymentCheck,
+           IFNULL(SUM(r.PaymentDebit), 0) AS PaymentDebit, IFNULL(SUM(r.PaymentStoreCredit), 0) AS PaymentStoreCredit,
+           IFNULL(SUM(r.PaymentPoint), 0) AS PaymentPoint, IFNULL(SUM(r.PaymentGift), 0) AS PaymentGift,
+           IFNULL(SUM(r.PaymentEBT), 0) AS PaymentEBT, IFNULL(SUM(r.PaymentBank), 0) AS PaymentBank,
+           IFNULL(SUM(r.PaymentExtra), 0) AS PaymentExtra, IFNULL(SUM(r.PaymentOfflineCredit), 0) AS PaymentOfflineCredit,
+           IFNULL(SUM(r.PaymentCardTotal), 0) AS PaymentCardTotal, IFNULL(SUM(r.PaymentHouseAcct), 0) AS PaymentHouseAcct
+      FROM (SELECT 1 m UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 8
+            UNION SELECT 9 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12) mo
+      LEFT JOIN PB_vwRptReceipt r ON LEFT(r.HDATE, 6) = CONCAT(YYYY, LPAD(mo.m, 2, '0')) AND PB_fnRptIn(r.Store_CODE, Store_CODE) = 1
+     GROUP BY mo.m
+     ORDER BY mo.m;
+END //
+
+-- Each day (Day, 'dd') of a month (yyyyMM): sales and payments.
+DROP PROCEDURE IF EXISTS sp_PB_CompareDaySales_Get //
+CREATE PROCEDURE sp_PB_CompareDaySales_Get(IN Store_CODE VARCHAR(4000), IN YYYYMM VARCHAR(6))
+BEGIN
+    DECLARE d0 DATE DEFAULT STR_TO_DATE(CONCAT(YYYYMM, '01'), '%Y%m%d');
+    SELECT DATE_FORMAT(c.dt, '%d') AS Day, IFNULL(SUM(r.Total), 0) AS Sales, IFNULL(SUM(r.VoucherAmount), 0) AS VoucherAmount,
+           IFNULL(SUM(r.ShipAmount), 0) AS ShipAmount, IFNULL(SUM(r.StoreCreditPayment), 0) AS StoreCreditPayment,
+           IFNULL(SUM(r.Deposit), 0) AS DEPOSIT, IFNULL(SUM(r.PaymentCash), 0) AS PaymentCash, IFNULL(SUM(r.PaymentCard), 0) AS PaymentCard,
+           IFNULL(SUM(r.PaymentETC), 0) AS PaymentETC, IFNULL(SUM(r.PaymentCheck), 0) AS PaymentCheck,
+           IFNULL(SUM(r.PaymentDebit), 0) AS PaymentDebit, IFNULL(SUM(r.PaymentStoreCredit), 0) AS PaymentStoreCredit,
+           IFNULL(SUM(r.PaymentPoint), 0) AS PaymentPoint, IFNULL(SUM(r.PaymentGift), 0) AS PaymentGift,
+           IFNULL(SUM(r.PaymentEBT), 0) AS PaymentEBT, IFNULL(SUM(r.PaymentBank), 0) AS PaymentBank,
+           IFNULL(SUM(r.PaymentExtra), 0) AS PaymentExtra, IFNULL(SUM(r.PaymentOfflineCredit), 0) AS PaymentOfflineCredit,
+           IFNULL(SUM(r.PaymentCardTotal), 0) AS PaymentCardTotal, IFNULL(SUM(r.PaymentHouseAcct), 0) AS PaymentHouseAcct
+      FROM (SELECT d0 + INTERVAL n.n DAY AS dt
+              FROM (SELECT a.a + b.b * 10 AS n
+                      FROM (SELECT 0 a UNION SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6
+                            UNION SELECT 7 UNION SELECT 8 UNION SELECT 9) a,
+                           (SELECT 0 b UNION SELECT 1 UNION SELECT 2 UNION SELECT 3) b) n
+             WHERE d0 + INTERVAL n.n DAY <= LAST_DAY(d0)) c
+      LEFT JOIN PB_vwRptReceipt r ON r.HDATE = DATE_FORMAT(c.dt, '%Y%m%d') AND PB_fnRptIn(r.Store_CODE, Store_CODE) = 1
+     GROUP BY c.dt
+     ORDER BY c.dt;
+END //
+
+-- Receipts of a period by day of the week (Weeks: 1 Sunday .. 7 Saturday): days, count, amounts, payments and share.
+DROP PROCEDURE IF EXISTS sp_PB_SalesTotalByDayOfTheWeek_Get //
+CREATE PROCEDURE sp_PB_SalesTotalByDayOfTheWeek_Get(IN Store_Code VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8))
+BEGIN
+    SELECT x.*, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS NetSalesShare
+      FROM (SELECT CAST(DAYOFWEEK(STR_TO_DATE(r.HDATE, '%Y%m%d')) AS CHAR) AS Weeks, COUNT(DISTINCT r.HDATE) AS Days, COUNT(*) AS Cnt,
+                   SUM(r.ItemAmount) AS TotalSales, SUM(r.ItemAmount) AS Amount, SUM(r.DiscountAmount) AS DiscountAmount,
+                   SUM(r.ItemAmount - r.DiscountAmount) AS NetSales, SUM(r.Tax) AS Tax, SUM(r.ShipAmount) AS ShipAmount,
+                   SUM(r.Total) AS Total, SUM(r.Total) AS TotalAmt, SUM(r.TenderAmount) AS TenderAmount,
+                   SUM(r.PaymentCash) AS PaymentCash, SUM(r.PaymentCard) AS PaymentCard, SUM(r.PaymentCheck) AS PaymentCheck,
+                   SUM(r.PaymentDebit) AS PaymentDebit, SUM(r.PaymentHouseAcct) AS PaymentHouseAcct,
+                   SUM(r.PaymentStoreCredit) AS PaymentStoreCredit, SUM(r.PaymentPoint) AS PaymentPoint, SUM(r.PaymentGift) AS PaymentGift,
+                   SUM(r.PaymentEBT) AS PaymentEBT, SUM(r.PaymentBank) AS PaymentBank, SUM(r.PaymentOfflineCredit) AS PaymentOfflineCredit,
+                   SUM(r.PaymentETC) AS PaymentETC, SUM(r.CreditAmount) AS CreditAmount, SUM(r.VoucherAmount) AS VoucherAmount,
+                   SUM(r.StoreCreditPayment) AS StoreCreditPayment
+              FROM PB_vwRptReceipt r
+             WHERE PB_fnRptIn(r.Store_CODE, Store_Code) = 1 AND r.HDATE BETWEEN Start_Date AND End_Date
+             GROUP BY DAYOFWEEK(STR_TO_DATE(r.HDATE, '%Y%m%d'))) x
+     ORDER BY CAST(x.Weeks AS UNSIGNED);
+END //
+
+-- Sales of a period by item group, with quantity and amount shares.
+DROP PROCEDURE IF EXISTS spView_PB_SalesTotalByItemGroup_Get //
+CREATE PROCEDURE spView_PB_SalesTotalByItemGroup_Get(IN Store_Code VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8),
+    IN Manufacture VARCHAR(4000), IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000), IN SmallCategory VARCHAR(4000),
+    IN Language VARCHAR(20), IN ItemGroup VARCHAR(4000))
+BEGIN
+    SELECT x.*, SUM(x.Quantity) OVER () AS TotalQuantity, PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QuantityShare,
+           PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS AmountShare
+      FROM (SELECT l.ItemGroup, MAX(l.ItemGroupName) AS ItemGroupName, SUM(l.Quantity) AS Quantity, SUM(l.TotalSales) AS TotalSales,
+                   SUM(l.DiscountAmount) AS DiscountAmount, SUM(l.NetSales) AS NetSales, SUM(l.NetSales) AS Amount, SUM(l.Tax) AS Tax,
+                   SUM(l.TotalAmt) AS TotalAmt
+              FROM PB_vwRptSalesLine l
+             WHERE PB_fnRptIn(l.Store_CODE, Store_Code) = 1 AND l.HDATE BETWEEN Start_Date AND End_Date
+               AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1 AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1
+               AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1 AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
+               AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1
+             GROUP BY l.ItemGroup) x
+     ORDER BY x.ItemGroup;
+END //
+
 DELIMITER ;

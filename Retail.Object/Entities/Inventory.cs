@@ -91,6 +91,12 @@ namespace Retail.Object
         public string IOType { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
         public string DeliveryDate { get; set; } = string.Empty;
+        public string TargetStoreName { get; set; } = string.Empty;
+        public string TargetWareHouseName { get; set; } = string.Empty;
+        public string ItemCount { get; set; } = string.Empty;
+        public string ItemDescription { get; set; } = string.Empty;
+        public string EmployeeName { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }

@@ -56,6 +56,9 @@ namespace Retail.Object.ValueObject.ITEM
         public string Item_CODE { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
         public string PrintCount { get; set; } = string.Empty;
+        public string BatchNo { get; set; } = string.Empty;
+        public string BatchDetails { get; set; } = string.Empty;
+        public string BatchExpiryDate { get; set; } = string.Empty;
         public string OutPrice { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
         public string ParentsItemSection { get; set; } = string.Empty;

@@ -103,5 +103,52 @@ namespace Retail.Tests
             Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_ZipCode WHERE ZIP = '99901'"));
             Assert.Equal(2.5m, Convert.ToDecimal(Db.Scalar("SELECT Delivery_Fee FROM PB_ZipCode WHERE ZIP = '99901'")));
         }
+    
+
+        [Fact]
+        public void Account_SaveFilterHideRestore_AndBadCodesRefused()
+        {
+            Db.Execute("DELETE FROM PB_Account WHERE ACCOUNT_CODE IN ('4990', '49901')");
+            UForm screen = App.Open<UForm>("101134");
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                Control code = (Control)App.Field(screen, "TxtACCOUNTCODE");
+                App.Call(screen, "BtnNew_Click", null, EventArgs.Empty);
+                code.Text = "4990";
+                ((Control)App.Field(screen, "MmbName")).Text = "Test account";
+                App.Call(screen, "BtnSave_Click", null, EventArgs.Empty);
+                code.Text = "49901";
+                App.Call(screen, "BtnSave_Click", null, EventArgs.Empty);
+                App.Call(screen, "BtnNew_Click", null, EventArgs.Empty);
+                code.Text = "49901";
+                ((Control)App.Field(screen, "MmbName")).Text = "Same code";
+                App.Call(screen, "BtnSave_Click", null, EventArgs.Empty);
+
+                App.Call(screen, "BtnRefresh_Click", null, EventArgs.Empty);
+                DevExpress.XtraEditors.ImageComboBoxEdit group = (DevExpress.XtraEditors.ImageComboBoxEdit)App.Field(screen, "CboAccountGubun");
+                group.EditValue = "4";
+                App.Call(screen, "Select_Gubun");
+                UGridView grid = (UGridView)App.Field(screen, "GridViewAccount");
+                Assert.All(Enumerable.Range(0, grid.RowCount), h => Assert.StartsWith("4", ((Account)grid.GetRow(h)).ACCOUNT_CODE));
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Account)grid.GetRow(h)).ACCOUNT_CODE == "49901");
+                App.Call(screen, "RowChanged");
+                App.Call(screen, "ucCommandBar1_onDeleteEvent", null, EventArgs.Empty);
+            });
+            Assert.Null(Db.Scalar("SELECT Name FROM PB_Account WHERE ACCOUNT_CODE = '4990'"));
+            Assert.Equal("Test account", Db.Scalar("SELECT Name FROM PB_Account WHERE ACCOUNT_CODE = '49901'"));
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("2487")));
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_Account WHERE ACCOUNT_CODE = '49901'"));
+
+            App.Run(() =>
+            {
+                UGridView grid = (UGridView)App.Field(screen, "GridViewAccount");
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Account)grid.GetRow(h)).ACCOUNT_CODE == "49901");
+                App.Call(screen, "RowChanged");
+                App.Call(screen, "ucCommandBar1_onDeleteEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_Account WHERE ACCOUNT_CODE = '49901'"));
+        }
     }
 }
