@@ -234,6 +234,23 @@ namespace Retail.Component.Base
             this.SelectedIndex = -1;
         }
 
+        /// <summary>
+        /// Adds an item for each pair: value the key, text the value.
+        /// </summary>
+        public void AddItems(Dictionary<string, string> items)
+        {
+            this.Properties.Items.BeginUpdate();
+            try
+            {
+                foreach (KeyValuePair<string, string> item in items)
+                    this.Properties.Items.Add(new ImageComboBoxItem(item.Value, item.Key));
+            }
+            finally
+            {
+                this.Properties.Items.EndUpdate();
+            }
+        }
+
         public void AddItems<T>()
         {
             this.AddItems<T>(false);

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Retail.Component.Base;
+using Retail.DataLayer;
 using Retail.Object;
 using Retail.Util;
 
@@ -223,6 +224,47 @@ namespace Retail.Component.Extend
             }
         }
 
+        /// <summary>
+        /// Saves the invoice the form shows: a new one (no number yet) needs its buyer and at least one item line and is
+        /// registered under a new number; for one already registered its e-filing state is saved. False when the form
+        /// holds nothing to save or the user was told what is missing.
+        /// </summary>
+        public bool SaveTMData()
+        {
+            try
+            {
+                if (m_TMHeader == null) return false;
+                this.WriteHeader();
+                this.ShowTotals();
+
+                if (string.IsNullOrEmpty(m_TMHeader.HNumber))
+                {
+                    string message = null;
+                    if (m_TMHeader.RName.Trim().Length == 0)
+                        message = LoginLanguage.Instance.GetValue("Enter the buyer of the tax invoice.");
+                    else if (!m_TMHeader.TMItemList.Any(i => i.RowState != E_RowState.Delete && i.ItemName.Trim().Length > 0))
+                        message = LoginLanguage.Instance.GetValue("Enter at least one item line.");
+                    else if (!DateTime.TryParseExact(m_TMHeader.HDate, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime _))
+                        message = LoginLanguage.Instance.GetValue("Enter a valid date.");
+                    if (message != null)
+                    {
+                        UMessageBox.Shows(message, this.ParentForm == null ? string.Empty : this.ParentForm.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+                        return false;
+                    }
+                    if (string.IsNullOrEmpty(m_TMHeader.Store_Code)) m_TMHeader.Store_Code = LoginStore.Instance.Store_CODE;
+                    m_TMHeader.TaxCHK = m_IsTax == TMHeader.E_IsTax.NoTax ? "Z" : m_TMHeader.TaxCHK;
+                    m_TMHeader.RowState = E_RowState.Insert;
+                }
+
+                new DLTMHeader(this.IAccessLayer).SaveData(m_TMHeader);
+                return true;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
         #endregion
 
         #region Private Method
@@ -276,7 +318,7 @@ namespace Retail.Component.Extend
         private void MarkModified(object entity)
         {
             TMHeader header = entity as TMHeader;
-            if (header != null && header.RowState != E_RowState.Insert) header.RowState = E_RowState.Update;
+            if (header != null) header.RowState = string.IsNullOrEmpty(header.HNumber) ? E_RowState.Insert : E_RowState.Update;
             TMItem item = entity as TMItem;
             if (item != null && item.RowState != E_RowState.Insert) item.RowState = E_RowState.Update;
         }

@@ -471,4 +471,13 @@ namespace Retail.Object
             Field20 = 22,
         }
     }
+
+    /// <summary>
+    /// The column an item line search reads its text from (as the screens number it).
+    /// </summary>
+    public enum SearchItemType
+    {
+        Name = 1,
+        Barcode = 2
+    }
 }

@@ -26,3 +26,4 @@ namespace Retail.Object.SearchClass { internal static class NamespaceMarker { } 
 namespace Retail.Object.StatusResource { internal static class NamespaceMarker { } }
 namespace Retail.Object.TransactionObject { internal static class NamespaceMarker { } }
 namespace Retail.Object.UIUtil { internal static class NamespaceMarker { } }
+namespace Retail.Object.PrintReport { internal static class NamespaceMarker { } }

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 
-namespace Retail.Util
+namespace Retail.DataLayer
 {
     /// <summary>
     /// A "please wait" box that runs on its own thread, so it stays drawn while the caller works.

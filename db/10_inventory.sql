@@ -398,7 +398,7 @@ CREATE PROCEDURE sp_PB_SerialItemTransaction_Search(IN Store_CODE VARCHAR(20), I
     IN SerialNo1 VARCHAR(100), IN SerialNo2 VARCHAR(100), IN SerialNo3 VARCHAR(100), IN BillSection VARCHAR(3),
     IN BillNumber VARCHAR(60))
 BEGIN
-    SELECT CAST(t.SerialID AS CHAR) AS SerialID, t.Store_CODE, t.Item_CODE, t.SerialNo1, t.SerialNo2, t.SerialNo3,
+    SELECT t.Store_CODE, t.Item_CODE, t.SerialNo1, t.SerialNo2, t.SerialNo3,
            t.BillSection, t.BillNumber, t.Status, t.Warehouse_CODE, t.Quantity, t.Target_Store, t.Target_Warehouse, t.HDATE,
            t.HIDE, t.Reg_Employee
       FROM PB_SerialItemTransaction t
@@ -413,32 +413,21 @@ BEGIN
      ORDER BY t.SerialID;
 END //
 
--- Adds a serial row (SerialID empty or 0), changes it, or with HIDE '1' takes it out.
+-- Adds a serial row of a bill line.
 DROP PROCEDURE IF EXISTS sp_PB_SerialItemTransaction_Update //
-CREATE PROCEDURE sp_PB_SerialItemTransaction_Update(IN SerialID INT, IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30),
+DROP PROCEDURE IF EXISTS sp_PB_SerialItemTransaction_Insert //
+CREATE PROCEDURE sp_PB_SerialItemTransaction_Insert(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30),
     IN SerialNo1 VARCHAR(100), IN SerialNo2 VARCHAR(100), IN SerialNo3 VARCHAR(100), IN BillSection VARCHAR(3),
     IN BillNumber VARCHAR(60), IN Status VARCHAR(2), IN Warehouse_CODE VARCHAR(10), IN Quantity DECIMAL(18,4),
-    IN Target_Store VARCHAR(20), IN Target_Warehouse VARCHAR(10), IN HDATE VARCHAR(8), IN HIDE VARCHAR(1),
-    IN Reg_Employee VARCHAR(20))
+    IN Target_Store VARCHAR(20), IN Target_Warehouse VARCHAR(10), IN HDATE VARCHAR(8), IN Reg_Employee VARCHAR(20))
 BEGIN
-    IF IFNULL(SerialID, 0) = 0 THEN
-        INSERT INTO PB_SerialItemTransaction (Store_CODE, Item_CODE, SerialNo1, SerialNo2, SerialNo3, BillSection, BillNumber,
-                                              Status, Warehouse_CODE, Quantity, Target_Store, Target_Warehouse, HDATE, HIDE,
-                                              Reg_Employee, REG_DATE)
-        VALUES (Store_CODE, Item_CODE, IFNULL(SerialNo1, ''), IFNULL(SerialNo2, ''), IFNULL(SerialNo3, ''),
-                IFNULL(BillSection, ''), IFNULL(BillNumber, ''), IFNULL(Status, ''), IFNULL(Warehouse_CODE, ''),
-                IFNULL(Quantity, 1), IFNULL(Target_Store, ''), IFNULL(Target_Warehouse, ''), IFNULL(HDATE, ''),
-                IFNULL(NULLIF(HIDE, ''), '0'), IFNULL(Reg_Employee, ''), NOW());
-    ELSE
-        UPDATE PB_SerialItemTransaction t
-           SET t.SerialNo1 = IFNULL(SerialNo1, ''), t.SerialNo2 = IFNULL(SerialNo2, ''), t.SerialNo3 = IFNULL(SerialNo3, ''),
-               t.BillSection = IFNULL(BillSection, ''), t.BillNumber = IFNULL(BillNumber, ''), t.Status = IFNULL(Status, ''),
-               t.Warehouse_CODE = IFNULL(Warehouse_CODE, ''), t.Quantity = IFNULL(Quantity, 1),
-               t.Target_Store = IFNULL(Target_Store, ''), t.Target_Warehouse = IFNULL(Target_Warehouse, ''),
-               t.HDATE = IFNULL(HDATE, ''), t.HIDE = IFNULL(NULLIF(HIDE, ''), '0'), t.Reg_Employee = IFNULL(Reg_Employee, ''),
-               t.REG_DATE = NOW()
-         WHERE t.SerialID = SerialID;
-    END IF;
+    INSERT INTO PB_SerialItemTransaction (Store_CODE, Item_CODE, SerialNo1, SerialNo2, SerialNo3, BillSection, BillNumber,
+                                          Status, Warehouse_CODE, Quantity, Target_Store, Target_Warehouse, HDATE, HIDE,
+                                          Reg_Employee, REG_DATE)
+    VALUES (Store_CODE, Item_CODE, IFNULL(SerialNo1, ''), IFNULL(SerialNo2, ''), IFNULL(SerialNo3, ''),
+            IFNULL(BillSection, ''), IFNULL(BillNumber, ''), IFNULL(Status, ''), IFNULL(Warehouse_CODE, ''),
+            IFNULL(Quantity, 1), IFNULL(Target_Store, ''), IFNULL(Target_Warehouse, ''), IFNULL(HDATE, ''), '0',
+            IFNULL(Reg_Employee, ''), NOW());
 END //
 
 -- Takes out the serials of a line (its bill number) before they are written again.

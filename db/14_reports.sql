@@ -147,11 +147,9 @@ SELECT d.Store_CODE, IFNULL(st.NAME, '') AS StoreName, d.POS_CODE, IF(IFNULL(u.P
   LEFT JOIN PB_Vendor pv ON pv.Vendor_CODE = i.Customer_CODE
  WHERE d.Status = '1';
 
-
--- Receipt lines of a period; the receipt's amounts and payments stand on its first line. Table 1: the totals.
 DELIMITER //
 
-
+-- Receipt lines of a period; the receipt's amounts and payments stand on its first line. Table 1: the totals.
 DROP PROCEDURE IF EXISTS spView_PB_DailySalesDetail //
 CREATE PROCEDURE spView_PB_DailySalesDetail(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8),
     IN Receipt VARCHAR(50), IN Employee VARCHAR(20), IN POS_CODE VARCHAR(4000), IN LanguageField VARCHAR(20), IN IncludeBO VARCHAR(1))
@@ -1082,7 +1080,7 @@ BEGIN
      ORDER BY l.HDATE, l.LargeCategoryName, l.MiddleCategoryName, l.SmallCategoryName, l.Item_CODE;
 END //
 
--- The commission earned on each sale line of a period by the line's employee.
+-- The commission earned on each sale line of a period by the line's employee, with the item's commission rule (PB_ItemCommission).
 DROP PROCEDURE IF EXISTS spView_PB_Commission_GetList //
 CREATE PROCEDURE spView_PB_Commission_GetList(IN Store_CODE VARCHAR(4000), IN Customer_CODE VARCHAR(4000), IN Item_CODE VARCHAR(4000),
     IN StartDate VARCHAR(8), IN EndDate VARCHAR(8), IN LanguageField VARCHAR(20))
@@ -1091,9 +1089,10 @@ BEGIN
            IFNULL(e.Mobile, '') AS Mobile, IFNULL(e.Mobile, '') AS Phone, '' AS Address, '' AS IDNO, '' AS BankName, '' AS BankNo,
            PB_fnRptDate(l.HDATE) AS HDATE, l.HNO, l.Item_CODE, l.ItemName, l.Barcode AS BarCode, l.Standard, l.UnitName,
            l.ItemTypeName, l.DESC1, l.DESC2, l.DESC3, IFNULL(t.Name, '') AS TaxSalesHName, l.Quantity, l.SalesPrice,
-           l.NetSales AS Amount, l.Tax, l.TotalAmt AS TotalAmount, 0 AS FixAmount, PB_fnRptRate(l.CommissionAmount, l.NetSales) AS SaleRate,
-           PB_fnRptRate(l.CommissionAmount, l.NetSales - l.PurchaseCost) AS ProfitRate, 0 AS MaxAmount, l.CommissionAmount
+           l.NetSales AS Amount, l.Tax, l.TotalAmt AS TotalAmount, IFNULL(c.FixAmount, 0) AS FixAmount, IFNULL(c.SaleRate, 0) AS SaleRate,
+           IFNULL(c.ProfitRate, 0) AS ProfitRate, IFNULL(c.MaxAmount, 0) AS MaxAmount, l.CommissionAmount
       FROM PB_vwRptSalesLine l
+      LEFT JOIN PB_ItemCommission c ON c.Store_CODE = l.Store_CODE AND c.Item_CODE = l.Item_CODE AND c.ManageSection = 'F'
       LEFT JOIN PB_Employee e ON e.Employee_CODE = l.Employee_CODE
       LEFT JOIN PB_Role g ON g.RoleID = e.RoleID
       LEFT JOIN PB_TaxSalesH t ON t.TaxSalesH_CODE = l.TaxSalesH_CODE
@@ -1158,9 +1157,10 @@ BEGIN
                    SUM(l.TotalSales) AS Amount, SUM(l.DiscountAmount) AS DiscountAmount, SUM(l.Tax) AS Tax, SUM(l.TotalAmt) AS Total,
                    SUM(CASE WHEN l.IsBO = '1' THEN l.TotalAmt ELSE 0 END) AS BackOfficePayment,
                    SUM(l.CommissionAmount) AS CommissionAmount, PB_fnRptRate(SUM(l.CommissionAmount), SUM(l.NetSales)) AS FeeRate,
-                   0 AS FixAmount, PB_fnRptRate(SUM(l.CommissionAmount), SUM(l.NetSales)) AS SaleRate,
-                   PB_fnRptRate(SUM(l.CommissionAmount), SUM(l.NetSales) - SUM(l.PurchaseCost)) AS ProfitRate, 0 AS MaxAmount
+                   MAX(IFNULL(c.FixAmount, 0)) AS FixAmount, MAX(IFNULL(c.SaleRate, 0)) AS SaleRate,
+                   MAX(IFNULL(c.ProfitRate, 0)) AS ProfitRate, MAX(IFNULL(c.MaxAmount, 0)) AS MaxAmount
               FROM PB_vwRptSalesLine l
+              LEFT JOIN PB_ItemCommission c ON c.Store_CODE = l.Store_CODE AND c.Item_CODE = l.Item_CODE AND c.ManageSection = 'F'
              WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND PB_fnRptIn(l.POS_CODE, POS_CODE) = 1
                AND l.POS_CODE <> IFNULL(ExcludedPos_Code, '') AND l.HDATE BETWEEN StartHDATE AND EndHDATE
                AND PB_fnRptIn(l.Item_CODE, Item_CODE) = 1 AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1
@@ -1314,6 +1314,414 @@ BEGIN
                AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1
              GROUP BY l.ItemGroup) x
      ORDER BY x.ItemGroup;
+END //
+
+-- Sales and profit of a period by category; FormType '0' by small category, '1' by large category. Cost per CostField
+-- (0 purchase, 1 average, 2 last); ProfitMarginCheck '1' gives the profit rate on cost, else on sales.
+DROP PROCEDURE IF EXISTS sp_PB_SalesProfitByCategory_Get //
+CREATE PROCEDURE sp_PB_SalesProfitByCategory_Get(IN Store_CODE VARCHAR(4000), IN VendorCode VARCHAR(4000),
+    IN LargeCategoryCODE VARCHAR(4000), IN MiddleCategoryCODE VARCHAR(4000), IN SmallCategoryCODE VARCHAR(4000),
+    IN StartHDate VARCHAR(8), IN EndHDate VARCHAR(8), IN Item_CODE VARCHAR(4000), IN ProfitMarginCheck VARCHAR(10),
+    IN FormType VARCHAR(1), IN CostField INT)
+BEGIN
+    SELECT x.*, x.NetSales - x.Cost AS Profit,
+           IF(IFNULL(ProfitMarginCheck, '0') = '1', PB_fnRptRate(x.NetSales - x.Cost, x.Cost), PB_fnRptRate(x.NetSales - x.Cost, x.NetSales)) AS ProfitPercent
+      FROM (SELECT l.LargeCategory, MAX(l.LargeCategoryName) AS LargeCategoryName,
+                   IF(IFNULL(FormType, '0') = '1', '', l.MiddleCategory) AS MiddleCategory, MAX(l.MiddleCategoryName) AS MiddleCategoryName,
+                   IF(IFNULL(FormType, '0') = '1', '', l.SmallCategory) AS SmallCategory, MAX(l.SmallCategoryName) AS SmallCategoryName,
+                   SUM(l.Quantity) AS Quantity, SUM(l.TotalSales) AS Amount, SUM(l.DiscountAmount) AS DiscountAmount,
+                   SUM(l.NetSales) AS NetSales, SUM(l.Tax) AS Tax, SUM(l.TotalAmt) AS TotalSales,
+                   SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) AS Cost
+              FROM PB_vwRptSalesLine l
+             WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartHDate AND EndHDate
+               AND PB_fnRptIn(l.Vendor_CODE, VendorCode) = 1 AND PB_fnRptIn(l.LargeCategory, LargeCategoryCODE) = 1
+               AND PB_fnRptIn(l.MiddleCategory, MiddleCategoryCODE) = 1 AND PB_fnRptIn(l.SmallCategory, SmallCategoryCODE) = 1
+               AND PB_fnRptIn(l.Item_CODE, Item_CODE) = 1
+             GROUP BY l.LargeCategory, IF(IFNULL(FormType, '0') = '1', '', l.MiddleCategory), IF(IFNULL(FormType, '0') = '1', '', l.SmallCategory)) x
+     ORDER BY x.LargeCategory, x.MiddleCategory, x.SmallCategory;
+END //
+
+-- Sales and profit of a period by item group (see sp_PB_SalesProfitByCategory_Get).
+DROP PROCEDURE IF EXISTS spView_PB_SalesProfitByItemGroup_Get //
+CREATE PROCEDURE spView_PB_SalesProfitByItemGroup_Get(IN Store_CODE VARCHAR(4000), IN VendorCode VARCHAR(4000),
+    IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000), IN SmallCategory VARCHAR(4000), IN StartHDate VARCHAR(8),
+    IN EndHDate VARCHAR(8), IN ItemGroup VARCHAR(4000), IN Language VARCHAR(20), IN ProfitMarginCheck VARCHAR(10), IN CostField INT)
+BEGIN
+    SELECT x.*, x.NetSales - x.Cost AS Profit,
+           IF(IFNULL(ProfitMarginCheck, '0') = '1', PB_fnRptRate(x.NetSales - x.Cost, x.Cost), PB_fnRptRate(x.NetSales - x.Cost, x.NetSales)) AS ProfitPercent
+      FROM (SELECT l.ItemGroup, MAX(l.ItemGroupName) AS ItemGroupName, SUM(l.Quantity) AS Quantity, SUM(l.TotalSales) AS Amount,
+                   SUM(l.DiscountAmount) AS DiscountAmount, SUM(l.NetSales) AS NetSales, SUM(l.Tax) AS Tax, SUM(l.TotalAmt) AS TotalSales,
+                   SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) AS Cost
+              FROM PB_vwRptSalesLine l
+             WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartHDate AND EndHDate
+               AND PB_fnRptIn(l.Vendor_CODE, VendorCode) = 1 AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1
+               AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1 AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
+               AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1
+             GROUP BY l.ItemGroup) x
+     ORDER BY x.ItemGroup;
+END //
+
+-- Sales and profit of a period by the items' vendor, with quantity and amount shares (see sp_PB_SalesProfitByCategory_Get).
+DROP PROCEDURE IF EXISTS sp_PB_SalesProfitByVendor_Get //
+CREATE PROCEDURE sp_PB_SalesProfitByVendor_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
+    IN VendorCODE VARCHAR(4000), IN CostField INT, IN Language VARCHAR(20), IN ProfitMarginCheck VARCHAR(10))
+BEGIN
+    SELECT x.*, x.NetSales - x.Cost AS Profit,
+           IF(IFNULL(ProfitMarginCheck, '0') = '1', PB_fnRptRate(x.NetSales - x.Cost, x.Cost), PB_fnRptRate(x.NetSales - x.Cost, x.NetSales)) AS ProfitPercent,
+           SUM(x.Quantity) OVER () AS TotalQuantity, SUM(x.NetSales) OVER () AS TotalAmt,
+           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS colQtyShare, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS colAmountShare
+      FROM (SELECT l.Vendor_CODE AS VendorCODE, MAX(l.VendorName) AS VendorName, MAX(l.VendorPhone) AS Phone,
+                   MAX(l.VendorAddress) AS Address, MAX(l.VendorUserGroupName) AS UserGroupName, COUNT(DISTINCT l.Item_CODE) AS ItemCount,
+                   SUM(l.Quantity) AS Quantity, SUM(l.TotalAmt) AS TotalSales, SUM(l.DiscountAmount) AS DiscountAmount,
+                   SUM(l.NetSales) AS NetSales, SUM(l.Tax) AS Tax,
+                   SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) AS Cost,
+                   SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) AS SupplyPrice
+              FROM PB_vwRptSalesLine l
+             WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
+               AND PB_fnRptIn(l.Vendor_CODE, VendorCODE) = 1
+             GROUP BY l.Vendor_CODE) x
+     ORDER BY x.VendorCODE;
+END //
+
+-- Each day and vendor of a period: items sold, amounts, cost, profit and the vendor's share of the day.
+DROP PROCEDURE IF EXISTS spView_PB_SalesDayByVendor_Get //
+CREATE PROCEDURE spView_PB_SalesDayByVendor_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
+    IN VendorCODE VARCHAR(4000), IN LanguageField VARCHAR(20), IN ProfitMarginCheck VARCHAR(10), IN CostField INT)
+BEGIN
+    SELECT x.*, x.NetSales - x.Cost AS Profit,
+           IF(IFNULL(ProfitMarginCheck, '0') = '1', PB_fnRptRate(x.NetSales - x.Cost, x.Cost), PB_fnRptRate(x.NetSales - x.Cost, x.NetSales)) AS ProfitPercent,
+           PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER (PARTITION BY x.HDATE)) AS VendorPercent
+      FROM (SELECT PB_fnRptDate(l.HDATE) AS HDATE, l.Vendor_CODE AS VendorCODE, MAX(l.VendorName) AS VendorName,
+                   MAX(l.VendorPhone) AS Phone, MAX(l.VendorAddress) AS Address, MAX(l.VendorUserGroupName) AS UserGroupName,
+                   COUNT(DISTINCT l.Item_CODE) AS ItemCount, SUM(l.Quantity) AS Quantity, SUM(l.TotalAmt) AS TotalSales,
+                   SUM(l.DiscountAmount) AS DiscountAmount, SUM(l.NetSales) AS NetSales, SUM(l.Tax) AS Tax,
+                   SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) AS Cost
+              FROM PB_vwRptSalesLine l
+             WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
+               AND PB_fnRptIn(l.Vendor_CODE, VendorCODE) = 1
+             GROUP BY l.HDATE, l.Vendor_CODE) x
+     ORDER BY x.HDATE, x.VendorCODE;
+END //
+
+-- Sales of a period by large category and vendor, split by how the receipts were paid (cash, card, other) in proportion.
+DROP PROCEDURE IF EXISTS spView_PB_PeriodCategoryTotal //
+CREATE PROCEDURE spView_PB_PeriodCategoryTotal(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
+    IN Category VARCHAR(4000))
+BEGIN
+    SELECT l.LargeCategoryName, l.VendorName AS ManufactureName,
+           SUM(l.TotalAmt * IF(r.Total = 0, 0, r.PaymentCash / r.Total)) AS Cash,
+           SUM(l.TotalAmt * IF(r.Total = 0, 0, r.PaymentCardTotal / r.Total)) AS CardTotal,
+           SUM(l.TotalAmt * IF(r.Total = 0, 1, 1 - (r.PaymentCash + r.PaymentCardTotal) / r.Total)) AS ETC,
+           SUM(l.TotalAmt) AS Total
+      FROM PB_vwRptSalesLine l
+      JOIN PB_vwRptReceipt r ON r.Store_CODE = l.Store_CODE AND r.POS_CODE = l.POS_CODE AND r.HDATE = l.HDATE
+                            AND r.BillType = l.BillType AND r.HNO = l.HNO
+     WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
+       AND PB_fnRptIn(l.LargeCategory, Category) = 1
+     GROUP BY l.LargeCategoryName, l.VendorName
+     ORDER BY l.LargeCategoryName, l.VendorName;
+END //
+
+-- Lines of the back office's own receipts (its POS units, POSType 'B') in a period. Table 1: the totals.
+DROP PROCEDURE IF EXISTS sp_PB_BackOfficeSales //
+CREATE PROCEDURE sp_PB_BackOfficeSales(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8),
+    IN Receipt VARCHAR(50), IN Employee VARCHAR(20), IN LanguageField VARCHAR(20))
+BEGIN
+    SELECT l.SaleDate, l.BillNumber, l.StoreName, r.EmployeeName, r.MemberName, r.MemberPhone, l.Item_CODE, l.ItemName, l.Barcode,
+           l.Standard, l.DESC1, l.DESC2, l.DESC3, l.ItemTypeName, l.Quantity, l.SalesPrice, l.Tax, l.NetSales AS NetAmount,
+           l.DiscountAmount, l.TotalAmt, l.TotalAmt AS BackOfficePayment
+      FROM PB_vwRptSalesLine l
+      JOIN PB_vwRptReceipt r ON r.Store_CODE = l.Store_CODE AND r.POS_CODE = l.POS_CODE AND r.HDATE = l.HDATE
+                            AND r.BillType = l.BillType AND r.HNO = l.HNO
+     WHERE l.IsBO = '1' AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN Start_Date AND End_Date
+       AND PB_fnRptIn(r.Employee_CODE, Employee) = 1
+       AND (IFNULL(Receipt, '') = '' OR l.BillNumber LIKE CONCAT('%', Receipt, '%') OR CAST(l.HNO AS CHAR) = Receipt)
+     ORDER BY l.HDATE, l.HNO, l.SNO;
+
+    SELECT SUM(l.NetSales) AS NetAmount, SUM(l.DiscountAmount) AS DiscountAmount, SUM(l.TotalAmt) AS TotalAmt,
+           SUM(l.TotalAmt) AS BackOfficePayment
+      FROM PB_vwRptSalesLine l
+      JOIN PB_vwRptReceipt r ON r.Store_CODE = l.Store_CODE AND r.POS_CODE = l.POS_CODE AND r.HDATE = l.HDATE
+                            AND r.BillType = l.BillType AND r.HNO = l.HNO
+     WHERE l.IsBO = '1' AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN Start_Date AND End_Date
+       AND PB_fnRptIn(r.Employee_CODE, Employee) = 1
+       AND (IFNULL(Receipt, '') = '' OR l.BillNumber LIKE CONCAT('%', Receipt, '%') OR CAST(l.HNO AS CHAR) = Receipt);
+END //
+
+-- Returned lines of a period by item or category.
+DROP PROCEDURE IF EXISTS sp_PB_ReturnItemDetailByItemCodeOrCategory_Get //
+CREATE PROCEDURE sp_PB_ReturnItemDetailByItemCodeOrCategory_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8),
+    IN EndDate VARCHAR(8), IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000), IN SmallCategory VARCHAR(4000),
+    IN Item_CODE VARCHAR(4000), IN Language VARCHAR(20))
+BEGIN
+    SELECT l.StoreName, IFNULL(u.POSName, '') AS POSName, PB_fnRptDate(l.HDATE) AS HDATE, l.BillNumber, l.Item_CODE, l.ItemName, l.Barcode, l.Standard,
+           l.UnitName AS UnitCodeName, l.DESC1 AS Desc1, l.DESC2 AS Desc2, l.DESC3 AS Desc3, l.LargeCategoryName, l.MiddleCategory,
+           l.MiddleCategoryName, l.SmallCategory, l.SmallCategoryName, l.VendorName, -l.Quantity AS Quantity, l.SalesPrice,
+           -l.TotalSales AS Amount, -l.DiscountAmount AS DiscountAmount, -l.NetSales AS NetSales, -l.Tax AS Tax,
+           -l.TotalAmt AS TotalSales, -l.PurchaseCost AS Cost, l.Employee_CODE AS Reg_Employee, IFNULL(e.Name, '') AS EmployeeName,
+           l.SaleTime AS Reg_Date
+      FROM PB_vwRptSalesLine l
+      LEFT JOIN PB_POSUnit u ON u.Store_CODE = l.Store_CODE AND u.POS_CODE = l.POS_CODE
+      LEFT JOIN PB_Employee e ON e.Employee_CODE = l.Employee_CODE
+     WHERE l.Direction = -1 AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
+       AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1 AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1
+       AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1 AND PB_fnRptIn(l.Item_CODE, Item_CODE) = 1
+     ORDER BY l.HDATE, l.HNO, l.SNO;
+END //
+
+-- Returned lines of a period of an item (or all).
+DROP PROCEDURE IF EXISTS sp_PB_ReturnItemDetail_Get //
+CREATE PROCEDURE sp_PB_ReturnItemDetail_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
+    IN Item_CODE VARCHAR(4000), IN Language VARCHAR(20))
+BEGIN
+    CALL sp_PB_ReturnItemDetailByItemCodeOrCategory_Get(Store_CODE, StartDate, EndDate, '', '', '', Item_CODE, Language);
+END //
+
+-- Receipts of a year (HDATE yyyy, by month) or of a month (yyyyMM, by day) per store: amounts, payments, cost and profit.
+DROP PROCEDURE IF EXISTS sp_PB_MonthlyProfit_Get //
+CREATE PROCEDURE sp_PB_MonthlyProfit_Get(IN Store_Code VARCHAR(4000), IN CostField INT, IN HDATE VARCHAR(8))
+BEGIN
+    DECLARE n INT DEFAULT IF(LENGTH(HDATE) <= 4, 6, 8);
+    SELECT x.*, x.NetSales - x.Cost AS Profit, PB_fnRptRate(x.NetSales - x.Cost, x.NetSales) AS ProfitPercent,
+           PB_fnRptRate(x.NetSales - x.Cost, SUM(x.NetSales - x.Cost) OVER ()) AS ProfitShare
+      FROM (SELECT r.Store_CODE, MAX(r.StoreName) AS StoreName, IF(n = 6, CONCAT(LEFT(r.HDATE, 4), '-', SUBSTRING(r.HDATE, 5, 2)), PB_fnRptDate(r.HDATE)) AS FORMATHDATE,
+                   SUM(r.ItemAmount) AS TotalSales, SUM(r.ItemAmount) AS ItemAmount, SUM(r.DiscountAmount) AS DiscountAmount,
+                   SUM(r.ItemAmount - r.DiscountAmount) AS NetSales, SUM(r.Tax) AS Tax, SUM(r.ShipAmount) AS ShipAmount,
+                   SUM(r.Total) AS Total, SUM(r.Total) AS TotalAmt, SUM(r.TenderAmount) AS TenderAmount,
+                   SUM(r.PaymentCash) AS PaymentCash, SUM(r.PaymentCard) AS PaymentCard, SUM(r.PaymentCardTotal) AS PaymentCardTotal,
+                   SUM(r.PaymentCheck) AS PaymentCheck, SUM(r.PaymentDebit) AS PaymentDebit, SUM(r.PaymentHouseAcct) AS PaymentHouseAcct,
+                   SUM(r.PaymentStoreCredit) AS PaymentStoreCredit, SUM(r.PaymentPoint) AS PaymentPoint, SUM(r.PaymentGift) AS PaymentGift,
+                   SUM(r.PaymentEBT) AS PaymentEBT, SUM(r.PaymentBank) AS PaymentBank, SUM(r.PaymentExtra) AS PaymentExtra,
+                   SUM(r.PaymentOfflineCredit) AS PaymentOfflineCredit, SUM(r.PaymentETC) AS PaymentETC,
+                   SUM(r.CreditAmount) AS CreditAmount, SUM(r.VoucherAmount) AS VoucherAmount, SUM(r.StoreCreditPayment) AS StoreCreditPayment,
+                   IFNULL((SELECT SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END)
+                             FROM PB_vwRptSalesLine l
+                            WHERE l.Store_CODE = r.Store_CODE AND LEFT(l.HDATE, n) = LEFT(r.HDATE, n)), 0) AS Cost
+              FROM PB_vwRptReceipt r
+             WHERE PB_fnRptIn(r.Store_CODE, Store_Code) = 1 AND r.HDATE LIKE CONCAT(HDATE, '%')
+             GROUP BY r.Store_CODE, LEFT(r.HDATE, n)) x
+     ORDER BY x.Store_CODE, x.FORMATHDATE;
+END //
+
+-- The day sheet / month sheet of each POS: table 0 the POS units that sold (KeyCode = Store_CODE + POS_CODE), table 1 one
+-- row a POS and figure (RowNumber) with its quantity and amount, and the same for all of them under KeyCode '999999'
+-- (Store_CODE '999999'). Figures: 1 sales before discount, 2 discount, 3 net sales, 4 tax, 5 shipping, 6 round-off,
+-- 7 receipts (count, total), 8 returns, 9 cost (CostField: 0 purchase, 1 average, 2 last), 10 profit, 11 vouchers,
+-- 12 deposits, 13 credit sales, 14 store credit used, 15 member receipts; the payments: 23 cash, 24 card, 25 cheque, 26 debit,
+-- 27 house account, 28 store credit, 29 points, 30 gift card, 31 EBT, 32 bank, 33 extra, 34 offline credit, 35 other, 36 all cards.
+DROP PROCEDURE IF EXISTS sp_PB_RptPOSSheet //
+CREATE PROCEDURE sp_PB_RptPOSSheet(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8), IN CostField INT)
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmpRptSheet;
+    CREATE TEMPORARY TABLE tmpRptSheet (Store_CODE VARCHAR(20), POS_CODE VARCHAR(10), RowNumber INT, Quantity DECIMAL(18,4), Amount DECIMAL(18,4));
+    INSERT INTO tmpRptSheet
+    SELECT l.Store_CODE, l.POS_CODE, k.n,
+           CASE k.n WHEN 8 THEN -SUM(CASE WHEN l.Direction = -1 THEN l.Quantity ELSE 0 END) ELSE SUM(l.Quantity) END,
+           CASE k.n WHEN 1 THEN SUM(l.TotalSales) WHEN 2 THEN SUM(l.DiscountAmount) WHEN 3 THEN SUM(l.NetSales)
+                    WHEN 8 THEN -SUM(CASE WHEN l.Direction = -1 THEN l.TotalAmt ELSE 0 END)
+                    WHEN 9 THEN SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END)
+                    ELSE SUM(l.NetSales) - SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) END
+      FROM PB_vwRptSalesLine l
+      JOIN (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 8 UNION SELECT 9 UNION SELECT 10) k
+     WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
+     GROUP BY l.Store_CODE, l.POS_CODE, k.n;
+    INSERT INTO tmpRptSheet
+    SELECT r.Store_CODE, r.POS_CODE, k.n,
+           CASE k.n WHEN 7 THEN COUNT(*) WHEN 15 THEN SUM(r.Customer_CODE <> '') ELSE 0 END,
+           CASE k.n WHEN 4 THEN SUM(r.Tax) WHEN 5 THEN SUM(r.ShipAmount) WHEN 6 THEN SUM(r.RoundOff) WHEN 7 THEN SUM(r.Total)
+                    WHEN 11 THEN SUM(r.VoucherAmount) WHEN 12 THEN SUM(r.Deposit) WHEN 13 THEN SUM(r.CreditAmount)
+                    WHEN 14 THEN SUM(r.StoreCreditPayment) WHEN 15 THEN SUM(IF(r.Customer_CODE <> '', r.Total, 0))
+                    WHEN 23 THEN SUM(r.PaymentCash) WHEN 24 THEN SUM(r.PaymentCard) WHEN 25 THEN SUM(r.PaymentCheck)
+                    WHEN 26 THEN SUM(r.PaymentDebit) WHEN 27 THEN SUM(r.PaymentHouseAcct) WHEN 28 THEN SUM(r.PaymentStoreCredit)
+                    WHEN 29 THEN SUM(r.PaymentPoint) WHEN 30 THEN SUM(r.PaymentGift) WHEN 31 THEN SUM(r.PaymentEBT)
+                    WHEN 32 THEN SUM(r.PaymentBank) WHEN 33 THEN SUM(r.PaymentExtra) WHEN 34 THEN SUM(r.PaymentOfflineCredit)
+                    WHEN 35 THEN SUM(r.PaymentETC) ELSE SUM(r.PaymentCardTotal) END
+      FROM PB_vwRptReceipt r
+      JOIN (SELECT 4 n UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 11 UNION SELECT 12 UNION SELECT 13 UNION SELECT 14
+            UNION SELECT 15 UNION SELECT 23 UNION SELECT 24 UNION SELECT 25 UNION SELECT 26 UNION SELECT 27 UNION SELECT 28
+            UNION SELECT 29 UNION SELECT 30 UNION SELECT 31 UNION SELECT 32 UNION SELECT 33 UNION SELECT 34 UNION SELECT 35
+            UNION SELECT 36) k
+     WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate
+     GROUP BY r.Store_CODE, r.POS_CODE, k.n;
+
+    SELECT CONCAT(p.Store_CODE, p.POS_CODE) AS KeyCode, p.Store_CODE, IFNULL(s.NAME, '') AS StoreName, p.POS_CODE,
+           IFNULL(u.POSName, '') AS POSName
+      FROM (SELECT DISTINCT t.Store_CODE, t.POS_CODE FROM tmpRptSheet t) p
+      LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = p.Store_CODE
+      LEFT JOIN PB_POSUnit u ON u.Store_CODE = p.Store_CODE AND u.POS_CODE = p.POS_CODE
+     ORDER BY p.Store_CODE, p.POS_CODE;
+
+    SELECT t.Store_CODE, IFNULL(s.NAME, '') AS StoreName, t.POS_CODE, IFNULL(u.POSName, '') AS POSName, t.RowNumber,
+           t.RowNumber AS SortNumber, t.Quantity, t.Amount, '' AS Note
+      FROM tmpRptSheet t
+      LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = t.Store_CODE
+      LEFT JOIN PB_POSUnit u ON u.Store_CODE = t.Store_CODE AND u.POS_CODE = t.POS_CODE
+    UNION ALL
+    SELECT '999999', '', '', '', t.RowNumber, t.RowNumber, SUM(t.Quantity), SUM(t.Amount), ''
+      FROM tmpRptSheet t
+     GROUP BY t.RowNumber
+     ORDER BY 5, 1, 3;
+    DROP TEMPORARY TABLE IF EXISTS tmpRptSheet;
+END //
+
+-- The day sheet of each POS for Date (yyyyMMdd); see sp_PB_RptPOSSheet.
+DROP PROCEDURE IF EXISTS spView_PB_DailySales //
+CREATE PROCEDURE spView_PB_DailySales(IN Store_CODE VARCHAR(4000), IN Date VARCHAR(10), IN CostField INT, IN StartPage INT)
+BEGIN
+    DECLARE d VARCHAR(8) DEFAULT LEFT(REPLACE(Date, '-', ''), 8);
+    CALL sp_PB_RptPOSSheet(Store_CODE, d, d, CostField);
+END //
+
+-- The month sheet of each POS for the month of Date; see sp_PB_RptPOSSheet.
+DROP PROCEDURE IF EXISTS spView_PB_MonthlySales //
+CREATE PROCEDURE spView_PB_MonthlySales(IN Store_CODE VARCHAR(4000), IN Date VARCHAR(10), IN CostField INT, IN StartPage INT)
+BEGIN
+    DECLARE m VARCHAR(6) DEFAULT LEFT(REPLACE(Date, '-', ''), 6);
+    CALL sp_PB_RptPOSSheet(Store_CODE, CONCAT(m, '01'), CONCAT(m, '31'), CostField);
+END //
+
+-- Two days (FirstDate, LastDate) side by side: tables 0 and 1 each POS's receipts, amount and amount a receipt on the first
+-- and on the second day; tables 2 and 3 each hour's (Time, 'HH') receipts, amount and running amount on each day.
+DROP PROCEDURE IF EXISTS spView_PB_DetailSalesReportByTimeSec //
+CREATE PROCEDURE spView_PB_DetailSalesReportByTimeSec(IN Store_CODE VARCHAR(4000), IN FirstDate VARCHAR(10), IN LastDate VARCHAR(10))
+BEGIN
+    DECLARE d1 VARCHAR(8) DEFAULT LEFT(REPLACE(FirstDate, '-', ''), 8);
+    DECLARE d2 VARCHAR(8) DEFAULT LEFT(REPLACE(LastDate, '-', ''), 8);
+    SELECT MAX(r.POSName) AS POSName, COUNT(*) AS SaleCount, SUM(r.Total) AS Sale, SUM(r.Total) / COUNT(*) AS CustomerTransaction
+      FROM PB_vwRptReceipt r
+     WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE = d1
+     GROUP BY r.Store_CODE, r.POS_CODE
+     ORDER BY r.Store_CODE, r.POS_CODE;
+
+    SELECT MAX(r.POSName) AS POSName, COUNT(*) AS SaleCounts, SUM(r.Total) AS Sales, SUM(r.Total) / COUNT(*) AS CustomerTransactions
+      FROM PB_vwRptReceipt r
+     WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE = d2
+     GROUP BY r.Store_CODE, r.POS_CODE
+     ORDER BY r.Store_CODE, r.POS_CODE;
+
+    SELECT x.Time, x.SalesCount, x.TimeSale, SUM(x.TimeSale) OVER (ORDER BY x.Time) AS SumSale
+      FROM (SELECT LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0') AS Time, COUNT(*) AS SalesCount, SUM(r.Total) AS TimeSale
+              FROM PB_vwRptReceipt r
+             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE = d1
+             GROUP BY LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0')) x
+     ORDER BY x.Time;
+
+    SELECT x.Time, x.SalesCounts, x.TimeSales, SUM(x.TimeSales) OVER (ORDER BY x.Time) AS SumSales
+      FROM (SELECT LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0') AS Time, COUNT(*) AS SalesCounts, SUM(r.Total) AS TimeSales
+              FROM PB_vwRptReceipt r
+             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE = d2
+             GROUP BY LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0')) x
+     ORDER BY x.Time;
+END //
+
+-- Sales of a style's items (PB_Item.StyleCode) in a period by dimension value (an item's StyleCode2 or StyleCode3 naming a
+-- dimension of PB_StyleCategoryBracket; DimensionCodeParam a comma list of them, empty for all), ranked as
+-- spView_PB_StyleSalesReportByPrice.
+DROP PROCEDURE IF EXISTS spView_PB_StyleSalesReport //
+CREATE PROCEDURE spView_PB_StyleSalesReport(IN StoreCode VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
+    IN OrderQtyAmt VARCHAR(1), IN OrderBestWorst VARCHAR(1), IN LanguageField VARCHAR(20), IN GreaterLess VARCHAR(20),
+    IN RowCount INT, IN StyleCode VARCHAR(20), IN DimensionCodeParam VARCHAR(4000))
+BEGIN
+    SELECT y.* FROM (
+    SELECT ROW_NUMBER() OVER (ORDER BY IF(IFNULL(OrderBestWorst, '0') = '1', 1, -1) * IF(IFNULL(OrderQtyAmt, '0') = '1', x.NetSales, x.Quantity),
+                                       x.DimensionName) AS Rank, x.*,
+           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.NetSales) OVER () AS TotalAmt,
+           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS colQtyRate, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS colAmtRate
+      FROM (SELECT b.DimensionCode, MAX(b.DimensionName) AS DimensionName, SUM(l.Quantity) AS Quantity, SUM(l.NetSales) AS NetSales
+              FROM PB_vwRptSalesLine l
+              JOIN PB_Item i ON i.Item_CODE = l.Item_CODE
+              JOIN PB_StyleCategoryBracket b ON b.StyleCode = i.StyleCode AND b.DimensionCode IN (i.StyleCode2, i.StyleCode3)
+             WHERE PB_fnRptIn(l.Store_CODE, StoreCode) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
+               AND i.StyleCode = IFNULL(StyleCode, '') AND PB_fnRptIn(b.DimensionCode, DimensionCodeParam) = 1
+             GROUP BY b.DimensionCode) x) y
+     WHERE (IFNULL(RowCount, 0) > 0 AND y.Rank <= RowCount)
+        OR (IFNULL(RowCount, 0) <= 0 AND (IFNULL(GreaterLess, '') = ''
+            OR (IFNULL(OrderBestWorst, '0') <> '1' AND IF(IFNULL(OrderQtyAmt, '0') = '1', y.NetSales, y.Quantity) >= CAST(GreaterLess AS DECIMAL(18,4)))
+            OR (OrderBestWorst = '1' AND IF(IFNULL(OrderQtyAmt, '0') = '1', y.NetSales, y.Quantity) <= CAST(GreaterLess AS DECIMAL(18,4)))))
+     ORDER BY y.Rank;
+END //
+
+-- Sales of a style's items in a period by item, of one dimension value (or all) and item group (Price), ranked as
+-- spView_PB_StyleSalesReport.
+DROP PROCEDURE IF EXISTS spView_PB_StyleItemSalesReport //
+CREATE PROCEDURE spView_PB_StyleItemSalesReport(IN StoreCode VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
+    IN OrderQtyAmt VARCHAR(1), IN OrderBestWorst VARCHAR(1), IN LanguageField VARCHAR(20), IN GreaterLess VARCHAR(20),
+    IN RowCount INT, IN StyleCode VARCHAR(20), IN DimensionCode VARCHAR(4000), IN Price VARCHAR(4000))
+BEGIN
+    SELECT y.* FROM (
+    SELECT ROW_NUMBER() OVER (ORDER BY IF(IFNULL(OrderBestWorst, '0') = '1', 1, -1) * IF(IFNULL(OrderQtyAmt, '0') = '1', x.NetSales, x.Quantity),
+                                       x.Item_CODE) AS Rank, x.*,
+           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.NetSales) OVER () AS TotalAmt,
+           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS colQtyRate, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS colAmtRate
+      FROM (SELECT l.Item_CODE, MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard,
+                   MAX(l.UnitName) AS UnitName, MAX(l.DESC1) AS DESC1, MAX(l.DESC2) AS DESC2, MAX(l.DESC3) AS DESC3,
+                   MAX(l.VendorName) AS VendorName, MAX(IFNULL(si.InventoryQty, 0)) AS InventoryQty,
+                   SUM(l.Quantity) AS Quantity, SUM(l.NetSales) AS NetSales
+              FROM PB_vwRptSalesLine l
+              JOIN PB_Item i ON i.Item_CODE = l.Item_CODE
+              LEFT JOIN PB_StoreItem si ON si.Store_CODE = l.Store_CODE AND si.Item_CODE = l.Item_CODE
+             WHERE PB_fnRptIn(l.Store_CODE, StoreCode) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
+               AND i.StyleCode = IFNULL(StyleCode, '')
+               AND (IFNULL(DimensionCode, '') IN ('', '%') OR PB_fnRptIn(i.StyleCode2, DimensionCode) = 1 OR PB_fnRptIn(i.StyleCode3, DimensionCode) = 1)
+               AND PB_fnRptIn(l.ItemGroup, Price) = 1
+             GROUP BY l.Item_CODE) x) y
+     WHERE (IFNULL(RowCount, 0) > 0 AND y.Rank <= RowCount)
+        OR (IFNULL(RowCount, 0) <= 0 AND (IFNULL(GreaterLess, '') = ''
+            OR (IFNULL(OrderBestWorst, '0') <> '1' AND IF(IFNULL(OrderQtyAmt, '0') = '1', y.NetSales, y.Quantity) >= CAST(GreaterLess AS DECIMAL(18,4)))
+            OR (OrderBestWorst = '1' AND IF(IFNULL(OrderQtyAmt, '0') = '1', y.NetSales, y.Quantity) <= CAST(GreaterLess AS DECIMAL(18,4)))))
+     ORDER BY y.Rank;
+END //
+
+-- Sales of one season (SeasonCode) in the years StartDate..FinishDate by item; IsUseOffSeason '1' adds the sales on no
+-- season's dates as Item_CODE and ItemName 'OFFSeason'; IsParentGroup '1' counts a child item under its parent. Tables as
+-- spView_PB_SalesTotalBySeasonYear.
+DROP PROCEDURE IF EXISTS spView_PB_SalesTotalBySeasonItem //
+CREATE PROCEDURE spView_PB_SalesTotalBySeasonItem(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN FinishDate VARCHAR(8),
+    IN SeasonCode VARCHAR(10), IN Language VARCHAR(20), IN OrderQtyAmt VARCHAR(1), IN OrderBestWorst VARCHAR(1),
+    IN IsParentGroup VARCHAR(1), IN IsUseOffSeason VARCHAR(1))
+BEGIN
+    DECLARE y0 VARCHAR(4) DEFAULT LEFT(StartDate, 4);
+    DECLARE y1 VARCHAR(4) DEFAULT LEFT(FinishDate, 4);
+    DECLARE n INT DEFAULT GREATEST(CAST(y1 AS SIGNED) - CAST(y0 AS SIGNED) + 1, 1);
+    DROP TEMPORARY TABLE IF EXISTS tmpRptSeason;
+    CREATE TEMPORARY TABLE tmpRptSeason AS
+    SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE) AS Item_CODE,
+           MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitName,
+           MAX(l.DESC1) AS DESC1, MAX(l.DESC2) AS DESC2, MAX(l.DESC3) AS DESC3, MAX(l.ItemTypeName) AS ItemTypeName,
+           MAX(l.LargeCategoryName) AS LargeCategoryName, MAX(l.MiddleCategoryName) AS MIddleCategoryName,
+           MAX(l.SmallCategoryName) AS SmallCategoryName, MAX(l.ManufactureName) AS ManufactureName, se.YYYY,
+           SUM(l.Quantity) AS Qty, SUM(l.NetSales) AS Amount
+      FROM PB_vwRptSalesLine l
+      JOIN PB_Season se ON l.HDATE BETWEEN se.StartDate AND se.FinishDate AND se.YYYY BETWEEN y0 AND y1 AND se.SeasonCode = SeasonCode
+     WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1
+     GROUP BY IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE), se.YYYY
+    UNION ALL
+    SELECT 'OFFSeason', 'OFFSeason', '', '', '', '', '', '', '', '', '', '', '', LEFT(l.HDATE, 4), SUM(l.Quantity), SUM(l.NetSales)
+      FROM PB_vwRptSalesLine l
+     WHERE IFNULL(IsUseOffSeason, '0') = '1' AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND LEFT(l.HDATE, 4) BETWEEN y0 AND y1
+       AND NOT EXISTS (SELECT 1 FROM PB_Season z WHERE l.HDATE BETWEEN z.StartDate AND z.FinishDate)
+     GROUP BY LEFT(l.HDATE, 4);
+
+    SELECT x.*,
+           IF(x.Item_CODE = 'OFFSeason', 0, ROW_NUMBER() OVER (ORDER BY x.Item_CODE = 'OFFSeason',
+               IF(IFNULL(OrderBestWorst, '0') = '1', 1, -1) * IF(IFNULL(OrderQtyAmt, '0') = '1', x.TotalAmount, x.TotalQty), x.Item_CODE)) AS RowNumber,
+           x.TotalQty / n AS AVGQty, PB_fnRptRate(x.TotalQty, SUM(x.TotalQty) OVER ()) AS AVGQtyRate,
+           x.TotalAmount / n AS AVGAmount, PB_fnRptRate(x.TotalAmount, SUM(x.TotalAmount) OVER ()) AS AVGAmountRate,
+           PB_fnRptRate(x.TotalQty, SUM(x.TotalQty) OVER ()) AS TotalQtyRate,
+           PB_fnRptRate(x.TotalAmount, SUM(x.TotalAmount) OVER ()) AS TotalAmountRate
+      FROM (SELECT t.Item_CODE, MAX(t.ItemName) AS ItemName, MAX(t.Barcode) AS Barcode, MAX(t.Standard) AS Standard,
+                   MAX(t.UnitName) AS UnitName, MAX(t.DESC1) AS DESC1, MAX(t.DESC2) AS DESC2, MAX(t.DESC3) AS DESC3,
+                   MAX(t.ItemTypeName) AS ItemTypeName, MAX(t.LargeCategoryName) AS LargeCategoryName,
+                   MAX(t.MIddleCategoryName) AS MIddleCategoryName, MAX(t.SmallCategoryName) AS SmallCategoryName,
+                   MAX(t.ManufactureName) AS ManufactureName, SUM(t.Qty) AS TotalQty, SUM(t.Amount) AS TotalAmount
+              FROM tmpRptSeason t GROUP BY t.Item_CODE) x
+     ORDER BY RowNumber = 0, RowNumber;
+
+    SELECT t.Item_CODE, t.YYYY, t.Qty, t.Amount, PB_fnRptRate(t.Qty, SUM(t.Qty) OVER (PARTITION BY t.YYYY)) AS YYYYQtyRate,
+           PB_fnRptRate(t.Amount, SUM(t.Amount) OVER (PARTITION BY t.YYYY)) AS YYYYAmountRate
+      FROM tmpRptSeason t
+     ORDER BY t.Item_CODE, t.YYYY;
+    DROP TEMPORARY TABLE IF EXISTS tmpRptSeason;
 END //
 
 DELIMITER ;

@@ -246,8 +246,9 @@ BEGIN
      ORDER BY l.INO DESC;
 END //
 
--- Item activity of a store over a period (frmItemInformation): stock at the start (stock now less the sales and stock slips
--- since), sold and moved in/out from other stores in the period, stock now, last sale, prices and tax groups. Dates are yyyyMMdd; SearchField '0'/'1' name, '2' barcode, '3' standard, else code.
+-- Item activity of a store over a period (frmItemInformation): stock at the start (stock now less the receipts, sales and stock
+-- slips since), received, sold and moved in/out from other stores in the period, stock now, still on order (open and partly
+-- received orders), last receipt and sale, prices and tax groups. Dates are yyyyMMdd; SearchField '0'/'1' name, '2' barcode, '3' standard, else code.
 DROP PROCEDURE IF EXISTS spView_PB_ItemInformation_GetList //
 CREATE PROCEDURE spView_PB_ItemInformation_GetList(IN Store_CODE VARCHAR(20), IN StartHDATE VARCHAR(8), IN EndHDATE VARCHAR(8),
     IN Item_CODE VARCHAR(30), IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10),
@@ -261,7 +262,9 @@ BEGIN
            IFNULL(NULLIF(si.StoreInPrice, 0), i.InPrice) AS StoreInPrice,
            IFNULL(NULLIF(si.StoreInRateBracket, ''), i.InRateBracket) AS StoreInRateBracket,
            IFNULL(NULLIF(si.StoreOutRateBracket, ''), i.OutRateBracket) AS StoreOutRateBracket,
-           IFNULL(si.InventoryQty, 0) + IFNULL(sa.AfterQty, 0) - IFNULL(mv.AfterQty, 0) AS BeginQty,
+           IFNULL(si.InventoryQty, 0) + IFNULL(sa.AfterQty, 0) - IFNULL(mv.AfterQty, 0) - IFNULL(rc.AfterQty, 0) AS BeginQty,
+           IFNULL(rc.PeriodQty, 0) AS ReceiveTotal, IFNULL(po.OpenQty, 0) AS OnOrder,
+           IFNULL(DATE_FORMAT(rc.LastReceived, '%Y-%m-%d'), '') AS LastReceived,
            IFNULL(sa.PeriodQty, 0) AS SaleTotal, IFNULL(mv.MoveIn, 0) AS InventoryMoveIn, IFNULL(mv.MoveOut, 0) AS InventoryMoveOut,
            IFNULL(si.InventoryQty, 0) AS InventoryQty,
            IFNULL(si.InventoryQty, 0) AS Available,
@@ -296,6 +299,26 @@ BEGIN
                    JOIN PB_InventoryTransDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO AND d.HIDE = '0'
                   WHERE h.HIDE = '0' AND (h.Store_CODE = Store_CODE OR h.AfterStore_CODE = Store_CODE)
                   GROUP BY d.Item_CODE) mv ON mv.Item_CODE = i.Item_CODE
+      LEFT JOIN (SELECT bd.Item_CODE,
+                        SUM(CASE WHEN b.HDATE BETWEEN StartHDATE AND EndHDATE
+                                 THEN IF(b.Bill_Type IN ('1', '4'), -bd.InQty, bd.InQty) ELSE 0 END) AS PeriodQty,
+                        SUM(CASE WHEN b.HDATE >= StartHDATE THEN IF(b.Bill_Type IN ('1', '4'), -bd.InQty, bd.InQty) ELSE 0 END) AS AfterQty,
+                        MAX(CASE WHEN b.Bill_Type IN ('0', '3') THEN STR_TO_DATE(b.HDATE, '%Y%m%d') END) AS LastReceived
+                   FROM PB_PurchaseBill b
+                   JOIN PB_PurchaseBillDetail bd ON bd.Store_CODE = b.Store_CODE AND bd.HDATE = b.HDATE AND bd.HNO = b.HNO
+                  WHERE b.Store_CODE = Store_CODE AND b.HIDE = '0'
+                  GROUP BY bd.Item_CODE) rc ON rc.Item_CODE = i.Item_CODE
+      LEFT JOIN (SELECT d.Item_CODE,
+                        SUM(GREATEST(d.OrderQuantity - IFNULL((SELECT SUM(IF(b.Bill_Type IN ('1', '4'), -bd.InQty, bd.InQty))
+                                                                 FROM PB_PurchaseBillDetail bd
+                                                                 JOIN PB_PurchaseBill b ON b.Store_CODE = bd.Store_CODE
+                                                                  AND b.HDATE = bd.HDATE AND b.HNO = bd.HNO AND b.HIDE = '0'
+                                                                WHERE bd.PONumber = h.PONumber AND bd.POINO = CAST(d.INO AS CHAR)), 0),
+                                     0)) AS OpenQty
+                   FROM PB_PurchaseOrder h
+                   JOIN PB_PurchaseOrderDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO
+                  WHERE h.Store_CODE = Store_CODE AND h.HIDE = '0' AND h.Status IN ('O', 'P')
+                  GROUP BY d.Item_CODE) po ON po.Item_CODE = i.Item_CODE
       LEFT JOIN PB_Customer a ON a.CUSTOMER_CODE = i.AdminStore
       LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = i.LargeCategoryCode
       LEFT JOIN PB_BASD t ON t.BAS_CODE = i.ItemType
@@ -712,6 +735,60 @@ BEGIN
        AND (IFNULL(billNumber, '') IN ('', '%') OR h.BillNumber LIKE billNumber)
        AND (IFNULL(NotReportedOnly, '0') <> '1' OR IFNULL(e.Status, '') <> '1')
      ORDER BY h.HDATE DESC, h.POS_CODE, h.HNO DESC;
+END //
+
+-- The next automatic barcode: one more than the largest all-digit barcode (up to 18 digits) of the items.
+DROP PROCEDURE IF EXISTS sp_PB_Item_AutoBarcode //
+CREATE PROCEDURE sp_PB_Item_AutoBarcode()
+BEGIN
+    SELECT CAST(IFNULL(MAX(CAST(i.Barcode AS UNSIGNED)), 0) + 1 AS CHAR) AS Barcode
+      FROM PB_Item i
+     WHERE i.Barcode REGEXP '^[0-9]{1,18}$';
+END //
+
+-- The other items that use the barcode, or the weight code among items of the type (an empty value is not checked).
+DROP PROCEDURE IF EXISTS sp_PB_Item_DuplicatedBarcode //
+CREATE PROCEDURE sp_PB_Item_DuplicatedBarcode(IN Item_CODE VARCHAR(30), IN ItemType VARCHAR(10), IN Barcode VARCHAR(50),
+    IN WeightCode VARCHAR(20))
+BEGIN
+    SELECT i.Item_CODE, i.ItemName, i.Barcode, i.WeightCode
+      FROM PB_Item i
+     WHERE i.Item_CODE <> IFNULL(Item_CODE, '')
+       AND ((IFNULL(Barcode, '') <> '' AND i.Barcode = Barcode)
+            OR (IFNULL(WeightCode, '') <> '' AND i.WeightCode = WeightCode
+                AND (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType = ItemType)))
+     ORDER BY i.Item_CODE;
+END //
+
+-- The receipts ('In': receiving and tax-invoice lines, returns negative) of an item from a vendor, or its sales ('Out') to a
+-- customer, over a period (yyyyMMdd). Item_CODE or Customer_CODE empty or '%': any.
+DROP PROCEDURE IF EXISTS sp_PB_ItemDateManage_Get //
+CREATE PROCEDURE sp_PB_ItemDateManage_Get(IN Item_CODE VARCHAR(30), IN Customer_CODE VARCHAR(20), IN Section VARCHAR(10),
+    IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8))
+BEGIN
+    SELECT r.Store_CODE, r.HDATE, DATE_FORMAT(STR_TO_DATE(r.HDATE, '%Y%m%d'), '%Y-%m-%d') AS FORMAT_HDATE, r.Customer_CODE,
+           IFNULL(c.NAME, '') AS CustomerName, c.Address, CONCAT_WS(' ', NULLIF(c.Address1, ''), NULLIF(c.Address2, '')) AS Address1,
+           IFNULL(c.Phone, '') AS Phone, IFNULL(c.UserGroup, '') AS UserGroup, IFNULL(ug.Name, '') AS UserGroupName,
+           r.Quantity, r.Price, r.CurrencyUnit, r.Note, i.Item_CODE, i.ItemName, i.ItemType, i.Barcode, i.Standard,
+           i.UnitCodeName AS UnitName, i.DESC1, i.DESC2, i.DESC3
+      FROM (SELECT b.Store_CODE, b.HDATE, b.Customer_CODE, bd.Item_CODE,
+                   IF(b.Bill_Type IN ('1', '4'), -bd.InQty, bd.InQty) AS Quantity, bd.Price, b.CurrencyUnit, bd.Note
+              FROM PB_PurchaseBill b
+              JOIN PB_PurchaseBillDetail bd ON bd.Store_CODE = b.Store_CODE AND bd.HDATE = b.HDATE AND bd.HNO = b.HNO
+             WHERE IFNULL(Section, 'In') <> 'Out' AND b.HIDE = '0'
+            UNION ALL
+            SELECT h.Store_CODE, h.HDATE, h.Customer_CODE, d.Item_CODE, d.Quantity * d.Direction, d.SalesPrice, h.CurrencyUnit, d.Note
+              FROM PB_POSH h
+              JOIN PB_POSD d ON d.Store_CODE = h.Store_CODE AND d.POS_CODE = h.POS_CODE AND d.HDATE = h.HDATE
+                            AND d.BillType = h.BillType AND d.HNO = h.HNO
+             WHERE Section = 'Out') r
+      JOIN PB_Item i ON i.Item_CODE = r.Item_CODE
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = r.Customer_CODE
+      LEFT JOIN PB_BASD ug ON ug.BAS_CODE = c.UserGroup
+     WHERE (IFNULL(Item_CODE, '') IN ('', '%') OR r.Item_CODE = Item_CODE)
+       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR r.Customer_CODE = Customer_CODE)
+       AND r.HDATE BETWEEN IFNULL(NULLIF(Start_Date, ''), '00000000') AND IFNULL(NULLIF(End_Date, ''), '99999999')
+     ORDER BY r.HDATE, r.Store_CODE;
 END //
 
 DELIMITER ;

@@ -496,6 +496,50 @@ namespace Retail.BusinessLayer
         }
         #endregion
 
+        #region 인쇄
+        /// <summary>
+        /// Shows the bill in the print preview with the report layout named (a resource of Retail.Printing), with its
+        /// lines, the store and the vendor. The printing library sits above this one and is reached by name.
+        /// </summary>
+        public void PrintPurchaseBill(string title, string reportEmbeddedResource)
+        {
+            try
+            {
+                PurchaseBill bill = this.PurchaseBill;
+                if (bill == null) return;
+                bill.ConvertPrintFormat();
+
+                List<Vendor> vendors = (List<Vendor>)new DLVendor().GetSimpleData(bill.Store_CODE, bill.Customer_CODE);
+                Vendor vendor = vendors.FirstOrDefault() ?? new Vendor();
+                if (vendors.Count > 0)
+                {
+                    bill.CustomerName = vendor.Name;
+                    bill.CustomerPhone = vendor.Phone;
+                    bill.CustomerMobile = vendor.Mobile;
+                    bill.CustomerAddress = !string.IsNullOrWhiteSpace(vendor.Address) ? vendor.Address : vendor.Address1;
+                    bill.CustomerFax = vendor.Fax;
+                    bill.CustomerEmail = vendor.Mail;
+                    bill.CustomerVatNo = vendor.TaxID;
+                }
+
+                Type printType = Type.GetType("Retail.Printing.PrintBase, Retail.Printing", true);
+                object print = Activator.CreateInstance(printType);
+                printType.GetProperty("ReportEmbeddedResource").SetValue(print, reportEmbeddedResource, null);
+                System.Reflection.MethodInfo load = printType.GetMethod("Load", new[] { typeof(string), typeof(object) });
+                load.Invoke(print, new object[] { typeof(PurchaseBill).FullName, bill });
+                load.Invoke(print, new object[] { typeof(PurchaseBillDetail).FullName, bill.PurchaseBillDetailList.Where(p => p.RowState != E_RowState.Delete).ToList() });
+                load.Invoke(print, new object[] { typeof(Store).FullName, LoginStore.Instance });
+                load.Invoke(print, new object[] { typeof(Vendor).FullName, vendor });
+                printType.GetMethod("ShowDialog", new[] { typeof(string) }).Invoke(print, new object[] { title });
+            }
+            catch (System.Reflection.TargetInvocationException ex) when (ex.InnerException != null)
+            {
+                throw ex.InnerException;
+            }
+            catch { throw; }
+        }
+        #endregion
+
         #region 도구
         private static decimal Number(string text)
         {

@@ -273,7 +273,7 @@ namespace Retail.DataLayer
                 serial.Store_CODE = detail.Store_CODE;
                 serial.Item_CODE = detail.Item_CODE;
 
-                CommandParameter p = new CommandParameter("sp_PB_SerialItemTransaction_Update");
+                CommandParameter p = new CommandParameter("sp_PB_SerialItemTransaction_Insert");
                 p.AddParameter("@Store_CODE", serial.Store_CODE);
                 p.AddParameter("@Item_CODE", serial.Item_CODE);
                 p.AddParameter("@SerialNo1", serial.SerialNo1);
@@ -287,7 +287,6 @@ namespace Retail.DataLayer
                 p.AddParameter("@Target_Store", serial.Target_Store);
                 p.AddParameter("@Target_Warehouse", serial.Target_Warehouse);
                 p.AddParameter("@HDATE", serial.HDATE);
-                p.AddParameter("@HIDE", "0");
                 p.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
                 yield return p;
             }

@@ -105,6 +105,22 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
+        /// <summary>The receiving totals of each vendor by month of a year, receivings and returns apart.</summary>
+        public List<MonthReceivingTotal> GetMonthReceivingTotal(string year, string storeCode, string customerCode, string vendorGroup)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_PB_MonthReceivingTotal") { ResultType = typeof(MonthReceivingTotal) };
+                param.AddParameter("@YYYY", year);
+                param.AddParameter("@Store_CODE", storeCode);
+                param.AddParameter("@Customer_CODE", string.IsNullOrEmpty(customerCode) ? "%" : customerCode);
+                param.AddParameter("@VendorGroup", string.IsNullOrEmpty(vendorGroup) ? "%" : vendorGroup);
+                this.GetDataSetProc(ref param);
+                return (List<MonthReceivingTotal>)this.FillData(param);
+            }
+            catch { throw; }
+        }
+
         /// <summary>The vendor's unpaid balance of receivings before a day (yyyyMMdd).</summary>
         public decimal GetPrevCredit(string storeCode, string customerCode, string hdate)
         {
@@ -211,7 +227,9 @@ namespace Retail.DataLayer
             param.AddParameter("@INO", detail.INO);
             param.AddParameter("@Bill_Type", bill.Bill_Type);
             param.AddParameter("@Warehouse_CODE", string.IsNullOrEmpty(detail.Warehouse_CODE) ? bill.Warehouse_CODE : detail.Warehouse_CODE);
-            AddParameters(param, detail, "Item_CODE", "TaxSalesH_CODE", "POINO", "BatchNo", "ExpiryDate", "ProductionDate", "Note");
+            AddParameters(param, detail, "Item_CODE", "TaxSalesH_CODE", "POINO", "BatchNo", "Note");
+            param.AddParameter("@ExpiryDate", detail.ExpiryDate?.ToString("yyyyMMdd") ?? "");
+            param.AddParameter("@ProductionDate", detail.ProductionDate?.ToString("yyyyMMdd") ?? "");
             param.AddParameter("@PONumber", bill.PONumber);
             param.AddParameter("@InQty", DLPurchaseOrder.Number(detail.InQty));
             param.AddParameter("@OrderQuantity", DLPurchaseOrder.Number(detail.OrderQuantity));

@@ -361,22 +361,24 @@ namespace Retail.Object
     }
 
     /// <summary>
-    /// An item as the item grids bind it.
+    /// An item as the weight-scale grid binds it: a copy of the item it is made from.
     /// </summary>
     [Serializable]
-    public class ItemBindingData
+    public class ItemBindingData : Item
     {
-        public string ItemName { get; set; } = string.Empty;
-        public string WeightCode { get; set; } = string.Empty;
-        public string ItemType { get; set; } = string.Empty;
-        public string UnitCodeName { get; set; } = string.Empty;
-        public string Department { get; set; } = string.Empty;
-        public string Item_CODE { get; set; } = string.Empty;
-        public string OutPrice { get; set; } = string.Empty;
-        public string WeightType { get; set; } = string.Empty;
-        public string AdminStore { get; set; } = string.Empty;
-        public string Barcode { get; set; } = string.Empty;
-        public E_RowState RowState { get; set; }
+        public static IEnumerable<ItemBindingData> GetItems(IEnumerable<Item> items)
+        {
+            foreach (Item item in items)
+            {
+                ItemBindingData data = new ItemBindingData();
+                foreach (System.Reflection.PropertyInfo property in typeof(Item).GetProperties())
+                {
+                    if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                        property.SetValue(data, property.GetValue(item, null), null);
+                }
+                yield return data;
+            }
+        }
     }
 
     /// <summary>

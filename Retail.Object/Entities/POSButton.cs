@@ -28,6 +28,12 @@ namespace Retail.Object
         public FontStyle FontStyle { get; set; }
         public List<POSButtonLayout> POSButtonLayoutList { get; set; } = new List<POSButtonLayout>();
 
+        /// <summary>Where the button was placed or sized by hand in its layout; all zero keeps its grid cell.</summary>
+        public int Left { get; set; }
+        public int Top { get; set; }
+        public int Width { get; set; }
+        public int Height { get; set; }
+
         /// <summary>
         /// The button's font; the program's default font when none is set.
         /// </summary>

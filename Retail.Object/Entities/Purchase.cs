@@ -83,7 +83,7 @@ namespace Retail.Object
         public string Standard { get; set; } = string.Empty;
         public string UnitCodeName { get; set; } = string.Empty;
         public string SerialMultiSection { get; set; } = string.Empty;
-        public string ExpiryAddReceiving { get; set; } = string.Empty;
+        public bool ExpiryAddReceiving { get; set; }
         public string Status { get; set; } = string.Empty;
         public string TaxRate { get; set; } = string.Empty;
         public string ApplyQty { get; set; } = string.Empty;
@@ -200,8 +200,8 @@ namespace Retail.Object
         public string StoreName { get; set; } = string.Empty;
         public string HDATE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
-        public string SupplyAmount { get; set; } = string.Empty;
-        public string TaxAmount { get; set; } = string.Empty;
+        public decimal SupplyAmount { get; set; }
+        public decimal TaxAmount { get; set; }
         public E_RowState RowState { get; set; }
     }
 
@@ -215,7 +215,7 @@ namespace Retail.Object
         public string HDATE { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
         public string Note { get; set; } = string.Empty;
-        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public DateTime FORMAT_HDATE { get; set; }
         public string Warehouse_CODE { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
         public string CurrencyUnit { get; set; } = string.Empty;
@@ -259,7 +259,7 @@ namespace Retail.Object
         public string ItemName { get; set; } = string.Empty;
         public string BillNumber { get; set; } = string.Empty;
         public string CurrencyAmt { get; set; } = string.Empty;
-        public string ExpiryDate { get; set; } = string.Empty;
+        public DateTime? ExpiryDate { get; set; }
         public string OutPriceRate { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string Status { get; set; } = string.Empty;
@@ -276,14 +276,14 @@ namespace Retail.Object
         public string SerialMultiSection { get; set; } = string.Empty;
         public string Barcode { get; set; } = string.Empty;
         public string Standard { get; set; } = string.Empty;
-        public string ProductionDate { get; set; } = string.Empty;
+        public DateTime? ProductionDate { get; set; }
         public string Warehouse_CODE { get; set; } = string.Empty;
         public string DCGubun { get; set; } = string.Empty;
         public string DCValue { get; set; } = string.Empty;
         public string NettAmount { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
         public string Tax { get; set; } = string.Empty;
-        public string BatchNo { get; set; } = string.Empty;
+        public int BatchNo { get; set; }
         public string Count { get; set; } = string.Empty;
         public string OutPrice { get; set; } = string.Empty;
         public string TotalAmount { get; set; } = string.Empty;
@@ -350,7 +350,7 @@ namespace Retail.Object
         public string RAddress { get; set; } = string.Empty;
         public string RBusinessStatus { get; set; } = string.Empty;
         public string ReceiveType { get; set; } = string.Empty;
-        public string POSDList { get; set; } = string.Empty;
+        public List<POSD> POSDList { get; set; } = new List<POSD>();
         public string EDI_Code { get; set; } = string.Empty;
         public string EDI_State { get; set; } = string.Empty;
         public string EDI_Employee { get; set; } = string.Empty;
@@ -374,6 +374,7 @@ namespace Retail.Object
     [Serializable]
     public partial class TMItem : IHideField
     {
+        public string HNumber { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
         public string Price { get; set; } = string.Empty;
         public string Tax { get; set; } = string.Empty;

@@ -48,6 +48,7 @@ namespace Retail.Object
             public static readonly UnitCodeValue Rental = new UnitCodeValue(3, "Rental", "19");
             public static readonly UnitCodeValue SaleInvoice = new UnitCodeValue(4, "Sales Invoice", "21");
             public static readonly UnitCodeValue SaleQuotation = new UnitCodeValue(5, "Sales Quotation", "22");
+            public static readonly UnitCodeValue LayAway = new UnitCodeValue(6, "Layaway", "20");
         }
 
         /// <summary>The states of an order or quotation (OrderStatus).</summary>

@@ -58,6 +58,14 @@ namespace Retail.Object
             public static readonly UnitCodeValue Deposit = new UnitCodeValue(6, "Deposit", "18");
             public static readonly UnitCodeValue Total = new UnitCodeValue(7, "Total", "9");
         }
+
+        /// <summary>The miscellaneous (cash in and out) entries a misc payable search takes, after "All".</summary>
+        public class UnitCodeMisc : UnitCode<UnitCodeMisc>
+        {
+            public static readonly UnitCodeValue All = new UnitCodeValue(1, "All", "%");
+            public static readonly UnitCodeValue CashIn = new UnitCodeValue(2, "Cash In", "11");
+            public static readonly UnitCodeValue CashOut = new UnitCodeValue(3, "Cash Out", "12");
+        }
     }
 
     public partial class Promotion

@@ -202,11 +202,11 @@ namespace Retail.Object
     public class POSButtonLayout
     {
         public List<POSButton> POSButtonList { get; set; } = new List<POSButton>();
-        public string Width_Layout { get; set; } = string.Empty;
-        public string Height_Layout { get; set; } = string.Empty;
-        public string Rows { get; set; } = string.Empty;
-        public string Columns { get; set; } = string.Empty;
-        public string BackColor { get; set; } = string.Empty;
+        public int Width_Layout { get; set; }
+        public int Height_Layout { get; set; }
+        public int Rows { get; set; }
+        public int Columns { get; set; }
+        public int BackColor { get; set; }
         public E_RowState RowState { get; set; }
     }
 
@@ -216,15 +216,17 @@ namespace Retail.Object
     [Serializable]
     public class POSMenuButtonLayout
     {
-        public string GroupRows { get; set; } = string.Empty;
-        public string GroupColumns { get; set; } = string.Empty;
-        public string MenuRows { get; set; } = string.Empty;
-        public string MenuColumns { get; set; } = string.Empty;
+        public int GroupRows { get; set; }
+        public int GroupColumns { get; set; }
+        public int MenuRows { get; set; }
+        public int MenuColumns { get; set; }
         public List<POSButtonLayout> POSButtonLayoutList { get; set; } = new List<POSButtonLayout>();
-        public string Width_Layout { get; set; } = string.Empty;
-        public string Height_Layout { get; set; } = string.Empty;
-        public string Height_MenuGroup { get; set; } = string.Empty;
-        public string Height_Menu { get; set; } = string.Empty;
+        public int Width_Layout { get; set; }
+        public int Height_Layout { get; set; }
+        public int Height_MenuGroup { get; set; }
+        public int Height_Menu { get; set; }
+        public int GroupBackColor { get; set; }
+        public int MenuBackColor { get; set; }
         public E_RowState RowState { get; set; }
     }
 

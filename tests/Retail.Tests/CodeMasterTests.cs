@@ -150,5 +150,40 @@ namespace Retail.Tests
             });
             Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_Account WHERE ACCOUNT_CODE = '49901'"));
         }
+    
+
+        [Fact]
+        public void Notice_SaveUrgentHtmlNotice_HideIt_AndEmptyTextRefused()
+        {
+            Db.Execute("DELETE FROM PB_Notice WHERE Title = 'Test notice'");
+            UForm screen = App.Open<UForm>("101103");
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                App.Call(screen, "ucCmdBarNotice_OnNewEvent", null, EventArgs.Empty);
+                ((ucComboBasInfo)App.Field(screen, "ucComboBasInfo1")).MoveByValue("M0101");
+                App.Call(screen, "ucCmdBarNotice_OnSaveEvent", null, EventArgs.Empty);
+
+                ((Control)App.Field(screen, "txtTitle")).Text = "Test notice";
+                ((Control)App.Field(screen, "txtContent")).Text = "<b>Sale</b> on Friday";
+                ((UCheckBox)App.Field(screen, "chkUrgentNotice")).Checked = true;
+                ((UCheckBox)App.Field(screen, "chkHTML")).Checked = true;
+                App.Call(screen, "ucCmdBarNotice_OnSaveEvent", null, EventArgs.Empty);
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
+            System.Data.DataTable saved = Db.Query("SELECT NoticeType, Emergency, ContentType, Content, HIDE FROM PB_Notice WHERE Title = 'Test notice'");
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal("M0101", saved.Rows[0]["NoticeType"]);
+            Assert.Equal("1", saved.Rows[0]["Emergency"]);
+            Assert.Equal("1", saved.Rows[0]["ContentType"]);
+            Assert.Equal("<b>Sale</b> on Friday", saved.Rows[0]["Content"]);
+
+            App.Run(() =>
+            {
+                App.Call(screen, "ucCmdBarNotice_OnDeleteEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_Notice WHERE Title = 'Test notice'"));
+        }
     }
 }
