@@ -1265,3 +1265,26 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Data initialisation of a store: its purchase orders with their lines and terms.
+DROP PROCEDURE IF EXISTS sp_PB_InitializePurchaseOrders //
+CREATE PROCEDURE sp_PB_InitializePurchaseOrders(IN StoreCode VARCHAR(20))
+BEGIN
+    DELETE d FROM PB_PurchaseOrderDetail d WHERE d.Store_CODE = StoreCode;
+    DELETE x FROM PB_PurchaseOrderExtend x WHERE x.Store_CODE = StoreCode;
+    DELETE h FROM PB_PurchaseOrder h WHERE h.Store_CODE = StoreCode;
+END //
+
+-- Data initialisation of a store: its receivings, returns and tax invoices with their lines, and what payments paid of
+-- them. Stock is left as it stands.
+DROP PROCEDURE IF EXISTS sp_PB_InitializePurchase //
+CREATE PROCEDURE sp_PB_InitializePurchase(IN StoreCode VARCHAR(20))
+BEGIN
+    DELETE d FROM PB_PurchaseBillDetail d WHERE d.Store_CODE = StoreCode;
+    DELETE h FROM PB_PurchaseBill h WHERE h.Store_CODE = StoreCode;
+    DELETE p FROM PB_BillWisePOPayment p WHERE p.Store_CODE = StoreCode;
+END //
+
+DELIMITER ;

@@ -204,9 +204,9 @@ namespace Retail.DataLayer
             param.AddParameter("@HNO", order.HNO);
             param.AddParameter("@INO", detail.INO);
             AddParameters(param, detail, "Item_CODE", "TaxSalesH_CODE", "Note", "VendorItemName");
-            param.AddParameter("@OrderQuantity", Number(detail.OrderQuantity));
+            param.AddParameter("@OrderQuantity", Number(string.IsNullOrEmpty(detail.OrderQuantity) ? detail.OrderQty : detail.OrderQuantity));
             param.AddParameter("@InUnit", Number(detail.InUnit));
-            param.AddParameter("@Price", Number(detail.Price));
+            param.AddParameter("@Price", Number(string.IsNullOrEmpty(detail.Price) ? detail.Cost : detail.Price));
             param.AddParameter("@CurrencyAmt", Number(detail.CurrencyAmt));
             param.AddParameter("@Rate", Number(detail.Rate));
             param.AddParameter("@Amount", Number(detail.Amount));

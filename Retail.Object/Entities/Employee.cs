@@ -10,6 +10,7 @@ namespace Retail.Object
     {
         public string Employee_CODE { get; set; } = string.Empty;
         public string Store_CODE { get; set; } = string.Empty;
+        public string UserGroup { get; set; } = string.Empty;
         public string StoreName { get; set; } = string.Empty;
         public string LoginID { get; set; } = string.Empty;
         public string RoleID { get; set; } = string.Empty;

@@ -60,7 +60,7 @@ namespace Retail.Object
         public string OrderQuantity { get; set; } = string.Empty;
         public string Rate { get; set; } = string.Empty;
         public string Price { get; set; } = string.Empty;
-        public string Tax { get; set; } = string.Empty;
+        public string Tax { get; set; } = "0";
         public string Amount { get; set; } = string.Empty;
         public string TaxSalesH_CODE { get; set; } = string.Empty;
         public string DiscountAmount { get; set; } = string.Empty;

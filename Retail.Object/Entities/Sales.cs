@@ -808,6 +808,7 @@ namespace Retail.Object
     public class LockerD : IHideField
     {
         public string Barcode { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
         public string AdminStore { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";

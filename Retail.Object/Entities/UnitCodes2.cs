@@ -129,11 +129,9 @@ namespace Retail.Object
         /// <summary>The groups of reason codes.</summary>
         public class UnitCodeCodeGroup : UnitCode<UnitCodeCodeGroup>
         {
-            public static readonly UnitCodeValue Discount = new UnitCodeValue(1, "Discount", "D");
+            public static readonly UnitCodeValue Discount = new UnitCodeValue(1, "2274", "C");
             public static readonly UnitCodeValue Inventory = new UnitCodeValue(2, "Inventory Adjust", "E");
-            public static readonly UnitCodeValue Return = new UnitCodeValue(3, "Return", "R");
-            public static readonly UnitCodeValue Void = new UnitCodeValue(4, "Void", "V");
-            public static readonly UnitCodeValue TimeClock = new UnitCodeValue(5, "Time Clock", "T");
+            public static readonly UnitCodeValue TimeClock = new UnitCodeValue(3, "Time Clock", "I");
         }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Retail.Component.Base;
@@ -184,6 +185,38 @@ namespace Retail.Tests
                 screen.Close();
             });
             Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_Notice WHERE Title = 'Test notice'"));
+        }
+    
+
+        [Fact]
+        public void ReasonCode_AddToGroupUpdatesCount_ThenHide()
+        {
+            Db.Execute("DELETE FROM PB_ReasonCodeManage WHERE CodeName = 'Test reason'");
+            UForm screen = App.Open<UForm>("101106");
+            App.Run(() =>
+            {
+                UGridView groups = (UGridView)App.Field(screen, "gvReasonList");
+                List<CodeNameValue> groupList = (List<CodeNameValue>)App.Field(screen, "m_CodeGroupList");
+                Assert.DoesNotContain(groupList, p => p.Code == "C");
+                CodeNameValue adjust = groupList.Single(p => p.Code == "E");
+                int before = int.Parse(adjust.Value);
+                groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).Single(h => groups.GetRow(h) == adjust);
+                App.Call(screen, "FillReasonCode", "E");
+
+                UGridView codes = (UGridView)App.Field(screen, "gvReasonCodeManage");
+                codes.AddNewRow();
+                ReasonCodeManage reason = (ReasonCodeManage)codes.GetFocusedRow();
+                Assert.Equal("E", reason.CodeGroup);
+                reason.CodeName = "Test reason";
+                App.Call(screen, "barButton_onSaveEvent", null, EventArgs.Empty);
+                Assert.Equal((before + 1).ToString(), adjust.Value);
+
+                App.Call(screen, "DeleteReasonCode");
+                App.Call(screen, "barButton_onSaveEvent", null, EventArgs.Empty);
+                Assert.Equal(before.ToString(), adjust.Value);
+                screen.Close();
+            });
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_ReasonCodeManage WHERE CodeGroup = 'E' AND CodeName = 'Test reason'"));
         }
     }
 }

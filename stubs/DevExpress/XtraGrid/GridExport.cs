@@ -24,7 +24,7 @@ namespace DevExpress.XtraGrid
         private static List<List<Cell>> BuildTable(ColumnView view)
         {
             List<GridColumn> cols = new List<GridColumn>();
-            foreach (GridColumn c in view.VisibleColumnsList()) if (c.OptionsColumn.Printable && c.GroupIndex < 0) cols.Add(c);
+            foreach (GridColumn c in view.VisibleColumnsList()) if (c.OptionsColumn.Printable != Utils.DefaultBoolean.False && c.GroupIndex < 0) cols.Add(c);
             List<List<Cell>> rows = new List<List<Cell>>();
             BandedGridView banded = view as BandedGridView;
             if (banded != null && banded.OptionsView.ShowBands)

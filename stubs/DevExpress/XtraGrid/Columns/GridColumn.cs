@@ -16,7 +16,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
         public bool AllowIncrementalSearch { get; set; } = true;
         public DefaultBoolean AllowMerge { get; set; } = DefaultBoolean.Default;
         public bool AllowMove { get; set; } = true;
@@ -24,7 +24,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowSize { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool FixedWidth { get; set; }
-        public bool Printable { get; set; } = true;
+        public DefaultBoolean Printable { get; set; } = DefaultBoolean.Default;
         public bool ReadOnly { get; set; }
         public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
@@ -36,17 +36,17 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowAutoFilter { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
-        public bool AllowFilterModeChanging { get; set; } = true;
+        public DefaultBoolean AllowFilterModeChanging { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean FilterBySortField { get; set; }
         public bool ImmediateUpdateAutoFilter { get; set; } = true;
-        public bool ImmediateUpdatePopupDateFilterOnCheck { get; set; } = true;
-        public bool ImmediateUpdatePopupDateFilterOnDateChange { get; set; } = true;
-        public bool ShowBlanksFilterItems { get; set; } = true;
+        public DefaultBoolean ImmediateUpdatePopupDateFilterOnCheck { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean ImmediateUpdatePopupDateFilterOnDateChange { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean ShowBlanksFilterItems { get; set; } = DefaultBoolean.Default;
     }
 
     public class OptionsColumnEditForm
     {
-        public bool Visible { get; set; } = true;
+        public DefaultBoolean Visible { get; set; } = DefaultBoolean.Default;
     }
 
     public class GridColumn : Component

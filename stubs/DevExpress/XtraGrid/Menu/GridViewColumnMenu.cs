@@ -18,7 +18,7 @@ namespace DevExpress.XtraGrid.Menu
             AddItem("Sort Descending", sort, () => column.SortOrder = ColumnSortOrder.Descending);
             AddItem("Clear Sorting", sort && column.SortOrder != ColumnSortOrder.None, () => column.SortOrder = ColumnSortOrder.None);
             Items.Add(new ToolStripSeparator());
-            bool group = view.OptionsCustomization.AllowGroup && column.OptionsColumn.AllowGroup;
+            bool group = column.OptionsColumn.AllowGroup == DefaultBoolean.Default ? view.OptionsCustomization.AllowGroup : column.OptionsColumn.AllowGroup == DefaultBoolean.True;
             if (column.GroupIndex < 0) AddItem("Group By This Column", group, column.Group);
             else AddItem("UnGroup", group, column.UnGroup);
             AddItem("Expand All Groups", view.GroupCount > 0, view.ExpandAllGroups);
