@@ -218,5 +218,33 @@ namespace Retail.Tests
             });
             Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_ReasonCodeManage WHERE CodeGroup = 'E' AND CodeName = 'Test reason'"));
         }
+    
+
+        [Fact]
+        public void BaseConfig_AddCodeToOpenGroupThenHide_AndClosedGroupRefused()
+        {
+            Db.Execute("DELETE FROM PB_BASD WHERE BASH_CODE = 'M0' AND Name = 'Test notice type'");
+            UForm screen = App.Open<UForm>("101105");
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                UGridView groups = (UGridView)App.Field(screen, "GridviewBASH");
+                ucBasd editor = (ucBasd)App.Field(screen, "UCBasD");
+
+                groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).Single(h => ((BASH)groups.GetRow(h)).BASH_CODE == "LG");
+                object focused = App.Field(screen, "m_BASD");
+                App.Call(screen, "BtnAdd_Click", null, EventArgs.Empty);
+                Assert.Same(focused, App.Field(screen, "m_BASD"));
+
+                groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).Single(h => ((BASH)groups.GetRow(h)).BASH_CODE == "M0");
+                App.Call(screen, "BtnAdd_Click", null, EventArgs.Empty);
+                ((Control)App.Field(editor, "m_txtName")).Text = "Test notice type";
+                App.Call(screen, "BtnSave_Click", null, EventArgs.Empty);
+                App.Call(screen, "BtnDelete_Click", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("2404")));
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_BASD WHERE BASH_CODE = 'M0' AND Name = 'Test notice type'"));
+        }
     }
 }
