@@ -246,5 +246,37 @@ namespace Retail.Tests
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("2404")));
             Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_BASD WHERE BASH_CODE = 'M0' AND Name = 'Test notice type'"));
         }
+    
+
+        [Fact]
+        public void DiscountReason_AddRenameHideRestore()
+        {
+            Db.Execute("DELETE FROM PB_ReasonCodeManage WHERE CodeName IN ('Test discount', 'Renamed discount')");
+            UForm screen = App.Open<UForm>("101107");
+            App.Run(() =>
+            {
+                UGridView codes = (UGridView)App.Field(screen, "gvReasonCodeManage");
+                codes.AddNewRow();
+                ReasonCodeManage reason = (ReasonCodeManage)codes.GetFocusedRow();
+                Assert.Equal("C", reason.CodeGroup);
+                reason.CodeName = "Test discount";
+                App.Call(screen, "barButton_onSaveEvent", null, EventArgs.Empty);
+                App.Call(screen, "barButton_onRefreshEvent", null, EventArgs.Empty);
+
+                codes.FocusedRowHandle = Enumerable.Range(0, codes.RowCount).Single(h => ((ReasonCodeManage)codes.GetRow(h)).CodeName == "Test discount");
+                ((ReasonCodeManage)codes.GetFocusedRow()).CodeName = "Renamed discount";
+                App.Call(screen, "DeleteReasonCode");
+                App.Call(screen, "barButton_onSaveEvent", null, EventArgs.Empty);
+            });
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_ReasonCodeManage WHERE CodeGroup = 'C' AND CodeName = 'Renamed discount'"));
+
+            App.Run(() =>
+            {
+                App.Call(screen, "RestoreReasonCode");
+                App.Call(screen, "barButton_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_ReasonCodeManage WHERE CodeGroup = 'C' AND CodeName = 'Renamed discount'"));
+        }
     }
 }
