@@ -207,6 +207,47 @@ namespace Retail.Tests
             }
         }
 
+        [Fact]
+        public void Main_MenuSearchOpensTheChosenScreen()
+        {
+            frmMain main = App.Main;
+            App.Run(() =>
+            {
+                BarItem search = ((Bar)App.Field(main, "ToolBar")).ItemLinks.Cast<BarItemLink>().Single(p => p.Item.Id == 696969).Item;
+                App.Call(main, "OnToolClick", null, new ItemClickEventArgs(search, null));
+                Control panel = (Control)App.Field(main, "ucSearchMainMenu1");
+                Assert.True(panel.Visible);
+
+                ((Control)App.Field(panel, "m_txtSearch")).Text = "store item stock";
+                App.Call(panel, "txtSearch_KeyDown", null, new KeyEventArgs(Keys.Enter));
+
+                Assert.False(panel.Visible);
+                Form screen = main.MdiChildren.Single(f => f is frmStoreItemStock);
+                screen.Close();
+            });
+        }
+
+        [Fact]
+        public void Main_AutoLogOffByCodeA0124_EndsIdleProgram()
+        {
+            frmMain main = App.Main;
+            Db.Execute("UPDATE PB_LoginLog SET EndTime = NOW() WHERE EndTime IS NULL");
+            Db.Execute("UPDATE PB_BASD SET Field1 = '1' WHERE BAS_CODE = 'A0124'");
+            long lastLog = Convert.ToInt64(Db.Scalar("SELECT IFNULL(MAX(LOG_NO), 0) FROM PB_LoginLog"));
+            try
+            {
+                (int exitCode, string output) = RunTries("open");
+
+                Assert.Equal(0, exitCode);
+                Assert.Contains(LoginLanguage.Instance.GetValue("6374"), output);
+                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_LoginLog WHERE LOG_NO > @LOG_NO AND EndTime IS NOT NULL", "@LOG_NO", lastLog)));
+            }
+            finally
+            {
+                Db.Execute("UPDATE PB_BASD SET Field1 = '0' WHERE BAS_CODE = 'A0124'");
+            }
+        }
+
         private static string TriesDir => Path.GetFullPath(Path.Combine(BaseDir, "..", "..", "..", "Retail.Tries", "bin", "Debug"));
 
         private static (int, string) RunTries(string scenario)
@@ -220,7 +261,7 @@ namespace Retail.Tests
             using (Process tries = Process.Start(start))
             {
                 string output = tries.StandardOutput.ReadToEnd();
-                Assert.True(tries.WaitForExit(120000), "the program did not end");
+                Assert.True(tries.WaitForExit(240000), "the program did not end");
                 return (tries.ExitCode, output);
             }
         }

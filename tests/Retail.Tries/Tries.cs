@@ -27,7 +27,7 @@ namespace Retail.Tries
             if (args[0] == "close")
                 App.Run(() => main.Close());
 
-            Thread.Sleep(30000);
+            Thread.Sleep(args[0] == "close" ? 30000 : 200000);
             return 3;
         }
     }
