@@ -220,6 +220,19 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
+        /// <summary>
+        /// The entities of a result table, as a List of this class's EntityType.
+        /// </summary>
+        public virtual object FillData(DataTable table)
+        {
+            try
+            {
+                if (this.EntityType == null) throw new InvalidOperationException("FillData: no entity type for " + this.GetType().Name);
+                return FillList(this.EntityType, table);
+            }
+            catch { throw; }
+        }
+
         /// <summary>One entity of type T per row.</summary>
         public static List<T> FillList<T>(DataTable table) where T : new()
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Object;
-using Retail.Object.POSH;
+using static Retail.Object.POSH;
 using Retail.Util;
 using System.IO;
 using Retail.DataAccess;

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
 using Retail.Object;
-using Retail.Object.POSAcount;
+using static Retail.Object.POSAcount;
 
 using Retail.Util;
 using Retail.DataLayer;

@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using Retail.Object;
+using Retail.Component.Base;
 using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Util;

@@ -7,15 +7,15 @@ using System.Windows.Forms;
 using Retail.Object;
 using Retail.BusinessLayer;
 using DevExpress.XtraGrid.Columns;
-using Retail.Object.POSH;
+using static Retail.Object.POSH;
 using DevExpress.Utils;
 using Retail.Object.StatusResource;
 using DevExpress.XtraGrid;
 using Retail.Component.Base;
 using DevExpress.XtraGrid.Views.Base;
 using Retail.Component.Extend;
-using Retail.Object.POSAC;
-using Retail.Object.POSAC;
+using static Retail.Object.POSAC;
+using static Retail.Object.POSAC;
 using DevExpress.XtraEditors.Repository;
 namespace Retail.Main.BackOffice
 {

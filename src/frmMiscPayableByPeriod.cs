@@ -1,7 +1,7 @@
 using DevExpress.XtraBars;
 using Retail.Component.Base;
 using Retail.Object;
-using Retail.Object.POSAcount;
+using static Retail.Object.POSAcount;
 using Retail.Util;
 using System;
 using System.Windows.Forms;

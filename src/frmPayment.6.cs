@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using Retail.Object;
-using Retail.Object.POSH;
+using static Retail.Object.POSH;
 using Retail.Object.ValueObject.QuotationSale;
 using System.ServiceProcess;
 using Retail.DataLayer;

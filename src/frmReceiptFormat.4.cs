@@ -9,7 +9,7 @@ using Retail.Component.Extend;
 using Retail.Object;
 using Retail.Util;
 using DevExpress.XtraEditors;
-using Retail.Object.ReceiptFormat;
+using static Retail.Object.ReceiptFormat;
 
 namespace Retail.Main.BackOffice
 {

@@ -10,7 +10,7 @@ using Retail.DataLayer;
 using Retail.DataAccess;
 using System.Linq;
 using Retail.Util;
-using Retail.Object.PurchaseOrder;
+using static Retail.Object.PurchaseOrder;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;

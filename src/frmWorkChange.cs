@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 
 using Retail.Object;
-using Retail.Object.ReceiptFormat;
+using static Retail.Object.ReceiptFormat;
 using Retail.Component.Extend;
 using Retail.DataAccess;
 using Retail.DataLayer;

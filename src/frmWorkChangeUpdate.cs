@@ -5,7 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Retail.Object;
-using Retail.Object.ReceiptFormat;
+using static Retail.Object.ReceiptFormat;
 using Retail.Util;
 using Retail.DataLayer;
 using Retail.DataAccess;
