@@ -138,7 +138,7 @@ namespace Retail.Tests
             }
         }
 
-        private static IEnumerable<Control> AllControls(Control parent)
+        public static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
             {

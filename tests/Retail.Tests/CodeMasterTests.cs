@@ -278,5 +278,39 @@ namespace Retail.Tests
             });
             Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_ReasonCodeManage WHERE CodeGroup = 'C' AND CodeName = 'Renamed discount'"));
         }
+    
+
+        [Fact]
+        public void Tax_GridExcelExportFromItsMenu_WritesWorkbook()
+        {
+            UForm screen = App.Open<UForm>("101133");
+            DateTime started = DateTime.Now.AddSeconds(-1);
+            Func<Form, DialogResult> answer = App.DialogAnswer;
+            App.DialogAnswer = form =>
+            {
+                Button save = App.AllControls(form).OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+                save?.PerformClick();
+                return DialogResult.OK;
+            };
+            string firstName = null;
+            try
+            {
+                App.Run(() =>
+                {
+                    UGridView grid = (UGridView)App.Field(screen, "gvTax");
+                    firstName = ((Tax)grid.GetRow(0)).Name;
+                    App.Call(grid, "MnuExcel_Click", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = answer;
+            }
+            string file = System.IO.Directory.GetFiles(Environment.CurrentDirectory, "*.xlsx").Single(f => System.IO.File.GetLastWriteTime(f) >= started);
+            using (System.IO.Compression.ZipArchive xlsx = System.IO.Compression.ZipFile.OpenRead(file))
+                Assert.Contains(xlsx.Entries, e => new System.IO.StreamReader(e.Open()).ReadToEnd().Contains(firstName));
+            System.IO.File.Delete(file);
+        }
     }
 }
