@@ -29,7 +29,7 @@ namespace Retail.Main.BackOffice
         /// <summary>
         /// Errors from wiring or initialisation are reported to the user instead of escaping Load.
         /// </summary>
-        private void frmDBUpdateList_Load(Object sender, EventArgs e)
+        private void frmDBUpdateList_Load(object sender, EventArgs e)
         {
             try
             {
@@ -55,7 +55,7 @@ namespace Retail.Main.BackOffice
     
         #endregion
 
-        private void ucCommandBar1_onRefreshEvent(Object sender, EventArgs e) {
+        private void ucCommandBar1_onRefreshEvent(object sender, EventArgs e) {
             try {
                 Refresh_Data();
             } 
@@ -65,20 +65,20 @@ namespace Retail.Main.BackOffice
         /// <summary>
         /// Confirms a save without changing any data.
         /// </summary>
-        private void ucCommandBar1_onNewEvent(Object sender, EventArgs e) {
+        private void ucCommandBar1_onNewEvent(object sender, EventArgs e) {
             try {
                 Retail.Object.UMessageBox.SaveOKMessage();
             } catch (Exception ex) { Retail.Object.UMessageBox.NotifyErrorStatus(ex); }
         }
 
-        private void ucCommandBar1_onDeleteEvent(Object sender, EventArgs e) 
+        private void ucCommandBar1_onDeleteEvent(object sender, EventArgs e) 
         {
             try {
                 Retail.Object.UMessageBox.SaveOKMessage();
             } catch (Exception ex) { Retail.Object.UMessageBox.NotifyErrorStatus(ex); }
         }
 
-        private void ucCommandBar1_onSaveEvent(Object sender, EventArgs e)  {
+        private void ucCommandBar1_onSaveEvent(object sender, EventArgs e)  {
             try {
                 Retail.Object.UMessageBox.SaveOKMessage();
             } catch (Exception ex) { Retail.Object.UMessageBox.NotifyErrorStatus(ex); }

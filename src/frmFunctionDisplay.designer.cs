@@ -3,11 +3,6 @@ namespace Retail.Main.BackOffice
     partial class frmFunctionDisplay
     {
         /// <summary>
-        /// 필수 디자이너 변수입니다.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
-
-        /// <summary>
         /// Windows Form 디자이너에서 생성한 코드
         /// </summary>
         private void InitializeComponent()
