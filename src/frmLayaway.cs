@@ -383,7 +383,7 @@ namespace Retail.Main.BackOffice
         /// The rule is added only when a column is bound to the given field name. Otherwise the
         /// call does nothing.
         /// </summary>
-        private void AddDateConditions(String fieldname, Object comparevalue, FormatConditionEnum formatcondition, Color forecolor)
+        private void AddDateConditions(String fieldname, object comparevalue, FormatConditionEnum formatcondition, Color forecolor)
         {
             try
             {

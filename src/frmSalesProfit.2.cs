@@ -118,7 +118,6 @@ namespace Retail.Main.BackOffice {
         #endregion
 
         #region DevExpress_component_code_
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colProfitShare;
         #endregion
     }
 }

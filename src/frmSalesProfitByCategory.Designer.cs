@@ -1,3 +1,5 @@
+using Extend = Retail.Component.Extend;
+
 namespace Retail.Main.BackOffice
 {
     partial class frmSalesProfitByCategory

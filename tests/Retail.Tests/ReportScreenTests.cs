@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Linq;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Sales reports brought into the build, opened from the main menu and searched over a receipt the test writes.</summary>
+    [Collection("App")]
+    public class ReportScreenTests
+    {
+        // One receipt of store 1000 on 2031-03-05: two of item T9R01 (vendor T9RV1), 100 before a discount of 10, purchase cost
+        // 20 and average cost 30 apiece.
+        private static void WriteReceipt()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9101 AND HDATE = '20310305'");
+            Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9101 AND HDATE = '20310305'");
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('T9RV1', 'Test report vendor')");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Customer_CODE) VALUES ('T9R01', 'Test report item', 'T9RV1')");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, ItemAmount, DiscountAmount, Total) " +
+                       "VALUES ('1000', '01', '20310305', '1', 9101, 100, 10, 90)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, Amount, DiscountAmount, Total, Cost, AvgCost) " +
+                       "VALUES ('1000', '01', '20310305', '1', 9101, 1, 'T9R01', 2, 90, 10, 90, 20, 30)");
+        }
+
+        [Fact]
+        public void SalesProfit_ByMonthAndByDay_WithTheChosenCost()
+        {
+            WriteReceipt();
+            UForm screen = App.Open<UForm>("101268");
+            App.Run(() =>
+            {
+                ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2031, 3, 15);
+                App.Call(screen, "RefreshData");
+                DataRow month = ((DataTable)((UGridControl)App.Field(screen, "gridList")).DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("2031-03", month["FORMATHDATE"]);
+                Assert.Equal(90m, Convert.ToDecimal(month["NetSales"]));
+                Assert.Equal(50m, Convert.ToDecimal(month["Profit"]));
+
+                ((ucCostMethod)App.Field(screen, "ucCostMethod1")).CostMethod = ucCostMethod.E_CostMethod.AverageCost;
+                ((UTabControl)App.Field(screen, "uTabControl1")).SelectedTabPageIndex = 1;
+                App.Call(screen, "RefreshData");
+                DataRow day = ((DataTable)((UGridControl)App.Field(screen, "gridList2")).DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal(30m, Convert.ToDecimal(day["Profit"]));
+                screen.Close();
+            });
+        }
+
+        [Fact]
+        public void SalesDayByVendor_ListsTheVendorsSalesOfTheDay()
+        {
+            WriteReceipt();
+            UForm screen = App.Open<UForm>(MenuOf("frmSalesDayByVendor"));
+            App.Run(() =>
+            {
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.mcStart.DateTime = new DateTime(2031, 3, 1);
+                dates.mcEnd.DateTime = new DateTime(2031, 3, 31);
+                App.Call(screen, "RefreshData");
+                DataRow row = ((DataTable)((UGridControl)App.Field(screen, "gridList")).DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("T9RV1", row["VendorCODE"]);
+                Assert.Equal(2m, Convert.ToDecimal(row["Quantity"]));
+                Assert.Equal(90m, Convert.ToDecimal(row["NetSales"]));
+                screen.Close();
+            });
+        }
+
+        private static string MenuOf(string form) =>
+            Convert.ToString(Db.Scalar("SELECT MenuID FROM PB_MenuManager WHERE UIClass = 'Retail.Main.BackOffice." + form + "'"));
+    }
+}
