@@ -5,7 +5,6 @@ namespace Retail.Main.BackOffice
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 
@@ -2472,115 +2471,5 @@ namespace Retail.Main.BackOffice
             this.ResumeLayout(false);
         }
         #endregion
-
-        private Retail.Component.Base.ULayoutTable uLayoutTable1;
-        private Retail.Component.Base.ULayoutSplit uLayoutSplit1;
-        private Retail.Component.Base.ULayoutTable uLayoutTable2;
-        private Retail.Component.Extend.ucCommandBarExt ucCmdBar;
-        private Retail.Component.Base.UGridControl gridDisplay;
-        private Retail.Component.Base.UGridView gvDisplay;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colMemo;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colReg_Employee;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colReg_Date;
-        private Retail.Component.Base.UTabControl tabMain;
-        private DevExpress.XtraTab.XtraTabPage tabDisplay;
-        private Retail.Component.Base.UGridControl gridGroup;
-        private Retail.Component.Base.UGridView gvGroup;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand2;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBAS_CODE;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField1;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField2;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField3;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField4;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField5;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField6;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField7;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField8;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField9;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField10;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField11;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField12;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField19;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField20;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField18;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField14;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField17;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField16;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField15;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colField13;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBASH_CODE;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colBASD_CODE;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colName;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colName_basd;
-        private Retail.Component.Base.UGroupBox uGroupBox2;
-        private Retail.Component.Base.ULayoutTable uLayoutTable6;
-        private Retail.Component.Base.ULabel uLabel4;
-        private Retail.Component.Base.ULabel uLabel1;
-        private Retail.Component.Base.ULabel uLabel3;
-        private Retail.Component.Base.UButton btnApply;
-        private Retail.Component.Base.UNumericUpDown numGroupRows;
-        private Retail.Component.Base.UNumericUpDown numGroupColumns;
-        private Retail.Component.Base.UNumericUpDown numMenuRows;
-        private Retail.Component.Base.UNumericUpDown numMenuColumns;
-        private Retail.Component.Extend.ucPOSMenuButtonLayout ucPOSMenuButtonLayout;
-        private Retail.Component.Base.UPanel uPanel1;
-        private Retail.Component.Base.UButton btnSizeRight;
-        private Retail.Component.Base.UButton btnSizeLeft;
-        private Retail.Component.Base.UButton btnSizeCenter;
-        private Retail.Component.Base.UButton btnSizeDown;
-        private Retail.Component.Base.UButton btnSizeUp;
-        private Retail.Component.Base.ULayoutTable uLayoutTable3;
-        private Retail.Component.Base.UButton btnOpenXML;
-        private Retail.Component.Base.UButton btnSaveXML;
-        private Retail.Component.Base.ULayoutTable uLayoutTable5;
-        private Retail.Component.Base.UGroupBox uGroupBox7;
-        private Retail.Component.Base.ULabel uLabel10;
-        private Retail.Component.Base.ULabel uLabel11;
-        private Retail.Component.Base.UButton btnButtonDelete;
-        private Retail.Component.Base.UButton btnButtonNew;
-        private Retail.Component.Base.UButton btnButtonLeftSize;
-        private Retail.Component.Base.UButton btnButtonUpSize;
-        private Retail.Component.Base.UButton btnButtonDownSize;
-        private Retail.Component.Base.UButton btnButtonRightSize;
-        private Retail.Component.Base.UButton btnButtonDown;
-        private Retail.Component.Base.UButton btnButtonLeft;
-        private Retail.Component.Base.UButton btnButtonUp;
-        private Retail.Component.Base.UButton btnButtonRight;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colUserGroupName;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colUserGroup;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn1;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn2;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn3;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn bandedGridColumn4;
-        private DevExpress.XtraTab.XtraTabPage tabMenuGroup;
-        private Retail.Component.Extend.ucPOSButtonProperty ucGroupButtonProperty;
-        private DevExpress.XtraTab.XtraTabPage tabMenu;
-        private Retail.Component.Extend.ucPOSButtonProperty ucMenuButtonProperty;
-        private Retail.Component.Base.UDockManager uDockManager1;
-        private DevExpress.XtraBars.Docking.AutoHideContainer hideContainerRight;
-        private Retail.Component.Base.UDockPanel dockLargeCategroy;
-        private DevExpress.XtraBars.Docking.ControlContainer dockPanel1_Container;
-        private Retail.Component.Extend.ucDockLargeCategory ucDockLargeCategory1;
-        private Retail.Component.Base.UDockPanel dockItem;
-        private DevExpress.XtraBars.Docking.ControlContainer controlContainer1;
-        private Retail.Component.Extend.ucDockItem ucDockItem1;
-        private Retail.Component.Base.ULabel uLabel2;
-        private Retail.Component.Base.ULabel uLabel7;
-        private Retail.Component.Base.UColorEdit cboGroupBackColor;
-        private Retail.Component.Base.UColorEdit cboMenuBackColor;
-        private Retail.Component.Base.UComboBox cboSize;
-        private Retail.Component.Base.UMemoBox txtMemo;
-        private Retail.Component.Base.ULabel uLabel6;
-        private Retail.Component.Base.UTextBox txtDisplayName;
-        private Retail.Component.Base.UComboBox cboGroupSelect;
-        private Retail.Component.Base.ULabel uLabel18;
-        private Retail.Component.Base.UCheckBox chkScroll;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDisplayName;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colRowState;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDisplaySection;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDisplayCode;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDisplayClass;
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colHIDE;
     }
 }

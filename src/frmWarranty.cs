@@ -5,6 +5,7 @@ using Retail.Main.BackOffice.CommonSetting;
 using Retail.Main.BackOffice.Popup;
 using Retail.Object;
 using Retail.Object.ValueObject;
+using ValueObject = Retail.Object.ValueObject;
 using Retail.Util;
 using System;
 using System.Data;

@@ -18,7 +18,8 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9101 AND HDATE = '20310305'");
             Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9101 AND HDATE = '20310305'");
             Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('T9RV1', 'Test report vendor')");
-            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Customer_CODE) VALUES ('T9R01', 'Test report item', 'T9RV1')");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Customer_CODE, LargeCategoryCode, MiddleCategoryCode, SmallCategoryCode) " +
+                       "VALUES ('T9R01', 'Test report item', 'T9RV1', 'T9L', 'T9M', 'T9S')");
             Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, ItemAmount, DiscountAmount, Total) " +
                        "VALUES ('1000', '01', '20310305', '1', 9101, 100, 10, 90)");
             Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, Amount, DiscountAmount, Total, Cost, AvgCost) " +
@@ -65,6 +66,80 @@ namespace Retail.Tests
                 Assert.Equal(90m, Convert.ToDecimal(row["NetSales"]));
                 screen.Close();
             });
+        }
+
+        [Fact]
+        public void SalesProfitByCategory_AllLevelsOrLargeOnly()
+        {
+            WriteReceipt();
+            UForm screen = App.Open<UForm>("101269");
+            App.Run(() =>
+            {
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.mcStart.DateTime = new DateTime(2031, 3, 1);
+                dates.mcEnd.DateTime = new DateTime(2031, 3, 31);
+                App.Call(screen, "RefreshData");
+                DataRow all = ((DataTable)((UGridControl)App.Field(screen, "gridSalesProfitByCategoryList")).DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("T9M", all["MiddleCategory"]);
+                Assert.Equal(50m, Convert.ToDecimal(all["Profit"]));
+
+                ((UTabControl)App.Field(screen, "uTabControl1")).SelectedTabPageIndex = 1;
+                App.Call(screen, "RefreshData");
+                DataRow large = ((DataTable)((UGridControl)App.Field(screen, "gridSalesProfitByLargeCategoryList")).DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("T9L", large["LargeCategory"]);
+                Assert.Equal("", large["MiddleCategory"]);
+                screen.Close();
+            });
+        }
+
+        [Fact]
+        public void Layaway_ListsTheDaysOrdersWithTheirLines()
+        {
+            string today = DateTime.Today.ToString("yyyyMMdd");
+            Db.Execute("DELETE FROM PB_POSD WHERE LINK_ID = 'T9LAY1'");
+            Db.Execute("DELETE FROM PB_POSH WHERE LINK_ID = 'T9LAY1'");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, LINK_ID, MemberName, Status, Total) " +
+                       "VALUES ('1000', '01', '" + today + "', '20', 9102, 'T9LAY1', 'Test layaway member', '0', 50)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, LINK_ID, Item_CODE, Quantity, Amount, Total) " +
+                       "VALUES ('1000', '01', '" + today + "', '20', 9102, 1, 'T9LAY1', 'T9R01', 1, 50, 50)");
+            UForm screen = App.Open<UForm>("101178");
+            App.Run(() =>
+            {
+                App.Call(screen, "RefreshData");
+                var orders = ((System.Collections.IEnumerable)((UGridControl)App.Field(screen, "gridPOSH")).DataSource).Cast<Retail.Object.POSH>().ToList();
+                Retail.Object.POSH order = orders.Single(o => o.LINK_ID == "T9LAY1");
+                Assert.Equal(Retail.Object.LoginLanguage.Instance.GetValue("5414"), order.StatusName);
+                Assert.Equal(1, ((UGridView)App.Field(screen, "gvPOSD")).RowCount);
+                screen.Close();
+            });
+            Db.Execute("DELETE FROM PB_POSD WHERE LINK_ID = 'T9LAY1'");
+            Db.Execute("DELETE FROM PB_POSH WHERE LINK_ID = 'T9LAY1'");
+        }
+
+        [Fact]
+        public void Warranty_ValidOrExpiredBySerial()
+        {
+            Db.Execute("DELETE FROM PB_SerialItemTransaction WHERE SerialNo1 IN ('T9SER1', 'T9SER2')");
+            Db.Execute("INSERT INTO PB_SerialItemTransaction (Store_CODE, Item_CODE, SerialNo1, BillNumber, OutPrice, HDATE, WarrantyDate) VALUES " +
+                       "('1000', 'T9R01', 'T9SER1', 'T9B1', 120, '20200101', '" + DateTime.Today.AddDays(10).ToString("yyyyMMdd") + "'), " +
+                       "('1000', 'T9R01', 'T9SER2', 'T9B2', 80, '20200101', '20210101')");
+            UForm screen = App.Open<UForm>("101181");
+            App.Run(() =>
+            {
+                ((UTextBox)App.Field(screen, "utxtSerial1")).Text = "T9SER1";
+                App.Call(screen, "RefreshData");
+                DataRow valid = ((DataTable)App.Field(screen, "WarrantyList")).Rows.Cast<DataRow>().Single();
+                Assert.Equal(10, Convert.ToInt32(valid["Remaining_Days"]));
+
+                ((UTextBox)App.Field(screen, "utxtSerial1")).Text = "T9SER2";
+                App.Call(screen, "RefreshData");
+                Assert.Equal(0, ((DataTable)App.Field(screen, "WarrantyList")).Rows.Count);
+                ((UComboBox)App.Field(screen, "uCboStatus")).SelectedIndex = 2;
+                App.Call(screen, "RefreshData");
+                Assert.Equal("Expired", ((DataTable)App.Field(screen, "WarrantyList")).Rows.Cast<DataRow>().Single()["Status"]);
+                screen.Close();
+            });
+            Db.Execute("DELETE FROM PB_SerialItemTransaction WHERE SerialNo1 IN ('T9SER1', 'T9SER2')");
         }
 
         private static string MenuOf(string form) =>
