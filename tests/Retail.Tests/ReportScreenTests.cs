@@ -142,6 +142,31 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_SerialItemTransaction WHERE SerialNo1 IN ('T9SER1', 'T9SER2')");
         }
 
+        [Fact]
+        public void SaleOrder_ListedByDay_AndOnlyAnOpenOrderDeleted()
+        {
+            string today = DateTime.Today.ToString("yyyyMMdd");
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE HNO IN (9201, 9202)");
+            Db.Execute("INSERT INTO PB_SaleOrder (Store_CODE, HDATE, HNO, Status) VALUES ('1000', '" + today + "', 9201, '0'), ('1000', '" + today + "', 9202, '1')");
+            UForm screen = App.Open<UForm>("101212");
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                App.Call(screen, "Refresh_Data");
+                UGridView grid = (UGridView)App.Field(screen, "gvPO");
+                foreach (int hno in new[] { 9202, 9201 })
+                {
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Retail.Object.SaleOrder)grid.GetRow(h)).HNO.ToString() == hno.ToString());
+                    App.Call(screen, "PurchaseOrderDelete");
+                }
+                screen.Close();
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains(Retail.Object.LoginLanguage.Instance.GetValue("5202", "Confirmed Data cannot be deleted")));
+            Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_SaleOrder WHERE HNO = 9202"));
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_SaleOrder WHERE HNO = 9201"));
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE HNO IN (9201, 9202)");
+        }
+
         private static string MenuOf(string form) =>
             Convert.ToString(Db.Scalar("SELECT MenuID FROM PB_MenuManager WHERE UIClass = 'Retail.Main.BackOffice." + form + "'"));
     }
