@@ -156,6 +156,12 @@ namespace Retail.Component.Base
         /// <summary>How the row indicator numbers the rows (not at all: None and its like).</summary>
         public E_Increment IsShowIndicatorNumber { get; set; }
 
+        /// <summary>The row's number from 1, when IsShowIndicatorNumber is a numbering kind (Increment and those after it).</summary>
+        protected override string GetRowIndicatorText(int rowHandle)
+        {
+            return this.IsShowIndicatorNumber >= E_Increment.Increment && rowHandle >= 0 ? (rowHandle + 1).ToString() : string.Empty;
+        }
+
         public GroupFooterShowMode GroupFooterShowMode
         {
             get { return this.OptionsView.GroupFooterShowMode; }

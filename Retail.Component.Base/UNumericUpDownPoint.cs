@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using Retail.Object;
@@ -85,6 +86,29 @@ namespace Retail.Component.Base
             value = UNumericPointUtil.Round(value, count);
             if (this.IsHideZero && value == 0m) return string.Empty;
             return value.ToString(UNumericPointUtil.GetMask(count));
+        }
+
+        /// <summary>The grid's in-place editor parses and rounds with a copy of this item.</summary>
+        protected override BaseEdit CreateEditorInstance()
+        {
+            return new PointSpinEdit();
+        }
+
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            UNumericUpDownPoint source = item as UNumericUpDownPoint;
+            if (source == null) return;
+            this.IsHideZero = source.IsHideZero;
+            this.NumericPoint = source.NumericPoint;
+        }
+
+        private class PointSpinEdit : SpinEdit
+        {
+            protected override RepositoryItem CreateRepositoryItem()
+            {
+                return new UNumericUpDownPoint();
+            }
         }
 
         public override bool TryParseText(string text, out object value)

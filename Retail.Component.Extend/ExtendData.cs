@@ -30,7 +30,7 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// The stores, vendors, members and employees (as asked) whose code or name holds the text.
+        /// The stores, vendors, members and employees (as asked) whose code or name holds the text, with their addresses.
         /// </summary>
         public static List<Customer> SearchCustomer(IAccessLayer accessLayer, string storeCode, string searchText,
             bool store, bool vendor, bool member, bool employee)
@@ -45,18 +45,7 @@ namespace Retail.Component.Extend
                 command.AddParameter("@IsUseMember", member ? "1" : "0");
                 command.AddParameter("@IsUseEmployee", employee ? "1" : "0");
 
-                List<Customer> list = new List<Customer>();
-                foreach (DataRow row in GetTable(accessLayer, command).Rows)
-                {
-                    list.Add(new Customer
-                    {
-                        Customer_CODE = Text(row, "Customer_CODE"),
-                        Name = Text(row, "Name"),
-                        Type = Text(row, "Type"),
-                        InContractSection = Text(row, "InContractSection")
-                    });
-                }
-                return list;
+                return CDataLayerBase.FillList<Customer>(GetTable(accessLayer, command));
             }
             catch
             {

@@ -124,6 +124,11 @@ namespace Retail.Component.Extend
         /// </summary>
         public bool areBoxExcluded { get; set; }
 
+        /// <summary>
+        /// Only items of this type (ucItemSearch's ItemType); empty for every type.
+        /// </summary>
+        internal string ItemType { get; set; }
+
         #endregion
 
         #region '검색'
@@ -195,6 +200,7 @@ namespace Retail.Component.Extend
 
             DataTable table = ExtendData.GetTable(this.IAccessLayer, command);
             m_ItemList = CDataLayerBase.FillList<Item>(table);
+            if (!string.IsNullOrEmpty(this.ItemType)) m_ItemList.RemoveAll(p => p.ItemType != this.ItemType);
 
             m_Grid.Rows.Clear();
             foreach (Item item in m_ItemList)

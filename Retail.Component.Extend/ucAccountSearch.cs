@@ -101,6 +101,16 @@ namespace Retail.Component.Extend
 
         #endregion
 
+        /// <summary>
+        /// Clears the choice when the screen resets its controls.
+        /// </summary>
+        public override void Initiate()
+        {
+            base.Initiate();
+            m_Code = string.Empty;
+            m_cboAccount.SelectedItem = null;
+        }
+
         private void Select(string code)
         {
             if (!m_Loaded && !this.DesignMode && code.Length > 0) this.FillAccounts();

@@ -80,7 +80,7 @@ namespace Retail.Component.Extend
             try
             {
                 this.ControlCreate(VarObject.g_BasInfo.GetBASH(bashCode) ?? new BASH { BASH_CODE = bashCode });
-                this.SetData(basd ?? this.NewItem());
+                this.SetData(basd == null ? this.NewItem() : string.IsNullOrEmpty(basd.BAS_CODE) ? this.Number(basd) : basd);
             }
             catch
             {
@@ -161,12 +161,23 @@ namespace Retail.Component.Extend
         /// </summary>
         private BASD NewItem()
         {
+            return this.Number(new BASD { HIDE = "0" });
+        }
+
+        /// <summary>
+        /// Gives a new code (one the screen filled without a number) the next free number of the group.
+        /// </summary>
+        private BASD Number(BASD basd)
+        {
             string bashCode = m_BASH?.BASH_CODE ?? string.Empty;
             int next = VarObject.g_BasInfo.GetBASDList(bashCode)
                 .Select(p => { int number; return int.TryParse(p.BASD_CODE, out number) ? number : 0; })
                 .DefaultIfEmpty(100).Max() + 1;
-            string basdCode = next.ToString("000");
-            return new BASD { BASH_CODE = bashCode, BASD_CODE = basdCode, BAS_CODE = bashCode + basdCode, HIDE = "0", RowState = E_RowState.Insert };
+            basd.BASH_CODE = bashCode;
+            basd.BASD_CODE = next.ToString("000");
+            basd.BAS_CODE = bashCode + basd.BASD_CODE;
+            basd.RowState = E_RowState.Insert;
+            return basd;
         }
 
         public void SetData(BASD basd)

@@ -82,7 +82,8 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Hides the store choice.
+        /// Shows the store choice: the screens that work per store (and handle OnStoreChanged) set it; the others
+        /// (masters, reports over every store) leave it false and work on the store signed in to.
         /// </summary>
         public bool IsStoreHide
         {
@@ -90,8 +91,8 @@ namespace Retail.Component.Extend
             set
             {
                 m_IsStoreHide = value;
-                m_lblStore.Visible = !value && m_StoreObjectLabelWidth > 0;
-                m_cboStore.Visible = !value;
+                m_lblStore.Visible = value && m_StoreObjectLabelWidth > 0;
+                m_cboStore.Visible = value;
                 this.SizeColumns();
             }
         }
@@ -112,7 +113,7 @@ namespace Retail.Component.Extend
             set
             {
                 m_StoreObjectLabelWidth = value;
-                m_lblStore.Visible = !m_IsStoreHide && value > 0;
+                m_lblStore.Visible = m_IsStoreHide && value > 0;
                 this.SizeColumns();
             }
         }
@@ -182,7 +183,8 @@ namespace Retail.Component.Extend
                 Name = "cboStore",
                 Dock = DockStyle.Fill,
                 DropDownStyle = ComboBoxStyle.DropDownList,
-                Margin = new Padding(3, 6, 3, 3)
+                Margin = new Padding(3, 6, 3, 3),
+                Visible = false
             };
             m_cboStore.SelectedIndexChanged += new EventHandler(cboStore_SelectedIndexChanged);
 
@@ -196,7 +198,7 @@ namespace Retail.Component.Extend
             };
             m_Layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             m_Layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 0F));
-            m_Layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 300F));
+            m_Layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 0F));
             m_Layout.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
             m_Layout.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             m_Layout.Controls.Add(m_lblTitle, 0, 0);
@@ -216,8 +218,8 @@ namespace Retail.Component.Extend
         private void SizeColumns()
         {
             if (m_Layout == null || m_Layout.ColumnStyles.Count < 4) return;
-            m_Layout.ColumnStyles[1].Width = m_IsStoreHide ? 0F : m_StoreObjectLabelWidth;
-            m_Layout.ColumnStyles[2].Width = m_IsStoreHide ? 0F : m_StoreObjectWidth;
+            m_Layout.ColumnStyles[1].Width = m_IsStoreHide ? m_StoreObjectLabelWidth : 0F;
+            m_Layout.ColumnStyles[2].Width = m_IsStoreHide ? m_StoreObjectWidth : 0F;
         }
 
         /// <summary>

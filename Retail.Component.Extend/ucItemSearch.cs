@@ -199,6 +199,7 @@ namespace Retail.Component.Extend
                 using (frmHelpItemSelect help = new frmHelpItemSelect(false, false) { Owner = this.FindForm() })
                 {
                     help.WarehouseCode = this.WarehouseCode;
+                    help.ItemType = this.ItemType;
                     List<Item> list = help.SearchObject(this.StoreCode, false, 0, alwaysShow && text == (m_Item?.Item_CODE ?? string.Empty) ? string.Empty : text, true, false, false);
                     if (list != null && list.Count > 0) this.SetItem(list[0], true);
                     else if (!alwaysShow) this.SetItem(null, true);

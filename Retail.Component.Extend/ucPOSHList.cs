@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -136,7 +137,7 @@ namespace Retail.Component.Extend
             command.AddParameter("@Reg_Employee", this.Reg_Employee ?? string.Empty);
             command.AddParameter("@SpecificTime", this.SpecificTime ?? string.Empty);
             command.AddParameter("@UserSQL", this.UserSQL ?? string.Empty);
-            command.AddParameter("@OrderBy", this.OrderBy ?? string.Empty);
+            command.AddParameter("@OrderBy", Regex.Replace(this.OrderBy ?? string.Empty, @"^\s*ORDER\s+BY\s+", string.Empty, RegexOptions.IgnoreCase));
             command.AddParameter("@TopRow", this.toprow ?? string.Empty);
             command.AddParameter("@LanguageField", LoginEmployee.Instance.UseLanguageField);
             return command;
@@ -236,13 +237,19 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Shows the cost column of the cost method (a column of the result).
+        /// Shows the receipt's cost of the cost method (ucCostMethod.FieldName) in the cost column.
         /// </summary>
         public void SetCostColumn(string fieldName)
         {
             try
             {
-                if (!string.IsNullOrEmpty(fieldName)) m_colCost.FieldName = fieldName;
+                switch (fieldName)
+                {
+                    case "PurchaseCost": m_colCost.FieldName = "ItemCost"; break;
+                    case "AverageCost": m_colCost.FieldName = "AvgCost"; break;
+                    case "LastCost": m_colCost.FieldName = "StandardCost"; break;
+                    default: if (!string.IsNullOrEmpty(fieldName)) m_colCost.FieldName = fieldName; break;
+                }
             }
             catch
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
@@ -164,9 +163,9 @@ namespace Retail.Component.Extend
         #region '메서드'
 
         /// <summary>
-        /// The codes and names of the store (first column the code, second the name).
+        /// The codes of the store with their names.
         /// </summary>
-        protected abstract DataTable LoadCodes(string storeCode);
+        protected abstract List<KeyValuePair<string, string>> LoadCodes(string storeCode);
 
         /// <summary>
         /// The code left out of the choice.
@@ -206,12 +205,10 @@ namespace Retail.Component.Extend
 
                 if (!this.DesignMode)
                 {
-                    DataTable table = this.LoadCodes(this.StoreCode);
-                    foreach (DataRow row in table.Rows)
+                    foreach (KeyValuePair<string, string> code in this.LoadCodes(this.StoreCode))
                     {
-                        string code = Convert.ToString(row[0]);
-                        if (!string.IsNullOrEmpty(this.ExcludeCode) && code == this.ExcludeCode) continue;
-                        m_cboCode.Items.Add(new CodeItem(code, table.Columns.Count > 1 ? Convert.ToString(row[1]) : code, false));
+                        if (!string.IsNullOrEmpty(this.ExcludeCode) && code.Key == this.ExcludeCode) continue;
+                        m_cboCode.Items.Add(new CodeItem(code.Key, code.Value, false));
                     }
                 }
 

@@ -1,8 +1,10 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 
 using Retail.DataAccess;
-using Retail.Object;
+using Retail.DataLayer;
 
 namespace Retail.Component.Extend
 {
@@ -27,29 +29,33 @@ namespace Retail.Component.Extend
         public string ExcludePOSUnitCode { get; set; }
 
         /// <summary>
-        /// Offers the POS code the back office books under; false leaves it out.
+        /// Offers the back office's own POS of the store; false leaves it out.
         /// </summary>
-        public bool isBackOfficeIncluded { get; set; } = true;
+        public bool isBackOfficeIncluded
+        {
+            get { return m_IsBackOfficeIncluded; }
+            set { m_IsBackOfficeIncluded = value; if (this.IsHandleCreated) this.FillCodes(); }
+        }
+
+        private bool m_IsBackOfficeIncluded = true;
 
         protected override string ExcludeCode
         {
             get { return this.ExcludePOSUnitCode; }
         }
 
-        protected override DataTable LoadCodes(string storeCode)
+        protected override List<KeyValuePair<string, string>> LoadCodes(string storeCode)
         {
-            CommandParameter command = new CommandParameter("sp_PB_POSUnit_GetList");
-            command.AddParameter("@Store_CODE", storeCode ?? string.Empty);
-            DataTable table = ExtendData.GetTable(this.IAccessLayer, command);
-            string backOffice = VarObject.g_StoreInfo.m_BackofficePOSCode;
-            if (!this.isBackOfficeIncluded && !string.IsNullOrEmpty(backOffice))
+            DLPOSUnit dlPOSUnit = new DLPOSUnit();
+            List<string> backOffice = new List<string>();
+            if (!m_IsBackOfficeIncluded)
             {
-                foreach (DataRow row in table.Select(string.Format("{0} = '{1}'", table.Columns[0].ColumnName, backOffice.Replace("'", "''"))))
-                {
-                    table.Rows.Remove(row);
-                }
+                backOffice = ExtendData.GetTable(this.IAccessLayer, dlPOSUnit.sp_POSUnit_GetBackoffice(storeCode ?? string.Empty)).Rows.Cast<DataRow>()
+                    .Select(p => ExtendData.Text(p, "POS_CODE")).ToList();
             }
-            return table;
+            return ExtendData.GetTable(this.IAccessLayer, dlPOSUnit.sp_POSUnit_GetList(storeCode ?? string.Empty)).Rows.Cast<DataRow>()
+                .Where(p => !backOffice.Contains(ExtendData.Text(p, "POS_CODE")))
+                .Select(p => new KeyValuePair<string, string>(ExtendData.Text(p, "POS_CODE"), ExtendData.Text(p, "POSName"))).ToList();
         }
     }
 }

@@ -1,7 +1,10 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 
 using Retail.DataAccess;
+using Retail.DataLayer;
 
 namespace Retail.Component.Extend
 {
@@ -65,11 +68,12 @@ namespace Retail.Component.Extend
             }
         }
 
-        protected override DataTable LoadCodes(string storeCode)
+        protected override List<KeyValuePair<string, string>> LoadCodes(string storeCode)
         {
-            CommandParameter command = new CommandParameter("sp_PB_WareHouse_GetList");
-            command.AddParameter("@Store_CODE", storeCode ?? string.Empty);
-            return ExtendData.GetTable(this.IAccessLayer, command);
+            CommandParameter command = new DLWareHouse().Param_Select(string.IsNullOrEmpty(storeCode) ? "%" : storeCode);
+            return ExtendData.GetTable(this.IAccessLayer, command).Rows.Cast<DataRow>()
+                .Where(p => ExtendData.Text(p, "HIDE") != "1")
+                .Select(p => new KeyValuePair<string, string>(ExtendData.Text(p, "Warehouse_CODE"), ExtendData.Text(p, "WareHouseName"))).ToList();
         }
     }
 }

@@ -45,9 +45,25 @@ namespace Retail.DataLayer
         {
             get
             {
-                IAccessLayer layer = m_AccessLayer ?? VarDataLayer.AccessBackoffice;
+                IAccessLayer layer = m_AccessLayer ?? Retail.DataLayer.VarDataLayer.AccessBackoffice;
                 if (layer == null) throw new InvalidOperationException("No database connection: sign in first.");
                 return layer;
+            }
+        }
+
+        /// <summary>The shared connections of VarDataLayer, for screens that reach them through their DataLayer.</summary>
+        public SharedAccessLayers VarDataLayer
+        {
+            get { return SharedAccessLayers.m_Instance; }
+        }
+
+        public class SharedAccessLayers
+        {
+            internal static readonly SharedAccessLayers m_Instance = new SharedAccessLayers();
+
+            public IAccessLayer AccessBackoffice
+            {
+                get { return Retail.DataLayer.VarDataLayer.AccessBackoffice; }
             }
         }
 

@@ -48,9 +48,9 @@ namespace Retail.DataLayer
                 {
                     CommandParameter param = new CommandParameter("sp_PB_ItemCategoryMove_Update");
                     param.AddParameter("@Item_CODE", p.Item_CODE);
-                    param.AddParameter("@LargeCategory", NullIfEmpty(p.LargeCategory));
-                    param.AddParameter("@MiddleCategory", NullIfEmpty(p.MiddleCategory));
-                    param.AddParameter("@SmallCategory", NullIfEmpty(p.SmallCategory));
+                    param.AddParameter("@LargeCategory", NullIfAll(p.LargeCategory));
+                    param.AddParameter("@MiddleCategory", NullIfAll(p.MiddleCategory));
+                    param.AddParameter("@SmallCategory", NullIfAll(p.SmallCategory));
                     param.AddParameter("@ItemGroup", NullIfEmpty(p.ItemGroup));
                     param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
                     return param;
@@ -61,6 +61,12 @@ namespace Retail.DataLayer
                 list.ForEach(p => p.RowState = E_RowState.None);
             }
             catch { throw; }
+        }
+
+        /// <summary>"%" keeps the item's code; an empty code clears it (the path has no such level).</summary>
+        private static string NullIfAll(string text)
+        {
+            return text == "%" ? null : text ?? string.Empty;
         }
 
         private static string NullIfEmpty(string text)

@@ -49,7 +49,8 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
-        /// <summary>The save of one member (first in the list); a new member without a code gets the next free one here.</summary>
+        /// <summary>The save of one member (first in the list) and of its new or changed shipping addresses; a new member without a code gets
+        /// the next free one here.</summary>
         public List<CommandParameter> GetSaveParam(Member member)
         {
             try
@@ -77,7 +78,29 @@ namespace Retail.DataLayer
                 param.AddParameter("@UserGroup", member.UserGroup);
                 param.AddParameter("@HIDE", string.IsNullOrEmpty(member.HIDE) ? "0" : member.HIDE);
                 param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
-                return new List<CommandParameter> { param };
+                List<CommandParameter> list = new List<CommandParameter> { param };
+                for (int i = 0; i < member.ShippingAddressList.Count; i++)
+                {
+                    ShippingAddress address = member.ShippingAddressList[i];
+                    if (address.RowState != E_RowState.Insert && address.RowState != E_RowState.Update) continue;
+                    CommandParameter shipping = new CommandParameter("sp_PB_MemberShippingAddress_Update");
+                    shipping.AddParameter("@Member_CODE", member.Member_CODE);
+                    shipping.AddParameter("@SEQ", i + 1);
+                    shipping.AddParameter("@DefaultValue", address._DefaultValue ? "1" : "0");
+                    shipping.AddParameter("@Name", address.Name);
+                    shipping.AddParameter("@Phone", address.Phone);
+                    shipping.AddParameter("@Mobile", address.Mobile);
+                    shipping.AddParameter("@ZIP", address.ZIP);
+                    shipping.AddParameter("@Address1", address.Address1);
+                    shipping.AddParameter("@Address2", address.Address2);
+                    shipping.AddParameter("@CITY", address.CITY);
+                    shipping.AddParameter("@COUNTY", address.COUNTY);
+                    shipping.AddParameter("@STATE", address.STATE);
+                    shipping.AddParameter("@COUNTRY", address.COUNTRY);
+                    shipping.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+                    list.Add(shipping);
+                }
+                return list;
             }
             catch { throw; }
         }
@@ -88,6 +111,7 @@ namespace Retail.DataLayer
             try
             {
                 member.RowState = E_RowState.None;
+                member.ShippingAddressList.ForEach(p => p.RowState = E_RowState.None);
             }
             catch { throw; }
         }

@@ -45,6 +45,18 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
+        /// <summary>The shown POS units of a store (POS_CODE, POSName) to choose from.</summary>
+        public CommandParameter sp_POSUnit_GetList(string storeCode)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_PB_POSUnit_GetList");
+                param.AddParameter("@Store_CODE", storeCode);
+                return param;
+            }
+            catch { throw; }
+        }
+
         public CommandParameter sp_POSDevice_Get(string storeCode)
         {
             try

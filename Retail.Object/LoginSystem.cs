@@ -290,7 +290,8 @@ namespace Retail.Object
                 if (data == null) return;
                 if (GetHideValue(data) != "1") return;
 
-                if (!revert && !UMessageBox.QuestionMessage("9008", "9009"))
+                if (!revert && UMessageBox.Shows(LoginLanguage.Instance.GetValue("9008", "This data is hidden. Do you want to show it again and save it?"),
+                        LoginLanguage.Instance.GetValue("9009", "Hidden Data"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     throw new JalvaNiaException(string.Empty);
 
                 SetHideValue(data, "0");

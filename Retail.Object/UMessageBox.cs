@@ -70,7 +70,7 @@ namespace Retail.Object
                 if (error is JalvaNiaException)
                 {
                     if (string.IsNullOrWhiteSpace(error.Message)) return DialogResult.None;
-                    return Shows(error.Message, LoginLanguage.Instance.GetValue("9007", "Check"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return Shows(error.Message, LoginLanguage.Instance.GetValue("4382", "Data Check"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
                 LoginSystem.Instance.WriteErrorLog(error);
@@ -120,7 +120,7 @@ namespace Retail.Object
 
         public static void DuplicateMessage()
         {
-            Shows(LoginLanguage.Instance.GetValue("9012", "The data already exists."), LoginLanguage.Instance.GetValue("9007", "Check"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            Shows(LoginLanguage.Instance.GetValue("2487", "It is already registered."), LoginLanguage.Instance.GetValue("1925", "Duplicate"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
         #endregion
 

@@ -74,9 +74,58 @@ namespace Retail.Object
     /// </summary>
     public class StoreInfo
     {
+        public enum LangType
+        {
+            EN = 0,
+            AR = 1,
+        }
+
         public Store m_LoginStore = LoginStore.Instance;
         public List<Store> m_StoreList = new List<Store>();
         public string m_BackofficePOSCode = string.Empty;
+
+        /// <summary>The name of the store signed in to, as printed on documents.</summary>
+        public string Name
+        {
+            get { return m_LoginStore?.Name ?? string.Empty; }
+        }
+
+        /// <summary>The store's name for the second language of a bilingual document: the store keeps one name.</summary>
+        public string Name2
+        {
+            get { return this.Name; }
+        }
+
+        /// <summary>
+        /// The store's address and contact lines as printed under its name on documents (empty lines left out).
+        /// The store keeps them in one language, so every language gets the same lines.
+        /// </summary>
+        public string ToString(LangType langType)
+        {
+            try
+            {
+                Store store = m_LoginStore ?? new Store();
+                string cityLine = string.Join(" ", new[] { store.City, store.State, store.ZIP }.Where(p => !string.IsNullOrWhiteSpace(p)));
+                string[] lines =
+                {
+                    store.Address1,
+                    store.Address2,
+                    cityLine,
+                    string.IsNullOrWhiteSpace(store.Phone) ? string.Empty : string.Format("Phone: {0}", store.Phone),
+                    string.IsNullOrWhiteSpace(store.Fax) ? string.Empty : string.Format("Fax: {0}", store.Fax),
+                };
+                return string.Join(Environment.NewLine, lines.Where(p => !string.IsNullOrWhiteSpace(p)));
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        public string ToString(int langType)
+        {
+            return this.ToString((LangType)langType);
+        }
 
         public Store GetStore(string storeCode)
         {

@@ -31,7 +31,7 @@ namespace Retail.Util
             try
             {
                 if (accessLayer == null) throw new ArgumentNullException(nameof(accessLayer));
-                if (string.IsNullOrWhiteSpace(backupPath)) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("9013", "No backup folder is set."));
+                if (string.IsNullOrWhiteSpace(backupPath)) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("7056", "Enter the backup folder."));
 
                 string folder = backupPath.Trim();
                 if (!Directory.Exists(folder)) Directory.CreateDirectory(folder);

@@ -93,5 +93,69 @@ namespace Retail.Object
             }
         }
         #endregion
+
+        #region Sale taxes
+        /// <summary>
+        /// Rebuilds a sale's tax rows (POSTAXList) from its lines that are not deleted. Each shown tax of a line's tax group
+        /// gets the line's amount before tax (price less the line discount, times quantity) as its taxable amount and that
+        /// amount at its rate as its tax, summed per tax group and tax. A group with TaxAdd "1" adds the tax on top of the
+        /// price; any other holds it in the price, which is then taken out at the group's summed rate.
+        /// </summary>
+        public void SetPOSHTax(POSH posh)
+        {
+            try
+            {
+                if (posh == null) return;
+
+                int amountPoint = LoginSystem.Instance.AmountPointCount;
+                int taxPoint = LoginSystem.Instance.TaxPointCount;
+                E_RoundType round = LoginSystem.Instance.RountType1;
+                List<POSTAX> taxList = new List<POSTAX>();
+
+                foreach (POSD posd in posh.POSDList.Where(p => p.RowState != E_RowState.Delete))
+                {
+                    TaxSalesH group = TaxSalesHList.Find(p => p.TaxSalesH_CODE == posd.TaxSalesH_CODE);
+                    decimal quantity = ConvertUtil.Instance.ToDecimal(posd.Quantity);
+                    if (group?.TaxSalesDList == null || quantity == 0) continue;
+
+                    List<TaxSalesD> taxes = group.TaxSalesDList.Where(p => p.HIDE != "1" && p.Tax != null && p.Tax.HIDE != "1").ToList();
+                    decimal total = quantity * (ConvertUtil.Instance.ToDecimal(posd.DefaultPrice) - ConvertUtil.Instance.ToDecimal(posd.DiscountAmount) / quantity);
+                    decimal groupRate = taxes.Sum(p => ConvertUtil.Instance.ToDecimal(p.Tax.Rate));
+                    decimal beforeTax = group.TaxAdd == "1" ? total : total / (1m + groupRate / 100m);
+
+                    foreach (TaxSalesD taxSalesD in taxes)
+                    {
+                        POSTAX postax = taxList.Find(p => p.TaxSalesH_CODE == group.TaxSalesH_CODE && p.Tax_Code == taxSalesD.Tax.Tax_Code);
+                        if (postax == null)
+                        {
+                            postax = new POSTAX()
+                            {
+                                Store_CODE = posh.Store_CODE, POS_CODE = posh.POS_CODE, HDATE = posh.HDATE, HNO = posh.HNO, BillType = posh.BillType,
+                                TaxSalesH_CODE = group.TaxSalesH_CODE, Tax_Code = taxSalesD.Tax.Tax_Code, TaxRate = taxSalesD.Tax.Rate,
+                                TaxableAmount = "0", TaxAmount = "0", RowState = E_RowState.Insert
+                            };
+                            taxList.Add(postax);
+                        }
+                        decimal rate = ConvertUtil.Instance.ToDecimal(taxSalesD.Tax.Rate);
+                        postax.TaxableAmount = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToDecimal(postax.TaxableAmount) + ConvertUtil.Instance.RoundAmountDecimal(beforeTax, amountPoint, round), amountPoint);
+                        postax.TaxAmount = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToDecimal(postax.TaxAmount) + ConvertUtil.Instance.RoundAmountDecimal(beforeTax * rate / 100m, taxPoint, round), taxPoint);
+                    }
+                }
+                posh.POSTAXList = taxList;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// The tax rows of a new quotation or order: as SetPOSHTax.
+        /// </summary>
+        public void SetQuotationPOSHTax(POSH posh)
+        {
+            this.SetPOSHTax(posh);
+        }
+        #endregion
     }
 }

@@ -13,6 +13,10 @@ namespace Retail.DataLayer
         private static readonly object m_Lock = new object();
         private static Thread m_Thread;
         private static WaitForm m_Form;
+        // Mono's X11 driver is shared by every thread and is not safe for a second message loop, so there the box is shown
+        // on the caller's thread and drawn at once.
+        private static readonly bool m_IsMono = Type.GetType("Mono.Runtime") != null;
+        private static WaitForm m_InlineForm;
 
         /// <summary>
         /// Shows the box with the message, or changes the message of the box already shown.
@@ -22,6 +26,18 @@ namespace Retail.DataLayer
         {
             try
             {
+                if (m_IsMono)
+                {
+                    if (m_InlineForm == null || m_InlineForm.IsDisposed)
+                    {
+                        m_InlineForm = new WaitForm(message, topMost, showProgress);
+                        m_InlineForm.Show();
+                    }
+                    else
+                        m_InlineForm.SetMessage(message);
+                    m_InlineForm.Refresh();
+                    return;
+                }
                 ManualResetEvent shown = new ManualResetEvent(false);
                 lock (m_Lock)
                 {
@@ -87,6 +103,12 @@ namespace Retail.DataLayer
         {
             try
             {
+                if (m_IsMono)
+                {
+                    if (m_InlineForm != null) m_InlineForm.Dispose();
+                    m_InlineForm = null;
+                    return;
+                }
                 Thread thread;
                 lock (m_Lock)
                 {

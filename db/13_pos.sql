@@ -1064,3 +1064,118 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- The back office's payment slips to suppliers (Gubun '0': entries of type 17) or collection slips of customers ('1': type
+-- 16) of a store and period, of one customer when given (POSSalesExcept '1' leaves out the slips of the shop's POS, those
+-- not of POS '00'): table 0 one row a slip, table 1 the slips' entries.
+DROP PROCEDURE IF EXISTS sp_PB_POSAcount_GroupSelect //
+CREATE PROCEDURE sp_PB_POSAcount_GroupSelect(IN Store_CODE VARCHAR(20), IN Customer_CODE VARCHAR(20), IN StartDate VARCHAR(8),
+    IN EndDate VARCHAR(8), IN Gubun VARCHAR(1), IN POSSalesExcept VARCHAR(1))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_POSAcountSlip;
+    CREATE TEMPORARY TABLE tmp_POSAcountSlip AS
+    SELECT p.*
+      FROM PB_POSAcount p
+     WHERE p.Store_CODE = Store_CODE AND p.HDATE BETWEEN StartDate AND EndDate
+       AND p.BillType = IF(IFNULL(Gubun, '0') = '1', '16', '17')
+       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR p.Customer_CODE = Customer_CODE)
+       AND (IFNULL(POSSalesExcept, '0') <> '1' OR p.POS_CODE = '00');
+
+    SELECT t.Store_CODE, IFNULL(s.NAME, '') AS StoreName, t.POS_CODE, t.HDATE,
+           DATE_FORMAT(STR_TO_DATE(t.HDATE, '%Y%m%d'), '%Y-%m-%d') AS FORMAT_HDATE, CAST(t.HNO AS CHAR) AS HNO, MAX(t.Status) AS Status,
+           t.Customer_CODE, IFNULL(c.NAME, '') AS CustomerName, SUM(IF(t.HIDE = '0', t.CurrencyAmount, 0)) AS CurrencyAmountSum,
+           MAX(t.CommonMemo) AS CommonMemo, MIN(t.HIDE) AS HIDE, MAX(t.Reg_Employee) AS Reg_Employee, MAX(t.REG_DATE) AS Reg_Date
+      FROM tmp_POSAcountSlip t
+      LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = t.Store_CODE
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = t.Customer_CODE
+     GROUP BY t.Store_CODE, s.NAME, t.POS_CODE, t.HDATE, t.HNO, t.Customer_CODE, c.NAME
+     ORDER BY t.HDATE, t.POS_CODE, t.HNO;
+
+    SELECT t.Store_CODE, t.POS_CODE, t.HDATE, CAST(t.HNO AS CHAR) AS HNO, CAST(t.SNO AS CHAR) AS SNO, t.BillType,
+           t.BillNumber AS PurchaseBillNumber, t.ACCOUNT_CODE, IFNULL(a.Name, t.ACCOUNT_CODE) AS ACCOUNT_NAME, t.Customer_CODE,
+           t.DCSection, t.InvoiceNo, t.CurrencyUnit, t.ApplyCurrencyRate, t.CurrencyAmt, t.CurrencyAmount, t.Status, t.CommonMemo,
+           t.HIDE, t.Reg_Employee
+      FROM tmp_POSAcountSlip t
+      LEFT JOIN PB_Account a ON a.ACCOUNT_CODE = t.ACCOUNT_CODE
+     ORDER BY t.HDATE, t.POS_CODE, t.HNO, t.SNO;
+    DROP TEMPORARY TABLE IF EXISTS tmp_POSAcountSlip;
+END //
+
+-- The entries of one slip (HDATE between StartDate and EndDate).
+DROP PROCEDURE IF EXISTS sp_PB_POSAcount_Bill_Get //
+CREATE PROCEDURE sp_PB_POSAcount_Bill_Get(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN StartDate VARCHAR(8),
+    IN EndDate VARCHAR(8), IN HNO VARCHAR(10))
+BEGIN
+    SELECT p.Store_CODE, p.POS_CODE, p.HDATE, CAST(p.HNO AS CHAR) AS HNO, CAST(p.SNO AS CHAR) AS SNO, p.BillType,
+           p.BillNumber AS PurchaseBillNumber, p.ACCOUNT_CODE, p.Customer_CODE, p.DCSection, p.InvoiceNo, p.CurrencyUnit,
+           p.ApplyCurrencyRate, p.CurrencyAmt, p.CurrencyAmount, p.Status, p.CommonMemo, p.HIDE, p.Reg_Employee
+      FROM PB_POSAcount p
+     WHERE p.Store_CODE = Store_CODE AND p.POS_CODE = POS_CODE AND p.HDATE BETWEEN StartDate AND EndDate AND p.HNO = HNO
+     ORDER BY p.SNO;
+END //
+
+-- A customer with its balance up to a day (Gubun '0' supplier: receiving bills less returns and payments (17); '1'
+-- customer: sales invoices less collections (16)) and its account entries of a bill type ('%' every one) up to that day.
+DROP PROCEDURE IF EXISTS sp_PB_POSAcount_Customer_Get //
+CREATE PROCEDURE sp_PB_POSAcount_Customer_Get(IN Customer_CODE VARCHAR(20), IN Gubun VARCHAR(1), IN HDATE VARCHAR(8), IN BillType VARCHAR(2))
+BEGIN
+    DECLARE v_Date VARCHAR(8) DEFAULT IFNULL(NULLIF(HDATE, ''), '99999999');
+    SELECT c.CUSTOMER_CODE AS Customer_CODE, c.NAME AS Name, c.Phone, c.Mobile, c.Fax, c.Mail, c.Address1, c.Address2,
+           CAST(IF(IFNULL(Gubun, '0') = '1',
+                   IFNULL((SELECT SUM(h.Total) FROM PB_POSH h WHERE h.Customer_CODE = c.CUSTOMER_CODE AND h.BillType = '21'
+                            AND h.OrderStatus <> 'Cancel' AND h.HDATE <= v_Date), 0)
+                 - IFNULL((SELECT SUM(p.CurrencyAmount) FROM PB_POSAcount p WHERE p.Customer_CODE = c.CUSTOMER_CODE
+                            AND p.BillType = '16' AND p.HIDE = '0' AND p.HDATE <= v_Date), 0),
+                   IFNULL((SELECT SUM(IF(b.Bill_Type IN ('1', '4'), -b.TotalAmount, b.TotalAmount)) FROM PB_PurchaseBill b
+                            WHERE b.Customer_CODE = c.CUSTOMER_CODE AND b.HIDE = '0' AND b.HDATE <= v_Date), 0)
+                 - IFNULL((SELECT SUM(p.CurrencyAmount) FROM PB_POSAcount p WHERE p.Customer_CODE = c.CUSTOMER_CODE
+                            AND p.BillType = '17' AND p.HIDE = '0' AND p.HDATE <= v_Date), 0)) AS CHAR) AS BalanceOutIn
+      FROM PB_Customer c
+     WHERE c.CUSTOMER_CODE = Customer_CODE;
+
+    SELECT p.Store_CODE, p.POS_CODE, p.HDATE, DATE_FORMAT(STR_TO_DATE(p.HDATE, '%Y%m%d'), '%Y-%m-%d') AS colFORMAT_HDATE,
+           CAST(p.HNO AS CHAR) AS HNO, CAST(p.SNO AS CHAR) AS SNO, p.BillType, p.BillNumber AS PurchaseBillNumber, p.ACCOUNT_CODE,
+           p.Customer_CODE, p.DCSection, p.InvoiceNo, p.CurrencyAmount, p.Status, p.CommonMemo, p.HIDE
+      FROM PB_POSAcount p
+     WHERE p.Customer_CODE = Customer_CODE AND p.HDATE <= v_Date
+       AND (IFNULL(BillType, '%') = '%' OR p.BillType = BillType)
+     ORDER BY p.HDATE, p.POS_CODE, p.HNO, p.SNO;
+END //
+
+-- The next slip number of a store, POS and day.
+DROP PROCEDURE IF EXISTS sp_PB_POSAcount_NewHNO //
+CREATE PROCEDURE sp_PB_POSAcount_NewHNO(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8))
+BEGIN
+    SELECT CAST(IFNULL(MAX(p.HNO), 0) + 1 AS CHAR) AS HNO
+      FROM PB_POSAcount p
+     WHERE p.Store_CODE = Store_CODE AND p.POS_CODE = POS_CODE AND p.HDATE = HDATE;
+END //
+
+-- Writes one entry (a slip line); PurchaseBillNumber is kept as the entry's BillNumber.
+DROP PROCEDURE IF EXISTS sp_PB_POSAcount_Update //
+CREATE PROCEDURE sp_PB_POSAcount_Update(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8), IN HNO VARCHAR(10),
+    IN SNO VARCHAR(10), IN BillType VARCHAR(2), IN ACCOUNT_CODE VARCHAR(5), IN Customer_CODE VARCHAR(20), IN DCSection VARCHAR(1),
+    IN InvoiceNo VARCHAR(50), IN PurchaseBillNumber VARCHAR(50), IN CurrencyUnit VARCHAR(10), IN CommonMemo VARCHAR(1000),
+    IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20), IN ApplyCurrencyRate DECIMAL(18,6), IN CurrencyAmt DECIMAL(18,4),
+    IN CurrencyAmount DECIMAL(18,4))
+BEGIN
+    REPLACE INTO PB_POSAcount (Store_CODE, POS_CODE, HDATE, HNO, SNO, BillType, BillNumber, ACCOUNT_CODE, Customer_CODE, DCSection,
+                               InvoiceNo, CurrencyUnit, ApplyCurrencyRate, CurrencyAmt, CurrencyAmount, Status, CommonMemo, HIDE,
+                               Reg_Employee, REG_DATE)
+    VALUES (Store_CODE, POS_CODE, HDATE, CAST(HNO AS UNSIGNED), CAST(IFNULL(NULLIF(SNO, ''), '1') AS UNSIGNED), BillType,
+            IFNULL(PurchaseBillNumber, ''), IFNULL(ACCOUNT_CODE, ''), IFNULL(Customer_CODE, ''), IFNULL(NULLIF(DCSection, ''), 'C'),
+            IFNULL(InvoiceNo, ''), IFNULL(CurrencyUnit, ''), IFNULL(ApplyCurrencyRate, 1), IFNULL(CurrencyAmt, 0),
+            IFNULL(CurrencyAmount, 0), '1', IFNULL(CommonMemo, ''), IFNULL(NULLIF(HIDE, ''), '0'), IFNULL(Reg_Employee, ''), NOW());
+END //
+
+-- Removes a slip's entries (before they are written again).
+DROP PROCEDURE IF EXISTS sp_PB_POSAcount_Delete //
+CREATE PROCEDURE sp_PB_POSAcount_Delete(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8), IN HNO VARCHAR(10))
+BEGIN
+    DELETE FROM PB_POSAcount WHERE PB_POSAcount.Store_CODE = Store_CODE AND PB_POSAcount.POS_CODE = POS_CODE
+       AND PB_POSAcount.HDATE = HDATE AND PB_POSAcount.HNO = CAST(HNO AS UNSIGNED);
+END //
+
+DELIMITER ;

@@ -634,13 +634,14 @@ BEGIN
     VALUES (Store_CODE, BillType, v_INO, IFNULL(ReceiptCode, ''), IFNULL(PrintCount, 1), IFNULL(HIDE, '0'), IFNULL(Reg_Employee, ''), NOW());
 END //
 
--- One account title by code (frmPaymentMethods shows its name, TitleName).
+-- One account title by code (frmPaymentMethods shows its name, TitleName), or "%" every shown one (ucAccountSearch).
 DROP PROCEDURE IF EXISTS sp_PB_Account_Get //
 CREATE PROCEDURE sp_PB_Account_Get(IN ACCOUNT_CODE VARCHAR(5), IN LanguageField VARCHAR(50))
 BEGIN
     SELECT a.ACCOUNT_CODE, a.Name, a.Name AS TitleName, a.Name AS AccountName, a.USECHK, a.CustomerType, a.POSUse, a.IsExpense, a.HIDE
       FROM PB_Account a
-     WHERE a.ACCOUNT_CODE = ACCOUNT_CODE;
+     WHERE a.ACCOUNT_CODE = ACCOUNT_CODE OR (ACCOUNT_CODE = '%' AND a.HIDE = '0')
+     ORDER BY a.ACCOUNT_CODE;
 END //
 
 -- Table 0 the barcode slip templates, table 1 their fields.

@@ -21,7 +21,7 @@ namespace Retail.Main.BackOffice
     using Retail.DataAccess;
     using Retail.DataLayer;
     using Retail.Object;
-    using Retail.Object.POSAC;
+    using static Retail.Object.POSAC;
     using Retail.Util;
 
     public partial class frmCardCompany : UForm

@@ -6,6 +6,7 @@ namespace Retail.Main.BackOffice
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.ImageList imgLst;
 
         /// <summary>
         /// Clean up any resources being used.

@@ -169,6 +169,7 @@ namespace Retail.Main.BackOffice
         private UButton btn_POSHSearch;
         private ucDateBetween ucDateBetween1;
         private ULayoutTable uLayoutTable8;
+        private ULayoutTable object_6ef347f2_e5fe_431d_801e_e69a2969c385, object_3aef87bf_84db_452d_be7c_beea258e8ae5;
         #endregion
 
         #region < 생성자 / 소멸자 >

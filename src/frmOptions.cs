@@ -99,6 +99,15 @@ namespace Retail.Main.BackOffice
             }
         }
 
+        private static IEnumerable<Control> FindControls(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                yield return c;
+                foreach (Control child in FindControls(c.Controls)) yield return child;
+            }
+        }
+
         //이벤트 생성
         private void Create_Events()
         {

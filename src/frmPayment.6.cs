@@ -26,7 +26,7 @@ namespace Retail.Main.BackOffice
         {
             if (!isCancelEvent && !isDetachPayment)
             {
-                accountList.ForEach(posacount =>
+                m_BLPOSAccount.m_POSAcountList.ForEach(posacount =>
                 {
                     // Re-checked inside the loop, so a cancel or detach flag set partway through
                     // skips the remaining accounts.

@@ -596,7 +596,7 @@ namespace Retail.Main.BackOffice
 			// grid's list row; m_PurchaseOrder is replaced by the reloaded object.
 			m_PurchaseOrder = new DLPurchaseOrder().GetData(m_PurchaseOrder);
 
-			var vendorList = new DLVendor().GetSimpleData(m_PurchaseOrder.Store_CODE, m_PurchaseOrder.Customer_CODE);
+			var vendorList = (List<Vendor>)new DLVendor().GetSimpleData(m_PurchaseOrder.Store_CODE, m_PurchaseOrder.Customer_CODE);
 			// Only the first vendor returned is attached; with none, Vendor is null.
 			m_PurchaseOrder.Vendor = vendorList.FirstOrDefault();
 

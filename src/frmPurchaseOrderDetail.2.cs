@@ -214,7 +214,7 @@ namespace Retail.Main.BackOffice
         /// <summary>
         /// 检索商品(检索页)
         /// </summary>
-        private PurchaseOrderDetail SearchItems(bool multiselect, bool showdialog, int searchtype, string searchtext)
+        private PurchaseOrderDetail SearchItems(bool multiselect, bool showdialog, int searchtype = 0, string searchtext = "")
         {
             try
             {

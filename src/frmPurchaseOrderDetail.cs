@@ -24,7 +24,6 @@ namespace Retail.Main.BackOffice
 
         private List<CustomerPrice> m_CustomerPriceList;
 
-        private System.ComponentModel.IContainer components;
         private UTabControl uTabControl1;
         private XtraTabPage xtraTabPage1;
         private XtraTabPage xtraTabPage2;

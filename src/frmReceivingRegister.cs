@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.StyleFormats;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
@@ -39,7 +40,6 @@ namespace Retail.Main.BackOffice
         private BLReceivingRegister m_BLThis = null;
         private System.DateTime today = System.DateTime.Today;
 
-        private System.ComponentModel.IContainer components;
         private ULayoutTable uLayoutTable1;
         private ucCommandBar ucCommandBarExt1;
         private UGroupBox grbStatus;

@@ -21,7 +21,6 @@ using DevExpress.Utils;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using System.IO;
-using Retail.Object.PurchaseOrder.CollectionQuery;
 using Retail.Object.ValueObject.QuotationSale;
 
 namespace Retail.Main.BackOffice

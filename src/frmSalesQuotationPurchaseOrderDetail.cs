@@ -36,7 +36,6 @@ namespace Retail.Main.BackOffice
 
         private decimal actualPrice;
 
-        private System.ComponentModel.IContainer components;
         private UTabControl uTabControl1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage2;

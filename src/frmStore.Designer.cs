@@ -8,22 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 namespace Retail.Main.BackOffice {
 	partial class frmStore {
-		/// <summary>
-		/// Required designer variable.
-		/// </summary>
-		private System.ComponentModel.IContainer components = null;
-
-		/// <summary> 
-		/// Clean up any resources being used.
-		/// </summary>
-		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-		protected override void Dispose(bool disposing) {
-			if( disposing && (components != null) ) {
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
-
 		#region Windows Form Designer generated code
 
 		/// <summary>
@@ -849,6 +833,24 @@ namespace Retail.Main.BackOffice {
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
+		}
+
+		private void InitializeComponentPart4() {
+            this.grpPOSUnitClear.Controls.Add(this.uLayoutTable2);
+            this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTable2.ColumnCount = 5;
+            this.uLayoutTable2.RowCount = 1;
+            this.uLayoutTable2.Controls.Add(this.uLabel2, 0, 0);
+            this.uLayoutTable2.Controls.Add(this.lblIPAddress, 1, 0);
+            this.uLayoutTable2.Controls.Add(this.uLabel3, 2, 0);
+            this.uLayoutTable2.Controls.Add(this.lblMacAddress, 3, 0);
+            this.uLayoutTable2.Controls.Add(this.btnPOSUnitClear, 4, 0);
+            this.uLabel2.Text = "IP";
+            this.uLabel3.Text = "MAC";
+            this.btnPOSUnitClear.Text = "Clear";
+            this.ucStoreCloseFileInfo1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage6.Controls.Add(this.ucStoreCloseFileInfo1);
+            this.tabMRA.Controls.Add(this.uLayoutTable5);
 		}
 
 

@@ -295,7 +295,7 @@ namespace Retail.BusinessLayer
                 }
 
                 InventoryTrans trans = this.InventoryTrans;
-                string qty = ConvertUtil.Instance.ToDecimal(item.ApplyQty) == 0 ? "0" : item.ApplyQty;
+                string qty = ConvertUtil.Instance.ToDecimal(item.InQty) == 0 ? "0" : item.InQty;
                 detail = new InventoryTransDetail()
                 {
                     Store_CODE = trans.Store_CODE,

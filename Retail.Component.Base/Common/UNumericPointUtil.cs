@@ -37,7 +37,7 @@ namespace Retail.Component.Base.Data
                     return 0;
                 case "POINT1": case "EPOINT1": case "POINTONE": case "NUMBER1POINT":
                     return 1;
-                case "POINT2": case "POINT_2": case "TWO": case "TWO_POINT": case "_2": case "RATE_2":
+                case "POINT2": case "POINT_2": case "TWO": case "TWO_POINT": case "_2": case "RATE_2": case "IS2DIGITPOINT":
                     return 2;
                 case "POINT3": case "POINT_3": case "POINT3DIGITS": case "THREEPOINT": case "THIRD": case "N3": case "P3":
                 case "NUMBER3POINT": case "EPOINT3": case "MONEY_3": case "PRICE3":

@@ -25,6 +25,16 @@ namespace Retail.Object
         Monthly = 3,
     }
 
+    /// <summary>
+    /// Where a receipt's e-invoice stands with the tax authority (POSH_EINVOICE.ReportStatus).
+    /// </summary>
+    public enum E_ReportStatus
+    {
+        NotReported = 0,
+        Reported = 1,
+        Error = 2,
+    }
+
     /// <summary>How the last digits of a level price are cut: 0 down, 1 half away from zero, 2 up.</summary>
     public class ValueOutPriceFinalDigitProcess : UnitCode<ValueOutPriceFinalDigitProcess>
     {

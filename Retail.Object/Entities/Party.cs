@@ -170,6 +170,9 @@ namespace Retail.Object
     public class MemberCategoryMove
     {
         public string Member_CODE { get; set; } = string.Empty;
+        public string MemberName { get; set; } = string.Empty;
+        public string Phone { get; set; } = string.Empty;
+        public string Address { get; set; } = string.Empty;
         public string UserGroup_CODE { get; set; } = string.Empty;
         public string UserGroupName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }

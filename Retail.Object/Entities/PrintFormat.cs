@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
 
@@ -138,6 +139,9 @@ namespace Retail.Object
 
     public partial class POSAcountHeader
     {
+        /// <summary>The account entries of the payment slip being printed.</summary>
+        public List<POSAcount> VendorPayments { get; set; } = new List<POSAcount>();
+
         public void ConvertPrintFormat()
         {
             PrintFormat.Convert(this);

@@ -23,7 +23,7 @@ namespace Retail.Object
         public string OrderQty { get; set; } = string.Empty;
         public string TaxSalesHName { get; set; } = string.Empty;
         public string CurrencyUnit { get; set; } = string.Empty;
-        public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public string ApplyCurrencyRate { get; set; } = "1";
         public string CurrencyAmt { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
         public string Tax { get; set; } = string.Empty;
@@ -57,6 +57,7 @@ namespace Retail.Object
     {
         public CustomerLevelPrice CustomerLevelPrice { get; set; } = new CustomerLevelPrice();
         public string Item_CODE { get; set; } = string.Empty;
+        public string SNO { get; set; } = string.Empty;
         public string OrderQuantity { get; set; } = string.Empty;
         public string Rate { get; set; } = string.Empty;
         public string Price { get; set; } = string.Empty;
@@ -160,6 +161,16 @@ namespace Retail.Object
         public string customer { get; set; } = string.Empty;
         public string TaxSalesH_CODE { get; set; } = string.Empty;
         public string TaxRate { get; set; } = string.Empty;
+        public string CurrencyUnit { get; set; } = string.Empty;
+        public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public string CurrencyAmt { get; set; } = string.Empty;
+        public string Tax { get; set; } = string.Empty;
+        public string ShipCost { get; set; } = string.Empty;
+        public string TotalItemQty { get; set; } = string.Empty;
+        public string InContractSection { get; set; } = string.Empty;
+        public string StatusName { get; set; } = string.Empty;
+        /// <summary>The POS lines of the quotation or invoice (its bill in PB_POSD).</summary>
+        public List<POSD> posdList { get; set; } = new List<POSD>();
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;

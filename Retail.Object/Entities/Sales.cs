@@ -850,4 +850,27 @@ namespace Retail.Object
         public decimal TotalSales { get; set; }
         public decimal VoucherAmount { get; set; }
     }
+
+    public partial class Customer
+    {
+        /// <summary>What is owed to (supplier side) or by (customer side) the customer up to a day.</summary>
+        public string BalanceOutIn { get; set; } = string.Empty;
+    }
+
+    public partial class POSAcount
+    {
+        public string Status { get; set; } = string.Empty;
+    }
+
+    /// <summary>A payment or collection slip as its list shows it.</summary>
+    public partial class POSAcountHeader
+    {
+        public string StoreName { get; set; } = string.Empty;
+        public string FORMAT_HDATE { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public string CustomerName { get; set; } = string.Empty;
+        public decimal CurrencyAmountSum { get; set; }
+        public string Reg_Employee { get; set; } = string.Empty;
+        public string Reg_Date { get; set; } = string.Empty;
+    }
 }

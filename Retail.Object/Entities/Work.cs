@@ -496,19 +496,6 @@ namespace Retail.Object
     }
 
     /// <summary>
-    /// The result of an e-tax send.
-    /// </summary>
-    [Serializable]
-    public class ETaxResult
-    {
-        public string InEDI_YN { get; set; } = string.Empty;
-        public string UniqueID { get; set; } = string.Empty;
-        public string InUniqueID { get; set; } = string.Empty;
-        public string InEDI_State { get; set; } = string.Empty;
-        public E_RowState RowState { get; set; }
-    }
-
-    /// <summary>
     /// A free key setting of the POS.
     /// </summary>
     [Serializable]

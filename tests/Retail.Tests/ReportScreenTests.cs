@@ -18,8 +18,8 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9101 AND HDATE = '20310305'");
             Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9101 AND HDATE = '20310305'");
             Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('T9RV1', 'Test report vendor')");
-            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Customer_CODE, LargeCategoryCode, MiddleCategoryCode, SmallCategoryCode) " +
-                       "VALUES ('T9R01', 'Test report item', 'T9RV1', 'T9L', 'T9M', 'T9S')");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Customer_CODE, LargeCategoryCode, MiddleCategoryCode, SmallCategoryCode, ItemGroup) " +
+                       "VALUES ('T9R01', 'Test report item', 'T9RV1', 'T9L', 'T9M', 'T9S', 'T9G')");
             Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, ItemAmount, DiscountAmount, Total) " +
                        "VALUES ('1000', '01', '20310305', '1', 9101, 100, 10, 90)");
             Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, Amount, DiscountAmount, Total, Cost, AvgCost) " +
@@ -165,6 +165,33 @@ namespace Retail.Tests
             Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_SaleOrder WHERE HNO = 9202"));
             Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_SaleOrder WHERE HNO = 9201"));
             Db.Execute("DELETE FROM PB_SaleOrder WHERE HNO IN (9201, 9202)");
+        }
+
+        [Fact]
+        public void SalesProfitByItemGroup_MarginOverSalesOrOverCost()
+        {
+            WriteReceipt();
+            UForm screen = App.Open<UForm>("101271");
+            Retail.Object.BASD margin = Retail.Object.VarObject.g_BasInfo.GetBASD("A0199");
+            string kept = margin.Field5;
+            try
+            {
+                App.Run(() =>
+                {
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.mcStart.DateTime = new DateTime(2031, 3, 1);
+                    dates.mcEnd.DateTime = new DateTime(2031, 3, 31);
+                    foreach (var c in new[] { new { Field5 = "0", Percent = 55.56m }, new { Field5 = "1", Percent = 125m } })
+                    {
+                        margin.Field5 = c.Field5;
+                        App.Call(screen, "RefreshData");
+                        DataRow row = ((DataTable)((UGridControl)App.Field(screen, "gridList")).DataSource).Rows.Cast<DataRow>().Single(r => (string)r["ItemGroup"] == "T9G");
+                        Assert.Equal(c.Percent, Math.Round(Convert.ToDecimal(row["ProfitPercent"]), 2));
+                    }
+                    screen.Close();
+                });
+            }
+            finally { margin.Field5 = kept; }
         }
 
         private static string MenuOf(string form) =>

@@ -33,5 +33,20 @@ namespace Retail.Tests
             });
             Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_POSWorkDisplay WHERE DisplayName = 'Test display 91'"));
         }
+
+        [Fact]
+        public void Vendor_NewSavedWithACode_AndFoundAgain()
+        {
+            Db.Execute("DELETE FROM PB_Customer WHERE NAME = 'Test vendor 91'");
+            UForm screen = App.Open<UForm>("101155");
+            App.Run(() =>
+            {
+                App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                ((Vendor)App.Field(screen, "m_Vendor")).Name = "Test vendor 91";
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.NotEqual("", Convert.ToString(Db.Scalar("SELECT CUSTOMER_CODE FROM PB_Customer WHERE NAME = 'Test vendor 91'")));
+        }
     }
 }

@@ -492,6 +492,13 @@ namespace DevExpress.XtraGrid
                 e.Handled = true;
                 return;
             }
+            string number = e.ColumnIndex == -1 && vr.Kind == VisualKind.Data && MainGridView != null ? MainGridView.GetRowIndicatorText(vr.Handle) : string.Empty;
+            if (number.Length > 0)
+            {
+                e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+                TextRenderer.DrawText(e.Graphics, number, Font, e.CellBounds, SystemColors.ControlText, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+                e.Handled = true;
+            }
             if (e.ColumnIndex < 0 || e.ColumnIndex >= m_DisplayColumns.Count) return;
             if (vr.Kind == VisualKind.NewItem)
             {

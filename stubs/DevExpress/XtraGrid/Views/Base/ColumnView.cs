@@ -366,7 +366,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal PropertyDescriptor FindProperty(string fieldName)
         {
             if (m_Props == null || string.IsNullOrEmpty(fieldName)) return null;
-            return m_Props.Find(fieldName, true);
+            return NestedPropertyDescriptor.Find(m_Props, fieldName);
         }
 
         internal object GetListValue(int listIndex, GridColumn column)
@@ -1267,5 +1267,46 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToXlsx(string filePath) { GridExport.ExportXlsx(this, filePath); }
         public void ExportToXls(string filePath) { GridExport.ExportXls(this, filePath); }
         public void ExportToCsv(string filePath) { GridExport.ExportCsv(this, filePath); }
+    }
+
+    /// <summary>A field name "Owner.Member": the member of the row's Owner object (none while Owner is null).</summary>
+    internal sealed class NestedPropertyDescriptor : PropertyDescriptor
+    {
+        private readonly PropertyDescriptor m_Owner, m_Member;
+
+        private NestedPropertyDescriptor(string path, PropertyDescriptor owner, PropertyDescriptor member) : base(path, null)
+        {
+            m_Owner = owner;
+            m_Member = member;
+        }
+
+        public static PropertyDescriptor Find(PropertyDescriptorCollection props, string path)
+        {
+            PropertyDescriptor p = props.Find(path, true);
+            int dot = path.IndexOf('.');
+            if (p != null || dot < 0) return p;
+            PropertyDescriptor owner = props.Find(path.Substring(0, dot), true);
+            PropertyDescriptor member = owner == null ? null : Find(TypeDescriptor.GetProperties(owner.PropertyType), path.Substring(dot + 1));
+            return member == null ? null : new NestedPropertyDescriptor(path, owner, member);
+        }
+
+        public override Type ComponentType { get { return m_Owner.ComponentType; } }
+        public override Type PropertyType { get { return m_Member.PropertyType; } }
+        public override bool IsReadOnly { get { return m_Member.IsReadOnly; } }
+        public override bool CanResetValue(object component) { return false; }
+        public override void ResetValue(object component) { }
+        public override bool ShouldSerializeValue(object component) { return false; }
+
+        public override object GetValue(object component)
+        {
+            object owner = m_Owner.GetValue(component);
+            return owner == null ? null : m_Member.GetValue(owner);
+        }
+
+        public override void SetValue(object component, object value)
+        {
+            object owner = m_Owner.GetValue(component);
+            if (owner != null) m_Member.SetValue(owner, value);
+        }
     }
 }

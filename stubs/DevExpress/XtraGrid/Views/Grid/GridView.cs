@@ -190,6 +190,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GroupRowHeight { get { return m_GroupRowHeight; } set { m_GroupRowHeight = value; LayoutChanged(); } }
         public int IndicatorWidth { get { return m_IndicatorWidth; } set { m_IndicatorWidth = value; LayoutChanged(); } }
 
+        /// <summary>The text drawn in a data row's indicator cell: none here.</summary>
+        protected internal virtual string GetRowIndicatorText(int rowHandle) { return string.Empty; }
+
         public int GroupCount
         {
             get { return GroupedColumnCount(); }

@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>The system and store set-up screens, opened from the main menu and driven through their own handlers.</summary>
+    [Collection("App")]
+    public class SystemScreenTests
+    {
+        [Fact]
+        public void CardCompany_SearchTotalsApprovalsAndCancellations_StoreChangeClears()
+        {
+            Db.Execute("DELETE FROM PB_POSApproval WHERE CardName = 'T9 Card'");
+            Db.Execute("INSERT INTO PB_POSApproval (Store_CODE, POS_CODE, HDATE, BillType, HNO, CountNo, AppType, AppAmount, PaymentType, CardName) VALUES " +
+                       "('1000', '01', '20200305', '10', 901, 1, '1', 50, 'PF102', 'T9 Card'), ('1000', '01', '20200305', '10', 901, 2, '1', 30, 'PF102', 'T9 Card'), " +
+                       "('1000', '01', '20200306', '10', 902, 1, '2', 20, 'PF102', 'T9 Card')");
+            UForm screen = App.Open<UForm>("101239");
+            try
+            {
+                App.Run(() =>
+                {
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.StartDate = "20200301";
+                    dates.EndDate = "20200331";
+                    App.Call(screen, "ucCmdBar_onSearchEvent", null, EventArgs.Empty);
+                    DataRow[] rows = ((DataSet)App.Field(screen, "m_DataSet")).Tables[0].Select("CardName = 'T9 Card'", "AppType");
+                    Assert.Equal(new[] { 80m, -20m }, rows.Select(r => Convert.ToDecimal(r["PayAmount"])));
+                    Assert.Equal(2L, Convert.ToInt64(rows[0]["Cnt"]));
+
+                    UGridView grid = (UGridView)App.Field(screen, "gvList");
+                    Assert.True(grid.RowCount >= 2);
+                    App.Call(screen, "ucCmdBar_OnStoreChanged", null, EventArgs.Empty);
+                    Assert.Equal(0, grid.RowCount);
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_POSApproval WHERE CardName = 'T9 Card'");
+            }
+        }
+
+        [Fact]
+        public void MonthlyDataClose_SearchCloseCancel()
+        {
+            CleanMonthlyData();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode) VALUES ('T901', 'Test close item', 'T901')");
+            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, BeginQty, InventoryQty) VALUES ('1000', '001', 'T901', 10, 10)");
+            Db.Execute("INSERT INTO PB_InventoryTrans (Store_CODE, HDATE, HNO, BillSection, Warehouse_CODE, AfterWarehouse_CODE) VALUES " +
+                       "('1000', '20200215', 'T901', '81', '001', ''), ('1000', '20200310', 'T901', '81', '001', ''), ('1000', '20200320', 'T901', '82', '001', '002')");
+            Db.Execute("INSERT INTO PB_InventoryTransDetail (Store_CODE, HDATE, HNO, SNO, Item_CODE, ApplyQty) VALUES " +
+                       "('1000', '20200215', 'T901', 1, 'T901', 1), ('1000', '20200310', 'T901', 1, 'T901', 5), ('1000', '20200320', 'T901', 1, 'T901', 3)");
+            UForm screen = App.Open<UForm>("101119");
+            App.Dialogs.Clear();
+            try
+            {
+                App.Run(() =>
+                {
+                    ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2020, 3, 1);
+                    ((ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse2")).WarehouseCode = "001";
+                    App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    DataRow row = ((DataSet)App.Field(screen, "dataSet")).Tables[0].Select("Item_CODE = 'T901'").Single();
+                    Assert.Equal(new[] { 11m, 5m, 3m, 13m },
+                        new[] { "BeforQtySum", "InAdjustSum", "OutQtySum", "InventorySum" }.Select(c => Convert.ToDecimal(row[c])));
+
+                    App.Call(screen, "ucCommandBarExt1_OnMonthlyDataClose", null, EventArgs.Empty);
+                });
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("7302")));
+                Assert.Equal(13m, Convert.ToDecimal(Db.Scalar("SELECT InventorySum FROM PB_CloseMonthlyData WHERE Item_CODE = 'T901' AND HDATE = '202003' AND Warehouse_CODE = '001'")));
+
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBarExt1_OnCancelMonthlyDataClose", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_CloseMonthlyData WHERE Item_CODE = 'T901'")));
+            }
+            finally
+            {
+                CleanMonthlyData();
+            }
+        }
+
+        [Fact]
+        public void RolePolicy_SaveWithEmployee_DeleteRefusedWhileAssigned_ThenHidden_CopyNew()
+        {
+            Db.Execute("DELETE FROM PB_Employee WHERE Employee_CODE = 'T901'");
+            Db.Execute("DELETE FROM PB_Role WHERE Name = 'Test role'");
+            Db.Execute("INSERT INTO PB_Employee (Employee_CODE, Store_CODE, Name, LoginID, RoleID) VALUES ('T901', '1000', 'Test employee', 't901', '')");
+            UForm screen = App.Open<UForm>("101102");
+            App.Dialogs.Clear();
+            try
+            {
+                string roleID = App.Run(() =>
+                {
+                    App.Call(screen, "ucBar_onNewEvent", null, EventArgs.Empty);
+                    RolePolicy role = (RolePolicy)App.Field(screen, "m_RolePolicy");
+                    role.RoleName = "Test role";
+                    role.Memo = "Cashiers";
+                    SetRole(screen, "T901", role.RoleID);
+                    App.Call(screen, "ucBar_onSaveEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucBar_onDeleteEvent", null, EventArgs.Empty);
+                    return role.RoleID;
+                });
+                Assert.Equal("Cashiers", Db.Scalar("SELECT Memo FROM PB_Role WHERE RoleID = @ID AND Name = 'Test role'", "@ID", roleID));
+                Assert.Equal(roleID, Db.Scalar("SELECT RoleID FROM PB_Employee WHERE Employee_CODE = 'T901'"));
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("4785")));
+                Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_Role WHERE RoleID = @ID", "@ID", roleID));
+
+                App.Run(() =>
+                {
+                    SetRole(screen, "T901", string.Empty);
+                    App.Call(screen, "ucBar_onSaveEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucBar_onDeleteEvent", null, EventArgs.Empty);
+
+                    UGridView grid = (UGridView)App.Field(screen, "gvRolePolicy");
+                    grid.m_CopyValue = App.Field(screen, "m_RolePolicy");
+                    App.Call(screen, "gvRolePolicy_OnCopyNewClick", null, EventArgs.Empty);
+                    RolePolicy copy = (RolePolicy)App.Field(screen, "m_RolePolicy");
+                    Assert.Equal(new[] { "Test role", "Cashiers" }, new[] { copy.RoleName, copy.Memo });
+                    Assert.NotEqual(roleID, copy.RoleID);
+                    screen.Close();
+                });
+                Assert.Equal("", Db.Scalar("SELECT RoleID FROM PB_Employee WHERE Employee_CODE = 'T901'"));
+                Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_Role WHERE RoleID = @ID", "@ID", roleID));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_Employee WHERE Employee_CODE = 'T901'");
+                Db.Execute("DELETE FROM PB_Role WHERE Name = 'Test role'");
+            }
+        }
+
+        [Fact]
+        public void Options_SaveKeepsValueAfterRefresh()
+        {
+            UForm screen = App.Open<UForm>("101100");
+            try
+            {
+                App.Run(() =>
+                {
+                    Option(screen).Field9 = "T9";
+                    App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    Assert.Equal("T9", Option(screen).Field9);
+                });
+                Assert.Equal("T9", Db.Scalar("SELECT Field9 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
+            }
+            finally
+            {
+                App.Run(() =>
+                {
+                    Option(screen).Field9 = string.Empty;
+                    App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+            Assert.Equal("", Db.Scalar("SELECT Field9 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
+        }
+
+        private static BASD Option(UForm screen)
+        {
+            return ((List<BASD>)App.Field(screen, "m_BasDList")).Single(p => p.BAS_CODE == "A0110");
+        }
+
+        private static void SetRole(UForm screen, string employeeCode, string roleID)
+        {
+            ucEmployeeRolePolicy employees = (ucEmployeeRolePolicy)App.Field(screen, "ucEmployeeRolePolicy1");
+            ((List<Employee>)employees.GetData()).Single(p => p.Employee_CODE == employeeCode).RoleID = roleID;
+        }
+
+        private static void CleanMonthlyData()
+        {
+            Db.Execute("DELETE FROM PB_CloseMonthlyData WHERE Item_CODE = 'T901'");
+            Db.Execute("DELETE FROM PB_InventoryTransDetail WHERE Store_CODE = '1000' AND HNO = 'T901'");
+            Db.Execute("DELETE FROM PB_InventoryTrans WHERE Store_CODE = '1000' AND HNO = 'T901'");
+            Db.Execute("DELETE FROM PB_Inventory WHERE Item_CODE = 'T901'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'T901'");
+        }
+    }
+}
