@@ -106,7 +106,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Adds code items (value BASD_CODE, text the code name); isHideExcept leaves out the hidden codes.
+        /// Adds code items (value BAS_CODE, text the code name); isHideExcept leaves out the hidden codes.
         /// </summary>
         public void AddItems(List<BASD> list, bool isHideExcept)
         {
@@ -127,7 +127,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Adds code items whose value is the given field of the code instead of BASD_CODE.
+        /// Adds code items whose value is the given field of the code instead of BAS_CODE.
         /// </summary>
         public void AddItems(List<BASD> list, bool isHideExcept, E_ComboAddItem addItem, BASCode.Field valueField)
         {
@@ -174,7 +174,7 @@ namespace Retail.Component.Base
                     if (basd == null) continue;
                     if (isHideExcept && basd.HIDE == "1") continue;
 
-                    string value = basd.BASD_CODE;
+                    string value = basd.BAS_CODE;
                     if (!string.IsNullOrEmpty(valueField))
                     {
                         System.Reflection.PropertyInfo property = typeof(BASD).GetProperty(valueField);

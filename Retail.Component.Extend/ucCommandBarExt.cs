@@ -62,6 +62,8 @@ namespace Retail.Component.Extend
             }
             set
             {
+                // A code that names no store, such as the designers' placeholder "****", leaves the choice as it is.
+                if (!string.IsNullOrEmpty(value) && VarObject.g_StoreInfo.GetStore(value) == null) return;
                 m_StoreCode = value ?? string.Empty;
                 if (string.IsNullOrEmpty(m_StoreCode)) return;
 

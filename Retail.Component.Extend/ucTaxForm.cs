@@ -265,6 +265,23 @@ namespace Retail.Component.Extend
             }
         }
 
+        /// <summary>
+        /// Deletes the registered invoice the form shows; false when it has no number yet.
+        /// </summary>
+        public bool DeleteTMData()
+        {
+            try
+            {
+                if (m_TMHeader == null || string.IsNullOrEmpty(m_TMHeader.HNumber)) return false;
+                new DLTMHeader(this.IAccessLayer).DeleteData(m_TMHeader);
+                return true;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
         #endregion
 
         #region Private Method
@@ -321,6 +338,7 @@ namespace Retail.Component.Extend
             if (header != null) header.RowState = string.IsNullOrEmpty(header.HNumber) ? E_RowState.Insert : E_RowState.Update;
             TMItem item = entity as TMItem;
             if (item != null && item.RowState != E_RowState.Insert) item.RowState = E_RowState.Update;
+            if (item != null) item.HIDE = "0";
         }
 
         /// <summary>

@@ -87,6 +87,17 @@ BEGIN
      WHERE e.Store_CODE = Store_CODE AND e.POS_CODE = POS_CODE AND e.HDATE = HDATE AND e.BillType = BillType AND e.HNO = HNO;
 END //
 
+-- The e-invoice state of one receipt (no row when it has none).
+DROP PROCEDURE IF EXISTS sp_PB_POSH_EINVOICE_Get //
+CREATE PROCEDURE sp_PB_POSH_EINVOICE_Get(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8),
+    IN BillType VARCHAR(2), IN HNO INT)
+BEGIN
+    SELECT e.Store_CODE, e.POS_CODE, e.HDATE, e.BillType, e.HNO, e.COUNTRY_CODE, e.Status, e.ReportStatus,
+           e.InvoiceNumber AS IRN, IFNULL(e.QR, '') AS QR, IFNULL(e.Errors, '') AS Errors
+      FROM PB_POSH_EINVOICE e
+     WHERE e.Store_CODE = Store_CODE AND e.POS_CODE = POS_CODE AND e.HDATE = HDATE AND e.BillType = BillType AND e.HNO = HNO;
+END //
+
 DROP PROCEDURE IF EXISTS sp_PB_POSH_EINVOICE_Update //
 CREATE PROCEDURE sp_PB_POSH_EINVOICE_Update(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8),
     IN BillType VARCHAR(2), IN HNO INT, IN COUNTRY_CODE VARCHAR(10), IN Status VARCHAR(2), IN ReportStatus VARCHAR(1),

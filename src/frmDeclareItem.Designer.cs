@@ -1731,6 +1731,7 @@ namespace Retail.Main.BackOffice {
     }
 
     #endregion
+    private System.Data.DataTable _DataTable = new System.Data.DataTable();
     private ULayoutTable uLayoutTable1;
     private UGroupBox uGroupBox1;
     private ULayoutTable uLayoutTable2;

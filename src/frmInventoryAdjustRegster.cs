@@ -189,6 +189,7 @@ namespace Retail.Main.BackOffice
         private UMonthCalender dtcInventoryTrans;
         private ULabel uLabel3;
         private ucQuickFindWarehouse ucWarehouse;
+        private ULayoutTable object_4af809be_a774_419d_993b_155a5f06f46a;
         private ULayoutTable uLayoutTable2;
         private ULabel uLabel2;
         private UComboBox cboReason;

@@ -66,6 +66,7 @@ namespace Retail.Main.BackOffice
         private UTabControl tabPolicy;
         private DevExpress.XtraTab.XtraTabPage tabPagePolicyBuyXGetY;
         private ULayoutTable uLayoutTable7;
+        private ULayoutTable object_545a2405_c1ce_4abd_8e6c_205a24987910;
         private UComboBox cboItemSectionXY;
         private UNumericUpDown txtApplyQtyXY;
         private UNumericUpDown txtSalesQtyXY;

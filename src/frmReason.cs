@@ -41,6 +41,15 @@ namespace Retail.Main.BackOffice
             }
         }
 
+        public string Memo { get { return Reason; } }
+
+        /// <summary>With the label's and the title's language codes; the reason is always required.</summary>
+        public frmReason(string labelCode, string titleCode, string textCode, bool required) : this()
+        {
+            LabelText = labelCode;
+            LanguageCode = titleCode;
+        }
+
         private void Control_Init()
         {
             try

@@ -7,6 +7,7 @@ namespace Retail.Main.BackOffice
 	using Retail.Component.Extend;
 	using Retail.DataAccess;
 	using Retail.Util;
+	using System.Data;
 	using DevExpress.XtraGrid.Views.BandedGrid;
 	using DevExpress.XtraBars;
 

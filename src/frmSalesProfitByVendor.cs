@@ -12,6 +12,7 @@ using Retail.DataAccess;
 using System.Data;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace Retail.Main.BackOffice
 {

@@ -147,6 +147,7 @@ namespace Retail.Main.BackOffice
 		private ULayoutTable object_4316afcb_e232_4798_bb5d_c0a8346775eb;
 
 		private ULayoutTable object_2080146b_d87d_4b93_96fe_0cbf42bf7d5f;
+		private ULayoutTable uLayoutTable4, uLayoutTable5;
 
 		private UGroupBox uGroupBox1;
 

@@ -177,6 +177,20 @@ namespace Retail.Main.BackOffice
             }
         }
 
+        private void RefreshData()
+        {
+            try
+            {
+                m_PromotionList = new DLPromotion().SearchPromotion(this.ucCommandBarExt1.StoreCode, "%", this.ucDateBetween1.StartDate,
+                    DateUtil.Instance.GetFormatString(this.ucDateBetween1.EndDateTime.AddDays(1), DateUtil.DateTimeFormat.YyyyMMdd_Under), "1", "0");
+                this.gridPromotionList.DataBinding(m_PromotionList);
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
         private void FillPOSDiscountList(Promotion promotion)
         {
             try

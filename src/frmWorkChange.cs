@@ -298,6 +298,10 @@ namespace Retail.Main.BackOffice
             {
                 UMessageBox.NotifyErrorStatus(ex);
             }
+            finally
+            {
+                UWaitMessageBoxThread.Close(false);
+            }
         }
 
         private void ucCmdBar_OnStoreChanged(object sender, EventArgs e)

@@ -256,7 +256,7 @@ namespace Retail.Main.BackOffice
                                     // gets a fixed label by its name. Any other area is labelled
                                     // through the language key taken from the nearest option's
                                     // ImageIndex.
-                                    if (IsUnder(FUNCTION.Parent, 10))
+                                    if (IsInFunctionButtonLayout(FUNCTION.Parent, 10))
                                     {
                                         if (FUNCTION.Name == "ucPOSFunctionMode1") L.Text = LoginLanguage.Instance.GetValue("5500");
                                         else if (FUNCTION.Name == "ucPOSFunctionMode2") L.Text = LoginLanguage.Instance.GetValue("5498");
@@ -265,7 +265,7 @@ namespace Retail.Main.BackOffice
                                     }
                                     else
                                     {
-                                        var OPT = FindUnder(FUNCTION.Parent, 10);
+                                        var OPT = FindParentTabPage(FUNCTION.Parent, 10);
                                         if (OPT != null) L.Text = LoginLanguage.Instance.GetValue(OPT.ImageIndex.ToString());
                                     }
                                     break;

@@ -58,6 +58,31 @@ namespace Retail.Main.BackOffice
             return FindParentTabPage(c.Parent, depth = depth - 1);
         }
 
+        /// <summary>
+        /// A click anywhere in a part of the preview chooses that part (the outermost one under the main screen).
+        /// </summary>
+        private void SetChildControl(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                child.Click -= POSMainChild_Click;
+                child.Click += POSMainChild_Click;
+                SetChildControl(child);
+            }
+        }
+
+        private void POSMainChild_Click(object sender, EventArgs e)
+        {
+            Control part = null;
+            for (Control c = sender as Control; c != null && c != m_POSMain; c = c.Parent)
+                if (c is IPOSMainControl) part = c;
+            if (part == null) { grpMainPanel_Click(null, null); return; }
+
+            m_POSMain.IsSelected = false;
+            grpMainPanel.Invalidate();
+            POSMain_OnControlClick(part, e);
+        }
+
         private bool IsSameDisplayCode(POSWorkDisplay p)
         {
             return p.DisplayCode.Equals(m_POSWorkDisplay.DisplayCode);

@@ -98,11 +98,9 @@ namespace Retail.Component.Base.Common
             }
         }
 
-        public static readonly Color FocusBorderColor = SystemColors.Highlight;
-
         public static void DrawFocusBorder(Control control, Graphics g)
         {
-            using (Pen pen = new Pen(FocusBorderColor, 2))
+            using (Pen pen = new Pen(BaseClass.m_FocusControlColor, 2))
             {
                 Rectangle r = control.ClientRectangle;
                 r.Inflate(-1, -1);

@@ -96,6 +96,19 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
+        /// <summary>Deletes an invoice (hides it) by its number.</summary>
+        public void DeleteData(TMHeader header)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_PB_TMHeader_Delete");
+                param.AddParameter("@HNumber", header.HNumber);
+                param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+                this.ExecProc(ref param);
+            }
+            catch { throw; }
+        }
+
         private void AddSaveParams(TMHeader header, List<CommandParameter> paramList)
         {
             if (header.RowState == E_RowState.Insert)

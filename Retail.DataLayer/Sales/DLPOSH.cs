@@ -123,7 +123,7 @@ namespace Retail.DataLayer
         }
 
         /// <summary>
-        /// The receipt spView_POSH_Get reads (run here when the caller has not run it): null when there is none.
+        /// The receipt spView_POSH_Get reads (run here when the caller has not run it) with its e-invoice state: null when there is none.
         /// </summary>
         public override object FillData(CommandParameter param)
         {
@@ -139,6 +139,7 @@ namespace Retail.DataLayer
                 if (data.Tables.Count > 1) posh.POSDList = new DLPOSD().FillData(data.Tables[1], false, false, false);
                 if (data.Tables.Count > 2) posh.POSACList = FillList<POSAC>(data.Tables[2]);
                 if (data.Tables.Count > 3) posh.POSTAXList = FillList<POSTAX>(data.Tables[3]);
+                posh.POSH_EINVOICE = new DLPOSH_EINVOICE(this.AccessLayer).GetData(posh) ?? posh.POSH_EINVOICE;
                 return posh;
             }
             catch { throw; }

@@ -23,6 +23,20 @@ namespace Retail.DataLayer
             get { return typeof(POSH_EINVOICE); }
         }
 
+        /// <summary>The stored state of a receipt; null when it has none.</summary>
+        public POSH_EINVOICE GetData(POSH posh)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_PB_POSH_EINVOICE_Get") { ResultType = typeof(POSH_EINVOICE) };
+                AddParameters(param, posh, "Store_CODE", "POS_CODE", "HDATE", "BillType", "HNO");
+                this.GetDataSetProc(ref param);
+                List<POSH_EINVOICE> list = (List<POSH_EINVOICE>)this.FillData(param);
+                return list.Count > 0 ? list[0] : null;
+            }
+            catch { throw; }
+        }
+
         /// <summary>The stored state of the receipt, stored first (not reported) when there is none.</summary>
         public POSH_EINVOICE GetAndInsertIfNotExist(POSH_EINVOICE einvoice)
         {

@@ -175,7 +175,7 @@ namespace Retail.Object
         public string HDATE { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string Warehouse_CODE { get; set; } = string.Empty;
-        public string BarCode { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
         public string BeforQtySum { get; set; } = string.Empty;
         public string InQtySum { get; set; } = string.Empty;
         public string InAmountSum { get; set; } = string.Empty;

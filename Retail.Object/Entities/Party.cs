@@ -206,6 +206,9 @@ namespace Retail.Object
     [Serializable]
     public class Company
     {
+        public string Name { get; set; } = string.Empty;
+        public string Country { get; set; } = string.Empty;
+        public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
 }

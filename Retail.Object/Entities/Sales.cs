@@ -672,7 +672,17 @@ namespace Retail.Object
         public string BillType { get; set; } = string.Empty;
         public string HNO { get; set; } = string.Empty;
         public string COUNTRY_CODE { get; set; } = string.Empty;
+        public string Status { get; set; } = string.Empty;
+        public string ReportStatus { get; set; } = string.Empty;
+        public string IRN { get; set; } = string.Empty;
+        public string QR { get; set; } = string.Empty;
+        public string Errors { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
+
+        public void SetModify()
+        {
+            if (this.RowState != E_RowState.Insert) this.RowState = E_RowState.Update;
+        }
     }
 
     /// <summary>

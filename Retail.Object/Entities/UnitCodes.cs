@@ -117,18 +117,19 @@ namespace Retail.Object
         /// <summary>The kinds of inventory slip (BillSection).</summary>
         public class UnitCodeBillSection : UnitCode<UnitCodeBillSection>
         {
-            public static readonly UnitCodeValue InventoryAdjust = new UnitCodeValue(1, "Inventory Adjust", "80");
-            public static readonly UnitCodeValue InventoryCount = new UnitCodeValue(2, "Inventory Count", "81");
-            public static readonly UnitCodeValue InventoryMoveStore = new UnitCodeValue(3, "Store Move", "82");
-            public static readonly UnitCodeValue InventoryCancelStore = new UnitCodeValue(4, "Store Move Cancel", "83");
+            public static readonly UnitCodeValue InventoryKIT = new UnitCodeValue(1, "KIT", "80");
+            public static readonly UnitCodeValue InventoryAdjust = new UnitCodeValue(2, "Inventory Adjust", "81");
+            public static readonly UnitCodeValue InventoryMoveStore = new UnitCodeValue(3, "Warehouse Move", "82");
+            public static readonly UnitCodeValue InventoryCancelStore = new UnitCodeValue(4, "Store Move", "83");
         }
 
-        /// <summary>The kinds of store move.</summary>
+        /// <summary>The kinds of move in the move list's type choice: all, store move out, store move in, warehouse move.</summary>
         public class UnitCodeMoveType : UnitCode<UnitCodeMoveType>
         {
-            public static readonly UnitCodeValue InventoryMoveStore = new UnitCodeValue(1, "Store Move", "82");
-            public static readonly UnitCodeValue InventoryCancelStore = new UnitCodeValue(2, "Store Move Cancel", "83");
-            public static readonly UnitCodeValue InventoryReturnStore = new UnitCodeValue(3, "Store Move Return", "83A");
+            public static readonly UnitCodeValue All = new UnitCodeValue(1, "All", "%");
+            public static readonly UnitCodeValue InventoryCancelStore = new UnitCodeValue(2, "Store Move Out", "83");
+            public static readonly UnitCodeValue InventoryReturnStore = new UnitCodeValue(3, "Store Move In", "83A");
+            public static readonly UnitCodeValue InventoryMoveStore = new UnitCodeValue(4, "Warehouse Move", "82");
         }
 
         /// <summary>The states of a store move (Status).</summary>
@@ -145,13 +146,13 @@ namespace Retail.Object
         /// <summary>The kinds of move the inventory ledger shows (BillType).</summary>
         public class UnitCodeLedgerType : UnitCode<UnitCodeLedgerType>
         {
-            public static readonly UnitCodeValue Sale = new UnitCodeValue(1, "Sale", "10");
-            public static readonly UnitCodeValue Receiving = new UnitCodeValue(2, "Receiving", "30");
-            public static readonly UnitCodeValue ReturnReceiving = new UnitCodeValue(3, "Return Receiving", "31");
-            public static readonly UnitCodeValue InventoryAdjust = new UnitCodeValue(4, "Inventory Adjust", "80");
-            public static readonly UnitCodeValue InventoryCount = new UnitCodeValue(5, "Inventory Count", "81");
-            public static readonly UnitCodeValue InventoryMoveStore = new UnitCodeValue(6, "Store Move", "82");
-            public static readonly UnitCodeValue InventoryCancelStore = new UnitCodeValue(7, "Store Move Cancel", "83");
+            public static readonly UnitCodeValue Receiving = new UnitCodeValue(1, "Receiving", "1");
+            public static readonly UnitCodeValue KITMake = new UnitCodeValue(2, "KIT Make", "2");
+            public static readonly UnitCodeValue KITBreak = new UnitCodeValue(3, "KIT Break", "3");
+            public static readonly UnitCodeValue InventoryAdjust = new UnitCodeValue(4, "Inventory Adjust", "4");
+            public static readonly UnitCodeValue MoveOut = new UnitCodeValue(5, "Move Out", "5");
+            public static readonly UnitCodeValue MoveIn = new UnitCodeValue(6, "Move In", "6");
+            public static readonly UnitCodeValue Sale = new UnitCodeValue(7, "Sale", "7");
         }
     }
 

@@ -231,21 +231,6 @@ namespace Retail.Object
     }
 
     /// <summary>
-    /// The main controls of a POS screen.
-    /// </summary>
-    [Serializable]
-    public class POSMainControlLayout
-    {
-        public string MainAssembly { get; set; } = string.Empty;
-        public string ControlValue { get; set; } = string.Empty;
-        public string IsUseTitle { get; set; } = string.Empty;
-        public string SplitList { get; set; } = string.Empty;
-        public string ControlType { get; set; } = string.Empty;
-        public List<POSMainControl> MainControlList { get; set; } = new List<POSMainControl>();
-        public E_RowState RowState { get; set; }
-    }
-
-    /// <summary>
     /// A reason code.
     /// </summary>
     [Serializable]
@@ -381,18 +366,6 @@ namespace Retail.Object
     }
 
     /// <summary>
-    /// A control of a POS main screen layout.
-    /// </summary>
-    [Serializable]
-    public class POSMainControl
-    {
-        public string ControlValue { get; set; } = string.Empty;
-        public E_ControlType ControlType { get; set; }
-        public string ControlAssembly { get; set; } = string.Empty;
-        public E_RowState RowState { get; set; }
-    }
-
-    /// <summary>
     /// An expense.
     /// </summary>
     [Serializable]
@@ -432,14 +405,14 @@ namespace Retail.Object
         public string Customer_CODE { get; set; } = string.Empty;
         public string BillType { get; set; } = string.Empty;
         public POSCheckAccount POSCheckAccount { get; set; } = new POSCheckAccount();
-        public string CurrencyAmt { get; set; } = string.Empty;
+        public decimal CurrencyAmt { get; set; }
         public string SNO { get; set; } = string.Empty;
         public string REMB { get; set; } = string.Empty;
-        public string colFORMAT_HDATE { get; set; } = string.Empty;
+        public DateTime colFORMAT_HDATE { get; set; }
         public string SequenceNo { get; set; } = string.Empty;
         public string CommonMemo { get; set; } = string.Empty;
         public string CurrencyUnit { get; set; } = string.Empty;
-        public string ApplyCurrencyRate { get; set; } = string.Empty;
+        public decimal ApplyCurrencyRate { get; set; }
         public bool isPaid { get; set; }
         public string BillNumber { get; set; } = string.Empty;
         public string REMA { get; set; } = string.Empty;
@@ -519,6 +492,7 @@ namespace Retail.Object
         public string BillType { get; set; } = string.Empty;
         public string INO { get; set; } = string.Empty;
         public string PrintCount { get; set; } = string.Empty;
+        public string ReceiptCode { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }

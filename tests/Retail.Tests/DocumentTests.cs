@@ -24,6 +24,12 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_ReportPrintSetting (Store_CODE, BillType, INO, ReceiptCode, PrintCount) VALUES ('1000', @Type, 1, @Code, 1)", "@Type", billType, "@Code", code);
         }
 
+        private static void DropLayout(string code)
+        {
+            Db.Execute("DELETE FROM PB_ReportPrintSetting WHERE ReceiptCode = @Code", "@Code", code);
+            Db.Execute("DELETE FROM PB_ReportFormat WHERE ReceiptCode = @Code", "@Code", code);
+        }
+
         private static int FocusRow<T>(UGridView grid, Func<T, bool> match) where T : class
         {
             int handle = Enumerable.Range(0, grid.RowCount).Single(h => grid.GetRow(h) is T row && match(row));
@@ -70,6 +76,7 @@ namespace Retail.Tests
             Assert.Contains(App.Dialogs, d => d.Contains(pdf));
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("5202", "Confirmed Data cannot be deleted")));
             Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_PurchaseOrder WHERE HNO = 'T902'"));
+            DropLayout("T901");
         }
 
         [Fact]
@@ -104,6 +111,7 @@ namespace Retail.Tests
             Assert.Contains(App.Dialogs, d => d.Contains(pdf) && d.StartsWith("T911 Stock Receive"));
             Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_PurchaseBill WHERE HNO = 'T912'"));
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("4693", "Confirmed Data cannot be deleted")));
+            DropLayout("T911");
         }
 
         [Fact]
@@ -157,6 +165,7 @@ namespace Retail.Tests
             Assert.Equal("%PDF", File.ReadAllText(pdf).Substring(0, 4));
             Assert.Contains(App.Dialogs, d => d.Contains(pdf) && d.StartsWith("T931 Stock Return"));
             Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_PurchaseBill WHERE HNO = 'T931'"));
+            DropLayout("T931");
         }
 
         [Fact]
@@ -191,6 +200,29 @@ namespace Retail.Tests
             Assert.Equal(1, saved.Rows.Count);
             Assert.Equal("1000", saved.Rows[0]["Customer_CODE"]);
             Assert.Equal(2m, Convert.ToDecimal(saved.Rows[0]["OrderQuantity"]));
+        }
+
+        [Fact]
+        public void ReceivingRegister_BillPrinted()
+        {
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE HNO = 'T951'");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE HNO = 'T951'");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, Status, Amount, Tax, TotalAmount, Inv_No) VALUES ('1000', @D, 'T951', '0', '1000', 'O', 12, 0, 12, 'INV-T951')", "@D", Today);
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, Price, TaxSalesH_CODE, Amount, Tax, TotalAmount) " +
+                "VALUES ('1000', @D, 'T951', 1, 'T9ITEM3', 4, 3, '000', 12, 0, 12)", "@D", Today);
+            UseLayout("RE", "T951", "\\Reports\\receiving\\en\\Receiving.rdlc", "T951 Stock Receive");
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                Form register = (Form)Activator.CreateInstance(typeof(Retail.Main.BackOffice.frmMain).Assembly.GetType("Retail.Main.BackOffice.frmReceivingRegister"), "1000", Today, "T951");
+                register.Show();
+                App.Call(register, "ucCommandBarExt1_onPrintEvent", null, EventArgs.Empty);
+                register.Close();
+            });
+            Assert.Contains(App.Dialogs, d => d.StartsWith("T951 Stock Receive"));
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            DropLayout("T951");
         }
     }
 }

@@ -160,7 +160,7 @@ namespace Retail.Tests
             }
         }
 
-        [Fact(Skip = "The grid stand-in's filter (GridExpression) does not read the screen's filter UserGroup_CODE LIKE '%100%' yet")]
+        [Fact]
         public void MemberCategoryMove_SavesOnlyTheMembersMovedToTheOtherGroup()
         {
             AddMember("T905", "A3100", "1000");

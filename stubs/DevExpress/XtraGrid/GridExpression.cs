@@ -1,4 +1,4 @@
-// Stand-in for DevExpress: evaluates the grid's unbound column expressions and filter strings ([Field], arithmetic, comparisons, And/Or/Not, Iif).
+// Stand-in for DevExpress: evaluates the grid's unbound column expressions and filter strings ([Field] or Field, arithmetic, comparisons, Like, And/Or/Not, Iif).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -40,7 +40,7 @@ namespace DevExpress.XtraGrid
         {
             SkipSpaces();
             if (string.Compare(m_Text, m_Pos, token, 0, token.Length, StringComparison.OrdinalIgnoreCase) != 0) return false;
-            if (char.IsLetter(token[0]) && m_Pos + token.Length < m_Text.Length && char.IsLetterOrDigit(m_Text[m_Pos + token.Length])) return false;
+            if (char.IsLetter(token[0]) && m_Pos + token.Length < m_Text.Length && (char.IsLetterOrDigit(m_Text[m_Pos + token.Length]) || m_Text[m_Pos + token.Length] == '_')) return false;
             m_Pos += token.Length;
             return true;
         }
@@ -191,6 +191,8 @@ namespace DevExpress.XtraGrid
                     case "false": return false;
                     case "null": return null;
                 }
+                SkipSpaces();
+                if (m_Pos >= m_Text.Length || m_Text[m_Pos] != '(') return m_Field(word);
                 List<object> args = new List<object>();
                 Expect("(");
                 if (!Accept(")"))

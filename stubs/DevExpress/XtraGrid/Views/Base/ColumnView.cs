@@ -256,7 +256,7 @@ namespace DevExpress.XtraGrid.Views.Base
             m_FocusedRowHandle = m_Rows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
             if (m_Groups.Count > 0 && m_Rows.Count > 0) m_FocusedRowHandle = FirstVisibleHandle();
             if (m_Rows.Count > 0) m_Selected.Add(RowKey(m_List[m_Rows[0]]));
-            RaiseFocusedRowChanged(prev, m_FocusedRowHandle);
+            if (m_Rows.Count > 0) RaiseFocusedRowChanged(prev, m_FocusedRowHandle);
             base.OnDataSourceChanged();
         }
 

@@ -1,5 +1,3 @@
-// Not built yet: Retail.BusinessLayer.csproj needs <ProjectReference Include="../stubs/EInvoiceApi/EInvoiceApi.csproj" /> and
-// <Reference Include="System.Web.Extensions" />; then split into BLPOSH_EINVOICE.cs and MRA_ServiceProvider.cs (callers: src/frmMRAReport.cs).
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Script.Serialization;
@@ -36,29 +34,6 @@ namespace Retail.BusinessLayer.Commincations
             {
                 throw;
             }
-        }
-    }
-}
-
-using System.Threading.Tasks;
-
-using POPSRetailAPI.MRA;
-using POPSRetailAPI.MRA.Models;
-using Retail.DataAccess;
-
-namespace Retail.BusinessLayer.Commincations
-{
-    /// <summary>Submits a store POS's receipts to the tax authority's (MRA) e-invoicing gateway.</summary>
-    public class MRA_ServiceProvider
-    {
-        public MRA_ServiceProvider(string storeCode, string posCode, IAccessLayer accessLayer)
-        {
-        }
-
-        /// <summary>Sends an invoice request again (one not yet reported, or refused before) and gives the gateway's answer.</summary>
-        public Task<InvoiceResponse> RepeatSubmission(string invoiceJson)
-        {
-            return new MRAInvoiceClient().SubmitInvoicesAsync(invoiceJson);
         }
     }
 }

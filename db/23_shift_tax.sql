@@ -1,0 +1,80 @@
+-- The shift reports of the POS (the receipt of a closed shift, the X / Z report of a day) and the deletion of tax invoices.
+-- Can be run again on a database that has them.
+DELIMITER //
+
+-- The receipt of a shift (PB_WorkChange): table 0 the shift, table 1 the tenders entered at its close and the cash counted
+-- (ItemName, Qty, Price, Amount), table 2 the sales the POS rang up in the shift by payment type (PayName, Amount).
+DROP PROCEDURE IF EXISTS sp_PB_POSWorkReceipt_Get //
+CREATE PROCEDURE sp_PB_POSWorkReceipt_Get(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8), IN INO INT,
+    IN ReceiptType VARCHAR(10), IN LanguageField VARCHAR(50))
+BEGIN
+    SELECT IFNULL(s.NAME, w.Store_CODE) AS StoreName, w.POS_CODE, IFNULL(u.POSName, '') AS POSName, w.HDATE, w.INO,
+           w.BatchNumber, w.StartTime, w.EndTime, IFNULL(b.Name, w.SaveEmployee) AS StartEmployee,
+           IFNULL(a.Name, w.Reg_Employee) AS EndEmployee, w.CasherCashTotal, w.SystemAmount,
+           w.CasherCashTotal - w.SystemAmount AS DiffAmount, w.Memo
+      FROM PB_WorkChange w
+      LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = w.Store_CODE
+      LEFT JOIN PB_POSUnit u ON u.Store_CODE = w.Store_CODE AND u.POS_CODE = w.POS_CODE
+      LEFT JOIN PB_Employee b ON b.Employee_CODE = w.SaveEmployee
+      LEFT JOIN PB_Employee a ON a.Employee_CODE = w.Reg_Employee
+     WHERE w.Store_CODE = Store_CODE AND w.POS_CODE = POS_CODE AND w.HDATE = HDATE AND w.INO = INO;
+
+    SELECT IFNULL(n.Name, d.BAS_CODE) AS ItemName, d.InputCount AS Qty, '' AS Price, d.InputAmount AS Amount
+      FROM PB_WorkChangeD d
+      LEFT JOIN PB_BASD n ON n.BAS_CODE = d.BAS_CODE
+     WHERE d.Store_CODE = Store_CODE AND d.POS_CODE = POS_CODE AND d.HDATE = HDATE AND d.INO = INO
+    UNION ALL
+    SELECT IFNULL(NULLIF(n.Field2, ''), c.CurrencyCode), c.InputQuantity, c.SetAmount, c.Amount
+      FROM PB_CasherCash c
+      LEFT JOIN PB_BASD n ON n.BAS_CODE = c.CurrencyCode
+     WHERE c.Store_CODE = Store_CODE AND c.POS_CODE = POS_CODE AND c.HDATE = HDATE AND c.INO = INO AND c.InputQuantity <> 0;
+
+    SELECT PB_fnRptPayKind(p.PaymentType) AS PayName, SUM(p.PayAmount) AS Amount
+      FROM PB_WorkChange w
+      JOIN PB_POSH h ON h.Store_CODE = w.Store_CODE AND h.POS_CODE = w.POS_CODE AND h.HDATE = w.HDATE AND h.Status = '1'
+                    AND (w.StartTime IS NULL OR h.REG_DATE >= w.StartTime) AND (w.EndTime IS NULL OR h.REG_DATE <= w.EndTime)
+      JOIN PB_POSAC p ON p.Store_CODE = h.Store_CODE AND p.POS_CODE = h.POS_CODE AND p.HDATE = h.HDATE
+                     AND p.BillType = h.BillType AND p.HNO = h.HNO
+     WHERE w.Store_CODE = Store_CODE AND w.POS_CODE = POS_CODE AND w.HDATE = HDATE AND w.INO = INO
+     GROUP BY PB_fnRptPayKind(p.PaymentType)
+     ORDER BY PayName;
+END //
+
+-- The X report (ReportType 'X': the sales of the day since each POS's last shift change) or the Z report (the whole
+-- day) of a store's POS ('' or '%' every POS): table 0 the totals, table 1 the tenders by payment type (PayName, Cnt, Amount).
+DROP PROCEDURE IF EXISTS sp_PB_ZZReport_Get //
+CREATE PROCEDURE sp_PB_ZZReport_Get(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8),
+    IN ReportType VARCHAR(1))
+BEGIN
+    DROP TEMPORARY TABLE IF EXISTS tmp_ZZReport;
+    CREATE TEMPORARY TABLE tmp_ZZReport AS
+    SELECT h.Store_CODE, h.POS_CODE, h.HDATE, h.BillType, h.HNO, h.ItemAmount, h.DiscountAmount, h.Tax, h.Total
+      FROM PB_POSH h
+     WHERE h.Store_CODE = Store_CODE AND h.HDATE = HDATE AND h.Status = '1'
+       AND (IFNULL(POS_CODE, '') IN ('', '%') OR h.POS_CODE = POS_CODE)
+       AND (IFNULL(ReportType, 'X') = 'Z'
+            OR h.REG_DATE > IFNULL((SELECT MAX(w.EndTime) FROM PB_WorkChange w
+                                     WHERE w.Store_CODE = h.Store_CODE AND w.POS_CODE = h.POS_CODE AND w.HDATE = h.HDATE
+                                       AND w.BussinessSection = '0'), '1900-01-01'));
+
+    SELECT COUNT(t.HNO) AS SalesCount, IFNULL(SUM(t.ItemAmount), 0) AS ItemAmount,
+           IFNULL(SUM(t.DiscountAmount), 0) AS DiscountAmount, IFNULL(SUM(t.Tax), 0) AS Tax, IFNULL(SUM(t.Total), 0) AS Total
+      FROM tmp_ZZReport t;
+
+    SELECT PB_fnRptPayKind(p.PaymentType) AS PayName, COUNT(*) AS Cnt, SUM(p.PayAmount) AS Amount
+      FROM tmp_ZZReport t
+      JOIN PB_POSAC p ON p.Store_CODE = t.Store_CODE AND p.POS_CODE = t.POS_CODE AND p.HDATE = t.HDATE
+                     AND p.BillType = t.BillType AND p.HNO = t.HNO
+     GROUP BY PB_fnRptPayKind(p.PaymentType)
+     ORDER BY PayName;
+    DROP TEMPORARY TABLE IF EXISTS tmp_ZZReport;
+END //
+
+-- Deletes (hides) a tax invoice.
+DROP PROCEDURE IF EXISTS sp_PB_TMHeader_Delete //
+CREATE PROCEDURE sp_PB_TMHeader_Delete(IN HNumber VARCHAR(40), IN Reg_Employee VARCHAR(20))
+BEGIN
+    UPDATE PB_TMHeader h SET h.HIDE = '1' WHERE h.HNumber = HNumber;
+END //
+
+DELIMITER ;

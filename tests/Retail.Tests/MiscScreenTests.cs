@@ -1,0 +1,167 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Item, promotion and report screens of the misc part, opened from the main menu on data the test writes.</summary>
+    [Collection("App")]
+    public class MiscScreenTests
+    {
+        // Items T9M01 and T9M02 of vendor T9MV1, receipts of store 1000 numbered from 9301.
+        private static void WriteItems()
+        {
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('T9MV1', 'Test misc vendor')");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Customer_CODE, LargeCategoryCode) VALUES " +
+                       "('T9M01', 'Test misc item 1', 'T9MV1', 'T9ML'), ('T9M02', 'Test misc item 2', 'T9MV1', 'T9ML')");
+        }
+
+        private static void DeleteReceipts()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO BETWEEN 9301 AND 9399 AND Store_CODE = '1000'");
+            Db.Execute("DELETE FROM PB_POSH WHERE HNO BETWEEN 9301 AND 9399 AND Store_CODE = '1000'");
+        }
+
+        // One receipt of one line; direction -1 is a return. Cost is the purchase cost of one piece.
+        private static void WriteReceipt(string hdate, int hno, string item, decimal qty, decimal amount, decimal cost, int direction = 1)
+        {
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, ItemAmount, DiscountAmount, Total) " +
+                       "VALUES ('1000', '01', @HDATE, '1', @HNO, @Amount, 0, @Amount)", "@HDATE", hdate, "@HNO", hno, "@Amount", amount);
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, Amount, DiscountAmount, Total, Cost, AvgCost, Direction) " +
+                       "VALUES ('1000', '01', @HDATE, '1', @HNO, 1, @Item, @Qty, @Amount, 0, @Amount, @Cost, @Cost, @Direction)",
+                       "@HDATE", hdate, "@HNO", hno, "@Item", item, "@Qty", qty, "@Amount", amount, "@Cost", cost, "@Direction", direction);
+        }
+
+        private static void SetDates(UForm screen, DateTime start, DateTime end)
+        {
+            ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+            dates.mcStart.DateTime = start;
+            dates.mcEnd.DateTime = end;
+        }
+
+        private static DataTable Grid(UForm screen, string name) =>
+            (DataTable)((UGridControl)App.Field(screen, name)).DataSource;
+
+        [Fact]
+        public void SalesProfitByVendor_ProfitOfTheVendorsSales()
+        {
+            WriteItems();
+            DeleteReceipts();
+            WriteReceipt("20320406", 9301, "T9M01", 2, 90, 20);
+            WriteReceipt("20320407", 9302, "T9M02", 1, 30, 10);
+            UForm screen = App.Open<UForm>("101272");
+            App.Run(() =>
+            {
+                SetDates(screen, new DateTime(2032, 4, 1), new DateTime(2032, 4, 30));
+                App.Call(screen, "RefreshData");
+                DataRow row = Grid(screen, "gridList").Rows.Cast<DataRow>().Single(r => (string)r["VendorCODE"] == "T9MV1");
+                Assert.Equal(2L, Convert.ToInt64(row["ItemCount"]));
+                Assert.Equal(3m, Convert.ToDecimal(row["Quantity"]));
+                Assert.Equal(120m, Convert.ToDecimal(row["NetSales"]));
+                Assert.Equal(70m, Convert.ToDecimal(row["Profit"]));
+                screen.Close();
+            });
+            DeleteReceipts();
+        }
+
+        [Fact]
+        public void SalesTotalBySeasonItem_YearsOfTheSeasonRankedByQuantity_WithOffSeason()
+        {
+            int year = DateTime.Today.Year + 8;
+            WriteItems();
+            DeleteReceipts();
+            Db.Execute("REPLACE INTO PB_SeasonSetting (SeasonCode, SeasonName) VALUES ('T9S', 'Test season')");
+            Db.Execute("DELETE FROM PB_Season WHERE SeasonCode = 'T9S'");
+            Db.Execute("INSERT INTO PB_Season (SeasonCode, YYYY, StartDate, FinishDate) VALUES ('T9S', @Y0, @S0, @F0), ('T9S', @Y1, @S1, @F1)",
+                       "@Y0", year.ToString(), "@S0", year + "0301", "@F0", year + "0331",
+                       "@Y1", (year + 1).ToString(), "@S1", (year + 1) + "0301", "@F1", (year + 1) + "0331");
+            WriteReceipt(year + "0305", 9311, "T9M01", 2, 90, 0);
+            WriteReceipt((year + 1) + "0310", 9312, "T9M01", 1, 40, 0);
+            WriteReceipt((year + 1) + "0311", 9313, "T9M02", 5, 100, 0);
+            WriteReceipt((year + 1) + "0601", 9314, "T9M02", 4, 10, 0);
+            try
+            {
+                UForm screen = App.Open<UForm>("101264");
+                App.Run(() =>
+                {
+                    ((UMonthCalender)App.Field(screen, "dtcFinishYear")).DateTime = new DateTime(year + 1, 1, 1);
+                    ((UMonthCalender)App.Field(screen, "dtcStartYear")).DateTime = new DateTime(year, 1, 1);
+                    ((UComboBox)App.Field(screen, "cboSeason")).MovebyValue("T9S");
+                    ((UComboBox)App.Field(screen, "cboSortAmtQty")).MovebyValue("0");
+                    ((UComboBox)App.Field(screen, "cboSortBestWorst")).MovebyValue("0");
+                    ((UCheckBox)App.Field(screen, "chkIsOffSeason")).Checked = true;
+                    App.Call(screen, "RefreshData");
+                    DataRow[] rows = Grid(screen, "gridList").Rows.Cast<DataRow>().OrderBy(r => (int)r["Rank"]).ToArray();
+                    Assert.Equal(new[] { "T9M02", "T9M01", "OFFSeason" }, rows.Select(r => (string)r["Item_CODE"]));
+                    Assert.Equal(new object[] { DBNull.Value, 5m, 5m, 100m }, new[] { rows[0]["Qty1"], rows[0]["Qty2"], rows[0]["TotalQty"], rows[0]["Amount2"] });
+                    Assert.Equal(new object[] { 2m, 1m, 3m, 1.5m }, new[] { rows[1]["Qty1"], rows[1]["Qty2"], rows[1]["TotalQty"], rows[1]["AvgQty"] });
+                    Assert.Equal(4m, rows[2]["Qty2"]);
+                    Assert.Equal(LoginLanguage.Instance.GetValue("6084"), rows[2]["ItemName"]);
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_Season WHERE SeasonCode = 'T9S'");
+                Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonCode = 'T9S'");
+                DeleteReceipts();
+            }
+        }
+
+        [Fact]
+        public void ReturnItemDetailByCategory_ReturnsListed_ThenOneItemsLines()
+        {
+            WriteItems();
+            DeleteReceipts();
+            WriteReceipt("20320508", 9321, "T9M01", 1, 45, 20, -1);
+            WriteReceipt("20320509", 9322, "T9M02", 2, 60, 10, -1);
+            WriteReceipt("20320509", 9323, "T9M02", 3, 90, 10);
+            UForm screen = App.Open<UForm>("101291");
+            App.Run(() =>
+            {
+                SetDates(screen, new DateTime(2032, 5, 1), new DateTime(2032, 5, 31));
+                App.Call(screen, "RefreshData");
+                DataTable summary = Grid(screen, "gridList");
+                Assert.Equal(new[] { "T9M01", "T9M02" }, summary.Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]).Where(c => c.StartsWith("T9M")));
+                Assert.Equal(2m, Convert.ToDecimal(summary.Rows.Cast<DataRow>().Single(r => (string)r["Item_CODE"] == "T9M02")["Quantity"]));
+
+                UGridView list = (UGridView)App.Field(screen, "gvList");
+                list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(h => (string)list.GetRowCellValue(h, "Item_CODE") == "T9M01");
+                App.Call(screen, "gvList_DoubleClick", list, EventArgs.Empty);
+                DataRow line = Grid(screen, "gridList2").Rows.Cast<DataRow>().Single();
+                Assert.Equal("T9M01", line["Item_CODE"]);
+                Assert.Equal(45m, Convert.ToDecimal(line["Amount"]));
+                screen.Close();
+            });
+            DeleteReceipts();
+        }
+
+        [Fact]
+        public void StoreItem_PriceAndMinimumStockSavedForTheStore()
+        {
+            WriteItems();
+            Db.Execute("DELETE FROM PB_StoreItem WHERE Item_CODE IN ('T9M01', 'T9M02')");
+            UForm screen = App.Open<UForm>("101146");
+            App.Run(() =>
+            {
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "Test misc item";
+                App.Call(screen, "RefrashData");
+                BindingList<StoreItem> items = (BindingList<StoreItem>)App.Field(screen, "m_StoreItemList");
+                Assert.Equal(new[] { "T9M01", "T9M02" }, items.Select(p => p.Item_CODE));
+                items[0].OutPrice = "12.5";
+                items[0].RowState = E_RowState.Update;
+                App.Call(screen, "ChangeItemSetting", "MinimumStock", "7");
+                App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            DataTable saved = Db.Query("SELECT Item_CODE, StoreOutPrice, MinimumStock FROM PB_StoreItem WHERE Store_CODE = '1000' AND Item_CODE IN ('T9M01', 'T9M02') ORDER BY Item_CODE");
+            Assert.Equal(12.5m, Convert.ToDecimal(saved.Rows[0]["StoreOutPrice"]));
+            Assert.Equal(new[] { 7m, 7m }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["MinimumStock"])));
+        }
+    }
+}
