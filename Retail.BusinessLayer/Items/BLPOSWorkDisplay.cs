@@ -13,18 +13,10 @@ namespace Retail.BusinessLayer
         private const int ButtonWidth = 80;
         private const int ButtonHeight = 40;
 
-        /// <summary>The display section (PB_POSWorkDisplay.DisplaySection, BASD "AH" Field1) of a layout kind: F function keys, M item menus.</summary>
+        /// <summary>The display section (PB_POSWorkDisplay.DisplaySection, BASD "AH" Field1) of a layout kind: F function keys, D POS main screens, M item menus.</summary>
         public string TypeString(E_ControlType type)
         {
-            switch (type)
-            {
-                case E_ControlType.FUNCTION:
-                case E_ControlType.Function:
-                case E_ControlType.FunctionDispaly:
-                    return "F";
-                default:
-                    return "M";
-            }
+            return POSWorkDisplay.SectionOf(type);
         }
 
         /// <summary>A layout of rows x columns empty buttons, sized 80 x 40 a button.</summary>

@@ -44,11 +44,27 @@ namespace Retail.Object
         /// <summary>
         /// Makes this a new, empty layout of the given kind of POS screen part.
         /// </summary>
+        /// <summary>The section a layout of the control type is stored under: F function keys, D POS main screens, M menus.</summary>
+        public static string SectionOf(E_ControlType controlType)
+        {
+            switch (controlType)
+            {
+                case E_ControlType.FUNCTION:
+                case E_ControlType.Function:
+                case E_ControlType.FunctionDispaly:
+                    return "F";
+                case E_ControlType.POSButton:
+                    return "D";
+                default:
+                    return "M";
+            }
+        }
+
         public void NewData(E_ControlType controlType)
         {
             this.DisplayCode = string.Empty;
             this.DisplayName = string.Empty;
-            this.DisplaySection = controlType.ToString();
+            this.DisplaySection = SectionOf(controlType);
             this.DisplayClass = string.Empty;
             this.Memo = string.Empty;
             this.HIDE = "0";
