@@ -29,13 +29,13 @@ namespace Retail.BusinessLayer
             }
         }
 
-        /// <summary>Saves the key; a new one without a code gets the next free code from the save.</summary>
+        /// <summary>Saves the key; a new one (NewRow, or without a code) gets the next free code from the save.</summary>
         public void SaveData(FreeSetKey freeSetKey)
         {
             try
             {
                 CommandParameter param = new CommandParameter("sp_PB_FreeSetKey_Update");
-                param.AddParameter("@FreeSetCode", freeSetKey.FreeSetCode ?? string.Empty, ParameterDirection.InputOutput, SqlDbType.VarChar, 10);
+                param.AddParameter("@FreeSetCode", freeSetKey.RowState == E_RowState.NewRow ? string.Empty : freeSetKey.FreeSetCode ?? string.Empty, ParameterDirection.InputOutput, SqlDbType.VarChar, 10);
                 param.AddParameter("@FreeSetGubun", freeSetKey.FreeSetGubun);
                 param.AddParameter("@FreeSetValueCode", freeSetKey.FreeSetValueCode);
                 param.AddParameter("@FreeSetKeyValue", freeSetKey.FreeSetKeyValue);

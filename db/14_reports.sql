@@ -379,19 +379,36 @@ BEGIN
      ORDER BY x.HDATE, x.Store_CODE, x.Part, x.CardCompanyName;
 END //
 
--- Discounts given on sale lines in a period, with their promotion. Table 1: the promotions applied.
+-- Discounts given on sale lines in a period: table 0 one row a promotion (its totals), table 1 the receipt lines it was applied to.
 DROP PROCEDURE IF EXISTS spView_PB_ReportItemDiscount_Get //
 CREATE PROCEDURE spView_PB_ReportItemDiscount_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN Item_CODE VARCHAR(4000), IN ItemGroup VARCHAR(4000), IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000),
     IN SmallCategory VARCHAR(4000), IN Manufacture VARCHAR(4000), IN LanguageField VARCHAR(20))
 BEGIN
-    SELECT c.PromotionCode, c.PromotionCode AS PromotionName, MIN(c.HDATE) AS ApplyStartDate, MAX(c.HDATE) AS ApplyFinishDate,
+    SELECT c.PromotionCode, IFNULL(NULLIF(MAX(p.PromotionName), ''), c.PromotionCode) AS PromotionName,
+           IFNULL(NULLIF(MAX(p.ApplyStartDate), ''), MIN(c.HDATE)) AS ApplyStartDate,
+           IFNULL(NULLIF(MAX(p.ApplyFinishDate), ''), MAX(c.HDATE)) AS ApplyFinishDate, COUNT(*) AS ApplyItemCount,
+           SUM(c.DiscountTargetAmount) AS DiscountTargetAmount, SUM(c.DiscountApplyAmount) AS DiscountApplyAmount,
+           IF(SUM(c.DiscountTargetAmount) = 0, 0, SUM(c.DiscountApplyAmount) * 100 / SUM(c.DiscountTargetAmount)) AS DiscountRate
+      FROM PB_POSDiscount c
+      JOIN PB_vwRptSalesLine l ON l.Store_CODE = c.Store_CODE AND l.POS_CODE = c.POS_CODE AND l.HDATE = c.HDATE
+                              AND l.BillType = c.BillType AND l.HNO = c.HNO AND l.SNO = c.SNO
+      LEFT JOIN PB_Promotion p ON p.PromotionCode = c.PromotionCode
+     WHERE PB_fnRptIn(c.Store_CODE, Store_CODE) = 1 AND c.HDATE BETWEEN StartDate AND EndDate
+       AND PB_fnRptIn(l.Item_CODE, Item_CODE) = 1 AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1
+       AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1 AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1
+       AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1 AND PB_fnRptIn(l.Manufacture, Manufacture) = 1
+     GROUP BY c.PromotionCode
+     ORDER BY c.PromotionCode;
+
+    SELECT c.PromotionCode, IFNULL(NULLIF(MAX(p.PromotionName), ''), c.PromotionCode) AS PromotionName,
            c.HDATE, PB_fnRptDate(c.HDATE) AS SaleDate, l.BillNumber, l.Item_CODE, l.ItemName, l.Barcode, l.Standard, l.UnitName,
            l.DESC1, l.DESC2, l.DESC3, SUM(c.DiscountTargetAmount) AS DiscountTargetAmount, MAX(c.DiscountValue) AS DiscountRate,
            SUM(c.DiscountApplyAmount) AS DiscountApplyAmount, COUNT(*) AS ApplyItemCount, MAX(IFNULL(e.Name, '')) AS Reg_EmployeeName
       FROM PB_POSDiscount c
       JOIN PB_vwRptSalesLine l ON l.Store_CODE = c.Store_CODE AND l.POS_CODE = c.POS_CODE AND l.HDATE = c.HDATE
                               AND l.BillType = c.BillType AND l.HNO = c.HNO AND l.SNO = c.SNO
+      LEFT JOIN PB_Promotion p ON p.PromotionCode = c.PromotionCode
       LEFT JOIN PB_Employee e ON e.Employee_CODE = c.Reg_Employee
      WHERE PB_fnRptIn(c.Store_CODE, Store_CODE) = 1 AND c.HDATE BETWEEN StartDate AND EndDate
        AND PB_fnRptIn(l.Item_CODE, Item_CODE) = 1 AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1
@@ -399,12 +416,6 @@ BEGIN
        AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1 AND PB_fnRptIn(l.Manufacture, Manufacture) = 1
      GROUP BY c.PromotionCode, c.HDATE, c.Store_CODE, c.POS_CODE, c.BillType, c.HNO, c.SNO
      ORDER BY c.PromotionCode, c.HDATE, l.BillNumber;
-
-    SELECT c.PromotionCode, c.PromotionCode AS PromotionName, MIN(c.HDATE) AS ApplyStartDate, MAX(c.HDATE) AS ApplyFinishDate
-      FROM PB_POSDiscount c
-     WHERE PB_fnRptIn(c.Store_CODE, Store_CODE) = 1 AND c.HDATE BETWEEN StartDate AND EndDate
-     GROUP BY c.PromotionCode
-     ORDER BY c.PromotionCode;
 END //
 
 -- Items the shop used itself (receipts of SalesType 'C', company consumption) in a period, at cost.

@@ -201,7 +201,7 @@ BEGIN
             Reg_Employee = VALUES(Reg_Employee), REG_DATE = NOW();
 END //
 
--- The balances of a month of a store's members ("M"), vendors ("V") or employees ("E"), one party or all (empty);
+-- The balances of a month of a store's members ("M"), vendors ("C", kept as customers of type V) or employees ("E"), one party or all (empty);
 -- then the members' totals of that month at the store (zero where none is stored), one row a party.
 DROP PROCEDURE IF EXISTS sp_PB_UnCollectedList_Get //
 CREATE PROCEDURE sp_PB_UnCollectedList_Get(IN Store_CODE VARCHAR(20), IN YYYYMM VARCHAR(6), IN Type VARCHAR(1), IN Customer_CODE VARCHAR(20),
@@ -221,7 +221,7 @@ BEGIN
                TRIM(CONCAT(c.Address1, ' ', c.Address2)), IFNULL(g.Name, '')
           FROM PB_Customer c
           LEFT JOIN PB_BASD g ON g.BAS_CODE = c.UserGroup
-         WHERE c.HIDE = '0' AND c.CustomerType = IFNULL(NULLIF(Type, ''), 'M');
+         WHERE c.HIDE = '0' AND c.CustomerType = IF(Type = 'C', 'V', IFNULL(NULLIF(Type, ''), 'M'));
     END IF;
     DELETE p FROM tmp_UnCollectedParty p WHERE IFNULL(Customer_CODE, '') NOT IN ('', '%') AND p.Customer_CODE <> Customer_CODE;
 

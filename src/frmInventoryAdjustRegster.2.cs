@@ -437,6 +437,7 @@ namespace Retail.Main.BackOffice
                 this.IsCopyNew = false;
                 this.IsSaved = true;
                 this.RefreshData();
+                this.ResultInventoryTrans = this.m_InventoryTrans;
             }
             catch
             {

@@ -249,6 +249,7 @@ namespace Retail.Main.BackOffice
                 // The filter combo is built from the same enum as the grid column, so a filter
                 // value and a displayed type always use the same codes.
                 cboBillType.AddItems<InventoryLedger.UnitCodeLedgerType>(true);
+                cboBillType.SelectedIndex = 0;
             }
             catch (Exception)
             {

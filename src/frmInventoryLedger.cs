@@ -283,6 +283,7 @@ namespace Retail.Main.BackOffice
                 // The bill type filter combo is filled from the same UnitCodeLedgerType members
                 // used by the grid column.
                 cboBillType.AddItems<InventoryLedger.UnitCodeLedgerType>(true);
+                cboBillType.SelectedIndex = 0;
             }
             catch
             {

@@ -130,7 +130,7 @@ namespace Retail.Main.BackOffice
                 DLItem dlItem = new DLItem();
                 CommandParameter commandParameter = dlItem.sp_Item_GetList(
                                                                 ucCommandBarExt1.StoreCode,//supplierCode
-                                                                "I0108",//itemType
+                                                                "%",
                                                                 "%",
                                                                 "%",
                                                                 "%",
@@ -139,7 +139,7 @@ namespace Retail.Main.BackOffice
                                                                 "0",
                                                                 "%",
                                                                 "%",
-                                                                "%",
+                                                                "I0108",//itemType
                                                                 "%",
                                                                 true);
                 listCommandParameter.Add(commandParameter);

@@ -920,6 +920,7 @@ namespace Retail.Main.BackOffice
         private Retail.Component.Base.UGridControl gridReceiving;
         private Retail.Component.Base.UGridView gvReceiving;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colHNO;
+        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colStore_CODE;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colReg_Employee;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colReg_Date;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colHDATE;

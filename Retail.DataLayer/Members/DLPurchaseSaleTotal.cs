@@ -25,7 +25,7 @@ namespace Retail.DataLayer
             get { return typeof(PurchaseSaleTotal); }
         }
 
-        /// <summary>The balances of a month of a store's parties of one kind ("M", "V", "E"), one party or all (empty):
+        /// <summary>The balances of a month of a store's parties of one kind ("M", "C", "E"), one party or all (empty):
         /// the balance rows, then the members' totals of that month.</summary>
         public CommandParameter sp_UnCollectedList_Get(string storeCode, string yyyymm, string type, string customerCode)
         {
@@ -64,6 +64,8 @@ namespace Retail.DataLayer
                 param.AddParameter("@YYYYMM", m_YYYYMM);
                 param.AddParameter("@Type", total.Type);
                 param.AddParameter("@OutAmount", total.OutAmount);
+                param.AddParameter("@InAmount", total.InAmount);
+                param.AddParameter("@Note", total.Note);
                 param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
                 return param;
             }

@@ -58,9 +58,11 @@ namespace Retail.DataLayer
             {
                 CommandParameter header = new CommandParameter("sp_PB_Promotion_Update");
                 AddParameters(header, promotion, "PromotionCode", "PromotionType", "PromotionName", "AutoSection", "DuplicateSection",
-                    "ApplyStartDate", "ApplyFinishDate", "RegStartDate", "RegFinishDate", "ItemSection", "EachItemSection", "ItemTargetSection",
+                    "RegStartDate", "RegFinishDate", "ItemSection", "EachItemSection", "ItemTargetSection",
                     "StoreTargetSection", "CustomerSection", "CustomerTargetSection", "CycleTargetSection", "Priority", "ApplyQuantity",
                     "ApplyMaxQuantity", "ApplyOnLowesItemPrice", "NotificationSection", "AdminStore", "Memo", "HIDE");
+                header.AddParameter("@ApplyStartDate", ToDate(promotion.ApplyStartDate));
+                header.AddParameter("@ApplyFinishDate", ToDate(promotion.ApplyFinishDate));
                 header.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
                 string code = Convert.ToString(this.GetProc(ref header).Tables[0].Rows[0]["PromotionCode"]);
 
@@ -120,6 +122,13 @@ namespace Retail.DataLayer
                 FillObject(row, item);
                 list(promotion).Add(item);
             }
+        }
+
+        // Apply dates are kept as yyyyMMdd; a caller may hand a date in the culture's format.
+        private static string ToDate(string text)
+        {
+            DateTime date;
+            return (text ?? string.Empty).Length != 8 && DateTime.TryParse(text, out date) ? date.ToString("yyyyMMdd") : text;
         }
 
         private static decimal ToNumber(string text)

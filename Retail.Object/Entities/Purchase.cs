@@ -431,7 +431,15 @@ namespace Retail.Object
     public class PurchaseSaleTotal
     {
         public string OutAmount { get; set; } = string.Empty;
+        public string InAmount { get; set; } = string.Empty;
+        public string Note { get; set; } = string.Empty;
         public string Customer_CODE { get; set; } = string.Empty;
+        public string Customer_NAME { get; set; } = string.Empty;
+        public string AccountNo { get; set; } = string.Empty;
+        public string IDNO { get; set; } = string.Empty;
+        public string Phone { get; set; } = string.Empty;
+        public string Address { get; set; } = string.Empty;
+        public string UserGroupName { get; set; } = string.Empty;
         public string Type { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }

@@ -423,19 +423,19 @@ namespace Retail.Object
     public class CustomerSaleTotal
     {
         public string Customer_CODE { get; set; } = string.Empty;
-        public string RemainStoreCredit { get; set; } = string.Empty;
-        public string VisitCount { get; set; } = string.Empty;
-        public string TotalAmount { get; set; } = string.Empty;
-        public string BasicStoreCredit { get; set; } = string.Empty;
-        public string AccumulateStoreCredit { get; set; } = string.Empty;
-        public string UseStoreCredit { get; set; } = string.Empty;
-        public string BasicPoint { get; set; } = string.Empty;
-        public string AccumulatePoint { get; set; } = string.Empty;
-        public string UsePoint { get; set; } = string.Empty;
-        public string RemainPoint { get; set; } = string.Empty;
-        public string Deposit { get; set; } = string.Empty;
-        public string CreditAmount { get; set; } = string.Empty;
-        public string BalanceStoreCredit { get; set; } = string.Empty;
+        public decimal RemainStoreCredit { get; set; }
+        public decimal VisitCount { get; set; }
+        public decimal TotalAmount { get; set; }
+        public decimal BasicStoreCredit { get; set; }
+        public decimal AccumulateStoreCredit { get; set; }
+        public decimal UseStoreCredit { get; set; }
+        public decimal BasicPoint { get; set; }
+        public decimal AccumulatePoint { get; set; }
+        public decimal UsePoint { get; set; }
+        public decimal RemainPoint { get; set; }
+        public decimal Deposit { get; set; }
+        public decimal CreditAmount { get; set; }
+        public decimal BalanceStoreCredit { get; set; }
         public string CustomerName { get; set; } = string.Empty;
         public string LastVisitDate { get; set; } = string.Empty;
         public string UserGroup { get; set; } = string.Empty;
@@ -821,6 +821,11 @@ namespace Retail.Object
         public string Item_CODE { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
         public string AdminStore { get; set; } = string.Empty;
+        public bool IsCurrentlyRented { get; set; }
+        public int NumberOfRentals { get; set; }
+        public string Hight { get; set; } = string.Empty;
+        public string Width { get; set; } = string.Empty;
+        public string Length { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }

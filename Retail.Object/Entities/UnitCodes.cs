@@ -6,7 +6,7 @@ namespace Retail.Object
         public class UnitCodeType : UnitCode<UnitCodeType>
         {
             public static readonly UnitCodeValue Member = new UnitCodeValue(1, "Member", "M");
-            public static readonly UnitCodeValue Customer = new UnitCodeValue(2, "Customer", "V");
+            public static readonly UnitCodeValue Customer = new UnitCodeValue(2, "Customer", "C");
             public static readonly UnitCodeValue Employee = new UnitCodeValue(3, "Employee", "E");
         }
     }

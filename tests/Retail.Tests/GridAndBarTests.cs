@@ -29,7 +29,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void FreeSetKey_NewAfterAKeyWasShown_ClearsTheFormWithoutAnError()
+        public void FreeSetKey_NewAfterAKeyWasShown_ClearsTheForm_AndSavesAnotherKey()
         {
             Db.Execute("DELETE FROM PB_FreeSetKey WHERE FreeSetKeyValue LIKE 'T9GB%'");
             Db.Execute("INSERT INTO PB_FreeSetKey (FreeSetCode, FreeSetGubun, FreeSetValueCode, FreeSetKeyValue) VALUES ('T9G1', '1', 'T9X', 'T9GB1')");
@@ -44,9 +44,12 @@ namespace Retail.Tests
                     Assert.Equal("T9GB1", ((Control)App.Field(screen, "txtFreeSetKeyValue")).Text);
                     App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
                     Assert.Equal("", ((Control)App.Field(screen, "txtFreeSetKeyValue")).Text);
+                    ((Control)App.Field(screen, "txtFreeSetKeyValue")).Text = "T9GB2";
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                     screen.Close();
                 });
-                Assert.Empty(App.Dialogs);
+                Assert.Equal("T9GB1", Db.Scalar("SELECT FreeSetKeyValue FROM PB_FreeSetKey WHERE FreeSetCode = 'T9G1'"));
+                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_FreeSetKey WHERE FreeSetKeyValue = 'T9GB2'")));
             }
             finally
             {

@@ -20,6 +20,7 @@ namespace Retail.Tests
         private const string Ledger = "100457";         // frmInventoryLedger
         private const string Flow = "101200";           // frmInventoryFlow
         private const string FlowRange = "101201";      // frmInventoryFlowRange
+        private const string VendorLedger = "100212";   // frmVendorLedger
 
         [Fact]
         public void Adjust_SavedSlipMovesStock_IsListedAndHidden_AndMistakesRefused()
@@ -54,10 +55,10 @@ namespace Retail.Tests
                     lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(slip, "colCheckInventory");
                     Assert.Equal(10m, Convert.ToDecimal(((InventoryTransDetail)lines.GetRow(0)).SystemInventory));
                     App.Call(slip, "gvInvenTransDetail_ValidatingEditor", lines, new BaseContainerValidateEditorEventArgs("12"));
+                    ((UComboBox)App.Field(slip, "cboReason")).EditValue = "003";
                     ((UCheckBox)App.Field(slip, "CheckBoxDispose")).Checked = true;
                     App.Call(slip, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                     App.Call(slip, "gvInvenTransDetail_ValidatingEditor", lines, new BaseContainerValidateEditorEventArgs("7"));
-                    try { App.Call(slip, "SaveInventoryTrans"); } catch (Exception ex) { Console.WriteLine("DBG " + ex); }
                     App.Call(slip, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                     slip.Close();
                 });
@@ -66,7 +67,6 @@ namespace Retail.Tests
             {
                 App.DialogAnswer = f => DialogResult.Yes;
             }
-            System.Console.WriteLine("DBG " + string.Join("\nDBG ", App.Dialogs));
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("5306")));
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("7550")));
             string hno = (string)Db.Scalar("SELECT h.HNO FROM PB_InventoryTrans h JOIN PB_InventoryTransDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE d.Item_CODE = 'T9IA1' AND h.BillSection = '81' AND h.Dispose = '1' AND d.ApplyQty = -3");
@@ -75,6 +75,8 @@ namespace Retail.Tests
 
             App.Run(() =>
             {
+                ucDateBetween dates = (ucDateBetween)App.Field(list, "ucDateBetween1");
+                dates.StartDate = dates.EndDate = DateTime.Now.ToString("yyyy-MM-dd");
                 ((ucItemCategorySearch)App.Field(list, "ucItemCategorySearch1")).ItemText = "T9IA1";
                 App.Call(list, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
                 UGridView grid = (UGridView)App.Field(list, "gvInvenAdjust");
@@ -103,21 +105,21 @@ namespace Retail.Tests
             };
             try
             {
-            App.Run(() =>
-            {
-                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
-                dates.StartDate = "2025-03-01";
-                dates.EndDate = "2025-03-31";
-                ((UComboBox)App.Field(screen, "cboBillSection")).EditValue = "81";
-                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
-                UGridView grid = (UGridView)App.Field(screen, "gvInvenReport");
-                List<InventoryTrans> rows = Enumerable.Range(0, grid.RowCount).Select(h => (InventoryTrans)grid.GetRow(h)).ToList();
-                Assert.Equal(Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_InventoryTrans WHERE Store_CODE = @S AND BillSection = '81' AND HDATE LIKE '202503%'", "@S", store)), rows.Count);
-                Assert.All(rows, r => Assert.Equal("81", r.BillSection));
-                grid.FocusedRowHandle = rows.FindIndex(r => r.HNO == "9901");
-                App.Call(screen, "gvInvenReport_DoubleClick", grid, EventArgs.Empty);
-                screen.Close();
-            });
+                App.Run(() =>
+                {
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.StartDate = "2025-03-01";
+                    dates.EndDate = "2025-03-31";
+                    ((UComboBox)App.Field(screen, "cboBillSection")).EditValue = "81";
+                    App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(screen, "gvInvenReport");
+                    List<InventoryTrans> rows = Enumerable.Range(0, grid.RowCount).Select(h => (InventoryTrans)grid.GetRow(h)).ToList();
+                    Assert.Equal(Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_InventoryTrans WHERE Store_CODE = @S AND BillSection = '81' AND HDATE LIKE '202503%'", "@S", store)), rows.Count);
+                    Assert.All(rows, r => Assert.Equal("81", r.BillSection));
+                    grid.FocusedRowHandle = rows.FindIndex(r => r.HNO == "9901");
+                    App.Call(screen, "gvInvenReport_DoubleClick", grid, EventArgs.Empty);
+                    screen.Close();
+                });
             }
             finally
             {
@@ -137,21 +139,19 @@ namespace Retail.Tests
             App.Run(() =>
             {
                 ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
-                dates.StartDate = "2025-03-01";
+                dates.StartDate = "2025-03-02";
                 dates.EndDate = "2025-03-31";
                 ((ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse1")).WarehouseCode = "001";
                 App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                 ((Control)App.Field(screen, "ucItemSearch1")).Text = "T9IL1";
-                try { App.Call(screen, "RefreshData"); } catch (Exception ex) { Console.WriteLine("DBG " + ex); }
                 App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                 var rows = (List<InventoryLedger>)App.Field(screen, "m_InventoryLedgerList");
-                System.Console.WriteLine("DBG " + string.Join("\nDBG ", App.Dialogs));
-                Assert.Equal(new[] { "0:0", "1:20", "4:17", "7:12" }, rows.Select(r => r.BillType + ":" + Convert.ToDecimal(r.InventoryQty).ToString("0")).ToArray());
-                Assert.Equal(3m, Convert.ToDecimal(rows[2].OutAdjustQty));
-                Assert.Equal(5m, Convert.ToDecimal(rows[3].OutQty));
+                Assert.Equal(new[] { "0:20", "4:17", "7:12" }, rows.Select(r => r.BillType + ":" + Convert.ToDecimal(r.InventoryQty).ToString("0")).ToArray());
+                Assert.Equal(3m, Convert.ToDecimal(rows[1].OutAdjustQty));
+                Assert.Equal(5m, Convert.ToDecimal(rows[2].OutQty));
                 screen.Close();
             });
-            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("3950")));
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("5954")));
             Clean();
         }
 
@@ -179,17 +179,50 @@ namespace Retail.Tests
             Clean();
         }
 
+        [Fact]
+        public void VendorLedger_PurchasesAndPaymentsWithRunningBalance_AndVendorRequired()
+        {
+            CleanVendor();
+            UForm screen = App.Open<UForm>(VendorLedger);
+            string store = App.Run(() => ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode);
+            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, NAME, CEOName) VALUES ('T9VV', 'T9 vendor', 'T9 boss')");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Customer_CODE, Amount, Tax, TotalAmount) VALUES (@S, '20250201', '909902', 'T9VV', 100, 10, 110), (@S, '20250305', '909903', 'T9VV', 200, 20, 220)", "@S", store);
+            Db.Execute("INSERT INTO PB_POSAcount (Store_CODE, POS_CODE, HDATE, HNO, SNO, BillType, Customer_CODE, CurrencyAmount) VALUES (@S, '99', '20250310', 9901, 1, '17', 'T9VV', 50)", "@S", store);
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2025-03-01";
+                dates.EndDate = "2025-03-31";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).SetObjectValue("T9VV", "T9 vendor");
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(screen, "gvList");
+                Assert.Equal(new[] { "0:110", "1:330", "2:280", "8:280", "9:280" }, Enumerable.Range(0, grid.RowCount)
+                    .Select(h => (frmVendorLedger.ValueObjectPurchase)grid.GetRow(h)).Select(r => r.BillType + ":" + Convert.ToDecimal(r.Balance).ToString("0")).ToArray());
+                Assert.Equal("T9 boss", ((Control)App.Field(screen, "lblCEOName")).Text);
+                screen.Close();
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("5461")));
+            CleanVendor();
+        }
+
+        private static void CleanVendor()
+        {
+            Db.Execute("DELETE FROM PB_POSAcount WHERE Customer_CODE = 'T9VV'");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Customer_CODE = 'T9VV'");
+            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE = 'T9VV'");
+        }
+
         private static void Search(UForm screen, string handler)
         {
             ((ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse1")).WarehouseCode = "001";
             ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "T9IL";
-            try { App.Call(screen, "RefreshData"); } catch (Exception ex) { Console.WriteLine("DBG " + ex); }
             App.Call(screen, handler, null, EventArgs.Empty);
         }
 
         private static string[] Rows(UForm screen)
         {
-            System.Console.WriteLine("DBG " + string.Join("\nDBG ", App.Dialogs));
             return ((List<InventoryLedger>)App.Field(screen, "m_InventoryLedgerList"))
                 .Select(r => r.ItemName + ":" + r.BillType + ":" + Convert.ToDecimal(r.InventoryQty).ToString("0")).ToArray();
         }

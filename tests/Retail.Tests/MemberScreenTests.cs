@@ -169,11 +169,11 @@ namespace Retail.Tests
             App.Run(() =>
             {
                 ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
-                ((UComboBox)App.Field(screen, "cboBeforeCategory")).MovebyValue("100");
+                ((UComboBox)App.Field(screen, "cboBeforeCategory")).MovebyValue("A3100");
                 App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
                 List<MemberCategoryMove> shown = (List<MemberCategoryMove>)App.Field(screen, "m_MemberCategoryBeforeMoveShowList");
                 Assert.Contains(shown, p => p.Member_CODE == "T906");
-                ((UComboBox)App.Field(screen, "cboAfterCategory")).MovebyValue("101");
+                ((UComboBox)App.Field(screen, "cboAfterCategory")).MovebyValue("A3101");
                 App.Call(screen, "AddToChangeGrid", shown.Where(p => p.Member_CODE == "T905").ToList());
                 App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                 screen.Close();

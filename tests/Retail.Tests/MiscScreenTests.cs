@@ -163,5 +163,128 @@ namespace Retail.Tests
             Assert.Equal(12.5m, Convert.ToDecimal(saved.Rows[0]["StoreOutPrice"]));
             Assert.Equal(new[] { 7m, 7m }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["MinimumStock"])));
         }
+
+        [Fact]
+        public void ItemScaleSync_ExportToTheScale_ImportCreatesTheItem_AndNoScaleRefused()
+        {
+            Db.Execute("DELETE FROM PB_Item WHERE ItemName LIKE 'Test scale item%'");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, ItemType, WeightType, WeightCode, OutPrice) VALUES ('T9M05', 'Test scale item', 'I0108', '0', '23', 3.5)");
+            UForm screen = App.Open<UForm>("101143");
+            App.Dialogs.Clear();
+            try
+            {
+                App.Run(() =>
+                {
+                    JalvaNiaException refused = Assert.Throws<JalvaNiaException>(() => App.Call(screen, "ucCommandBarExt1_onImportClick", null, EventArgs.Empty));
+                    Assert.Equal(LoginLanguage.Instance.GetValue("7431"), refused.Message);
+
+                    Retail.Component.Extend.WeightScales.ucWeightSync sync = (Retail.Component.Extend.WeightScales.ucWeightSync)App.Field(screen, "ucWeightSync1");
+                    ((System.Windows.Forms.ComboBox)App.Field(sync, "m_cboModel")).SelectedIndex = 0;
+                    ((System.Windows.Forms.ComboBox)App.Field(sync, "m_cboConnect")).SelectedIndex = 0;
+                    sync.txtIP.Text = "127.0.0.9";
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    foreach (System.Windows.Forms.DataGridViewRow row in ((System.Windows.Forms.DataGridView)App.Field(sync, "m_Grid")).Rows)
+                        row.Cells[0].Value = ((Item)row.Tag).Item_CODE == "T9M05";
+                    App.Call(screen, "ucCommandBarExt1_onExportClick", null, EventArgs.Empty);
+                    object settings = typeof(Retail.Main.BackOffice.frmMain).Assembly.GetType("Retail.Main.BackOffice.Properties.Settings").GetProperty("Default").GetValue(null);
+                    Assert.Equal("127.0.0.9", settings.GetType().GetProperty("LastIP").GetValue(settings));
+
+                    Db.Execute("UPDATE PB_Item SET ItemName = 'Test scale item old' WHERE Item_CODE = 'T9M05'");
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBarExt1_onImportClick", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("7437")));
+                DataTable rows = Db.Query("SELECT Item_CODE, Barcode, ItemType, OutPrice FROM PB_Item WHERE ItemName = 'Test scale item'");
+                Assert.True(rows.Rows.Count == 1, string.Join("\n", App.Dialogs));
+                DataRow created = rows.Rows[0];
+                Assert.NotEqual("T9M05", created["Item_CODE"]);
+                Assert.Equal(created["Barcode"], created["Item_CODE"]);
+                Assert.Equal("I0108", created["ItemType"]);
+                Assert.Equal(3.5m, Convert.ToDecimal(created["OutPrice"]));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_Item WHERE ItemName LIKE 'Test scale item%'");
+            }
+        }
+
+        private static void DeletePromotions()
+        {
+            foreach (string table in new[] { "PB_PromotionPrice", "PB_PromotionApplyStore", "PB_PromotionApplyCustomer", "PB_PromotionApplyCycle" })
+                Db.Execute("DELETE x FROM " + table + " x JOIN PB_Promotion p ON p.PromotionCode = x.PromotionCode WHERE p.PromotionName LIKE 'T9 %'");
+            Db.Execute("DELETE FROM PB_POSDiscount WHERE HNO = 9341");
+            Db.Execute("DELETE FROM PB_Promotion WHERE PromotionName LIKE 'T9 %'");
+        }
+
+        [Fact]
+        public void UserSpecifyDiscount_SavedFoundWithItsPOSDiscounts_ThenHidden()
+        {
+            DeletePromotions();
+            UForm screen = App.Open<UForm>("101168");
+            try
+            {
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                    ((Promotion)App.Field(screen, "m_Promotion")).PromotionName = "T9 user discount";
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                });
+                string code = (string)Db.Scalar("SELECT PromotionCode FROM PB_Promotion WHERE PromotionName = 'T9 user discount'");
+                Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), Db.Scalar("SELECT ApplyStartDate FROM PB_Promotion WHERE PromotionCode = @Code", "@Code", code));
+                Db.Execute("INSERT INTO PB_POSDiscount (Store_CODE, POS_CODE, HDATE, BillType, HNO, PromotionCode, DiscountApplyAmount) " +
+                           "VALUES ('1000', '01', '20320101', '1', 9341, @Code, 4)", "@Code", code);
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(screen, "gvPromotionList");
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Promotion)grid.GetRow(h)).PromotionCode == code);
+                    BindingList<POSDiscount> discounts = (BindingList<POSDiscount>)App.Field(screen, "m_POSDiscountList");
+                    Assert.Equal(4m, Convert.ToDecimal(discounts.Single().DiscountApplyAmount));
+                    App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_Promotion WHERE PromotionCode = @Code", "@Code", code));
+            }
+            finally
+            {
+                DeletePromotions();
+            }
+        }
+
+        [Fact]
+        public void PromotionManager_EventPromotionSavedWithItsPrice_AndNamelessRefused()
+        {
+            DeletePromotions();
+            UForm screen = App.Open<UForm>("101167");
+            App.Dialogs.Clear();
+            try
+            {
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);
+                    ((UComboBox)App.Field(screen, "cboPromotionType")).MovebyValue("9");
+                    ((UNumericUpDown)App.Field(screen, "txtApplyPriceEvent")).Value = 10;
+                    App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
+                    ((UTextBox)App.Field(screen, "txtPromotionName")).Text = "T9 event promotion";
+                    App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Contains(App.Dialogs, d => d.Contains(string.Format(LoginLanguage.Instance.GetValue("7090"), LoginLanguage.Instance.GetValue("2053"))));
+                DataTable rows = Db.Query("SELECT p.PromotionCode, p.PromotionType, p.AdminStore, x.TargetCode, x.ApplyPrice FROM PB_Promotion p " +
+                                          "JOIN PB_PromotionPrice x ON x.PromotionCode = p.PromotionCode WHERE p.PromotionName = 'T9 event promotion'");
+                Assert.True(rows.Rows.Count == 1, string.Join("\n", App.Dialogs));
+                DataRow saved = rows.Rows[0];
+                Assert.Equal("9", saved["PromotionType"]);
+                Assert.Equal("1000", saved["AdminStore"]);
+                Assert.Equal("0", saved["TargetCode"]);
+                Assert.Equal(10m, Convert.ToDecimal(saved["ApplyPrice"]));
+            }
+            finally
+            {
+                DeletePromotions();
+            }
+        }
     }
 }

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
+using Retail.Main.BackOffice;
 using Retail.Object;
 using Xunit;
 
@@ -164,6 +166,105 @@ namespace Retail.Tests
             Assert.Equal("", Db.Scalar("SELECT Field9 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
         }
 
+        [Fact]
+        public void Store_NewSavedWithWarehouse_AndNoBasicWarehouseRefused()
+        {
+            CleanStore();
+            UForm screen = App.Open<UForm>("101121");
+            App.Dialogs.Clear();
+            try
+            {
+                string code = App.Run(() =>
+                {
+                    App.Call(screen, "ucBar1_onNewEvent", null, EventArgs.Empty);
+                    Store store = (Store)App.Field(screen, "m_Store");
+                    store.Name = "Test store";
+                    Assert.Same(screen, ((Control)App.Field(screen, "btnPOSUnitClear")).FindForm());
+                    Assert.Same(screen, ((Control)App.Field(screen, "ucStoreCloseFileInfo1")).FindForm());
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    store.WareHouseList.Add(new WareHouse { Warehouse_CODE = "001", WareHouseName = "Test main", BasicWareHouse = "1", RowState = E_RowState.Insert });
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                    return store.Store_CODE;
+                });
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("6139")));
+                Assert.Equal("Test store", Db.Scalar("SELECT NAME FROM PB_Customer WHERE CUSTOMER_CODE = @C AND CustomerType = 'S'", "@C", code));
+                Assert.Equal("1", Db.Scalar("SELECT BasicWareHouse FROM PB_WareHouse WHERE Store_CODE = @C AND Warehouse_CODE = '001'", "@C", code));
+            }
+            finally
+            {
+                CleanStore();
+            }
+        }
+
+        [Fact]
+        public void CompanyInformation_SaveFoundAgain_AndRefusedReleaseReported()
+        {
+            UForm screen = App.Open<UForm>("101116");
+            App.Dialogs.Clear();
+            try
+            {
+                App.Run(() =>
+                {
+                    Company company = (Company)App.Field(screen, "company");
+                    company.Name = "Test company";
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    App.DialogAnswer = f => f is Retail.Main.BackOffice.frmReason ? DialogResult.OK : DialogResult.Yes;
+                    App.Call(screen, "UcBar1_onDeleteEvent", null, EventArgs.Empty);
+                });
+                Assert.Equal("Test company", Db.Scalar("SELECT Name FROM PB_Company"));
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("7380")));
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                Db.Execute("UPDATE PB_Company SET Name = ''");
+                App.Run(() => screen.Close());
+            }
+        }
+
+        [Fact]
+        public void MRAReport_ListsReceipts_SendOnlyUnreported_RefusedSendReported()
+        {
+            CleanMRA();
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Total, REG_DATE) VALUES " +
+                       "('1000', '01', '20200410', '1', 9901, 'T9MRA01', 10, NOW()), ('1000', '01', '20200410', '1', 9902, 'T9MRA02', 20, NOW())");
+            Db.Execute("INSERT INTO PB_POSH_EINVOICE (Store_CODE, POS_CODE, HDATE, BillType, HNO, COUNTRY_CODE, InvoiceNumber, Status, ReportStatus) " +
+                       "VALUES ('1000', '01', '20200410', '1', 9902, 'MRA', 'T9IRN', '1', '1')");
+            _ = App.Main;
+            App.Dialogs.Clear();
+            try
+            {
+                App.Run(() =>
+                {
+                    frmMRAReport screen = new frmMRAReport();
+                    screen.Show();
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.StartDate = "20200410";
+                    dates.EndDate = "20200410";
+                    ((Control)App.Field(screen, "txtReceipt")).Text = "T9MRA%";
+                    App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(screen, "gvLogs");
+                    Assert.Equal(new[] { "T9MRA02|T9IRN|1", "T9MRA01||0" }, Enumerable.Range(0, grid.RowCount)
+                        .Select(i => string.Join("|", new[] { "BillNumber", "IRN", "Reported" }.Select(c => grid.GetRowCellValue(i, c)))));
+
+                    Button send = ((ucCommandBarExt)App.Field(screen, "ucBar1")).UserButton1;
+                    grid.SetFocusedRow = 0;
+                    Assert.False(send.Enabled);
+                    grid.SetFocusedRow = 1;
+                    Assert.True(send.Enabled);
+                    App.Call(screen, "UcBar1_onbtnUser1Event", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Contains(App.Dialogs, d => d.Contains("can't be reached"));
+                Assert.Equal("0", Db.Scalar("SELECT ReportStatus FROM PB_POSH_EINVOICE WHERE HNO = 9901 AND COUNTRY_CODE = 'MRA' AND Store_CODE = '1000'"));
+            }
+            finally
+            {
+                CleanMRA();
+            }
+        }
+
         private static BASD Option(UForm screen)
         {
             return ((List<BASD>)App.Field(screen, "m_BasDList")).Single(p => p.BAS_CODE == "A0110");
@@ -182,6 +283,19 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_InventoryTrans WHERE Store_CODE = '1000' AND HNO = 'T901'");
             Db.Execute("DELETE FROM PB_Inventory WHERE Item_CODE = 'T901'");
             Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'T901'");
+        }
+
+        private static void CleanStore()
+        {
+            Db.Execute("DELETE w FROM PB_WareHouse w JOIN PB_Customer c ON c.CUSTOMER_CODE = w.Store_CODE WHERE c.NAME = 'Test store' AND c.CustomerType = 'S'");
+            Db.Execute("DELETE FROM PB_Customer WHERE NAME = 'Test store' AND CustomerType = 'S'");
+            VarObject.g_StoreInfo.m_StoreList.RemoveAll(p => p.Name == "Test store");
+        }
+
+        private static void CleanMRA()
+        {
+            Db.Execute("DELETE FROM PB_POSH_EINVOICE WHERE Store_CODE = '1000' AND HDATE = '20200410' AND HNO IN (9901, 9902)");
+            Db.Execute("DELETE FROM PB_POSH WHERE BillNumber LIKE 'T9MRA%'");
         }
     }
 }

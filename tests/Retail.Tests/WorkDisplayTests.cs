@@ -18,8 +18,8 @@ namespace Retail.Tests
         public void WorkDisplay_MainLayoutMadeSavedAndFoundAgain()
         {
             Db.Execute("DELETE FROM PB_POSWorkDisplay WHERE DisplayName = 'T901 display'");
-            UForm screen = App.Open<UForm>("101127");
             App.Dialogs.Clear();
+            UForm screen = App.Open<UForm>("101127");
             App.Run(() =>
             {
                 App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
@@ -34,7 +34,6 @@ namespace Retail.Tests
                 ((UTextBox)App.Field(screen, "txtDisplayName")).Text = "T901 display";
                 App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
             });
-            System.IO.File.WriteAllLines("/tmp/wd/dialogs.txt", App.Dialogs);
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
             string xml = Convert.ToString(Db.Scalar("SELECT DisplayClass FROM PB_POSWorkDisplay WHERE DisplayName = 'T901 display'"));
             Assert.Contains(Extend + "ucPOSMain11", xml);

@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>The supplier payment slips, the purchase tax invoices and their returns, the carried-over balances, the lockers
+    /// and the item discount report, opened from the main menu and driven through their own handlers.</summary>
+    [Collection("App")]
+    public class PaymentAndInvoiceTests
+    {
+        private static readonly string Today = DateTime.Today.ToString("yyyyMMdd");
+
+        private static void FocusRow<T>(UGridView grid, Func<T, bool> match) where T : class
+        {
+            grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => grid.GetRow(h) is T row && match(row));
+        }
+
+        private static void DeleteBills(params string[] hnos)
+        {
+            foreach (string hno in hnos)
+            {
+                Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE HNO = @H", "@H", hno);
+                Db.Execute("DELETE FROM PB_PurchaseBill WHERE HNO = @H", "@H", hno);
+            }
+        }
+
+        /// <summary>Lists the bills of a type at the store today, tries to delete the confirmed one and deletes the open one.</summary>
+        private static List<PurchaseBill> ListAndDelete(string menuId, string billType, string openHno, string confirmedHno)
+        {
+            DeleteBills(openHno, confirmedHno);
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, Status, Amount, Tax, TotalAmount, Inv_No) VALUES " +
+                "('1000', @D, @Open, @Type, '1000', 'O', 40, 4, 44, @Open), ('1000', @D, @Done, @Type, '1000', 'C', 5, 0, 5, '')",
+                "@D", Today, "@Open", openHno, "@Done", confirmedHno, "@Type", billType);
+            UForm screen = App.Open<UForm>(menuId);
+            App.Dialogs.Clear();
+            return App.Run(() =>
+            {
+                UGridView grid = (UGridView)App.Field(screen, "gvReceiving");
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                List<PurchaseBill> listed = ((IEnumerable<PurchaseBill>)App.Field(screen, "m_PurchaseBillList")).ToList();
+                FocusRow<PurchaseBill>(grid, p => p.HNO == confirmedHno);
+                App.Call(screen, "ucCommandBar1_onDeleteEvent", null, EventArgs.Empty);
+                FocusRow<PurchaseBill>(grid, p => p.HNO == openHno);
+                App.Call(screen, "ucCommandBar1_onDeleteEvent", null, EventArgs.Empty);
+                screen.Close();
+                return listed;
+            });
+        }
+
+        [Fact]
+        public void TaxInvoice_ListsPurchaseBills_HidesOpenOne_AndConfirmedNotDeleted()
+        {
+            List<PurchaseBill> listed = ListAndDelete("101186", "3", "T961", "T962");
+            Assert.Equal(44m, Convert.ToDecimal(listed.Single(p => p.HNO == "T961").TotalAmount));
+            Assert.Contains(listed, p => p.HNO == "T962");
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("4693", "Confirmed Data cannot be deleted")));
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_PurchaseBill WHERE HNO = 'T961'"));
+            Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_PurchaseBill WHERE HNO = 'T962'"));
+            DeleteBills("T961", "T962");
+        }
+
+        [Fact]
+        public void ReturnTaxInvoice_ListsReturnBills_HidesOpenOne_AndConfirmedNotDeleted()
+        {
+            List<PurchaseBill> listed = ListAndDelete("101187", "4", "T963", "T964");
+            Assert.Contains(listed, p => p.HNO == "T963");
+            Assert.DoesNotContain(listed, p => p.Bill_Type != "4");
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("4693", "Confirmed Data cannot be deleted")));
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_PurchaseBill WHERE HNO = 'T963'"));
+            Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_PurchaseBill WHERE HNO = 'T964'"));
+            DeleteBills("T963", "T964");
+        }
+
+        [Fact]
+        public void PurchasePayment_ListsSlips_DeletesBackOfficeSlip_AndRefusesPOSSlip()
+        {
+            Db.Execute("DELETE FROM PB_POSAcount WHERE CommonMemo LIKE 'T97%'");
+            Db.Execute("INSERT INTO PB_POSAcount (Store_CODE, POS_CODE, HDATE, HNO, SNO, BillType, ACCOUNT_CODE, Customer_CODE, CurrencyUnit, ApplyCurrencyRate, " +
+                "CurrencyAmt, CurrencyAmount, Status, CommonMemo, HIDE) VALUES ('1000', '00', @D, 9701, 1, '17', '', '1000', '', 1, 30, 30, '1', 'T971', '0'), " +
+                "('1000', '00', @D, 9701, 2, '17', '', '1000', '', 1, 12, 12, '1', 'T971', '0'), ('1000', '01', @D, 9702, 1, '17', '', '1000', '', 1, 8, 8, '1', 'T972', '0')",
+                "@D", Today);
+            UForm screen = App.Open<UForm>("101188");
+            App.Dialogs.Clear();
+            List<POSAcountHeader> listed = App.Run(() =>
+            {
+                UGridView grid = (UGridView)App.Field(screen, "gvPurchasePaymentList");
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                List<POSAcountHeader> headers = ((IEnumerable<POSAcountHeader>)App.Field(screen, "POSAccountHeaders")).ToList();
+                FocusRow<POSAcountHeader>(grid, p => p.HNO == "9702" && p.HDATE == Today);
+                App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
+                FocusRow<POSAcountHeader>(grid, p => p.HNO == "9701" && p.HDATE == Today);
+                App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
+                screen.Close();
+                return headers;
+            });
+            Assert.Equal(42m, listed.Single(p => p.HNO == "9701" && p.HDATE == Today).CurrencyAmountSum);
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("6998")));
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSAcount WHERE CommonMemo = 'T971' AND HIDE = '1'")));
+            Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_POSAcount WHERE CommonMemo = 'T972'"));
+            Db.Execute("DELETE FROM PB_POSAcount WHERE CommonMemo LIKE 'T97%'");
+        }
+
+        [Fact]
+        public void UnCollectedCarryOver_SavesMemberBalance_AsCreditOfTheBaseMonth_AndListsVendorsOfTheVendorKind()
+        {
+            Db.Execute("DELETE FROM PB_PurchaseSaleTotal WHERE Customer_CODE IN ('T981', 'T982')");
+            Db.Execute("DELETE FROM PB_CustomerSaleTotal WHERE Customer_CODE = 'T981'");
+            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE IN ('T981', 'T982')");
+            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME, REG_DATE) VALUES ('T981', 'M', 'T981 Member', NOW()), ('T982', 'V', 'T982 Vendor', NOW())");
+            UForm screen = App.Open<UForm>("101162");
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                List<PurchaseSaleTotal> list = (List<PurchaseSaleTotal>)App.Field(screen, "m_PurchaseSaleTotalList");
+                PurchaseSaleTotal row = list.Single(p => p.Customer_CODE == "T981");
+                Assert.Equal("T981 Member", row.Customer_NAME);
+                Assert.DoesNotContain(list, p => p.Customer_CODE == "T982");
+                row.OutAmount = "150";
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+
+                ((UComboBox)App.Field(screen, "cboKind")).SelectedIndex = 1;
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                list = (List<PurchaseSaleTotal>)App.Field(screen, "m_PurchaseSaleTotalList");
+                Assert.Equal("T982 Vendor", list.Single(p => p.Customer_CODE == "T982").Customer_NAME);
+                Assert.DoesNotContain(list, p => p.Customer_CODE == "T981");
+                screen.Close();
+            });
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT OutAmount FROM PB_PurchaseSaleTotal WHERE Customer_CODE = 'T981' AND YYYYMM = '190000' AND Type = 'M'")));
+            Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT CreditAmount FROM PB_CustomerSaleTotal WHERE Customer_CODE = 'T981' AND YYYYMM = '190000'")));
+            Db.Execute("DELETE FROM PB_PurchaseSaleTotal WHERE Customer_CODE = 'T981'");
+            Db.Execute("DELETE FROM PB_CustomerSaleTotal WHERE Customer_CODE = 'T981'");
+            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE IN ('T981', 'T982')");
+        }
+
+        [Fact]
+        public void LockerD_ListsLockersWithTheirRentals()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE Item_CODE = 'T9LK01'");
+            Db.Execute("DELETE FROM PB_POSH WHERE BillNumber = 'T9LK-1'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'T9LK01'");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, AdminStore, HIDE, REG_DATE) VALUES ('T9LK01', 'T9 Locker', 'I0110', 'T9LK01', '1000', '0', NOW())");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Total, REG_DATE) VALUES ('1000', '99', @D, '10', 9801, 'T9LK-1', 20, NOW())", "@D", Today);
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Direction, Quantity, SaleQuantity, SalesPrice, Amount, Total) " +
+                "VALUES ('1000', '99', @D, '10', 9801, 1, 'T9LK01', 1, 1, 1, 20, 20, 20)", "@D", Today);
+            UForm screen = App.Open<UForm>("101173");
+            LockerD locker = App.Run(() =>
+            {
+                App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                LockerD found = ((IEnumerable<LockerD>)App.Field(App.Field(screen, "m_BLLockerD"), "m_LockerDList")).Single(l => l.Item_CODE == "T9LK01");
+                screen.Close();
+                return found;
+            });
+            Assert.Equal(1, locker.NumberOfRentals);
+            Assert.Equal("T9 Locker", locker.ItemName);
+            Db.Execute("DELETE FROM PB_POSD WHERE Item_CODE = 'T9LK01'");
+            Db.Execute("DELETE FROM PB_POSH WHERE BillNumber = 'T9LK-1'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'T9LK01'");
+        }
+
+        [Fact]
+        public void ReportItemDiscount_OneRowAPromotion_AndDoubleClickOpensTheReceipt()
+        {
+            Db.Execute("DELETE FROM PB_POSDiscount WHERE PromotionCode = 'T9PR'");
+            Db.Execute("DELETE FROM PB_POSD WHERE Item_CODE = 'T9DI01'");
+            Db.Execute("DELETE FROM PB_POSH WHERE BillNumber = 'T9DI-1'");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Total, REG_DATE) VALUES ('1000', '99', @D, '10', 9802, 'T9DI-1', 90, NOW())", "@D", Today);
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Direction, Quantity, SaleQuantity, SalesPrice, Amount, Total) " +
+                "VALUES ('1000', '99', @D, '10', 9802, 1, 'T9DI01', 1, 1, 1, 50, 45, 45), ('1000', '99', @D, '10', 9802, 2, 'T9DI01', 1, 1, 1, 50, 45, 45)", "@D", Today);
+            Db.Execute("INSERT INTO PB_POSDiscount (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PromotionCode, DiscountTargetAmount, DiscountValue, DiscountApplyAmount) " +
+                "VALUES ('1000', '99', @D, '10', 9802, 1, 'T9PR', 50, 10, 5), ('1000', '99', @D, '10', 9802, 2, 'T9PR', 50, 10, 5)", "@D", Today);
+            UForm screen = App.Open<UForm>("101256");
+            App.Dialogs.Clear();
+            DataRow[] rows = App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                DataTable promotions = (DataTable)((UGridControl)App.Field(screen, "gridDiscountList")).DataSource;
+                UGridView lines = (UGridView)App.Field(screen, "gvItemDiscountList");
+                lines.FocusedRowHandle = Enumerable.Range(0, lines.RowCount).First(h => Convert.ToString(lines.GetRowCellValue(h, lines.Columns["BillNumber"])) == "T9DI-1");
+                App.Call(screen, "gvItemDiscountList_DoubleClick", lines, EventArgs.Empty);
+                screen.Close();
+                return promotions.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["PromotionCode"]) == "T9PR").ToArray();
+            });
+            Assert.Single(rows);
+            Assert.Equal(10m, Convert.ToDecimal(rows[0]["DiscountApplyAmount"]));
+            Assert.Equal(2m, Convert.ToDecimal(rows[0]["ApplyItemCount"]));
+            Assert.Contains(App.Dialogs, d => d.Contains("T9DI-1"));
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Db.Execute("DELETE FROM PB_POSDiscount WHERE PromotionCode = 'T9PR'");
+            Db.Execute("DELETE FROM PB_POSD WHERE Item_CODE = 'T9DI01'");
+            Db.Execute("DELETE FROM PB_POSH WHERE BillNumber = 'T9DI-1'");
+        }
+    }
+}
