@@ -81,7 +81,7 @@ namespace Retail.DataLayer
                     param.AddParameter("@OutRateBracket", p.OutRateBracket);
                     param.AddParameter("@InPrice", ToNumber(p.InPrice));
                     param.AddParameter("@OutPrice", ToNumber(p.OutPrice));
-                    param.AddParameter("@MinimumStock", ToNumber(p.MinimumStock));
+                    param.AddParameter("@MinimumStock", p.MinimumStock);
                     param.AddParameter("@MinimumStockRoal", p.MinimumStockRoal);
                     param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
                     return param;

@@ -286,7 +286,7 @@ namespace Retail.Main.BackOffice
                     }
                     else if (fieldname == "MinimumStock")
                     {
-                        storeItem.MinimumStock = ConvertUtil.Instance.ToDecimal(changingvalue).ToString();
+                        storeItem.MinimumStock = ConvertUtil.Instance.ToDecimal(changingvalue);
                     }
                     else if (fieldname == "MinimumStockRoal")
                     {

@@ -171,7 +171,7 @@ namespace Retail.Object
         public string OutRateBracket { get; set; } = string.Empty;
         public string InPrice { get; set; } = string.Empty;
         public string OutPrice { get; set; } = string.Empty;
-        public string MinimumStock { get; set; } = string.Empty;
+        public decimal MinimumStock { get; set; }
         public string MinimumStockRoal { get; set; } = string.Empty;
         public string Code { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;

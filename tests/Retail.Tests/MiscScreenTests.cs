@@ -265,6 +265,9 @@ namespace Retail.Tests
                 {
                     App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);
                     ((UComboBox)App.Field(screen, "cboPromotionType")).MovebyValue("9");
+                    ((UComboBox)App.Field(screen, "cboSearchItem")).EditValue = "0";
+                    ((UComboBox)App.Field(screen, "cboPriceTypeEvent")).MovebyValue("0");
+                    ((UComboBox)App.Field(screen, "cboApplyBasicEvent")).MovebyValue("A");
                     ((UNumericUpDown)App.Field(screen, "txtApplyPriceEvent")).Value = 10;
                     App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
                     ((UTextBox)App.Field(screen, "txtPromotionName")).Text = "T9 event promotion";

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
@@ -106,6 +107,53 @@ namespace Retail.Tests
             Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSAcount WHERE CommonMemo = 'T971' AND HIDE = '1'")));
             Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_POSAcount WHERE CommonMemo = 'T972'"));
             Db.Execute("DELETE FROM PB_POSAcount WHERE CommonMemo LIKE 'T97%'");
+        }
+
+        [Fact]
+        public void PurchasePaymentRegister_PaysAnOpenReceivingBill_AndTheSlipIsListed()
+        {
+            string bill = "1000" + Today + "T991";
+            Db.Execute("DELETE FROM PB_POSAcount WHERE BillNumber = @B", "@B", bill);
+            Db.Execute("DELETE FROM PB_BillWisePOPayment WHERE PurchaseBillNumber = @B", "@B", bill);
+            DeleteBills("T991");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, Status, Amount, Tax, TotalAmount, Inv_No) " +
+                "VALUES ('1000', @D, 'T991', '0', '1000', 'O', 60, 0, 60, 'INV-T991')", "@D", Today);
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                Form register = (Form)Activator.CreateInstance(typeof(Retail.Main.BackOffice.frmMain).Assembly.GetType("Retail.Main.BackOffice.frmPurchasePaymentRegister"),
+                    new BillPrimaryKey { RowState = E_RowState.New }, "0");
+                register.Show();
+                ((ucCustomerSearchBase)App.Field(register, "ucCustomerSearch1")).SetObjectValue("1000", "Head Office");
+                List<POSAcount> lines = (List<POSAcount>)App.Field(App.Field(register, "m_BLPOSAccount"), "m_POSAcountList");
+                if (!lines.Any(p => p.PurchaseBillNumber == bill)) App.Call(register, "ucCustomerSearch1_OnTextValueChanged", null, EventArgs.Empty);
+                lines = (List<POSAcount>)App.Field(App.Field(register, "m_BLPOSAccount"), "m_POSAcountList");
+                POSAcount line = lines.Single(p => p.PurchaseBillNumber == bill);
+                Assert.Equal(60m, line.RemainingAmount);
+                line.CurrencyAmount = 25;
+                line.CurrencyAmt = 25;
+                App.Call(register, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                register.Close();
+            });
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal(25m, Convert.ToDecimal(Db.Scalar("SELECT PayAmount FROM PB_BillWisePOPayment WHERE PurchaseBillNumber = @B", "@B", bill)));
+            DataTable saved = Db.Query("SELECT HNO, BillType, CurrencyAmount FROM PB_POSAcount WHERE BillNumber = @B AND Customer_CODE = '1000' AND HDATE = @D", "@B", bill, "@D", Today);
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal(25m, Convert.ToDecimal(saved.Rows[0]["CurrencyAmount"]));
+
+            UForm screen = App.Open<UForm>("101188");
+            List<POSAcountHeader> listed = App.Run(() =>
+            {
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                List<POSAcountHeader> headers = ((IEnumerable<POSAcountHeader>)App.Field(screen, "POSAccountHeaders")).ToList();
+                screen.Close();
+                return headers;
+            });
+            Assert.Contains(listed, h => h.HDATE == Today && h.HNO == Convert.ToString(saved.Rows[0]["HNO"]) && h.CurrencyAmountSum == 25m);
+            Db.Execute("DELETE FROM PB_POSAcount WHERE BillNumber = @B", "@B", bill);
+            Db.Execute("DELETE FROM PB_BillWisePOPayment WHERE PurchaseBillNumber = @B", "@B", bill);
+            DeleteBills("T991");
         }
 
         [Fact]
