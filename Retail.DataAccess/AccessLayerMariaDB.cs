@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 
 using MySqlConnector;
@@ -245,8 +246,10 @@ namespace Retail.DataAccess
         {
             try
             {
+                // A bare name is a procedure (callers pass a procedure's name as well as SQL text).
+                CommandType commandType = (param.CommandText ?? string.Empty).Trim().Any(char.IsWhiteSpace) ? CommandType.Text : CommandType.StoredProcedure;
                 using (MySqlConnection connection = this.OpenConnection())
-                using (MySqlCommand command = CreateCommand(connection, null, param, CommandType.Text))
+                using (MySqlCommand command = CreateCommand(connection, null, param, commandType))
                 {
                     object value = command.ExecuteScalar();
                     ReadOutput(command, param);

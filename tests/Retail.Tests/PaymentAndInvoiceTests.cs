@@ -67,6 +67,51 @@ namespace Retail.Tests
             DeleteBills("T961", "T962");
         }
 
+        /// <summary>A new bill in the register: saving without a vendor is refused, then one line with a vendor is saved.</summary>
+        private static DataTable SaveNewBill(string register, string invoice)
+        {
+            Db.Execute("DELETE d FROM PB_PurchaseBillDetail d JOIN PB_PurchaseBill h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Inv_No = @I", "@I", invoice);
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Inv_No = @I", "@I", invoice);
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                Form form = (Form)Activator.CreateInstance(typeof(Retail.Main.BackOffice.frmMain).Assembly.GetType("Retail.Main.BackOffice." + register),
+                    new PurchaseBill { Store_CODE = "1000", RowState = E_RowState.Insert }, false);
+                form.Show();
+                App.Call(form, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                object bl = App.Field(form, "m_BLThis");
+                PurchaseBill bill = (PurchaseBill)bl.GetType().GetProperty("PurchaseBill").GetValue(bl);
+                bill.PurchaseBillDetailList.Add(new PurchaseBillDetail { Item_CODE = "T9TI01", InQty = "2", Price = "5", TaxSalesH_CODE = "000", RowState = E_RowState.Insert });
+                ((UGridView)App.Field(form, "gvReceiveItem")).ReLoadData();
+                ((Control)App.Field(form, "txtInvNo")).Text = invoice;
+                ((ucCustomerSearchBase)App.Field(form, "ucCustomerSearch1")).SetObjectValue("1000", "Head Office");
+                App.Call(form, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                form.Close();
+            });
+            DataTable saved = Db.Query("SELECT h.Bill_Type, h.Customer_CODE, d.InQty FROM PB_PurchaseBill h JOIN PB_PurchaseBillDetail d " +
+                "ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Inv_No = @I AND d.Item_CODE = 'T9TI01'", "@I", invoice);
+            Db.Execute("DELETE d FROM PB_PurchaseBillDetail d JOIN PB_PurchaseBill h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Inv_No = @I", "@I", invoice);
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Inv_No = @I", "@I", invoice);
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("3775")));
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal(2m, Convert.ToDecimal(saved.Rows[0]["InQty"]));
+            return saved;
+        }
+
+        [Fact]
+        public void TaxInvoiceRegister_NewBillSaved_AndBillWithoutVendorRefused()
+        {
+            Assert.Equal("3", SaveNewBill("frmTaxInvoiceRegister", "INV-T965").Rows[0]["Bill_Type"]);
+        }
+
+        [Fact]
+        public void ReturnTaxInvoiceRegister_NewReturnSaved_AndReturnWithoutVendorRefused()
+        {
+            Assert.Equal("4", SaveNewBill("frmReturnTaxInvoiceRegister", "INV-T966").Rows[0]["Bill_Type"]);
+        }
+
         [Fact]
         public void ReturnTaxInvoice_ListsReturnBills_HidesOpenOne_AndConfirmedNotDeleted()
         {
@@ -118,42 +163,48 @@ namespace Retail.Tests
             DeleteBills("T991");
             Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, Status, Amount, Tax, TotalAmount, Inv_No) " +
                 "VALUES ('1000', @D, 'T991', '0', '1000', 'O', 60, 0, 60, 'INV-T991')", "@D", Today);
-            App.Main.ToString();
-            App.Dialogs.Clear();
-            App.Run(() =>
+            try
             {
-                Form register = (Form)Activator.CreateInstance(typeof(Retail.Main.BackOffice.frmMain).Assembly.GetType("Retail.Main.BackOffice.frmPurchasePaymentRegister"),
-                    new BillPrimaryKey { RowState = E_RowState.New }, "0");
-                register.Show();
-                ((ucCustomerSearchBase)App.Field(register, "ucCustomerSearch1")).SetObjectValue("1000", "Head Office");
-                List<POSAcount> lines = (List<POSAcount>)App.Field(App.Field(register, "m_BLPOSAccount"), "m_POSAcountList");
-                if (!lines.Any(p => p.PurchaseBillNumber == bill)) App.Call(register, "ucCustomerSearch1_OnTextValueChanged", null, EventArgs.Empty);
-                lines = (List<POSAcount>)App.Field(App.Field(register, "m_BLPOSAccount"), "m_POSAcountList");
-                POSAcount line = lines.Single(p => p.PurchaseBillNumber == bill);
-                Assert.Equal(60m, line.RemainingAmount);
-                line.CurrencyAmount = 25;
-                line.CurrencyAmt = 25;
-                App.Call(register, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
-                register.Close();
-            });
-            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
-            Assert.Equal(25m, Convert.ToDecimal(Db.Scalar("SELECT PayAmount FROM PB_BillWisePOPayment WHERE PurchaseBillNumber = @B", "@B", bill)));
-            DataTable saved = Db.Query("SELECT HNO, BillType, CurrencyAmount FROM PB_POSAcount WHERE BillNumber = @B AND Customer_CODE = '1000' AND HDATE = @D", "@B", bill, "@D", Today);
-            Assert.Equal(1, saved.Rows.Count);
-            Assert.Equal(25m, Convert.ToDecimal(saved.Rows[0]["CurrencyAmount"]));
+                App.Main.ToString();
+                App.Dialogs.Clear();
+                App.Run(() =>
+                {
+                    Form register = (Form)Activator.CreateInstance(typeof(Retail.Main.BackOffice.frmMain).Assembly.GetType("Retail.Main.BackOffice.frmPurchasePaymentRegister"),
+                        new BillPrimaryKey { RowState = E_RowState.New }, "0");
+                    register.Show();
+                    ((ucCustomerSearchBase)App.Field(register, "ucCustomerSearch1")).SetObjectValue("1000", "Head Office");
+                    List<POSAcount> lines = (List<POSAcount>)App.Field(App.Field(register, "m_BLPOSAccount"), "m_POSAcountList");
+                    if (!lines.Any(p => p.PurchaseBillNumber == bill)) App.Call(register, "ucCustomerSearch1_OnTextValueChanged", null, EventArgs.Empty);
+                    lines = (List<POSAcount>)App.Field(App.Field(register, "m_BLPOSAccount"), "m_POSAcountList");
+                    POSAcount line = lines.Single(p => p.PurchaseBillNumber == bill);
+                    Assert.Equal(60m, line.RemainingAmount);
+                    line.CurrencyAmount = 25;
+                    line.CurrencyAmt = 25;
+                    App.Call(register, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    register.Close();
+                });
+                Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+                Assert.Equal(25m, Convert.ToDecimal(Db.Scalar("SELECT PayAmount FROM PB_BillWisePOPayment WHERE PurchaseBillNumber = @B", "@B", bill)));
+                DataTable saved = Db.Query("SELECT HNO, BillType, CurrencyAmount FROM PB_POSAcount WHERE BillNumber = @B AND Customer_CODE = '1000' AND HDATE = @D", "@B", bill, "@D", Today);
+                Assert.Equal(1, saved.Rows.Count);
+                Assert.Equal(25m, Convert.ToDecimal(saved.Rows[0]["CurrencyAmount"]));
 
-            UForm screen = App.Open<UForm>("101188");
-            List<POSAcountHeader> listed = App.Run(() =>
+                UForm screen = App.Open<UForm>("101188");
+                List<POSAcountHeader> listed = App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    List<POSAcountHeader> headers = ((IEnumerable<POSAcountHeader>)App.Field(screen, "POSAccountHeaders")).ToList();
+                    screen.Close();
+                    return headers;
+                });
+                Assert.Contains(listed, h => h.HDATE == Today && h.HNO == Convert.ToString(saved.Rows[0]["HNO"]) && h.CurrencyAmountSum == 25m);
+            }
+            finally
             {
-                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
-                List<POSAcountHeader> headers = ((IEnumerable<POSAcountHeader>)App.Field(screen, "POSAccountHeaders")).ToList();
-                screen.Close();
-                return headers;
-            });
-            Assert.Contains(listed, h => h.HDATE == Today && h.HNO == Convert.ToString(saved.Rows[0]["HNO"]) && h.CurrencyAmountSum == 25m);
-            Db.Execute("DELETE FROM PB_POSAcount WHERE BillNumber = @B", "@B", bill);
-            Db.Execute("DELETE FROM PB_BillWisePOPayment WHERE PurchaseBillNumber = @B", "@B", bill);
-            DeleteBills("T991");
+                Db.Execute("DELETE FROM PB_POSAcount WHERE BillNumber = @B", "@B", bill);
+                Db.Execute("DELETE FROM PB_BillWisePOPayment WHERE PurchaseBillNumber = @B", "@B", bill);
+                DeleteBills("T991");
+            }
         }
 
         [Fact]
