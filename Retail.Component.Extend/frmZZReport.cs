@@ -42,7 +42,7 @@ namespace Retail.Component.Extend
                 this.ShowInTaskbar = false;
                 this.ESCKeyClose = true;
 
-                m_ucPOS = new ucQuickFindPOS { Name = "ucPOS", Width = 200, Height = 24 };
+                m_ucPOS = new ucQuickFindPOS { Name = "ucPOS", Width = 200, Height = 24, IsContainAll = true };
                 m_dtpDate = new DateTimePicker { Name = "dtpDate", Width = 110, Format = DateTimePickerFormat.Short, Value = DateTime.Today };
                 m_optX = new RadioButton { Name = "optX", Text = "X", Width = 40, Checked = true };
                 m_optZ = new RadioButton { Name = "optZ", Text = "Z", Width = 40 };

@@ -283,7 +283,7 @@ BEGIN
      WHERE w.BussinessSection = Section
        AND w.HDATE BETWEEN StartDate AND EndDate
        AND (IFNULL(Store_CODE, '') = '' OR w.Store_CODE = Store_CODE)
-       AND (IFNULL(POS_CODE, '') = '' OR w.POS_CODE = POS_CODE)
+       AND (IFNULL(POS_CODE, '') IN ('', '%') OR w.POS_CODE = POS_CODE)
        AND (IFNULL(Reg_Employee, '') = '' OR w.Reg_Employee = Reg_Employee OR w.SaveEmployee = Reg_Employee)
      ORDER BY w.Store_CODE, w.POS_CODE, w.HDATE, w.INO;
 END //
