@@ -123,6 +123,10 @@ namespace Retail.Tests
             return Run(() => (T)(Form)main.CreateFormInstance(menuId));
         }
 
+        /// <summary>The menu id the seed gives a screen class.</summary>
+        public static string MenuOf(string form) =>
+            Convert.ToString(Db.Scalar("SELECT MenuID FROM PB_MenuManager WHERE UIClass = 'Retail.Main.BackOffice." + form + "'"));
+
         private static void AnswerDialogs()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())

@@ -53,7 +53,7 @@ namespace Retail.Tests
         public void SalesDayByVendor_ListsTheVendorsSalesOfTheDay()
         {
             WriteReceipt();
-            UForm screen = App.Open<UForm>(MenuOf("frmSalesDayByVendor"));
+            UForm screen = App.Open<UForm>(App.MenuOf("frmSalesDayByVendor"));
             App.Run(() =>
             {
                 ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
@@ -193,8 +193,5 @@ namespace Retail.Tests
             }
             finally { margin.Field5 = kept; }
         }
-
-        private static string MenuOf(string form) =>
-            Convert.ToString(Db.Scalar("SELECT MenuID FROM PB_MenuManager WHERE UIClass = 'Retail.Main.BackOffice." + form + "'"));
     }
 }
