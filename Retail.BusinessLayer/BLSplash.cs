@@ -55,6 +55,8 @@ namespace Retail.BusinessLayer
 
                 Store loginStore = VarObject.g_StoreInfo.m_LoginStore;
                 ObjectUtil.Instance.CopyObjectValue(loginStore, LoginStore.Instance);
+                CommandParameter wareHouses = new DLWareHouse().Param_Select(LoginStore.Instance.Store_CODE);
+                LoginStore.Instance.WareHouseList = (List<WareHouse>)new DLWareHouse().FillData(new CDataLayerBase().GetProc(ref wareHouses).Tables[0]);
 
                 LoginSystem.Instance.SetBASValue();
 

@@ -6,20 +6,12 @@ namespace Retail.Component.Base
     public class ConstantsPosition
     {
         /// <summary>
-        /// The slot of a command bar button, counted from the left.
+        /// The slot of a command bar button, counted from the left (the bar's positions are ints).
         /// </summary>
-        public enum E_BarButton_Position
+        public static class E_BarButton_Position
         {
-            Left_01 = 1,
-            Left_02,
-            Left_03,
-            Left_04,
-            Left_05,
-            Left_06,
-            Left_07,
-            Left_08,
-            Left_09,
-            Left_10
+            public const int Left_01 = 1, Left_02 = 2, Left_03 = 3, Left_04 = 4, Left_05 = 5,
+                Left_06 = 6, Left_07 = 7, Left_08 = 8, Left_09 = 9, Left_10 = 10;
         }
     }
 }

@@ -144,7 +144,7 @@ namespace Retail.Component.Base
             this.Properties.Items.BeginUpdate();
             try
             {
-                foreach (object value in Enum.GetValues(type))
+                foreach (object value in Enum.GetValues(type).Cast<object>().Distinct())
                 {
                     string name = Enum.GetName(type, value);
                     this.Properties.Items.Add(new ImageComboBoxItem(useLanguage ? LoginLanguage.Instance.GetValue(name, name) : name, value));

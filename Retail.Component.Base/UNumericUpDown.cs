@@ -80,10 +80,11 @@ namespace Retail.Component.Base
         #endregion
 
         /// <summary>
-        /// Applies the decimal places of NumericPoint to the mask and the value.
+        /// Applies the decimal places of NumericPoint to the mask and the value; None leaves both as they are.
         /// </summary>
         public void SetNumericPoint()
         {
+            if (m_NumericPoint == E_NumericPoint.None) return;
             int count = this.PointCount;
             string mask = UNumericPointUtil.GetMask(count);
 
@@ -101,7 +102,7 @@ namespace Retail.Component.Base
 
         private void RoundValue()
         {
-            if (this.EditValue == null || this.EditValue == DBNull.Value) return;
+            if (this.EditValue == null || this.EditValue == DBNull.Value || m_NumericPoint == E_NumericPoint.None) return;
             decimal rounded = UNumericPointUtil.Round(this.Value, this.PointCount);
             if (rounded != this.Value) this.Value = rounded;
         }

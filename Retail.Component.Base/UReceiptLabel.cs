@@ -96,17 +96,13 @@ namespace Retail.Component.Base
             switch (m_ReceiptLabel.LabelType)
             {
                 case ReceiptFormat.LabelType.LABELALIGN:
-                case ReceiptFormat.LabelType.Data:
                     this.Text = string.Format("{0}[{1}]{2}", m_ReceiptLabel.FirstText, string.IsNullOrEmpty(m_ReceiptLabel.FieldText) ? m_ReceiptLabel.FieldName : m_ReceiptLabel.FieldText, m_ReceiptLabel.LastText);
                     break;
                 case ReceiptFormat.LabelType.BARCODE:
-                case ReceiptFormat.LabelType.Barcode:
                     this.Text = string.Format("[{0}] {1}", m_ReceiptLabel.BarcodeType, m_ReceiptLabel.FieldName);
                     break;
                 case ReceiptFormat.LabelType.LINE:
-                case ReceiptFormat.LabelType.Line:
                 case ReceiptFormat.LabelType.IMAGE:
-                case ReceiptFormat.LabelType.Image:
                     this.Text = string.Empty;
                     break;
                 default:

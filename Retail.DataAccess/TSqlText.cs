@@ -24,6 +24,7 @@ namespace Retail.DataAccess
 
             string text = s_IsNull.Replace(sql, "IFNULL(");
             text = s_Owner.Replace(text, string.Empty);
+            text = Regex.Replace(text, @"\bCONVERT\s*\(\s*DATETIME\s*,\s*(?<e>[^,()]+?)\s*,\s*\d+\s*\)", "CAST(${e} AS DATETIME)", RegexOptions.IgnoreCase);
 
             Match top = s_Top.Match(text);
             if (top.Success && text.IndexOf(';') < 0 && !Regex.IsMatch(text, @"\bLIMIT\b", RegexOptions.IgnoreCase))

@@ -5,7 +5,7 @@ DELIMITER //
 -- Sign-in: table 0 the employee of the login ID (the program checks the password), table 1 version and update settings.
 CREATE PROCEDURE sp_PB_Employee_Login(IN LoginID VARCHAR(50), IN LoginPassword VARCHAR(100))
 BEGIN
-    SELECT e.Employee_CODE, e.Store_CODE, s.NAME AS StoreName, e.Name, e.LoginID, e.LoginPassword, e.RoleID,
+    SELECT e.Employee_CODE, e.Store_CODE, e.Store_CODE AS AdminStore, s.NAME AS StoreName, e.Name, e.LoginID, e.LoginPassword, e.RoleID,
            e.UseLanguage, IFNULL(NULLIF(l.Field1, ''), 'English') AS UseLanguageField, e.Mobile, e.Mail, e.HIDE
       FROM PB_Employee e
       LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = e.Store_CODE
@@ -493,7 +493,7 @@ BEGIN
            i.expiryAddReceiving, i.ParentsItemSection, i.ParentsItemCode, IFNULL(pi.ItemName, '') AS ParentItemName,
            i.PointRate, i.PointUse, i.StyleCode, i.StyleCode2, i.StyleCode3, i.Madein, i.PeriodCircle, i.Manufacture,
            IFNULL(mf.Name, '') AS ManufactureName, i.AdminStore, IFNULL(a.NAME, '') AS AdminStoreName, i.PublicItem, i.QtyCheck,
-           i.Department, IFNULL(st.NAME, '') AS StoreName, i.HIDE, i.Reg_Employee, i.REG_DATE AS Reg_Date
+           i.Department, IFNULL(st.NAME, '') AS StoreName, i.HIDE, i.Reg_Employee, i.REG_DATE AS Reg_Date, 0 AS RentalSection
       FROM PB_Item i
       LEFT JOIN PB_StoreItem si ON si.Store_CODE = Store_CODE AND si.Item_CODE = i.Item_CODE
       LEFT JOIN PB_Customer st ON st.CUSTOMER_CODE = Store_CODE

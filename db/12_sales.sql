@@ -761,7 +761,8 @@ BEGIN
            h.Status, h.PoNumber AS PONumber, h.Note, h.Amount, h.Tax, h.ShipAmount AS ShipCost, h.Total AS TotalAmount,
            h.Reg_Employee, h.REG_DATE AS Reg_Date, CASE WHEN h.Status = '9' THEN '1' ELSE '0' END AS HIDE,
            CONCAT(SUBSTRING(h.HDATE, 1, 4), '-', SUBSTRING(h.HDATE, 5, 2), '-', SUBSTRING(h.HDATE, 7, 2)) AS FORMAT_HDATE,
-           h.ShipTo, h.FOBPoint, h.Ship_VIA AS Shipvia, h.Term AS Terms, h.MemberName AS OrderedBy, h.ShipDate AS ShipStartDate
+           h.ShipTo, h.FOBPoint, h.Ship_VIA AS Shipvia, h.Term AS Terms, h.MemberName AS OrderedBy, h.ShipDate AS ShipStartDate,
+           h.CurrencyUnit, h.ApplyCurrencyRate
       FROM PB_POSH h
       LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE
       LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = h.Store_CODE
@@ -888,15 +889,17 @@ BEGIN
      ORDER BY d.SNO;
 END //
 
+-- The payments of every invoice (of one customer when given), oldest first.
 DROP PROCEDURE IF EXISTS spView_PB_POSH_GetAllSalePayments //
-CREATE PROCEDURE spView_PB_POSH_GetAllSalePayments()
+CREATE PROCEDURE spView_PB_POSH_GetAllSalePayments(IN Customer_Code VARCHAR(20))
 BEGIN
     SELECT d.PaymentReceiptNumber, d.SNO, d.BillNumber, d.BillType, d.Amount, d.RemainingAmount, d.Account_Code AS ACCOUNT_CODE,
-           d.SequenceNo, d.OrderStatus, h.HDATE AS HDate, h.HNO AS HNo, h.Total, p.Note, p.HDATE AS PaymentHDATE
+           d.SequenceNo, d.OrderStatus, h.HDATE AS HDate, h.HNO AS HNo, h.Total, p.Note, p.HDATE AS PaymentHDATE,
+           CONCAT(SUBSTRING(p.HDATE, 1, 4), '-', SUBSTRING(p.HDATE, 5, 2), '-', SUBSTRING(p.HDATE, 7, 2)) AS SaleDate
       FROM PB_SalesPaymentDetails d
       JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber
       LEFT JOIN PB_POSH h ON h.BillNumber = d.BillNumber
-     WHERE d.Hide = '0'
+     WHERE d.Hide = '0' AND (IFNULL(Customer_Code, '') = '' OR p.Customer_CODE = Customer_Code)
      ORDER BY p.HDATE, p.HNo, d.SNO;
 END //
 

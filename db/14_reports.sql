@@ -435,8 +435,8 @@ BEGIN
      ORDER BY l.HDATE, l.Item_CODE;
 END //
 
--- Company consumption (SalesType 'C') of a period: table 0 by customer and line, table 1 by category; InOutPrice '1' values
--- at the sale price, else at cost.
+-- Company consumption (SalesType 'C') of a period: table 0 by customer and line, table 1 by category; InOutPrice 2 (the
+-- screen's sale price item) values at the sale price, else (1, purchase price) at cost.
 DROP PROCEDURE IF EXISTS spView_PB_CompanyConsumDetail //
 CREATE PROCEDURE spView_PB_CompanyConsumDetail(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN InOutPrice VARCHAR(10), IN Scale1 VARCHAR(20), IN Scale2 VARCHAR(20), IN Scale3 VARCHAR(20), IN Language VARCHAR(20))
@@ -444,7 +444,7 @@ BEGIN
     SELECT IFNULL(c.NAME, h.MemberName) AS CustomerName, IFNULL(TRIM(CONCAT(c.Address1, ' ', c.Address2, ' ', c.City)), '') AS Address,
            IFNULL(c.Mobile, '') AS Mobile, IFNULL(c.Fax, '') AS Fax, IFNULL(c.Mail, '') AS Mail, l.SaleDate, l.Item_CODE, l.ItemName,
            l.Barcode, l.Standard, l.UnitName, l.ItemTypeName AS ItemType, l.DESC1, l.DESC2, l.DESC3, l.Quantity,
-           IF(IFNULL(InOutPrice, '0') IN ('1', 'True'), l.TotalAmt, l.PurchaseCost) AS TotAmt, h.Status, h.Reg_Employee
+           IF(IFNULL(InOutPrice, '1') = '2', l.TotalAmt, l.PurchaseCost) AS TotAmt, h.Status, h.Reg_Employee
       FROM PB_vwRptSalesLine l
       JOIN PB_POSH h ON h.Store_CODE = l.Store_CODE AND h.POS_CODE = l.POS_CODE AND h.HDATE = l.HDATE
                     AND h.BillType = l.BillType AND h.HNO = l.HNO AND h.SalesType = 'C'
@@ -456,7 +456,7 @@ BEGIN
            l.Item_CODE AS Item_CODEs, MAX(l.ItemName) AS ItemNames, MAX(l.Barcode) AS Barcodes, MAX(l.Standard) AS Standards,
            MAX(l.UnitName) AS UnitNames, MAX(l.ItemTypeName) AS ItemTypes, MAX(l.DESC1) AS DESC1s, MAX(l.DESC2) AS DESC2s,
            MAX(l.DESC3) AS DESC3s, SUM(l.Quantity) AS Quantitys,
-           SUM(IF(IFNULL(InOutPrice, '0') IN ('1', 'True'), l.TotalAmt, l.PurchaseCost)) AS TotAmts
+           SUM(IF(IFNULL(InOutPrice, '1') = '2', l.TotalAmt, l.PurchaseCost)) AS TotAmts
       FROM PB_vwRptSalesLine l
       JOIN PB_POSH h ON h.Store_CODE = l.Store_CODE AND h.POS_CODE = l.POS_CODE AND h.HDATE = l.HDATE
                     AND h.BillType = l.BillType AND h.HNO = l.HNO AND h.SalesType = 'C'
@@ -550,7 +550,7 @@ BEGIN
           FROM (SELECT t.LargeCategory, MAX(t.LargeCategoryName) AS LargeCategoryName, t.MiddleCategory,
                        MAX(t.MiddleCategoryName) AS MiddleCategoryName, t.SmallCategory, MAX(t.SmallCategoryName) AS SmallCategoryName,
                        SUM(t.Quantity) AS Quantity, SUM(t.TotalSales) AS TotalSales, SUM(t.DiscountAmount) AS DiscountAmount,
-                       SUM(t.NetSales) AS NetSales, SUM(t.NetSales) AS Amount, SUM(t.Tax) AS Tax, SUM(t.TotalAmt) AS TotalAmt,
+                       SUM(t.NetSales) AS NetSales, SUM(t.NetSales) AS Amount, SUM(t.Tax) AS Tax, (SELECT SUM(z.NetSales) FROM tmpRptCat z) AS TotalAmt,
                        (SELECT SUM(z.Quantity) FROM tmpRptCat z) AS TotalQuantity, (SELECT SUM(z.NetSales) FROM tmpRptCat z) AS TotalNet
                   FROM tmpRptCat t
                  GROUP BY t.LargeCategory, t.MiddleCategory, t.SmallCategory) x
@@ -559,7 +559,7 @@ BEGIN
         SELECT x.*, PB_fnRptRate(x.Quantity, x.TotalQuantity) AS QuantityShare, PB_fnRptRate(x.NetSales, x.TotalNet) AS AmountShare
           FROM (SELECT t.LargeCategory, MAX(t.LargeCategoryName) AS LargeCategoryName,
                        SUM(t.Quantity) AS Quantity, SUM(t.TotalSales) AS TotalSales, SUM(t.DiscountAmount) AS DiscountAmount,
-                       SUM(t.NetSales) AS NetSales, SUM(t.NetSales) AS Amount, SUM(t.Tax) AS Tax, SUM(t.TotalAmt) AS TotalAmt,
+                       SUM(t.NetSales) AS NetSales, SUM(t.NetSales) AS Amount, SUM(t.Tax) AS Tax, (SELECT SUM(z.NetSales) FROM tmpRptCat z) AS TotalAmt,
                        (SELECT SUM(z.Quantity) FROM tmpRptCat z) AS TotalQuantity, (SELECT SUM(z.NetSales) FROM tmpRptCat z) AS TotalNet
                   FROM tmpRptCat t
                  GROUP BY t.LargeCategory) x
@@ -767,9 +767,9 @@ CREATE PROCEDURE sp_PB_ItemSalesAnalysis_Get(IN StartHDATE VARCHAR(8), IN EndHDA
     IN Item_Code VARCHAR(4000), IN LargeCategoryCode VARCHAR(4000), IN MiddleCategoryCode VARCHAR(4000),
     IN SmallCategoryCode VARCHAR(4000), IN Language VARCHAR(20), IN IsParentGroup VARCHAR(1))
 BEGIN
-    SELECT x.*, SUM(x.TotalAmount) OVER (PARTITION BY x.LargeCategory) AS CategoryAmt, SUM(x.TotalAmount) OVER () AS TotalAmt,
-           PB_fnRptRate(x.TotalAmount, SUM(x.TotalAmount) OVER (PARTITION BY x.LargeCategory)) AS CategoryShare,
-           PB_fnRptRate(x.TotalAmount, SUM(x.TotalAmount) OVER ()) AS TotalShare, '0' AS RowState
+    SELECT x.*, SUM(x.NetSales) OVER (PARTITION BY x.LargeCategory) AS CategoryAmt, SUM(x.NetSales) OVER () AS TotalAmt,
+           PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER (PARTITION BY x.LargeCategory)) AS CategoryShare,
+           PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS TotalShare, '0' AS RowState
       FROM (SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE) AS Item_CODE,
                    MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitCodeName,
                    MAX(l.DESC1) AS Desc1, MAX(l.DESC2) AS Desc2, MAX(l.DESC3) AS Desc3, MAX(l.LargeCategory) AS LargeCategory,
@@ -809,7 +809,7 @@ BEGIN
               FROM PB_vwRptSalesLine l
               LEFT JOIN PB_StoreItem si ON si.Store_CODE = l.Store_CODE AND si.Item_CODE = l.Item_CODE
              WHERE PB_fnRptIn(l.Store_CODE, StoreCode) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
-               AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1 AND PB_fnRptIn(l.Manufacture, Manufactures) = 1
+               AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1 AND PB_fnRptIn(l.Vendor_CODE, Manufactures) = 1
                AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1 AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1
                AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
              GROUP BY IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE)) x) y
@@ -841,7 +841,7 @@ BEGIN
               FROM PB_vwRptSalesLine l
               LEFT JOIN PB_StoreItem si ON si.Store_CODE = l.Store_CODE AND si.Item_CODE = l.Item_CODE
              WHERE PB_fnRptIn(l.Store_CODE, StoreCode) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
-               AND PB_fnRptIn(l.Manufacture, Manufacture) = 1
+               AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1
                AND DATE_FORMAT(l.ItemReg_Date, '%Y%m%d') BETWEEN StartDate AND EndDate
              GROUP BY IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE)) x) y
      WHERE IFNULL(RowCount, 0) <= 0 OR y.RowNumber <= RowCount
@@ -894,8 +894,8 @@ CREATE PROCEDURE spView_PB_ReturnByItemBest(IN Store_CODE VARCHAR(4000), IN Vend
 BEGIN
     SELECT y.* FROM (
     SELECT ROW_NUMBER() OVER (ORDER BY IF(IFNULL(OrderQtyAmt, '0') = '1', x.TotalSales, x.Quantity) DESC, x.Item_CODE) AS Rank, x.*,
-           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.TotalSales) OVER () AS TotalAmt,
-           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.TotalSales, SUM(x.TotalSales) OVER ()) AS AmtShare
+           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.NetSales) OVER () AS TotalAmt,
+           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS AmtShare
       FROM (SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE) AS Item_CODE,
                    MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitCodeName,
                    MAX(l.DESC1) AS Desc1, MAX(l.DESC2) AS Desc2, MAX(l.DESC3) AS Desc3, MAX(l.LargeCategory) AS LargeCategory,
@@ -903,7 +903,8 @@ BEGIN
                    MAX(l.MiddleCategoryName) AS MiddleCategoryName, MAX(l.SmallCategory) AS SmallCategory,
                    MAX(l.SmallCategoryName) AS SmallCategoryName, MAX(l.VendorName) AS VendorName,
                    -SUM(l.Quantity) AS Quantity, -SUM(l.TotalSales) AS Amount, -SUM(l.DiscountAmount) AS DiscountAmount,
-                   -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost
+                   -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost,
+                   -SUM(l.PurchaseCost) AS PurchaseCost, -SUM(l.AverageCost) AS AverageCost, -SUM(l.LastCost) AS LastCost
               FROM PB_vwRptSalesLine l
              WHERE l.Direction = -1 AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate AND PB_fnRptIn(l.Vendor_CODE, VendorCode) = 1
              GROUP BY IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE)) x) y
@@ -917,11 +918,12 @@ CREATE PROCEDURE spView_PB_ReturnByReasonBest(IN Store_CODE VARCHAR(4000), IN Ve
 BEGIN
     SELECT y.* FROM (
     SELECT ROW_NUMBER() OVER (ORDER BY IF(IFNULL(OrderQtyAmt, '0') = '1', x.TotalSales, x.Quantity) DESC, x.ReasonCode) AS Rank, x.*,
-           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.TotalSales) OVER () AS TotalAmt,
-           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.TotalSales, SUM(x.TotalSales) OVER ()) AS AmtShare
+           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.NetSales) OVER () AS TotalAmt,
+           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS AmtShare
       FROM (SELECT l.Memo AS ReasonCode, IFNULL(MAX(rc.CodeName), l.Memo) AS ReasonName,
                    -SUM(l.Quantity) AS Quantity, -SUM(l.TotalSales) AS Amount, -SUM(l.DiscountAmount) AS DiscountAmount,
-                   -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost
+                   -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost,
+                   -SUM(l.PurchaseCost) AS PurchaseCost, -SUM(l.AverageCost) AS AverageCost, -SUM(l.LastCost) AS LastCost
               FROM PB_vwRptSalesLine l
               LEFT JOIN PB_ReasonCodeManage rc ON rc.Code = l.Memo AND l.Memo <> ''
              WHERE l.Direction = -1 AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate AND PB_fnRptIn(l.Vendor_CODE, VendorCode) = 1
@@ -936,11 +938,12 @@ CREATE PROCEDURE spView_PB_ReturnByStoreBest(IN Store_CODE VARCHAR(4000), IN Sta
 BEGIN
     SELECT y.* FROM (
     SELECT ROW_NUMBER() OVER (ORDER BY IF(IFNULL(OrderQtyAmt, '0') = '1', x.TotalSales, x.Quantity) DESC, x.Store_CODE) AS Rank, x.*,
-           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.TotalSales) OVER () AS TotalAmt,
-           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.TotalSales, SUM(x.TotalSales) OVER ()) AS AmtShare
+           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.NetSales) OVER () AS TotalAmt,
+           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS AmtShare
       FROM (SELECT l.Store_CODE, MAX(l.StoreName) AS StoreName,
                    -SUM(l.Quantity) AS Quantity, -SUM(l.TotalSales) AS Amount, -SUM(l.DiscountAmount) AS DiscountAmount,
-                   -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost
+                   -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost,
+                   -SUM(l.PurchaseCost) AS PurchaseCost, -SUM(l.AverageCost) AS AverageCost, -SUM(l.LastCost) AS LastCost
               FROM PB_vwRptSalesLine l
              WHERE l.Direction = -1 AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
              GROUP BY l.Store_CODE) x) y
@@ -954,11 +957,12 @@ CREATE PROCEDURE spView_PB_ReturnByVendorBest(IN Store_CODE VARCHAR(4000), IN St
 BEGIN
     SELECT y.* FROM (
     SELECT ROW_NUMBER() OVER (ORDER BY IF(IFNULL(OrderQtyAmt, '0') = '1', x.TotalSales, x.Quantity) DESC, x.VendorCode) AS Rank, x.*,
-           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.TotalSales) OVER () AS TotalAmt,
-           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.TotalSales, SUM(x.TotalSales) OVER ()) AS AmtShare
+           SUM(x.Quantity) OVER () AS TotalQty, SUM(x.NetSales) OVER () AS TotalAmt,
+           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS AmtShare
       FROM (SELECT l.Vendor_CODE AS VendorCode, MAX(l.VendorName) AS VendorName,
                    -SUM(l.Quantity) AS Quantity, -SUM(l.TotalSales) AS Amount, -SUM(l.DiscountAmount) AS DiscountAmount,
-                   -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost
+                   -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost,
+                   -SUM(l.PurchaseCost) AS PurchaseCost, -SUM(l.AverageCost) AS AverageCost, -SUM(l.LastCost) AS LastCost
               FROM PB_vwRptSalesLine l
              WHERE l.Direction = -1 AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
              GROUP BY l.Vendor_CODE) x) y
@@ -1200,7 +1204,7 @@ BEGIN
               FROM PB_vwRptReceipt r
               LEFT JOIN PB_Customer m ON m.CUSTOMER_CODE = r.Customer_CODE
              WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate AND r.Customer_CODE <> ''
-               AND (IFNULL(CustomerAll, '1') = '1' OR IFNULL(Customer_CODE, '') = '' OR r.Customer_CODE = Customer_CODE)
+               AND (IFNULL(CustomerAll, '1') = '1' OR PB_fnRptIn(r.Customer_CODE, Customer_CODE) = 1)
              GROUP BY r.Customer_CODE) x
      ORDER BY x.Amount DESC, x.Member_Code;
 END //
@@ -1286,15 +1290,16 @@ BEGIN
      ORDER BY c.dt;
 END //
 
--- Receipts of a period by day of the week (Weeks: 1 Sunday .. 7 Saturday): days, count, amounts, payments and share.
+-- Receipts of a period by day of the week (Weeks: 1 Sunday .. 7 Saturday): days, count, amounts, payments and share;
+-- TotalAmt is the net sales of all the days, the whole of the share.
 DROP PROCEDURE IF EXISTS sp_PB_SalesTotalByDayOfTheWeek_Get //
 CREATE PROCEDURE sp_PB_SalesTotalByDayOfTheWeek_Get(IN Store_Code VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8))
 BEGIN
-    SELECT x.*, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS NetSalesShare
+    SELECT x.*, SUM(x.NetSales) OVER () AS TotalAmt, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS NetSalesShare
       FROM (SELECT CAST(DAYOFWEEK(STR_TO_DATE(r.HDATE, '%Y%m%d')) AS CHAR) AS Weeks, COUNT(DISTINCT r.HDATE) AS Days, COUNT(*) AS Cnt,
                    SUM(r.ItemAmount) AS TotalSales, SUM(r.ItemAmount) AS Amount, SUM(r.DiscountAmount) AS DiscountAmount,
                    SUM(r.ItemAmount - r.DiscountAmount) AS NetSales, SUM(r.Tax) AS Tax, SUM(r.ShipAmount) AS ShipAmount,
-                   SUM(r.Total) AS Total, SUM(r.Total) AS TotalAmt, SUM(r.TenderAmount) AS TenderAmount,
+                   SUM(r.Total) AS Total, SUM(r.TenderAmount) AS TenderAmount,
                    SUM(r.PaymentCash) AS PaymentCash, SUM(r.PaymentCard) AS PaymentCard, SUM(r.PaymentCheck) AS PaymentCheck,
                    SUM(r.PaymentDebit) AS PaymentDebit, SUM(r.PaymentHouseAcct) AS PaymentHouseAcct,
                    SUM(r.PaymentStoreCredit) AS PaymentStoreCredit, SUM(r.PaymentPoint) AS PaymentPoint, SUM(r.PaymentGift) AS PaymentGift,
@@ -1307,17 +1312,16 @@ BEGIN
      ORDER BY CAST(x.Weeks AS UNSIGNED);
 END //
 
--- Sales of a period by item group, with quantity and amount shares.
+-- Sales of a period by item group, with quantity and amount shares; TotalQuantity and TotalAmt are the wholes of the shares.
 DROP PROCEDURE IF EXISTS spView_PB_SalesTotalByItemGroup_Get //
 CREATE PROCEDURE spView_PB_SalesTotalByItemGroup_Get(IN Store_Code VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8),
     IN Manufacture VARCHAR(4000), IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000), IN SmallCategory VARCHAR(4000),
     IN Language VARCHAR(20), IN ItemGroup VARCHAR(4000))
 BEGIN
-    SELECT x.*, SUM(x.Quantity) OVER () AS TotalQuantity, PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QuantityShare,
-           PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS AmountShare
+    SELECT x.*, SUM(x.Quantity) OVER () AS TotalQuantity, SUM(x.NetSales) OVER () AS TotalAmt,
+           PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QuantityShare, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS AmountShare
       FROM (SELECT l.ItemGroup, MAX(l.ItemGroupName) AS ItemGroupName, SUM(l.Quantity) AS Quantity, SUM(l.TotalSales) AS TotalSales,
-                   SUM(l.DiscountAmount) AS DiscountAmount, SUM(l.NetSales) AS NetSales, SUM(l.NetSales) AS Amount, SUM(l.Tax) AS Tax,
-                   SUM(l.TotalAmt) AS TotalAmt
+                   SUM(l.DiscountAmount) AS DiscountAmount, SUM(l.NetSales) AS NetSales, SUM(l.NetSales) AS Amount, SUM(l.Tax) AS Tax
               FROM PB_vwRptSalesLine l
              WHERE PB_fnRptIn(l.Store_CODE, Store_Code) = 1 AND l.HDATE BETWEEN Start_Date AND End_Date
                AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1 AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1
@@ -1520,6 +1524,8 @@ END //
 -- 7 receipts (count, total), 8 returns, 9 cost (CostField: 0 purchase, 1 average, 2 last), 10 profit, 11 vouchers,
 -- 12 deposits, 13 credit sales, 14 store credit used, 15 member receipts; the payments: 23 cash, 24 card, 25 cheque, 26 debit,
 -- 27 house account, 28 store credit, 29 points, 30 gift card, 31 EBT, 32 bank, 33 extra, 34 offline credit, 35 other, 36 all cards.
+-- Table 0 ends with an entry '999999' for the totals. A figure's SortNumber is the one the screens save in PB_BASD (A0214
+-- Field1-20 for figures 1-20, A0215 Field1-16 for 21-36), else its RowNumber.
 DROP PROCEDURE IF EXISTS sp_PB_RptPOSSheet //
 CREATE PROCEDURE sp_PB_RptPOSSheet(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8), IN CostField INT)
 BEGIN
@@ -1560,17 +1566,26 @@ BEGIN
       FROM (SELECT DISTINCT t.Store_CODE, t.POS_CODE FROM tmpRptSheet t) p
       LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = p.Store_CODE
       LEFT JOIN PB_POSUnit u ON u.Store_CODE = p.Store_CODE AND u.POS_CODE = p.POS_CODE
-     ORDER BY p.Store_CODE, p.POS_CODE;
+    UNION ALL
+    SELECT '999999', '999999', '', '', ''
+      FROM tmpRptSheet t
+    HAVING COUNT(*) > 0
+     ORDER BY KeyCode = '999999', Store_CODE, POS_CODE;
 
     SELECT t.Store_CODE, IFNULL(s.NAME, '') AS StoreName, t.POS_CODE, IFNULL(u.POSName, '') AS POSName, t.RowNumber,
-           t.RowNumber AS SortNumber, t.Quantity, t.Amount, '' AS Note
-      FROM tmpRptSheet t
-      LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = t.Store_CODE
+           IFNULL(NULLIF(IF(t.RowNumber <= 20,
+               ELT(t.RowNumber, a.Field1, a.Field2, a.Field3, a.Field4, a.Field5, a.Field6, a.Field7, a.Field8, a.Field9, a.Field10,
+                   a.Field11, a.Field12, a.Field13, a.Field14, a.Field15, a.Field16, a.Field17, a.Field18, a.Field19, a.Field20),
+               ELT(t.RowNumber - 20, b.Field1, b.Field2, b.Field3, b.Field4, b.Field5, b.Field6, b.Field7, b.Field8, b.Field9,
+                   b.Field10, b.Field11, b.Field12, b.Field13, b.Field14, b.Field15, b.Field16)), ''), t.RowNumber) AS SortNumber,
+           t.Quantity, t.Amount, '' AS Note
+      FROM (SELECT x.Store_CODE, x.POS_CODE, x.RowNumber, x.Quantity, x.Amount FROM tmpRptSheet x
+            UNION ALL
+            SELECT '999999', '', y.RowNumber, SUM(y.Quantity), SUM(y.Amount) FROM tmpRptSheet y GROUP BY y.RowNumber) t
+      LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = t.Store_CODE AND t.Store_CODE <> '999999'
       LEFT JOIN PB_POSUnit u ON u.Store_CODE = t.Store_CODE AND u.POS_CODE = t.POS_CODE
-    UNION ALL
-    SELECT '999999', '', '', '', t.RowNumber, t.RowNumber, SUM(t.Quantity), SUM(t.Amount), ''
-      FROM tmpRptSheet t
-     GROUP BY t.RowNumber
+      LEFT JOIN PB_BASD a ON a.BAS_CODE = 'A0214'
+      LEFT JOIN PB_BASD b ON b.BAS_CODE = 'A0215'
      ORDER BY 5, 1, 3;
     DROP TEMPORARY TABLE IF EXISTS tmpRptSheet;
 END //
@@ -1592,7 +1607,8 @@ BEGIN
 END //
 
 -- Two days (FirstDate, LastDate) side by side: tables 0 and 1 each POS's receipts, amount and amount a receipt on the first
--- and on the second day; tables 2 and 3 each hour's (Time, 'HH') receipts, amount and running amount on each day.
+-- and on the second day; tables 2 and 3 each hour's (Time, 'HH', all 24 in order) receipts, amount and running amount on
+-- each day.
 DROP PROCEDURE IF EXISTS spView_PB_DetailSalesReportByTimeSec //
 CREATE PROCEDURE spView_PB_DetailSalesReportByTimeSec(IN Store_CODE VARCHAR(4000), IN FirstDate VARCHAR(10), IN LastDate VARCHAR(10))
 BEGIN
@@ -1611,17 +1627,25 @@ BEGIN
      ORDER BY r.Store_CODE, r.POS_CODE;
 
     SELECT x.Time, x.SalesCount, x.TimeSale, SUM(x.TimeSale) OVER (ORDER BY x.Time) AS SumSale
-      FROM (SELECT LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0') AS Time, COUNT(*) AS SalesCount, SUM(r.Total) AS TimeSale
-              FROM PB_vwRptReceipt r
-             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE = d1
-             GROUP BY LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0')) x
+      FROM (SELECT LPAD(hh.h, 2, '0') AS Time, COUNT(r.HNO) AS SalesCount, IFNULL(SUM(r.Total), 0) AS TimeSale
+              FROM (SELECT a.a + b.b * 10 AS h
+                      FROM (SELECT 0 a UNION SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6
+                            UNION SELECT 7 UNION SELECT 8 UNION SELECT 9) a, (SELECT 0 b UNION SELECT 1 UNION SELECT 2) b
+                     WHERE a.a + b.b * 10 < 24) hh
+              LEFT JOIN PB_vwRptReceipt r ON PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE = d1
+                                         AND HOUR(IFNULL(r.REG_DATE, '2000-01-01')) = hh.h
+             GROUP BY hh.h) x
      ORDER BY x.Time;
 
     SELECT x.Time, x.SalesCounts, x.TimeSales, SUM(x.TimeSales) OVER (ORDER BY x.Time) AS SumSales
-      FROM (SELECT LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0') AS Time, COUNT(*) AS SalesCounts, SUM(r.Total) AS TimeSales
-              FROM PB_vwRptReceipt r
-             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE = d2
-             GROUP BY LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0')) x
+      FROM (SELECT LPAD(hh.h, 2, '0') AS Time, COUNT(r.HNO) AS SalesCounts, IFNULL(SUM(r.Total), 0) AS TimeSales
+              FROM (SELECT a.a + b.b * 10 AS h
+                      FROM (SELECT 0 a UNION SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6
+                            UNION SELECT 7 UNION SELECT 8 UNION SELECT 9) a, (SELECT 0 b UNION SELECT 1 UNION SELECT 2) b
+                     WHERE a.a + b.b * 10 < 24) hh
+              LEFT JOIN PB_vwRptReceipt r ON PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE = d2
+                                         AND HOUR(IFNULL(r.REG_DATE, '2000-01-01')) = hh.h
+             GROUP BY hh.h) x
      ORDER BY x.Time;
 END //
 
@@ -1653,7 +1677,7 @@ BEGIN
 END //
 
 -- Sales of a style's items in a period by item, of one dimension value (or all) and item group (Price), ranked as
--- spView_PB_StyleSalesReport.
+-- spView_PB_StyleSalesReport; with no style (the item-group search) the items of every style.
 DROP PROCEDURE IF EXISTS spView_PB_StyleItemSalesReport //
 CREATE PROCEDURE spView_PB_StyleItemSalesReport(IN StoreCode VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN OrderQtyAmt VARCHAR(1), IN OrderBestWorst VARCHAR(1), IN LanguageField VARCHAR(20), IN GreaterLess VARCHAR(20),
@@ -1672,7 +1696,7 @@ BEGIN
               JOIN PB_Item i ON i.Item_CODE = l.Item_CODE
               LEFT JOIN PB_StoreItem si ON si.Store_CODE = l.Store_CODE AND si.Item_CODE = l.Item_CODE
              WHERE PB_fnRptIn(l.Store_CODE, StoreCode) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
-               AND i.StyleCode = IFNULL(StyleCode, '')
+               AND (IFNULL(StyleCode, '') = '' OR i.StyleCode = StyleCode)
                AND (IFNULL(DimensionCode, '') IN ('', '%') OR PB_fnRptIn(i.StyleCode2, DimensionCode) = 1 OR PB_fnRptIn(i.StyleCode3, DimensionCode) = 1)
                AND PB_fnRptIn(l.ItemGroup, Price) = 1
              GROUP BY l.Item_CODE) x) y

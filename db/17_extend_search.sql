@@ -20,7 +20,7 @@ CREATE PROCEDURE sp_PB_HelpCustomer_Get(IN Store_CODE VARCHAR(20), IN SearchText
 BEGIN
     SELECT x.Customer_CODE, x.Name, x.Type, x.InContractSection, x.AdminStore, x.AccountNo, x.Address1, x.Address2, x.City, x.State,
            x.ZIP, x.Phone, x.Mobile, x.Mail
-      FROM (SELECT c.CUSTOMER_CODE AS Customer_CODE, c.NAME AS Name, c.CustomerType AS Type, c.InContractSection, c.AdminStore,
+      FROM (SELECT c.CUSTOMER_CODE AS Customer_CODE, c.NAME AS Name, IF(c.CustomerType = 'V', 'C', c.CustomerType) AS Type, c.InContractSection, c.AdminStore,
                    c.AccountNo, c.Address1, c.Address2, c.City, c.State, c.ZIP, c.Phone, c.Mobile, c.Mail
               FROM PB_Customer c
              WHERE c.HIDE = '0'

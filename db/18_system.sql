@@ -249,13 +249,14 @@ BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmp_CloseMonthlyData;
 END //
 
--- Cancels the close of a month (DeleteDate yyyyMM).
+-- Cancels the close of a month (DeleteDate yyyyMM); without a store (and warehouse) that of every one.
 DROP PROCEDURE IF EXISTS sp_PB_CanCelCloseMonthlyData_Exec //
 CREATE PROCEDURE sp_PB_CanCelCloseMonthlyData_Exec(IN Store_Code VARCHAR(20), IN Warehouse_Code VARCHAR(10),
     IN DeleteDate VARCHAR(8))
 BEGIN
     DELETE c FROM PB_CloseMonthlyData c
-     WHERE c.Store_CODE = Store_Code AND c.Warehouse_CODE = Warehouse_Code AND c.HDATE = SUBSTRING(DeleteDate, 1, 6);
+     WHERE (IFNULL(Store_Code, '') IN ('', '%') OR c.Store_CODE = Store_Code)
+       AND (IFNULL(Warehouse_Code, '') IN ('', '%') OR c.Warehouse_CODE = Warehouse_Code) AND c.HDATE = SUBSTRING(DeleteDate, 1, 6);
 END //
 
 DELIMITER ;

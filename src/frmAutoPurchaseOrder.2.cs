@@ -477,6 +477,7 @@ namespace Retail.Main.BackOffice
                     HDATE = BizUtil.Instance.MakeBillDate(DateTime.Now),
                     HNO = "",
                     Customer_CODE = supplier.Customer_CODE,
+                    Status = supplier.Status,
                     CurrencyUnit = LoginSystem.Instance.DefaultCurrencyBAS,
                     ApplyCurrencyRate = LoginSystem.Instance.DefaultCurrencyRate.ToString(),
                     CurrencyAmt = "",

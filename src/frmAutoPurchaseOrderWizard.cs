@@ -1326,7 +1326,7 @@ namespace Retail.Main.BackOffice
 
         List<Store> GetStoreList()
         {
-            return new DLStore().GetData() as List<Store>;
+            return new DLStore().GetData("%") as List<Store>;
         }
 
         void ShowCategories()

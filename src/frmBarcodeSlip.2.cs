@@ -12,7 +12,7 @@ using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Object;
 using Retail.Util;
-using UGridView = Retail.Component.Extend.UGridView;
+using UGridView = Retail.Component.Base.UGridView;
 
 namespace Retail.Main.BackOffice
 {

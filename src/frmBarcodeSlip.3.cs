@@ -11,7 +11,6 @@ using POSBarcodePrinter;
 using Retail.Util;
 using Retail.Component.Base;
 using Retail.BusinessLayer.UserAccess.Methods;
-using Retail.Main.BackOffice.Resources;
 using Retail.BarcodePrinter;
 using Retail.Component.Extend;
 using Retail.Main.BackOffice.ReportViewer;
@@ -24,7 +23,6 @@ namespace Retail.Main.BackOffice
 {
     public partial class frmBarcodeSlip : UForm
     {
-        private bool isBarcodeChange { get; set; }
         #region Event Handlers
 
         /// <summary>
@@ -101,10 +99,6 @@ namespace Retail.Main.BackOffice
             }
         }
 
-        /// <summary>
-        /// With the value 1, this constant is a one-to-one pixel scale.
-        /// </summary>
-        const double pixel = 1;
         /// <summary>
         /// Runs on a grid click rather than on a focus-change event, so a click that lands on no
         /// data row returns early at the negative index.
@@ -297,55 +291,5 @@ namespace Retail.Main.BackOffice
 
         #endregion
 
-        #region Local Vars
-
-        private UGridView uBarcodeSlipGridView;
-        private ucReceiptLabelLayout uBarcodeLayoutLabel;
-        private BandedGridColumn Id;
-        private BandedGridColumn LabelPrintDensity;
-        private BandedGridColumn LabelHeight;
-        private BandedGridColumn LabelWidth;
-        private UNumericUpDown uItemBarcodeHeight;
-        private UNumericUpDown uItemCodeFont;
-        private UNumericUpDown uItemPriceFont;
-        private UNumericUpDown uItemDesc2Font;
-        private UNumericUpDown uItemDesc1Font;
-        private UNumericUpDown uStorePhoneFont;
-        private UNumericUpDown uStoreNameFont;
-        private UNumericUpDown uItemCodeY;
-        private UNumericUpDown uItemPriceY;
-        private UNumericUpDown uItemBarcodeY;
-        private UNumericUpDown uItemDesc2Y;
-        private UNumericUpDown uItemDesc1Y;
-        private UNumericUpDown uStorePhoneY;
-        private UNumericUpDown uStoreNameY;
-        private UNumericUpDown uItemCodeX;
-        private UNumericUpDown uItemPriceX;
-        private UNumericUpDown uItemBarcodeX;
-        private UNumericUpDown uItemDesc2X;
-        private UNumericUpDown uItemDesc1X;
-        private UNumericUpDown uStorePhoneX;
-        private UNumericUpDown uStoreNameX;
-        private UCheckBox uCboItemCode;
-        private UCheckBox uCboItemPrice;
-        private UCheckBox uCboItemBarcode;
-        private UCheckBox uCboItemDesc2;
-        private UCheckBox uCboItemDesc1;
-        private UCheckBox uCboStorePhone;
-        private UCheckBox uCboStoreName;
-        private UNumericUpDown utxtLabelWidth;
-        private UComboBox uCboUnit;
-        private UNumericUpDown utxtLabelHeight;
-        private UCheckBox uCboBatchExpiryDate;
-        private UCheckBox uCboBatchDetails;
-        private UNumericUpDown uBatchExpiryDateX;
-        private UNumericUpDown uBatchExpiryDateY;
-        private UNumericUpDown uBatchExpiryDateFont;
-        /// <summary>
-        /// Density choices are held as strings, which matches the " dpi" text form that templates
-        /// store.
-        /// </summary>
-        public List<string> dpi= new List<string>();
-        #endregion
     }
 }

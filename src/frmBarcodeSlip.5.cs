@@ -651,16 +651,5 @@ namespace Retail.Main.BackOffice
                 UMessageBox.NotifyErrorStatus(ex);
             }
         }
-        /// <summary>
-        /// Standard designer dispose: releases the container components, then the base form.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 using Retail.Component.Base;
 using Retail.Data;
-using Retail.Component.Base.UTextBox;
+using static Retail.Component.Base.UTextBox;
 using Retail.Util;
 using Retail.Object;
 using Retail.BusinessLayer;

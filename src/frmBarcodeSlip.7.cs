@@ -41,7 +41,7 @@ namespace Retail.Main.BackOffice
             this.uItemCodeY.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemCodeY.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemCodeY.Properties.IsFloatValue = false;
             this.uItemCodeY.Properties.Mask.BeepOnError = true;
@@ -103,7 +103,7 @@ namespace Retail.Main.BackOffice
             this.uItemPriceY.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemPriceY.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemPriceY.Properties.IsFloatValue = false;
             this.uItemPriceY.Properties.Mask.BeepOnError = true;
@@ -165,7 +165,7 @@ namespace Retail.Main.BackOffice
             this.uItemBarcodeY.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemBarcodeY.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemBarcodeY.Properties.IsFloatValue = false;
             this.uItemBarcodeY.Properties.Mask.BeepOnError = true;
@@ -227,7 +227,7 @@ namespace Retail.Main.BackOffice
             this.uItemDesc2Y.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemDesc2Y.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemDesc2Y.Properties.IsFloatValue = false;
             this.uItemDesc2Y.Properties.Mask.BeepOnError = true;
@@ -289,7 +289,7 @@ namespace Retail.Main.BackOffice
             this.uItemDesc1Y.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemDesc1Y.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemDesc1Y.Properties.IsFloatValue = false;
             this.uItemDesc1Y.Properties.Mask.BeepOnError = true;
@@ -351,7 +351,7 @@ namespace Retail.Main.BackOffice
             this.uStorePhoneY.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uStorePhoneY.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uStorePhoneY.Properties.IsFloatValue = false;
             this.uStorePhoneY.Properties.Mask.BeepOnError = true;
@@ -413,7 +413,7 @@ namespace Retail.Main.BackOffice
             this.uStoreNameY.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uStoreNameY.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uStoreNameY.Properties.IsFloatValue = false;
             this.uStoreNameY.Properties.Mask.BeepOnError = true;
@@ -479,7 +479,7 @@ namespace Retail.Main.BackOffice
             this.uItemCodeX.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemCodeX.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemCodeX.Properties.IsFloatValue = false;
             this.uItemCodeX.Properties.Mask.BeepOnError = true;
@@ -545,7 +545,7 @@ namespace Retail.Main.BackOffice
             this.uItemPriceX.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemPriceX.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemPriceX.Properties.IsFloatValue = false;
             this.uItemPriceX.Properties.Mask.BeepOnError = true;
@@ -611,7 +611,7 @@ namespace Retail.Main.BackOffice
             this.uItemBarcodeX.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemBarcodeX.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemBarcodeX.Properties.IsFloatValue = false;
             this.uItemBarcodeX.Properties.Mask.BeepOnError = true;
@@ -677,7 +677,7 @@ namespace Retail.Main.BackOffice
             this.uItemDesc2X.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemDesc2X.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemDesc2X.Properties.IsFloatValue = false;
             this.uItemDesc2X.Properties.Mask.BeepOnError = true;
@@ -743,7 +743,7 @@ namespace Retail.Main.BackOffice
             this.uItemDesc1X.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.uItemDesc1X.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
       {
-        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines) -5)
+        new DevExpress.XtraEditors.Controls.EditorButton((DevExpress.XtraEditors.Controls.ButtonPredefines)(-5))
       });
             this.uItemDesc1X.Properties.IsFloatValue = false;
             this.uItemDesc1X.Properties.Mask.BeepOnError = true;

@@ -52,7 +52,6 @@ namespace Retail.Main.BackOffice
         private string prevSelectedBarcodeName { get; set; }
         private List<BASD> m_BasDList;
 
-        private IContainer components;
         private ULayoutSplit uLayoutSplit1;
         private UPanel uPanel1;
         private UPanel uPanel3;

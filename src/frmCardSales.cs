@@ -82,15 +82,15 @@ namespace Retail.Main.BackOffice
 
                 DataSet ds = new CDataLayerBase(this.IAccessLayer).GetProc(ref cp);
 
+				// The procedure must return at least two tables. Table 0 feeds the grid and table
+				// 1 the card total (read before the footer shows it), and a missing table throws to the search handler.
+				FillData(ds.Tables[1]);
                 // {0:c} formats with the current culture's currency pattern, and Remove(0,1) drops
                 // its first character. This assumes a one-character symbol in front, e.g. 1234.5
                 // becomes "$1,234.50" and then "1,234.50".
                 m_TotalCard = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(m_TotalCard)).Remove(0,1);
                 gvCardSales.ShowGrandTotals(this.colPaymentCardTotal, DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_TotalCard));
                 gridCardSales.DataBinding(ds.Tables[0]);
-				// The procedure must return at least two tables. Table 0 feeds the grid and table
-				// 1 the card total, and a missing table throws to the search handler.
-				FillData(ds.Tables[1]);
             } catch {
                 throw;
             }

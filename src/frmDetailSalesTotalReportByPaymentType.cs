@@ -239,6 +239,7 @@ namespace Retail.Main.BackOffice
                             //HDATE 다르면 번의 dr을 add하고 새로운 tempROW를 만든다.
                             resultDt.Rows.Add(tempRow);
                             tempRow = resultDt.NewRow();
+                            tempDate = date;
                             // A new day starts from this row's values, copied as is. Summing
                             // begins only with the next row that has the same date.
                             tempRow = fillData(tempRow, dr);

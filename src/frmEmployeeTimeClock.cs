@@ -462,7 +462,7 @@ namespace Retail.Main.BackOffice
                 EmployeeTimeBreak ethtimebreak = ethtimeclock.EmployeeTimeBreakList[view.FocusedRowHandle];
                 switch (view.FocusedColumn.FieldName)
                 {
-                    case "ApplyHolidayStarttime":
+                    case "ApplyHolidayStartTime":
                         // The typed value is tested against the stored other end of the same
                         // break, within the work range of the focused entry.
                         ValidateDate(ConvertUtil.Instance.ToDateTime(e.Value),ethtimebreak.ApplyHolidayEndtime, ethtimeclock, true);

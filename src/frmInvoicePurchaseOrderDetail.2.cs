@@ -454,10 +454,10 @@ namespace Retail.Main.BackOffice
                 switch (m_PurchaseOrder.RowState)
                 {
                     case E_RowState.New:
-                            Payment("22");
+                            POSHSave_MasterAsync("22");
                         break;
                     case E_RowState.Modified:
-                           Payment_v2();
+                           WaitPOSHSave_MasterAsync("");
                         break;
                         default:
                             break;
@@ -520,6 +520,7 @@ namespace Retail.Main.BackOffice
        
 
         private POSH posh_m { get; set; }
+#if OTHER_OBJECT_MODEL // written against classes this program does not have (POSHBiz, POSBiz, POSH.PrimaryKey, DLSytem); the DLPOSH saves in .5 stand for it
         private async Task Payment_v2(string orderStatus = "")
         {
             posh_m = new POSH();
@@ -654,6 +655,7 @@ namespace Retail.Main.BackOffice
             posH.POSHUNIT.OrderStatusCode = m_PurchaseOrder.POSH.POSHUNIT.OrderStatusCode;
             await new POSHBiz().UpdatePOSH(posH);
         }
+#endif
 
         private string ItemInPrice(string itemCode)
         {
@@ -668,6 +670,7 @@ namespace Retail.Main.BackOffice
             return inPrice;
         }
 
+#if OTHER_OBJECT_MODEL // written against classes this program does not have (POSHBiz, POSBiz, POSH.PrimaryKey, DLSytem); the DLPOSH saves in .5 stand for it
         private async Task Payment(string billType = "22", string invoice_number = "")
         {
             posh_m = new POSH();
@@ -787,6 +790,7 @@ namespace Retail.Main.BackOffice
 
             asyncReturn = await new POSBiz().ModifyStockInfo(false, posh_m, 1);
         }
+#endif
 
         private void ChangePOSH(POSH posh)
         {

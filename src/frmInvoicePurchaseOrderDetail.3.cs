@@ -342,7 +342,7 @@ namespace Retail.Main.BackOffice
                         return;
                     }
 
-                    this.ApprovePosh(POSH.UnitCodeBillType.SaleInvoice.Value, seqno);
+                    this.WaitPOSHSave_MasterAsync(POSH.UnitCodeOrderStatus.Pending.Value);
                     UMessageBox.SaveOKMessage();
                     // Save is hidden after approval, so the same order cannot be approved again
                     // from this screen under another number.

@@ -65,6 +65,10 @@ namespace Retail.Main.BackOffice
                     }
 
                 }
+                else if (m_PurchaseOrder.RowState == E_RowState.New)
+                {
+                    PurchaseOrderNew();
+                }
                 else
                 {
                     m_PurchaseOrder.RowState = E_RowState.Unchanged;

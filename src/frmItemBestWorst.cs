@@ -111,6 +111,8 @@ namespace Retail.Main.BackOffice
 
                 ucDateBetween1.StartDate = m_StartDate;
                 ucDateBetween1.EndDate = m_EndDate;
+                ucItemCategorySearch.CustomerCode = m_CustomerCode;
+                ucItemCategorySearch.CustomerName = m_CustomerName;
 
                 cboSortAmtQty.MovebyValue("1", true);
                 cboSortBestWorst.MovebyValue("0", true);

@@ -167,7 +167,7 @@ namespace Retail.Main.BackOffice
                 // The result is found by procedure name, so this string must match the command
                 // text that sp_Item_GetList builds.
                 CParam = parameterList.Find(p => p.CommandText == "sp_PB_Item_GetList");
-                List<Item> ItemList = data.FillData(CParam).Cast<Item>().ToList<Item>();
+                List<Item> ItemList = ((System.Collections.IEnumerable)data.FillData(CParam)).Cast<Item>().ToList<Item>();
 
                 // Given a tax code, only items whose purchase or sales bracket equals it are kept.
                 // A match on either one is enough.

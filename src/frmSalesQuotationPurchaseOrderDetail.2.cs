@@ -123,6 +123,11 @@ namespace Retail.Main.BackOffice
                     }
 
                 }
+                else if (m_PurchaseOrder.RowState == E_RowState.Inserted)
+                {
+                    // A new order handed in by the list starts like one made here: open, with the default currency.
+                    PurchaseOrderNew();
+                }
                 else
                 {
                     // An order with an empty HDATE or HNO is not reloaded and is treated as an

@@ -553,9 +553,9 @@ namespace Retail.Main.BackOffice
                             break;
 
                         case E_RowState.Update:
-                            // The task returned by Payment_v2 is discarded, so the success message
+                            // The task returned by _PurchaseOrderInfo is discarded, so the success message
                             // below can appear before that save completes.
-                            _= Payment_v2(POSH.UnitCodeOrderStatus.Edit.Value, true);
+                            _= _PurchaseOrderInfo(true, POSH.UnitCodeOrderStatus.Edit.Value);
                             break;
                     }
                     UMessageBox.SaveOKMessage();

@@ -486,7 +486,7 @@ namespace Retail.Main.BackOffice
                 this.gvPOItem.ShowEditor();
                 PurchaseOrderDetail itemnew = this.gvPOItem.GetRow(this.gvPOItem.NewItemRow) as PurchaseOrderDetail;
 
-                PurchaseOrderDetail item = SearchItems(true, false, -1);
+                PurchaseOrderDetail item = SearchItems(true, false, -1, "");
                 // If the search is cancelled, the focus moves off the new row and nothing is
                 // copied into it.
                 if (item == null) { this.gvPOItem.MoveFirst(); this.gvPOItem.MoveBy(-1); return; }
@@ -585,14 +585,14 @@ namespace Retail.Main.BackOffice
                     {
                         if (m_PurchaseOrder.BillNumber == "")
                         {
-                            this.ApprovePosh(POSH.UnitCodeBillType.SaleInvoice.Value, sequenceNo);
+                            this._newPurchaseOrderInfo(POSH.UnitCodeBillType.SaleInvoice.Value);
                         }
                         else
                         {
-                            this.ApprovePosh(POSH.UnitCodeBillType.SaleInvoice.Value, sequenceNo);
+                            this._newPurchaseOrderInfo(POSH.UnitCodeBillType.SaleInvoice.Value);
                             // Only a quotation that already has a bill number is also closed
-                            // through Payment_v2.
-                            this.Payment_v2(POSH.UnitCodeOrderStatus.Close.Value, true);
+                            // through _PurchaseOrderInfo.
+                            this._PurchaseOrderInfo(true, POSH.UnitCodeOrderStatus.Close.Value);
                         }
                         // After a confirmed conversion, the order is marked Closed locally and the
                         // status display is refreshed.

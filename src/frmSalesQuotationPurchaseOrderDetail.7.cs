@@ -49,7 +49,7 @@ namespace Retail.Main.BackOffice
                 }
 
                 var viewItem = d.spView_POSH_Get(m_PurchaseOrder.Store_CODE, "00", m_PurchaseOrder.HDATE, "21", m_PurchaseOrder.HNO, Header.BillNumber);
-                var dsBranchItem = new Retail.DataLayer.CDataLayerBase(Retail.DataLayer.VarDataLayer.AccessBackoffice).GetDataSetProc(ref viewItem);
+                new Retail.DataLayer.CDataLayerBase(Retail.DataLayer.VarDataLayer.AccessBackoffice).GetDataSetProc(ref viewItem);
 
                 posh_m = (Retail.Object.POSH)d.FillData(viewItem);
 
@@ -179,7 +179,7 @@ namespace Retail.Main.BackOffice
                     }
                     else
                     {
-                        posd_d.SNO = item.SNO;
+                        posd_d.SNO = ConvertUtil.Instance.ToInt32(item.SNO);
                         posh_m.POSDList[itemIndex] = posd_d;
                     }
                 });

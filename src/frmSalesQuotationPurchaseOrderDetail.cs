@@ -351,6 +351,10 @@ namespace Retail.Main.BackOffice
             e.Cache.DrawString("Test", e.Appearance.Font, Brushes.Blue, e.Bounds, format);
             e.Handled = true;
         }
+
+        private void repositoryItemsearchLookUpEdit1_Popup(object sender, EventArgs e)
+        {
+        }
         #endregion
 
         #region 初期化

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Globalization;
 using System.Linq;
 
@@ -40,6 +41,23 @@ namespace Retail.DataLayer
                 param.AddParameter("@QuickSearchField", quickSearchField);
                 param.AddParameter("@QuickSearchText", quickSearchText);
                 return param;
+            }
+            catch { throw; }
+        }
+
+        /// <summary>The customer's own price of the item (PB_CustomerPrice; an empty or null store, unit or rate: any), "0" when none is set.</summary>
+        public string CustomerLevelPrice(string customerCode, string itemCode, string storeCode, string inUnit, string rate)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_PB_CustomerLevelPrice_Customer");
+                param.AddParameter("@Customer_CODE", customerCode);
+                param.AddParameter("@Item_CODE", itemCode);
+                param.AddParameter("@Store_CODE", storeCode ?? string.Empty);
+                param.AddParameter("@InUnit", inUnit ?? string.Empty);
+                param.AddParameter("@Rate", rate ?? string.Empty);
+                DataTable table = this.GetProc(ref param).Tables[0];
+                return table.Rows.Count > 0 ? Convert.ToString(table.Rows[0]["Price"], CultureInfo.InvariantCulture) : "0";
             }
             catch { throw; }
         }

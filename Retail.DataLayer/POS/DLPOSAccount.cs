@@ -36,6 +36,23 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
+        /// <summary>The entries of one bill (its store, POS, date, number and bill type) of a customer.</summary>
+        public CommandParameter sp_POSAccount_Get2(string storeCode, string posCode, string hdate, string hno, string billType, string customerCode)
+        {
+            try
+            {
+                CommandParameter param = new CommandParameter("sp_POSAccount_Get2");
+                param.AddParameter("@Store_CODE", storeCode);
+                param.AddParameter("@POS_CODE", posCode);
+                param.AddParameter("@HDATE", hdate);
+                param.AddParameter("@HNO", hno);
+                param.AddParameter("@BillType", billType);
+                param.AddParameter("@Customer_CODE", customerCode);
+                return param;
+            }
+            catch { throw; }
+        }
+
         /// <summary>
         /// The payment slips (gubun "0": to suppliers) or collection slips ("1": of customers) of a store and period, of one
         /// customer when given: the slips (Tables[0]) and their entries (Tables[1]); posSalesExcept "1" leaves out the

@@ -84,7 +84,8 @@ namespace Retail.DataLayer
         }
 
         /// <summary>
-        /// Saves an invoice: a new one (RowState Insert) with its shown lines under a new number (HNumber); a changed one's
+        /// Saves an invoice: a new one (RowState Insert) with its shown lines under a new number (HNumber), and the sale lines
+        /// it declares (POSDList) linked to it; a changed one's
         /// e-filing state (EDI_YN, EDI_Code, EDI_State, EDI_Employee) by its number.
         /// </summary>
         public void SaveData(TMHeader header)
@@ -142,6 +143,14 @@ namespace Retail.DataLayer
                     line.AddParameter("@Amount", DLPurchaseOrder.Number(item.Amount));
                     line.AddParameter("@Tax", DLPurchaseOrder.Number(item.Tax));
                     paramList.Add(line);
+                }
+
+                foreach (POSD posd in header.POSDList)
+                {
+                    CommandParameter link = new CommandParameter("sp_PB_TMHeader_LinkPOSD");
+                    link.AddParameter("@HNumber", header.HNumber);
+                    AddParameters(link, posd, "Store_CODE", "POS_CODE", "HDATE", "BillType", "HNO", "SNO");
+                    paramList.Add(link);
                 }
             }
             else if (header.RowState != E_RowState.None)

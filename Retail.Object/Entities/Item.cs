@@ -85,6 +85,9 @@ namespace Retail.Object
         public string ParentItemName { get; set; } = string.Empty;
         public List<SetItem> SetItemList { get; set; } = new List<SetItem>();
         public string Tax { get; set; } = string.Empty;
+        public string Quantity { get; set; } = string.Empty;
+        public string Tax_Code { get; set; } = string.Empty;
+        public string DiscountAmount { get; set; } = string.Empty;
         public string CheckBool { get; set; } = string.Empty;
         public string OutRateBracket { get; set; } = string.Empty;
         public bool OpenPrice { get; set; }

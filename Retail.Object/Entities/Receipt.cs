@@ -47,22 +47,24 @@ namespace Retail.Object
         public string ReceiptType { get; set; } = string.Empty;
         public string ReceiptPath { get; set; } = string.Empty;
         public ReportEngineEnum ReceiptEngine { get; set; }
+        public string ReceiptClass { get; set; } = string.Empty;
+        public string Memo { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
 
-        public enum LabelType { LABEL, Label, Text, LABELALIGN, Data, LINE, Line, BARCODE, Barcode, IMAGE, Image, CustomerInformation_Set_1 }
+        public enum LabelType { LABEL, Label = LABEL, Text = LABEL, TEXT = LABEL, LABELALIGN, Data = LABELALIGN, DATA = LABELALIGN, LINE, Line = LINE, BARCODE, Barcode = BARCODE, IMAGE, Image = IMAGE, CustomerInformation_Set_1 }
         public enum LabelHAlign { Left, LEFT = Left, Center, CENTER = Center, Right, RIGHT = Right }
         public enum LineType { SOLID, DASH, DOT, VLine }
         public enum CommandFontType { Font1, FONT_12_24, FONT_19_28 }
         public enum ImageType { BLACK, GRAY }
         public enum CodePosition { NotPrinted, Above, Below, Both }
         public enum BarcodeType { CODE39, CODE128, EAN13, UPCA }
-        public enum LabelCondition { NO, Equal, NotEqual, GreaterThan, LessThan, Between, Empty }
+        public enum LabelCondition { NO, Equal, NotEqual, GreaterThan, LessThan, BETWEEN, Empty, UNBETWEEN }
         public enum LabelResult { Text, NULL, Replace }
         public enum PanelFontType { Normal, Small, Receipt, _78mm, Object }
-        public enum DataTables { Store, Info, POSH, POSD, POSAC, POSTAX, Member, WorkChange, Report }
+        public enum DataTables { Store, Info, POSH, POSD, POSAC, POSTAX, Member, WorkChange, Report, COMPANYINFO, RECEIPT_INFO, RECEIPT_DATA_STORE, RECEIPT_DATA_POSH, RECEIPT_DATA_POSD, RECEIPT_DATA_POSAC, RECEIPT_DATA_POSTAXGROUP, RECEIPT_DATA_CUSTOMER, RECEIPT_DATA_SHIP, RECEIPT_DATA_VOUCHERENTRY, RECEIPT_DATA_POSACCOUNT, RECEIPT_DATA_WORKCHANGE, RECEIPT_DATA_CURRENCYWORKCLOSE, RECEIPT_DATA_REPORTDEPARTMENTSALES, RECEIPT_DATA_REPORTHOURLYSALES, RECEIPT_DATA_WORKCHANGEZZ, RECEIPT, EVRIREX_HEADER, EVRIREX_WORKCLOSE, EVRIREX_CUSTOMER, RECEIPT_DATA_POSACDETAIL, RECEIPT_DATA_HOTEL }
         public enum ReceiptValueObjectType { SALES, PosHeader, PosDetail, POSCASH, POSB2B, POSYHC, REPORT }
 
         /// <summary>The kinds of receipt.</summary>
@@ -80,22 +82,23 @@ namespace Retail.Object
         public class UnitCodeReceiptCompanyDataTables : UnitCode<UnitCodeReceiptCompanyDataTables>
         {
             public static readonly UnitCodeValue Store = new UnitCodeValue(1, "Store", "Store");
+            public static readonly UnitCodeValue CompanyInfo = new UnitCodeValue(2, "Company Info", "COMPANYINFO");
         }
 
         /// <summary>The tables of the information part of a receipt.</summary>
         public class UnitCodeReceiptInfoDataTables : UnitCode<UnitCodeReceiptInfoDataTables>
         {
-            public static readonly UnitCodeValue Info = new UnitCodeValue(1, "Info", "Info");
+            public static readonly UnitCodeValue Info = new UnitCodeValue(1, "Info", "RECEIPT_INFO");
         }
 
         /// <summary>The tables a sale receipt prints from.</summary>
         public class UnitCodeReceiptSaleDataTables : UnitCode<UnitCodeReceiptSaleDataTables>
         {
-            public static readonly UnitCodeValue POSH = new UnitCodeValue(1, "Sale", "POSH");
-            public static readonly UnitCodeValue POSD = new UnitCodeValue(2, "Sale Line", "POSD");
-            public static readonly UnitCodeValue POSAC = new UnitCodeValue(3, "Tender", "POSAC");
-            public static readonly UnitCodeValue POSTAX = new UnitCodeValue(4, "Tax", "POSTAX");
-            public static readonly UnitCodeValue Member = new UnitCodeValue(5, "Member", "Member");
+            public static readonly UnitCodeValue POSH = new UnitCodeValue(1, "Sale", "RECEIPT_DATA_POSH");
+            public static readonly UnitCodeValue POSD = new UnitCodeValue(2, "Sale Line", "RECEIPT_DATA_POSD");
+            public static readonly UnitCodeValue POSAC = new UnitCodeValue(3, "Tender", "RECEIPT_DATA_POSAC");
+            public static readonly UnitCodeValue POSTAX = new UnitCodeValue(4, "Tax", "RECEIPT_DATA_POSTAXGROUP");
+            public static readonly UnitCodeValue Member = new UnitCodeValue(5, "Member", "RECEIPT_DATA_CUSTOMER");
         }
 
         /// <summary>The tables a cash report prints from.</summary>
@@ -177,6 +180,8 @@ namespace Retail.Object
     {
         public int RowLayout { get; set; } = 1;
         public int ColumnLayout { get; set; } = 1;
+        public List<ReceiptLabel> ReceiptLabelList { get; set; } = new List<ReceiptLabel>();
+        public List<ReceiptLabelGroup> ReceiptLabelGroupList { get; set; } = new List<ReceiptLabelGroup>();
     }
 
     /// <summary>

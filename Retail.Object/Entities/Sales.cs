@@ -106,6 +106,7 @@ namespace Retail.Object
         public string Quantity { get; set; } = string.Empty;
         public string Amount { get; set; } = string.Empty;
         public string Tax { get; set; } = string.Empty;
+        public string TaxRate { get; set; } = string.Empty;
         public string Item_CODE { get; set; } = string.Empty;
         public string Cost { get; set; } = string.Empty;
         public string DiscountAmount { get; set; } = string.Empty;
@@ -691,6 +692,45 @@ namespace Retail.Object
     [Serializable]
     public class CompareSales
     {
+        public string Hour { get; set; } = string.Empty;
+        public decimal Sales { get; set; }
+        public decimal VoucherAmount { get; set; }
+        public decimal ShipAmount { get; set; }
+        public decimal StoreCreditPayment { get; set; }
+        public decimal DEPOSIT { get; set; }
+        public decimal PaymentCash { get; set; }
+        public decimal PaymentCard { get; set; }
+        public decimal PaymentETC { get; set; }
+        public decimal PaymentCheck { get; set; }
+        public decimal PaymentDebit { get; set; }
+        public decimal PaymentStoreCredit { get; set; }
+        public decimal PaymentPoint { get; set; }
+        public decimal PaymentGift { get; set; }
+        public decimal PaymentEBT { get; set; }
+        public decimal PaymentBank { get; set; }
+        public decimal PaymentExtra { get; set; }
+        public decimal PaymentOfflineCredit { get; set; }
+        public decimal PaymentCardTotal { get; set; }
+        public decimal PaymentHouseAcct { get; set; }
+        public decimal Sales1 { get; set; }
+        public decimal VoucherAmount1 { get; set; }
+        public decimal ShipAmount1 { get; set; }
+        public decimal StoreCreditPayment1 { get; set; }
+        public decimal DEPOSIT1 { get; set; }
+        public decimal PaymentCash1 { get; set; }
+        public decimal PaymentCard1 { get; set; }
+        public decimal PaymentETC1 { get; set; }
+        public decimal PaymentCheck1 { get; set; }
+        public decimal PaymentDebit1 { get; set; }
+        public decimal PaymentStoreCredit1 { get; set; }
+        public decimal PaymentPoint1 { get; set; }
+        public decimal PaymentGift1 { get; set; }
+        public decimal PaymentEBT1 { get; set; }
+        public decimal PaymentBank1 { get; set; }
+        public decimal PaymentExtra1 { get; set; }
+        public decimal PaymentOfflineCredit1 { get; set; }
+        public decimal PaymentCardTotal1 { get; set; }
+        public decimal PaymentHouseAcct1 { get; set; }
         public E_RowState RowState { get; set; }
     }
 
@@ -700,6 +740,46 @@ namespace Retail.Object
     [Serializable]
     public class CompareDaySales
     {
+        public string Day { get; set; } = string.Empty;
+        public string Day3 { get; set; } = string.Empty;
+        public decimal Sales2 { get; set; }
+        public decimal VoucherAmount2 { get; set; }
+        public decimal ShipAmount2 { get; set; }
+        public decimal StoreCreditPayment2 { get; set; }
+        public decimal DEPOSIT2 { get; set; }
+        public decimal PaymentCash2 { get; set; }
+        public decimal PaymentCard2 { get; set; }
+        public decimal PaymentETC2 { get; set; }
+        public decimal PaymentCheck2 { get; set; }
+        public decimal PaymentDebit2 { get; set; }
+        public decimal PaymentStoreCredit2 { get; set; }
+        public decimal PaymentPoint2 { get; set; }
+        public decimal PaymentGift2 { get; set; }
+        public decimal PaymentEBT2 { get; set; }
+        public decimal PaymentBank2 { get; set; }
+        public decimal PaymentExtra2 { get; set; }
+        public decimal PaymentOfflineCredit2 { get; set; }
+        public decimal PaymentCardTotal2 { get; set; }
+        public decimal PaymentHouseAcct2 { get; set; }
+        public decimal Sales3 { get; set; }
+        public decimal VoucherAmount3 { get; set; }
+        public decimal ShipAmount3 { get; set; }
+        public decimal StoreCreditPayment3 { get; set; }
+        public decimal DEPOSIT3 { get; set; }
+        public decimal PaymentCash3 { get; set; }
+        public decimal PaymentCard3 { get; set; }
+        public decimal PaymentETC3 { get; set; }
+        public decimal PaymentCheck3 { get; set; }
+        public decimal PaymentDebit3 { get; set; }
+        public decimal PaymentStoreCredit3 { get; set; }
+        public decimal PaymentPoint3 { get; set; }
+        public decimal PaymentGift3 { get; set; }
+        public decimal PaymentEBT3 { get; set; }
+        public decimal PaymentBank3 { get; set; }
+        public decimal PaymentExtra3 { get; set; }
+        public decimal PaymentOfflineCredit3 { get; set; }
+        public decimal PaymentCardTotal3 { get; set; }
+        public decimal PaymentHouseAcct3 { get; set; }
         public E_RowState RowState { get; set; }
     }
 
@@ -756,20 +836,34 @@ namespace Retail.Object
     }
 
     /// <summary>
-    /// A reservation or subscription of a member.
+    /// An item that is booked (reserved) rather than sold off the shelf, with the employees who may take its bookings.
     /// </summary>
     [Serializable]
-    public class Reservation
+    public class Reservation : Item
     {
+        /// <summary>Who may take bookings of the item: "0" only the listed employees (white list), "1" all but them (black list).</summary>
         public string AutharizationType { get; set; } = string.Empty;
         public Subscription Subscription { get; set; } = new Subscription();
-        public string AdminStore { get; set; } = string.Empty;
-        public string PublicItem { get; set; } = string.Empty;
-        public string LargeCategoryCode { get; set; } = string.Empty;
-        public string Barcode { get; set; } = string.Empty;
-        public string AdminStoreName { get; set; } = string.Empty;
-        public bool IsDataValid { get; set; }
-        public E_RowState RowState { get; set; }
+        public List<Employee> AutharizedEmployees_List { get; set; } = new List<Employee>();
+        public string Warranty { get; set; } = string.Empty;
+        public List<StyleItem> StyleItemList { get; set; } = new List<StyleItem>();
+        public List<Item> BoxItemList { get; set; } = new List<Item>();
+        public List<Item> ItemAliasList { get; set; } = new List<Item>();
+        public List<SerialItemTransaction> SerialItemList { get; set; } = new List<SerialItemTransaction>();
+        public List<Item> SubstitutesItemList { get; set; } = new List<Item>();
+        public ItemImage ItemImage { get; set; } = new ItemImage();
+        public StyleItem StyleItem { get; set; } = new StyleItem();
+
+        /// <summary>A reservation item needs a name.</summary>
+        public bool IsDataValid => !string.IsNullOrWhiteSpace(this.ItemName);
+    }
+
+    /// <summary>
+    /// The picture of an item.
+    /// </summary>
+    [Serializable]
+    public class ItemImage
+    {
     }
 
     /// <summary>
@@ -791,6 +885,7 @@ namespace Retail.Object
         public string Maximum_TotalPauseDays { get; set; } = string.Empty;
         public string Memo { get; set; } = string.Empty;
         public string Barcode { get; set; } = string.Empty;
+        public List<Employee> AutharizedEmployees_List { get; set; } = new List<Employee>();
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }

@@ -46,8 +46,8 @@ namespace Retail.Object
             public static readonly UnitCodeValue SaleBasic = new UnitCodeValue(1, "Sale", "10");
             public static readonly UnitCodeValue Order = new UnitCodeValue(2, "Order", "18");
             public static readonly UnitCodeValue Rental = new UnitCodeValue(3, "Rental", "19");
-            public static readonly UnitCodeValue SaleInvoice = new UnitCodeValue(4, "Sales Invoice", "21");
-            public static readonly UnitCodeValue SaleQuotation = new UnitCodeValue(5, "Sales Quotation", "22");
+            public static readonly UnitCodeValue SaleInvoice = new UnitCodeValue(4, "Sales Invoice", "22");
+            public static readonly UnitCodeValue SaleQuotation = new UnitCodeValue(5, "Sales Quotation", "21");
             public static readonly UnitCodeValue LayAway = new UnitCodeValue(6, "Layaway", "20");
         }
 
@@ -162,7 +162,10 @@ namespace Retail.Object
         public class UnitCodeStatus : UnitCode<UnitCodeStatus>
         {
             public static readonly UnitCodeValue Normal = new UnitCodeValue(1, "Normal", "0");
-            public static readonly UnitCodeValue Terminate = new UnitCodeValue(2, "Terminate", "1");
+            public static readonly UnitCodeValue Hold = new UnitCodeValue(2, "Hold", "2");
+            public static readonly UnitCodeValue InUse = new UnitCodeValue(3, "In Use", "3");
+            public static readonly UnitCodeValue UsedUp = new UnitCodeValue(4, "Used Up", "4");
+            public static readonly UnitCodeValue Terminate = new UnitCodeValue(5, "Terminate", "1");
         }
 
         /// <summary>The date a voucher search looks at.</summary>

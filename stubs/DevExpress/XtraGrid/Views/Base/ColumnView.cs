@@ -234,6 +234,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object ds = DataSource;
             if (ds != null)
             {
+                if (ds is DataSet set && set.Tables.Count > 0) ds = set.Tables.Contains(GridControl?.DataMember ?? string.Empty) ? set.Tables[GridControl.DataMember] : set.Tables[0];
                 m_List = ListBindingHelper.GetList(ds) as IList;
                 if (m_List == null && ds is IEnumerable && !(ds is string))
                 {

@@ -1,0 +1,573 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Main.BackOffice;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>The sales reports by day, period and receipt, and the tax reports, opened from the main menu and searched over
+    /// receipts the test writes.</summary>
+    [Collection("App")]
+    public class DailyAndTaxReportTests
+    {
+        private static readonly DateTime Day1 = new DateTime(2047, 3, 5);
+
+        // Store 1000 in March 2047:
+        // 9701 on the 5th at 10:15 at POS 01 by employee 0001: two of TG01 (100 less a discount of 10, tax 9 under VAT 10%, cost 20
+        //      and average cost 30 apiece) and one TG02 given free; paid 60 in cash and 39 by VISA.
+        // 9702 on the 6th at 14:30 at the back office POS 99: one TG01 for 50, paid by offline credit card "TG Offline".
+        // 9703 on the 7th at POS 01: company consumption (SalesType C) of three TG01 for 150 by customer TGC1, paid in cash.
+        private static void WriteReceipts()
+        {
+            ClearReceipts();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('TGV1', 'TG vendor'), ('TGC1', 'TG consumer')");
+            Db.Execute("REPLACE INTO PB_CategoryItem (CategoryItemCode, CategoryItemName) VALUES ('TGL', 'TG large')");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Customer_CODE, LargeCategoryCode, MiddleCategoryCode, SmallCategoryCode) " +
+                       "VALUES ('TG01', 'TG item', 'TGV1', 'TGL', '', ''), ('TG02', 'TG free item', 'TGV1', 'TGL', '', '')");
+            Db.Execute("REPLACE INTO PB_StoreItem (Store_CODE, Item_CODE, StoreOutPrice, StoreInPrice) VALUES ('1000', 'TG02', 7, 4)");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, SalesType, Customer_CODE, Employee_CODE, " +
+                       "ItemAmount, DiscountAmount, Amount, Tax, Total, TenderAmount, REG_DATE) VALUES " +
+                       "('1000', '01', '20470305', '1', 9701, 'TG9701', '', 'TGC1', '0001', 100, 10, 90, 9, 99, 99, '2047-03-05 10:15'), " +
+                       "('1000', '99', '20470306', '1', 9702, 'TG9702', '', '', '0001', 50, 0, 50, 0, 50, 50, '2047-03-06 14:30'), " +
+                       "('1000', '01', '20470307', '1', 9703, 'TG9703', 'C', 'TGC1', '0001', 150, 0, 150, 0, 150, 150, '2047-03-07 09:00')");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, DiscountBeforeAmount, " +
+                       "DiscountAmount, Amount, Tax, Total, TaxSalesH_CODE, Cost, AvgCost) VALUES " +
+                       "('1000', '01', '20470305', '1', 9701, 1, 'TG01', 2, 50, 100, 10, 90, 9, 99, '001', 20, 30), " +
+                       "('1000', '01', '20470305', '1', 9701, 2, 'TG02', 1, 0, 0, 0, 0, 0, 0, '000', 4, 4), " +
+                       "('1000', '99', '20470306', '1', 9702, 1, 'TG01', 1, 50, 50, 0, 50, 0, 50, '000', 20, 30), " +
+                       "('1000', '01', '20470307', '1', 9703, 1, 'TG01', 3, 50, 150, 0, 150, 0, 150, '000', 20, 30)");
+            Db.Execute("INSERT INTO PB_POSAC (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PaymentType, CardName, PayAmount) VALUES " +
+                       "('1000', '01', '20470305', '1', 9701, 1, 'PF100', '', 60), ('1000', '01', '20470305', '1', 9701, 2, 'PF102', 'VISA', 39), " +
+                       "('1000', '99', '20470306', '1', 9702, 1, 'PF120', 'TG Offline', 50), ('1000', '01', '20470307', '1', 9703, 1, 'PF100', '', 150)");
+            Db.Execute("INSERT INTO PB_POSTAX (Store_CODE, POS_CODE, HDATE, BillType, HNO, INO, Tax_Code, TaxSalesH_CODE, TaxRate, TaxableAmount, TaxAmount) " +
+                       "VALUES ('1000', '01', '20470305', '1', 9701, 1, '001', '001', 10, 90, 9)");
+        }
+
+        private static void ClearReceipts()
+        {
+            foreach (string table in new[] { "PB_POSH", "PB_POSD", "PB_POSAC", "PB_POSTAX", "PB_TMHeaderPOSD" })
+                Db.Execute("DELETE FROM " + table + " WHERE HNO BETWEEN 9700 AND 9799 AND HDATE LIKE '2047%'");
+            Db.Execute("DELETE i FROM PB_TMItem i JOIN PB_TMHeader h ON h.HNumber = i.HNumber WHERE h.RCustomer_CODE = 'TGC1'");
+            Db.Execute("DELETE FROM PB_TMHeader WHERE RCustomer_CODE = 'TGC1'");
+        }
+
+        private static void SetDates(UForm screen, DateTime start, DateTime end)
+        {
+            ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+            dates.mcStart.DateTime = start;
+            dates.mcEnd.DateTime = end;
+        }
+
+        private static DataRow[] Rows(UForm screen, string grid)
+        {
+            object source = ((UGridControl)App.Field(screen, grid)).DataSource;
+            DataTable table = source as DataTable ?? (source as DataSet)?.Tables[0] ?? (source as DataView)?.Table;
+            return table == null ? new DataRow[0] : table.Rows.Cast<DataRow>().ToArray();
+        }
+
+        private static decimal Dec(DataRow row, string column) => Convert.ToDecimal(row[column]);
+
+        // The objects a grid shows, and a property of one of them.
+        private static List<object> Items(UForm screen, string grid) =>
+            ((System.Collections.IEnumerable)((UGridControl)App.Field(screen, grid)).DataSource).Cast<object>().ToList();
+
+        private static object Prop(object item, string name) => item.GetType().GetProperty(name).GetValue(item, null);
+
+        private static void SetMonth(UForm screen, string calendar, DateTime date) => ((UMonthCalender)App.Field(screen, calendar)).DateTime = date;
+
+        private static void Search(string form, string method, DateTime start, DateTime end, Action<UForm> check) =>
+            Search(form, method, screen => SetDates(screen, start, end), check);
+
+        // Opens a screen from the menu, sets its filters, runs its search method and hands it to check.
+        private static void Search(string form, string method, Action<UForm> setup, Action<UForm> check)
+        {
+            WriteReceipts();
+            UForm screen = App.Open<UForm>(App.MenuOf(form));
+            try
+            {
+                App.Run(() =>
+                {
+                    setup(screen);
+                    App.Call(screen, method);
+                    check(screen);
+                });
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                ClearReceipts();
+            }
+        }
+
+        [Fact]
+        public void BackOfficeSalesOnly_ListsOnlyTheBackOfficeReceiptsLines()
+        {
+            Search("frmBackOfficeSalesOnly", "RefreshData", Day1, Day1.AddDays(2), screen =>
+            {
+                DataRow row = Rows(screen, "gridDailySalesDetail").Single();
+                Assert.Equal("TG9702", row["BillNumber"]);
+                Assert.Equal(50m, Dec(row, "BackOfficePayment"));
+            });
+        }
+
+        [Fact]
+        public void DailySalesDetail_ReceiptLinesWithThePaymentsOnTheFirstLine_AndBackOfficeSalesWhenChecked()
+        {
+            Search("frmDailySalesDetail", "RefreshData", Day1, Day1.AddDays(1), screen =>
+            {
+                DataRow[] rows = Rows(screen, "gridDailySalesDetail");
+                Assert.Equal(2, rows.Length);
+                Assert.Equal(60m, Dec(rows[0], "PaymentCash"));
+                Assert.Equal(39m, Dec(rows[0], "PaymentCard"));
+                Assert.Equal(0m, Dec(rows[1], "PaymentCash"));
+
+                ((UCheckBox)App.Field(screen, "chkIncludeBO")).Checked = true;
+                App.Call(screen, "RefreshData");
+                Assert.Equal(50m, Dec(Rows(screen, "gridDailySalesDetail")[2], "PaymentOfflineCredit"));
+            });
+        }
+
+        [Fact]
+        public void DailySalesSummary_OneRowADayAndPOS()
+        {
+            Search("frmDailySalesSummary", "RefreshData", Day1, Day1.AddDays(1), screen =>
+            {
+                DataRow row = Rows(screen, "gridDailySalesDetail").Single();
+                Assert.Equal(90m, Dec(row, "SalesPrice"));
+                Assert.Equal(99m, Dec(row, "TotalAmt"));
+                Assert.Equal(39m, Dec(row, "PaymentCardTotal"));
+
+                ((UCheckBox)App.Field(screen, "chkIncludeBO")).Checked = true;
+                App.Call(screen, "RefreshData");
+                Assert.Equal(50m, Dec(Rows(screen, "gridDailySalesDetail")[1], "BackOfficePayment"));
+            });
+        }
+
+        [Fact]
+        public void PeriodCategoryTotal_SplitsTheCategorysSalesByPayment()
+        {
+            Search("frmPeriodCategoryTotal", "RefrashData", Day1, Day1.AddDays(1), screen =>
+            {
+                DataRow row = Rows(screen, "gridPeriodCategoryTotal").Single();
+                Assert.Equal("TG large", row["LargeCategoryName"]);
+                Assert.Equal(60m, Math.Round(Dec(row, "Cash"), 2));
+                Assert.Equal(89m, Math.Round(Dec(row, "CardTotal"), 2));
+                Assert.Equal(149m, Dec(row, "Total"));
+            });
+        }
+
+        [Fact]
+        public void DetailSalesReportByEmployee_TheEmployeesReceiptsAndPayments()
+        {
+            Search("frmDetailSalesReportByEmployee", "RefreshData", Day1, Day1.AddDays(1), screen =>
+            {
+                DataRow row = Rows(screen, "gridList").Single();
+                Assert.Equal("0001", row["Employee_CODE"]);
+                Assert.Equal(1, Convert.ToInt32(row["TradeCount"]));
+                Assert.Equal(99m, Dec(row, "Total"));
+                Assert.Equal(60m, Dec(row, "PaymentCash"));
+
+                ((UCheckBox)App.Field(screen, "chkIncludeBO")).Checked = true;
+                App.Call(screen, "RefreshData");
+                Assert.Equal(149m, Dec(Rows(screen, "gridList").Single(), "Total"));
+
+                // A double click opens the employee's receipts.
+                UGridView list = (UGridView)App.Field(screen, "gvList");
+                list.FocusedRowHandle = 0;
+                App.Call(screen, "gvList_DoubleClick", list, EventArgs.Empty);
+                Form detail = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "frmDetailSalesReportByReceitDetail");
+                Assert.EndsWith("Administrator]", detail.Text);
+                detail.Close();
+            });
+        }
+
+        [Fact]
+        public void DetailSalesReportByVendor_TheVendorsItemsSold()
+        {
+            Search("frmDetailSalesReportByVendor", "RefreshData", Day1, Day1.AddDays(1), screen =>
+            {
+                DataRow[] rows = Rows(screen, "gridList").Where(r => (string)r["Vendor_CODE"] == "TGV1").ToArray();
+                Assert.Equal(2, rows.Length);
+                Assert.Equal(3m, Dec(rows[0], "Quantity"));
+                Assert.Equal(140m, Dec(rows[0], "NetSales"));
+                Assert.Equal(60m, Dec(rows[0], "SupplyPrice"));
+            });
+        }
+
+        [Fact]
+        public void DetailSalesTotalReportByPaymentType_EachDayWithItsOfflineCreditCards()
+        {
+            Search("frmDetailSalesTotalReportByPaymentType", "RefreshData", Day1, Day1.AddDays(1), screen =>
+            {
+                DataRow[] rows = Rows(screen, "gridList");
+                Assert.Equal(2, rows.Length);
+                Assert.Equal(60m, Dec(rows[0], "PaymentCash"));
+                Assert.Equal(50m, Dec(rows[1], "TG Offline"));
+            });
+        }
+
+        [Fact]
+        public void ItemSalesForFree_ListsTheItemGivenFreeAtItsPrice()
+        {
+            Search("frmItemSalesForFree", "RefreshData", Day1, Day1.AddDays(2), screen =>
+            {
+                DataRow row = Rows(screen, "gridList").Single();
+                Assert.Equal("TG02", row["Item_CODE"]);
+                Assert.Equal(7m, Dec(row, "Total"));
+            });
+        }
+
+        [Fact]
+        public void OurItemConsumption_TheCompanyConsumptionAtCost()
+        {
+            Search("frmOurItemConsumption", "Refresh_Data", Day1, Day1.AddDays(2), screen =>
+            {
+                DataRow row = Rows(screen, "uGridControl1").Single();
+                Assert.Equal("TG01", row["Item_CODE"]);
+                Assert.Equal(3m, Dec(row, "ApplyQty"));
+                Assert.Equal(60m, Dec(row, "Amount"));
+            });
+        }
+
+        [Fact]
+        public void CompanyConsumeDetail_ByCustomerAndByCategory_AtCostOrAtPrice()
+        {
+            Search("frmCompanyConsumeDetail", "RefrashData", Day1, Day1.AddDays(2), screen =>
+            {
+                Assert.Equal("TG consumer", Rows(screen, "gridCompanyConsumeByCustomer").Single()["CustomerName"]);
+                Assert.Equal(60m, Dec(Rows(screen, "gridCompanyConsumeByCategory").Single(), "TotAmts"));
+
+                ((UComboBox)App.Field(screen, "chkPrice")).SelectedIndex = 1;
+                App.Call(screen, "RefrashData");
+                Assert.Equal(150m, Dec(Rows(screen, "gridCompanyConsumeByCustomer").Single(), "TotAmt"));
+            });
+        }
+
+        [Fact]
+        public void CompareSales_TwoYearsByMonth_AndTheDaysOfAClickedMonth()
+        {
+            Search("frmCompareSales", "RefreshData", screen =>
+            {
+                SetMonth(screen, "uMonthCalender1", Day1);
+                SetMonth(screen, "uMonthCalender2", Day1.AddYears(-1));
+            }, screen =>
+            {
+                List<object> first = Items(screen, "gridFirstYearSales"), second = Items(screen, "gridSecondYearSales");
+                Assert.Equal(12, first.Count);
+                Assert.Equal("03", Prop(first[2], "Hour"));
+                Assert.Equal(299m, Prop(first[2], "Sales"));
+                Assert.Equal(210m, Prop(first[2], "PaymentCash"));
+                Assert.Equal(0m, Prop(second[2], "Sales1"));
+
+                ((UGridView)App.Field(screen, "gvFirstYearSales")).FocusedRowHandle = 2;
+                App.Call(screen, "gvFirstYearSales_RowClick", null, null);
+                object day5 = Items(screen, "gridFirstMonthSales")[4];
+                Assert.Equal("05", Prop(day5, "Day"));
+                Assert.Equal(99m, Prop(day5, "Sales2"));
+                Assert.Equal(39m, Prop(day5, "PaymentCard2"));
+            });
+        }
+
+        [Fact]
+        public void DailySales_TheDaysFiguresOfEachPOSAndTheirTotal_InTheSavedOrder()
+        {
+            Db.Execute("UPDATE PB_BASD SET Field3 = '1' WHERE BAS_CODE = 'A0214'");
+            try
+            {
+                Search("frmDailySales", "RefreshData", screen => SetMonth(screen, "uMonthCalender1", Day1), screen =>
+                {
+                    DataRow[] rows = Rows(screen, "gridList");
+                    DataRow net = rows.Single(r => Convert.ToInt32(r["RowNumber"]) == 3), cash = rows.Single(r => Convert.ToInt32(r["RowNumber"]) == 23);
+                    Assert.Equal(90m, Dec(net, "Amount1"));
+                    Assert.Equal(90m, Dec(net, "TotalAmount"));
+                    Assert.Equal(1, Convert.ToInt32(net["SortNumber"]));
+                    Assert.Equal(60m, Dec(cash, "Amount1"));
+                    Assert.Equal(23, Convert.ToInt32(cash["SortNumber"]));
+                });
+            }
+            finally { Db.Execute("UPDATE PB_BASD SET Field3 = NULL WHERE BAS_CODE = 'A0214'"); }
+        }
+
+        [Fact]
+        public void MonthlySales_TheMonthsFiguresOfEachPOSAndTheirTotal()
+        {
+            Search("frmMonthlySales", "RefreshData", screen => SetMonth(screen, "uMonthCalender1", Day1), screen =>
+            {
+                DataRow net = Rows(screen, "gridList").Single(r => Convert.ToInt32(r["RowNumber"]) == 3);
+                Assert.Equal(240m, Dec(net, "Amount1"));
+                Assert.Equal(50m, Dec(net, "Amount2"));
+                Assert.Equal(290m, Dec(net, "TotalAmount"));
+            });
+        }
+
+        [Fact]
+        public void MonthlySalesPresent_EachDaysDirectSalesCostAndRunningTotal()
+        {
+            Search("frmMonthlySalesPresent", "RefreshData", screen => SetMonth(screen, "uMonthCalender1", Day1), screen =>
+            {
+                List<object> days = Items(screen, "gridMonthlySalesPresent");
+                Assert.Equal(31, days.Count);
+                Assert.Equal(90m, Convert.ToDecimal(Prop(days[4], "DirectSales")));
+                Assert.Equal(44m, Convert.ToDecimal(Prop(days[4], "DirectInAmount")));
+                Assert.Equal(46m, Convert.ToDecimal(Prop(days[4], "Total")));
+                Assert.Equal(46m + 30m + 90m, Convert.ToDecimal(Prop(days[6], "SumSales")));
+            });
+        }
+
+        [Fact]
+        public void DetailSalesReportByTime_TheReceiptsOfEachHour()
+        {
+            Search("frmDetailSalesReportByTime", "Refresh_Data", Day1, Day1.AddDays(2), screen =>
+            {
+                List<object> hours = Items(screen, "gridList");
+                Assert.Equal(new[] { "09", "10", "14" }, hours.Select(h => (string)Prop(h, "Hour")));
+                Assert.Equal(90m, Prop(hours[1], "NetSales"));
+                Assert.Equal(99m, Prop(hours[1], "Total"));
+                Assert.Equal(60m, Prop(hours[1], "PaymentCash"));
+            });
+        }
+
+        [Fact]
+        public void DetailSalesReportByTimeSec_TwoDaysByPOSAndByHour()
+        {
+            Search("frmDetailSalesReportByTimeSec", "RefrashData", screen =>
+            {
+                SetMonth(screen, "uMonthCalender1", Day1);
+                SetMonth(screen, "uMonthCalender3", Day1.AddDays(1));
+            }, screen =>
+            {
+                Assert.Equal(99m, Dec(Rows(screen, "gridsalesByTime1").Single(), "Sale"));
+                Assert.Equal(50m, Dec(Rows(screen, "gridsalesByTime2").Single(), "Sales"));
+                List<object> first = Items(screen, "gridsalesByTime3"), second = Items(screen, "gridsalesByTime4");
+                Assert.Equal(24, first.Count);
+                Assert.Equal("10", Prop(first[10], "Time"));
+                Assert.Equal(99m, Prop(first[10], "TimeSale"));
+                Assert.Equal(99m, Prop(first[23], "SumSale"));
+                Assert.Equal(50m, Prop(second[14], "TimeSales"));
+            });
+        }
+
+        [Fact]
+        public void DetailSalesTotalReportByOfflineCredit_TheOfflineCreditCardsInThePie()
+        {
+            Search("frmDetailSalesTotalReportByOfflineCredit", "RefreshData", Day1, Day1.AddDays(2), screen =>
+            {
+                DataTable slices = (DataTable)Prop(App.Field(screen, "series"), "DataSource");
+                DataRow slice = slices.Rows.Cast<DataRow>().Single();
+                Assert.StartsWith("TG Offline: 50", (string)slice["OfflineCreditPayType"]);
+                Assert.Equal(50m, Dec(slice, "TotalPayAmount"));
+            });
+        }
+
+        [Fact]
+        public void TaxReturn_TheTaxesOfThePeriodByGroupAndTax()
+        {
+            Search("frmTaxReturn", "RefreshData", Day1, Day1.AddDays(2), screen =>
+            {
+                DataRow row = Rows(screen, "gridList").Single();
+                Assert.Equal("VAT 10%", row["TaxSalesHName"]);
+                Assert.Equal("VAT", row["Name"]);
+                Assert.Equal(90m, Dec(row, "Amount"));
+                Assert.Equal(9m, Dec(row, "Tax"));
+                Assert.Equal(99m, Dec(row, "TotalAmount"));
+            });
+        }
+
+        [Fact]
+        public void SalesTaxSummary_NetSalesAndTaxByTax()
+        {
+            Search("frmSalesTaxSummary", "RefreshData", Day1, Day1.AddDays(2), screen =>
+            {
+                DataRow row = Rows(screen, "gridList").Single();
+                Assert.Equal("VAT", row["TaxName"]);
+                Assert.Equal(90m, Dec(row, "NetSales"));
+                Assert.Equal(99m, Dec(row, "TotalAmount"));
+            });
+        }
+
+        [Fact]
+        public void SalesDetailByTax_EachDaysPaymentsAndTaxedAndUntaxedSales()
+        {
+            Search("frmSalesDetailByTax", "Refresh_Data", Day1, Day1.AddDays(1), screen =>
+            {
+                DataRow[] rows = Rows(screen, "uGridControl1");
+                Assert.Equal(2, rows.Length);
+                Assert.Equal(60m, Dec(rows[0], "PaymentAmountCash"));
+                Assert.Equal(39m, Dec(rows[0], "PaymentAmountCredit"));
+                Assert.Equal(90m, Dec(rows[0], "SupplyAmount"));
+                Assert.Equal(99m, Dec(rows[0], "AmountInclusiveTax"));
+                Assert.Equal(99m, Dec(rows[0], "TotalAmount"));
+                Assert.Equal(50m, Dec(rows[1], "PaymentAmountCredit"));
+                Assert.Equal(50m, Dec(rows[1], "AmountExclusiveTax"));
+            });
+        }
+
+        // A tax invoice of type T written by hand for customer TGC1 on 2047-03-05, with one line.
+        private static void WriteManualInvoice()
+        {
+            Db.Execute("INSERT INTO PB_TMHeader (HNumber, Store_Code, HDate, HType, ProcessType, SaleDate, SC, RCustomer_CODE, RName, Amount, Tax, Total, EDI_YN, HIDE) " +
+                       "VALUES ('TG97001', '1000', '20470305', 'T', '2', '20470305', 'S', 'TGC1', 'TG consumer', 90, 9, 99, '0', '0')");
+            Db.Execute("INSERT INTO PB_TMItem (HNumber, INO, ItemName, Quantity, Price, Amount, Tax) VALUES ('TG97001', 1, 'TG manual line', 2, 45, 90, 9)");
+        }
+
+        [Fact]
+        public void DeclareTaxSales_PicksTheReceiptsLines_RefusesAnotherCustomersReceipt_AndWritesTheSalesTaxInvoice()
+        {
+            WriteReceipts();
+            List<string> opened = new List<string>();
+            App.DialogAnswer = form =>
+            {
+                opened.Add(form.GetType().Name);
+                if (form is frmDeclareItem)
+                {
+                    ((UGridView)App.Field(form, "gvItem")).FocusedRowHandle = 0;
+                    App.Call(form, "btnSelect_Click", null, EventArgs.Empty);
+                    return DialogResult.OK;
+                }
+                if (form is frmTaxForm)
+                {
+                    App.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    return form.DialogResult;
+                }
+                return DialogResult.Cancel;
+            };
+            UForm screen = App.Open<UForm>(App.MenuOf("frmDeclareTaxSales"));
+            try
+            {
+                App.Run(() =>
+                {
+                    SetDates(screen, Day1, Day1.AddDays(1));
+                    App.Call(screen, "RefreshData");
+                    List<Retail.Object.POSH> receipts = (List<Retail.Object.POSH>)App.Field(screen, "m_POSHList");
+                    Assert.Equal(new[] { 2, 1 }, receipts.Select(r => r.POSDList.Count));
+
+                    UGridView sales = (UGridView)App.Field(screen, "gvSales");
+                    foreach (int row in new[] { 0, 1 })
+                    {
+                        sales.FocusedRowHandle = row;
+                        App.Call(screen, "gvSales_DoubleClick", sales, EventArgs.Empty);
+                    }
+                    Assert.Equal("1", receipts[0].CheckBool);
+                    Assert.Equal(new[] { "1", "" }, receipts[0].POSDList.Select(d => d.POSD_TMID));
+                    // 9702 has no customer, so it cannot join 9701 (customer TGC1) on one invoice: its picked line is let go.
+                    Assert.NotEqual("1", receipts[1].CheckBool);
+                    Assert.Equal("", receipts[1].POSDList.Single().POSD_TMID);
+                    Assert.Single(opened, n => !n.StartsWith("frm"));
+
+                    App.Call(screen, "ucCmdBar_onbtnUser2Event", null, EventArgs.Empty);
+
+                    // Reloaded after the invoice: 9701 is partly issued, its first line declared by the invoice.
+                    Retail.Object.POSH issued = ((List<Retail.Object.POSH>)App.Field(screen, "m_POSHList"))[0];
+                    Assert.Equal(Retail.Object.LoginLanguage.Instance.GetValue("6964"), issued.TMStatus);
+                    Assert.Equal(new[] { true, false }, issued.POSDList.Select(d => d.POSD_TMID.Length > 1));
+                });
+                Assert.Equal(new[] { "frmDeclareItem", "frmDeclareItem", "frmTaxForm" }, opened.Where(n => n.StartsWith("frm")));
+                DataRow invoice = Db.Query("SELECT HNumber, HType, RName, Amount, Tax, Total FROM PB_TMHeader WHERE RCustomer_CODE = 'TGC1' AND SaleDate = '20470305'").Rows.Cast<DataRow>().Single();
+                Assert.Equal("S", invoice["HType"]);
+                Assert.Equal("TG consumer", invoice["RName"]);
+                DataRow line = Db.Query("SELECT ItemName, Quantity FROM PB_TMItem WHERE HNumber = @H", "@H", invoice["HNumber"]).Rows.Cast<DataRow>().Single();
+                Assert.Equal("TG item", line["ItemName"]);
+                Assert.Equal(2m, Dec(line, "Quantity"));
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => screen.Close());
+                ClearReceipts();
+            }
+        }
+
+        [Fact]
+        public void DeclareTaxManually_ListsTheHandWrittenInvoices_AndOpensANewOneWithFourBlankLines()
+        {
+            ClearReceipts();
+            WriteManualInvoice();
+            List<Retail.Object.TMHeader> shown = new List<Retail.Object.TMHeader>();
+            App.DialogAnswer = form =>
+            {
+                if (form is frmTaxForm)
+                    shown.Add((Retail.Object.TMHeader)form.GetType().GetProperty("TMHeader", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form));
+                return DialogResult.Cancel;
+            };
+            UForm screen = App.Open<UForm>(App.MenuOf("frmDeclareTaxManually"));
+            try
+            {
+                App.Run(() =>
+                {
+                    SetDates(screen, Day1, Day1);
+                    App.Call(screen, "RefreshData");
+                    Retail.Object.TMHeader invoice = Items(screen, "gridTMHeader").Cast<Retail.Object.TMHeader>().Single();
+                    Assert.Equal("TG97001", invoice.HNumber);
+                    Assert.Equal("TG manual line", invoice.TMItemList.Single().ItemName);
+
+                    ((UGridView)App.Field(screen, "gvTMHeader")).FocusedRowHandle = 0;
+                    App.Call(screen, "gvTMHeader_DoubleClick", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                });
+                Assert.Equal(2, shown.Count);
+                Assert.Equal("TG97001", shown[0].HNumber);
+                Assert.Equal("T", shown[1].HType);
+                Assert.Equal(4, shown[1].TMItemList.Count);
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => screen.Close());
+                ClearReceipts();
+            }
+        }
+
+        [Fact]
+        public void TaxManagement_ListsTheInvoicesByTypeAndDay_AndTheETaxSignInIsRefused()
+        {
+            ClearReceipts();
+            WriteManualInvoice();
+            List<string> opened = new List<string>();
+            App.DialogAnswer = form => { opened.Add(form.GetType().Name); return DialogResult.Cancel; };
+            UForm screen = App.Open<UForm>(App.MenuOf("frmTaxManagement"));
+            try
+            {
+                App.Run(() =>
+                {
+                    SetDates(screen, Day1, Day1);
+                    App.Call(screen, "RefreshData");
+                    Assert.Equal("TG97001", Items(screen, "gridTMHeader").Cast<Retail.Object.TMHeader>().Single().HNumber);
+                    ((UComboBox)App.Field(screen, "cboHType")).EditValue = "S";
+                    App.Call(screen, "RefreshData");
+                    Assert.Empty(Items(screen, "gridTMHeader"));
+
+                    App.Call(screen, "btnKey_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "frmPowerbillLogin" }, opened);
+
+                // The sign-in dialog itself: the stand-in e-tax service refuses the account.
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Dialogs.Clear();
+                App.Run(() =>
+                {
+                    using (frmPowerbillLogin login = new frmPowerbillLogin())
+                    {
+                        login.Show();
+                        ((Control)App.Field(login, "txtID")).Text = "tg-user";
+                        ((Control)App.Field(login, "txtPW")).Text = "tg-password";
+                        App.Call(login, "btnLogin_Click", null, EventArgs.Empty);
+                        Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                        Assert.False(DeclareETax.ETaxManager.Instance.CheckStatus());
+                    }
+                });
+                Assert.Contains(App.Dialogs, d => d.Contains("The e-tax service (Powerbill) can't be reached."));
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => screen.Close());
+                ClearReceipts();
+            }
+        }
+    }
+}

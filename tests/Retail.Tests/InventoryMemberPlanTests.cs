@@ -1,0 +1,471 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Main.BackOffice;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>The inventory, vendor/member and plan screens of the helper's part, opened from the main menu on data the test
+    /// writes (codes starting TF, dates in 2046).</summary>
+    [Collection("App")]
+    public class InventoryMemberPlanTests
+    {
+        private static DataTable Table(object grid)
+        {
+            object source = ((UGridControl)grid).DataSource;
+            return source as DataTable ?? ((DataSet)source).Tables[0];
+        }
+
+        private static void AddMember(string code, string extraColumns = "", string extraValues = "")
+        {
+            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME, UserGroup, Phone) VALUES (@C, 'M', @N, 'A3100', '555-46')", "@C", code, "@N", code + " member");
+            Db.Execute("INSERT INTO PB_Member (Member_CODE, ManagerStore, REG_DATE" + extraColumns + ") VALUES (@C, '1000', NOW()" + extraValues + ")", "@C", code);
+        }
+
+        private static void CleanParties()
+        {
+            foreach (string table in new[] { "PB_CustomerSaleTotal|Customer_CODE", "PB_MemberPoint|Member_CODE", "PB_MemberPointReset|Member_CODE",
+                                             "PB_POSAcount|Customer_CODE", "PB_POSH|Customer_CODE", "PB_PurchaseBill|Customer_CODE",
+                                             "PB_Member|Member_CODE", "PB_Customer|CUSTOMER_CODE" })
+            {
+                string[] t = table.Split('|');
+                Db.Execute("DELETE FROM " + t[0] + " WHERE " + t[1] + " LIKE 'TF%'");
+            }
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE Item_CODE LIKE 'TF%'");
+        }
+
+        [Fact]
+        public void ReservationItems_SaveNeedsAPermissionRule_SavedItemIsListedWithItsEmployees_AndReported()
+        {
+            Db.Execute("DELETE FROM PB_ReservationEmployee WHERE Item_CODE IN (SELECT Item_CODE FROM PB_Item WHERE ItemName = 'TF booking')");
+            Db.Execute("DELETE FROM PB_ReservationItem WHERE Item_CODE IN (SELECT Item_CODE FROM PB_Item WHERE ItemName = 'TF booking')");
+            Db.Execute("DELETE FROM PB_Item WHERE ItemName = 'TF booking'");
+            Db.Execute("DELETE FROM PB_POSD WHERE POS_CODE = 'TF'");
+            Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = 'TF'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmReservationItems"));
+            App.Dialogs.Clear();
+            string code = App.Run(() =>
+            {
+                App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                Reservation item = (Reservation)App.Field(screen, "m_Item");
+                item.ItemName = "TF booking";
+                item.LargeCategoryCode = "TFRC";
+                item.OutPrice = "25";
+                item.Subscription.AutharizedEmployees_List.Add(new Employee { Employee_CODE = App.UserID });
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                Assert.Equal("", item.Item_CODE);
+                ((UCheckBox)App.Field(screen, "uWhiteList")).Checked = true;
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                return item.Item_CODE;
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains("Select one permission rule"));
+            Assert.Equal("0", Db.Scalar("SELECT AutharizationType FROM PB_ReservationItem WHERE Item_CODE = @C", "@C", code));
+            Assert.Equal(App.UserID, Db.Scalar("SELECT Employee_CODE FROM PB_ReservationEmployee WHERE Item_CODE = @C", "@C", code));
+
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, MemberName, Status, Total) VALUES ('1000', 'TF', '20460105', '10', 1, 'TFM1', 'TF guest', '1', 25)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, Total) VALUES ('1000', 'TF', '20460105', '10', 1, 1, @C, 1, 25)", "@C", code);
+            UForm report = App.Open<UForm>(App.MenuOf("frmucReservationReport"));
+            App.Run(() =>
+            {
+                App.Call(screen, "GetItemList", "", "TFRC", "");
+                UGridView items = (UGridView)App.Field(screen, "gvItem");
+                Reservation listed = (Reservation)items.GetRow(0);
+                Assert.Equal(1, items.RowCount);
+                Assert.Equal(new[] { "TF booking", "0", App.UserID }, new[] { listed.ItemName, listed.AutharizationType, listed.AutharizedEmployees_List.Single().Employee_CODE });
+
+                App.Call(report, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                DataTable booked = (DataTable)App.AllControls((Control)App.Field(report, "ucReservationsReport1")).OfType<DataGridView>().Single().DataSource;
+                DataRow row = booked.Rows.Cast<DataRow>().Single(r => (string)r["Item_CODE"] == code);
+                Assert.Equal("TF guest", row["CustomerName"]);
+                report.Close();
+                screen.Close();
+            });
+            Db.Execute("DELETE FROM PB_POSD WHERE POS_CODE = 'TF'");
+            Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = 'TF'");
+            Db.Execute("DELETE FROM PB_ReservationEmployee WHERE Item_CODE = @C", "@C", code);
+            Db.Execute("DELETE FROM PB_ReservationItem WHERE Item_CODE = @C", "@C", code);
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = @C", "@C", code);
+        }
+        private static object Prop(object row, string name) => row.GetType().GetProperty(name).GetValue(row);
+
+        private static string Amount(object value) => Convert.ToDecimal(value).ToString("0.##");
+
+        // Member TFM2: 100 on account in January 2046, then 30 collected and 50 more on account in February; member TFM3: 40 on
+        // account and 40 collected in February (no balance left).
+        private static void WriteMemberAccounts()
+        {
+            CleanParties();
+            AddMember("TFM2");
+            AddMember("TFM3");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, Status, Total, CreditAmount) VALUES " +
+                       "('1000', 'TF', '20460110', '10', 1, 'TFM2', '1', 100, 100), ('1000', 'TF', '20460206', '10', 2, 'TFM2', '1', 50, 50), " +
+                       "('1000', 'TF', '20460207', '10', 3, 'TFM3', '1', 40, 40)");
+            Db.Execute("INSERT INTO PB_POSAcount (Store_CODE, POS_CODE, HDATE, HNO, SNO, BillType, Customer_CODE, CurrencyAmount) VALUES " +
+                       "('1000', 'TF', '20460205', 1, 1, '16', 'TFM2', 30), ('1000', 'TF', '20460208', 2, 1, '16', 'TFM3', 40)");
+        }
+
+        [Fact]
+        public void BalanceByMember_MonthBeforeAndChosenMonthOnAccount_AndZeroBalancesOnlyWhenAsked()
+        {
+            WriteMemberAccounts();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmBalanceByMember"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2046, 2, 1);
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                DataRow[] rows = Table(App.Field(screen, "gridBalanceByMember")).Rows.Cast<DataRow>().Where(r => ((string)r["Customer_CODE"]).StartsWith("TF")).ToArray();
+                Assert.Equal("TFM2", rows.Single()["Customer_CODE"]);
+                Assert.Equal(new[] { "0", "100", "100", "50", "30", "120" }, new[] { "BeforeRemain", "BeforeTotalAmount", "AfterRemain", "AfterTotalAmount",
+                    "AfterCollectAmount", "Balance" }.Select(c => Amount(rows[0][c])).ToArray());
+                ((UCheckBox)App.Field(screen, "chkNoBalance")).Checked = true;
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                Assert.Contains(Table(App.Field(screen, "gridBalanceByMember")).Rows.Cast<DataRow>(), r => (string)r["Customer_CODE"] == "TFM3");
+                screen.Close();
+            });
+            CleanParties();
+        }
+
+        [Fact]
+        public void MemberVendorLedger_SummaryOfThePeriod_AndTheMembersDailyLedgerWithRunningBalance()
+        {
+            WriteMemberAccounts();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmMemberVendorLedger"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2046-02-01";
+                dates.EndDate = "2046-02-28";
+                ((UCheckBox)App.Field(screen, "chkZero")).Checked = true;
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                DataRow row = Table(App.Field(screen, "gridCreditTotal")).Rows.Cast<DataRow>().Single(r => ((string)r["Customer_CODE"]).StartsWith("TF"));
+                Assert.Equal(new[] { "TFM2", "100", "50", "30", "120" }, new[] { (string)row["Customer_CODE"], Amount(row["BeforeBalance"]),
+                    Amount(row["SalesAmount"]), Amount(row["CollectAmount"]), Amount(row["Balance"]) });
+
+                ((UTabControl)App.Field(screen, "uTabControl1")).SelectedTabPageIndex = 1;
+                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).SetObjectValue("TFM2", "TFM2 member");
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView ledger = (UGridView)App.Field(screen, "gvCreditTotalDetail");
+                Assert.Equal(new[] { "0:100", "1:70", "1:120", "8:120", "9:120" }, Enumerable.Range(0, ledger.RowCount).Select(h => ledger.GetRow(h))
+                    .Select(r => Prop(r, "SortIndex") + ":" + Amount(Prop(r, "Balance"))).ToArray());
+                screen.Close();
+            });
+            CleanParties();
+        }
+
+        [Fact]
+        public void CustomerItemPaymentLedger_VendorsReceivedLinesLessPayments_WithOpeningAndClosingBalance()
+        {
+            CleanParties();
+            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME, CEOName) VALUES ('TFV1', 'V', 'TF vendor', 'TF boss')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFI1', 'TF item') ON DUPLICATE KEY UPDATE ItemName = 'TF item'");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Customer_CODE, Bill_Type, TotalAmount) VALUES ('1000', '20460201', 'TF1', 'TFV1', '0', 11), " +
+                       "('1000', '20460302', 'TF2', 'TFV1', '0', 22)");
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, Price, Amount, Tax, TotalAmount) VALUES " +
+                       "('1000', '20460201', 'TF1', 1, 'TFI1', 1, 10, 10, 1, 11), ('1000', '20460302', 'TF2', 1, 'TFI1', 2, 10, 20, 2, 22)");
+            Db.Execute("INSERT INTO PB_POSAcount (Store_CODE, POS_CODE, HDATE, HNO, SNO, BillType, Customer_CODE, CurrencyAmount) VALUES ('1000', 'TF', '20460305', 3, 1, '17', 'TFV1', 15)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCustomerItemPaymentLedger"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2046-03-01";
+                dates.EndDate = "2046-03-31";
+                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).CustomerCode = "TFV1";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(screen, "gvList");
+                Assert.Equal(new[] { "0:11", "1:33", "2:18" }, Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRow(h))
+                    .Where(r => "012".Contains((string)Prop(r, "BillType"))).Select(r => Prop(r, "BillType") + ":" + Amount(Prop(r, "Balance"))).ToArray());
+                Assert.Equal("TF boss", ((Control)App.Field(screen, "lblCEOName")).Text);
+                Assert.Equal(18m, Convert.ToDecimal(((Control)App.Field(screen, "lbBalance")).Text));
+                screen.Close();
+            });
+            CleanParties();
+        }
+
+        [Fact]
+        public void MemberMarketing_MembersWhoseBirthdayFallsInTheDays_OfTheChosenSex()
+        {
+            CleanParties();
+            AddMember("TFK1", ", Birthday, Sex", ", '19800315', '1'");
+            AddMember("TFK2", ", Birthday, Sex", ", '19800720', '1'");
+            AddMember("TFK3", ", Birthday, Sex", ", '19900320', '0'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmMemberMarketing"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((UCheckBox)App.Field(screen, "chkBirth")).Checked = true;
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2046-03-01";
+                dates.EndDate = "2046-03-31";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                Assert.Equal(new[] { "TFK1", "TFK3" }, Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Select(r => (string)r["Member_CODE"]).Where(c => c.StartsWith("TF")).ToArray());
+                Set(App.Field(screen, "uRadioButton1"), "SelectedIndex", 2);
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                Assert.Equal(new[] { "TFK1" }, Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Select(r => (string)r["Member_CODE"]).Where(c => c.StartsWith("TF")).ToArray());
+                screen.Close();
+            });
+            CleanParties();
+        }
+
+        private static void Set(object target, string property, object value) => target.GetType().GetProperty(property).SetValue(target, value);
+
+        [Fact]
+        public void MemberPointReset_TakesTheListedMembersPointsUnderTheNextResetNumber()
+        {
+            CleanParties();
+            AddMember("TFP1");
+            Db.Execute("INSERT INTO PB_CustomerSaleTotal (Store_CODE, Customer_CODE, YYYYMM, AccumulatePoint, RemainPoint) VALUES ('1000', 'TFP1', '204601', 50, 50), ('1000', 'TFP1', '204602', 20, 20)");
+            string last = Convert.ToString(Db.Scalar("SELECT IFNULL(MAX(LinkCode), '00000') FROM PB_MemberPointReset WHERE Store_CODE = '1000'"));
+            UForm screen = App.Open<UForm>(App.MenuOf("frmMemberPointReset"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).SetObjectValue("TFP1", "TFP1 member");
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                Assert.Equal("70", Amount(Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Single()["RemainPoint"]));
+                App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                Assert.Empty(Table(App.Field(screen, "gridList")).Rows);
+                screen.Close();
+            });
+            string next = (Convert.ToInt32(last) + 1).ToString().PadLeft(5, '0');
+            Assert.Equal(70m, Convert.ToDecimal(Db.Scalar("SELECT Point FROM PB_MemberPointReset WHERE Store_CODE = '1000' AND LinkCode = @L AND Member_CODE = 'TFP1'", "@L", next)));
+            Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT SUM(RemainPoint) FROM PB_CustomerSaleTotal WHERE Customer_CODE = 'TFP1'")));
+            Assert.Equal(-70m, Convert.ToDecimal(Db.Scalar("SELECT Point FROM PB_MemberPoint WHERE Member_CODE = 'TFP1'")));
+            CleanParties();
+        }
+
+        [Fact]
+        public void Rental_OpenOrderOfTheDaysIsListedWithItsLines_AndForceCloseEndsIt()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE LINK_ID = 'TFR1'");
+            Db.Execute("DELETE FROM PB_POSH WHERE LINK_ID = 'TFR1'");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, LINK_ID, BillNumber, MemberName, Status, Total, Deposit, SaleDueDate) " +
+                       "VALUES ('1000', 'TF', '20460410', '19', 1, 'TFR1', 'TFR1BILL', 'TF renter', '0', 60, 20, '20460415')");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, LINK_ID, Item_CODE, Quantity, Total) VALUES ('1000', 'TF', '20460410', '19', 1, 1, 'TFR1', 'TFI1', 2, 60)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmRental"));
+            App.Dialogs.Clear();
+            App.DialogAnswer = form =>
+            {
+                if (!(form is frmOrderForceClose)) return DialogResult.OK;
+                ((Control)App.Field(form, "txtReason")).Text = "TF returned early";
+                App.Call(form, "btnForceClose_Click", null, EventArgs.Empty);
+                return DialogResult.OK;
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                    ((UMonthCalender)App.Field(screen, "dtpStart")).DateTime = new DateTime(2046, 4, 1);
+                    ((UMonthCalender)App.Field(screen, "dtpEnd")).DateTime = new DateTime(2046, 4, 30);
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView orders = (UGridView)App.Field(screen, "gvPOSH");
+                    orders.FocusedRowHandle = Enumerable.Range(0, orders.RowCount).Single(h => ((POSH)orders.GetRow(h)).LINK_ID == "TFR1");
+                    UGridView lines = (UGridView)App.Field(screen, "gvPOSD");
+                    Assert.Equal("TFI1:2", string.Join(",", Enumerable.Range(0, lines.RowCount).Select(h => (POSD)lines.GetRow(h)).Select(d => d.Item_CODE + ":" + Amount(d.Quantity))));
+                    App.Call(screen, "ucCommandBarExt1_onbtnUser3Event", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.Equal(new object[] { "9", "TF returned early" }, Db.Query("SELECT Status, Note FROM PB_POSH WHERE LINK_ID = 'TFR1' AND POS_CODE = '00'").Rows.Cast<DataRow>().Single().ItemArray);
+            Db.Execute("DELETE FROM PB_POSD WHERE LINK_ID = 'TFR1'");
+            Db.Execute("DELETE FROM PB_POSH WHERE LINK_ID = 'TFR1'");
+        }
+
+        [Fact]
+        public void WorkOrder_OrdersOfTheNameAreListedWithTheirLines_AndForceCloseEndsTheOpenOne()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE LINK_ID LIKE 'TFW%'");
+            Db.Execute("DELETE FROM PB_POSH WHERE LINK_ID LIKE 'TFW%'");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, LINK_ID, BillNumber, MemberName, Status, Total, Deposit, SaleDueDate) VALUES " +
+                       "('1000', 'TF', '20460510', '18', 1, 'TFW1', 'TFW1BILL', 'TF alpha', '0', 80, 30, '20460520'), " +
+                       "('1000', 'TF', '20460511', '18', 2, 'TFW2', 'TFW2BILL', 'TF beta', '0', 40, 0, '20460520')");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, LINK_ID, Item_CODE, Quantity, Total) VALUES " +
+                       "('1000', 'TF', '20460510', '18', 1, 1, 'TFW1', 'TFI1', 4, 80), ('1000', 'TF', '20460511', '18', 2, 1, 'TFW2', 'TFI1', 1, 40)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmWorkOrder"));
+            App.DialogAnswer = form =>
+            {
+                if (!(form is frmOrderForceClose)) return DialogResult.OK;
+                ((Control)App.Field(form, "txtReason")).Text = "TF cancelled";
+                App.Call(form, "btnForceClose_Click", null, EventArgs.Empty);
+                return DialogResult.OK;
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                    ((UMonthCalender)App.Field(screen, "dtpStart")).DateTime = new DateTime(2046, 5, 1);
+                    ((UMonthCalender)App.Field(screen, "dtpEnd")).DateTime = new DateTime(2046, 5, 31);
+                    ((Control)App.Field(screen, "txtSearchingName")).Text = "TF alpha";
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView orders = (UGridView)App.Field(screen, "gvPOSH");
+                    Assert.Equal(new[] { "TFW1" }, Enumerable.Range(0, orders.RowCount).Select(h => ((POSH)orders.GetRow(h)).LINK_ID).ToArray());
+                    orders.FocusedRowHandle = 0;
+                    UGridView lines = (UGridView)App.Field(screen, "gvPOSD");
+                    Assert.Equal("TFI1:4", string.Join(",", Enumerable.Range(0, lines.RowCount).Select(h => (POSD)lines.GetRow(h)).Select(d => d.Item_CODE + ":" + Amount(d.Quantity))));
+                    App.Call(screen, "ucCommandBarExt1_onbtnUser3Event", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            // The close is kept as a closing record of the order (POS 00) with the reason.
+            Assert.Equal("TFW1:9:TF cancelled", string.Join(",", Db.Query("SELECT LINK_ID, Status, Note FROM PB_POSH WHERE LINK_ID LIKE 'TFW%' AND POS_CODE = '00'").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2])));
+            Db.Execute("DELETE FROM PB_POSD WHERE LINK_ID LIKE 'TFW%'");
+            Db.Execute("DELETE FROM PB_POSH WHERE LINK_ID LIKE 'TFW%'");
+        }
+
+        private static void CleanItems()
+        {
+            Db.Execute("DELETE h FROM PB_InventoryTrans h JOIN PB_InventoryTransDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE d.Item_CODE LIKE 'TFH%'");
+            foreach (string table in new[] { "PB_InventoryTransDetail", "PB_ItemMonthStock", "PB_StoreItem", "PB_Inventory", "PB_SerialItemTransaction", "PB_Item" })
+                Db.Execute("DELETE FROM " + table + " WHERE Item_CODE LIKE 'TFH%'");
+        }
+
+        [Fact]
+        public void InventoryAdjustmentByReason_AdjustedQuantitiesSummedByReasonAndItem()
+        {
+            CleanItems();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH1', 'TF adjust')");
+            Db.Execute("INSERT INTO PB_InventoryTrans (Store_CODE, HDATE, HNO, BillSection, ReasonCode) VALUES ('1000', '20460601', 'TF1', '81', '001'), " +
+                       "('1000', '20460602', 'TF2', '81', '001'), ('1000', '20460603', 'TF3', '81', '003'), ('1000', '20460604', 'TF4', '82', '001')");
+            Db.Execute("INSERT INTO PB_InventoryTransDetail (Store_CODE, HDATE, HNO, SNO, Item_CODE, ApplyQty) VALUES ('1000', '20460601', 'TF1', 1, 'TFH1', -2), " +
+                       "('1000', '20460602', 'TF2', 1, 'TFH1', -3), ('1000', '20460603', 'TF3', 1, 'TFH1', 4), ('1000', '20460604', 'TF4', 1, 'TFH1', 9)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryAdjustmentByReason"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH1";
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                Assert.Equal(new[] { "001:-5", "003:4" }, Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Select(r => r["ReasonCode"] + ":" + Amount(r["ApplyQty"])).ToArray());
+                screen.Close();
+            });
+            CleanItems();
+        }
+
+        [Fact]
+        public void InventoryShortage_StockLessTheMonthsNeeded_AndOnlyShortItemsWhenAsked()
+        {
+            CleanItems();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH2', 'TF short'), ('TFH3', 'TF plenty')");
+            Db.Execute("INSERT INTO PB_StoreItem (Store_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TFH2', 5), ('1000', 'TFH3', 50)");
+            Db.Execute("INSERT INTO PB_ItemMonthStock (Store_CODE, Item_CODE, Month1, Month2, Month3, Month4, Month5, Month6, Month7, Month8, Month9, Month10, Month11, Month12) VALUES " +
+                       "('1000', 'TFH2', 4, 4, 4, 4, 4, 4, 4, 4, 4, 4, 4, 4), ('1000', 'TFH3', 4, 4, 4, 4, 4, 4, 4, 4, 4, 4, 4, 4)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryShortage"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((UComboBox)App.Field(screen, "cboMonthStock")).MovebyValue("3");
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH";
+                ((UCheckBox)App.Field(screen, "chkExistStock")).Checked = false;
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                Assert.Equal(new[] { "TFH2:-7", "TFH3:38" }, Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Select(r => r["Item_CODE"] + ":" + Amount(r["BalanceQty"])).ToArray());
+                ((UCheckBox)App.Field(screen, "chkExistStock")).Checked = true;
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                Assert.Equal(new[] { "TFH2" }, Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]).ToArray());
+                screen.Close();
+            });
+            CleanItems();
+        }
+
+        [Fact]
+        public void SerialItemByDay_SerialMovesOfTheDays_OrOfAnyDayWithTheSerialNumber()
+        {
+            CleanItems();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH4', 'TF serial')");
+            Db.Execute("INSERT INTO PB_SerialItemTransaction (Store_CODE, Item_CODE, SerialNo1, BillNumber, HDATE, Quantity) VALUES " +
+                       "('1000', 'TFH4', 'TFSN-1', 'TFB1', '20460701', 1), ('1000', 'TFH4', 'TFSN-2', 'TFB2', '20460901', 1)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmSerialItemByDay"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCmdBar")).StoreCode = "1000";
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2046-07-01";
+                dates.EndDate = "2046-07-31";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH4";
+                ((UComboBox)App.Field(screen, "uComboType")).EditValue = "1";
+                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                Assert.Equal(new[] { "TFSN-1" }, Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Select(r => (string)r["SerialNo1"]).ToArray());
+                ((UComboBox)App.Field(screen, "uComboType")).EditValue = "0";
+                ((Control)App.Field(screen, "uTextSrtialNo")).Text = "TFSN-2";
+                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                Assert.Equal(new[] { "TFB2" }, Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Select(r => (string)r["BillNumber"]).ToArray());
+                screen.Close();
+            });
+            CleanItems();
+        }
+
+        [Fact]
+        public void InventoryQTYReset_TheWarehousesStockIsSavedAsOneAdjustmentSlipToZero()
+        {
+            CleanItems();
+            Db.Execute("DELETE FROM PB_WareHouse WHERE Warehouse_CODE = 'TF9'");
+            Db.Execute("INSERT INTO PB_WareHouse (Store_CODE, Warehouse_CODE, WareHouseName) VALUES ('1000', 'TF9', 'TF warehouse')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH5', 'TF reset one'), ('TFH6', 'TF reset two')");
+            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TF9', 'TFH5', 7), ('1000', 'TF9', 'TFH6', 3)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryQTYReset"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ucQuickFindWarehouse warehouse = (ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse1");
+                warehouse.WarehouseCode = "TF9";
+                Assert.Equal("TF9", warehouse.WarehouseCode);
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                App.Call(screen, "ucCommandBarExt1_onReflashEvent", null, EventArgs.Empty);
+                App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal("TFH5:-7,TFH6:-3", string.Join(",", Db.Query("SELECT d.Item_CODE, d.ApplyQty FROM PB_InventoryTransDetail d JOIN PB_InventoryTrans h ON h.Store_CODE = d.Store_CODE " +
+                "AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE d.Item_CODE LIKE 'TFH%' AND h.BillSection = '81' ORDER BY d.Item_CODE").Rows.Cast<DataRow>().Select(r => r[0] + ":" + Amount(r[1]))));
+            Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT SUM(InventoryQty) FROM PB_Inventory WHERE Warehouse_CODE = 'TF9'")));
+            CleanItems();
+            Db.Execute("DELETE FROM PB_WareHouse WHERE Warehouse_CODE = 'TF9'");
+        }
+
+        [Fact]
+        public void Smoke()
+        {
+            var list = new[] {
+                "frmInventoryAdjustmentByReason:ucCommandBarExt1_onSearchEvent","frmInventoryAsset:ucCommandBarExt1_onSearchEvent",
+                "frmInventoryCarryOver:ucCommandBarExt1_onRefreshEvent","frmInventoryKIT:ucCommandBarExt1_onRefreshEvent",
+                "frmInventoryList2:ucCmdBar_onRefreshEvent","frmInventoryOptimalLevel:ucCommandBar1_onRefreshEvent",
+                "frmInventoryQTYReset:ucCommandBarExt1_onSearchEvent","frmInventoryShortage:ucCommandBarExt1_onRefreshEvent",
+                "frmInventoryStockCostList:ucCmdBar_onRefreshEvent","frmBatchNoDetails:ucCmdBar_onRefreshEvent","frmSerialItemByDay:ucCmdBar_onRefreshEvent",
+                "frmCustomerHouseAccountReport:ucCommandBarExt1_onSearchEvent","frmCustomerItemPaymentLedger:ucCommandBar1_onRefreshEvent",
+                "frmMemberVendorLedger:ucCommandBar1_onRefreshEvent","frmBalanceByMember:ucCommandBarExt1_onSearchEvent",
+                "frmMemberMarketing:ucCommandBar1_onRefreshEvent","frmMemberPointReset:ucCommandBarExt1_onSearchEvent",
+                "frmCoupon:ucCommandBarExt1_onRefreshEvent","frmRental:ucCommandBarExt1_onRefreshEvent","frmWorkOrder:ucCommandBarExt1_onRefreshEvent",
+                "frmucLockerMemberSaleReport:ucCommandBarExt1_onSearchEvent","frmucReservationReport:ucCommandBarExt1_onSearchEvent",
+                "frmucSubscriptionMemberSaleReport:ucCommandBarExt1_onSearchEvent" };
+            var log = new List<string>();
+            foreach (string entry in list)
+            {
+                string[] p = entry.Split(':');
+                App.Dialogs.Clear();
+                try
+                {
+                    Form f = App.Open<Form>(App.MenuOf(p[0]));
+                    App.Run(() => { App.Call(f, p[1], null, EventArgs.Empty); f.Close(); });
+                    log.Add(p[0] + " OK " + string.Join(" // ", App.Dialogs));
+                }
+                catch (Exception ex) { while (ex.InnerException != null) ex = ex.InnerException; log.Add(p[0] + " EX " + ex.GetType().Name + ": " + ex.Message + " " + string.Join(" // ", App.Dialogs) + "\n" + ex.StackTrace); }
+            }
+            System.IO.File.WriteAllLines("/tmp/h6/smoke.txt", log);
+        }
+    }
+}

@@ -1,0 +1,314 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Object;
+using Retail.Object.ValueObject.ITEM;
+using Retail.BarcodePrinter;
+using Retail.Util;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>The receipt and label layout designers and the POS set-up screens, opened from the main menu.</summary>
+    [Collection("App")]
+    public class LayoutAndPOSSetupTests
+    {
+        [Fact]
+        public void ReceiptFormat_DesignedSavedAndReadBack()
+        {
+            Db.Execute("DELETE FROM PB_ReceiptFormat WHERE ReceiptName = 'TD receipt 44'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmReceiptFormat"));
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                ucReceiptLabelLayout layout = (ucReceiptLabelLayout)App.Field(screen, "uBarcodeLayoutLabel");
+                ((UComboBox)App.Field(screen, "cboReceiptType")).MovebyValue(ReceiptFormat.UnitCodeReceiptType.Sale.Value);
+                App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
+                ((UTextBox)App.Field(screen, "txtReceiptName")).Text = "TD receipt 44";
+
+                // a text is dropped on row 4 and given its words, then the phone line goes one row down
+                layout.Labeltype = ReceiptFormat.LabelType.TEXT;
+                App.Call(layout, "AddLabelAt", new Point(30, 3 * 25 + 5));
+                ((UTextBox)App.Field(screen, "txtText")).Text = "TD thanks";
+                App.Call(screen, "btnApply_Click", null, EventArgs.Empty);
+                UReceiptLabel phone = App.AllControls(layout).OfType<UReceiptLabel>().Single(l => l.ReceiptLabelProperty.FieldName == "Phone");
+                App.Call(layout, "Label_MouseDown", phone, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                App.Call(screen, "btnLabelLocation_Click", App.Field(screen, "btnButtonDown"), EventArgs.Empty);
+                App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+            });
+            Assert.Single(App.Dialogs);
+
+            string xml = Convert.ToString(Db.Scalar("SELECT ReceiptClass FROM PB_ReceiptFormat WHERE ReceiptName = 'TD receipt 44'"));
+            ReceiptLabelLayout saved = (ReceiptLabelLayout)ObjectUtil.Instance.ConvertXmlString(typeof(ReceiptLabelLayout), xml);
+            Assert.Equal(3, saved.ReceiptLabelList.Count);
+            Assert.Equal(3, saved.ReceiptLabelList.Single(l => l.FieldName == "Phone").GroupIndex);
+            ReceiptLabel text = saved.ReceiptLabelList.Single(l => l.Text == "TD thanks");
+            Assert.Equal(ReceiptFormat.LabelType.TEXT, text.LabelType);
+            Assert.Equal(new[] { 4, 30, 75 }, new[] { text.GroupIndex, text.Left, text.Top });
+            Assert.Equal(4, saved.RowLayout);
+
+            // focusing the saved format in the list puts its elements back on the designer
+            int shown = App.Run(() =>
+            {
+                UGridView grid = (UGridView)App.Field(screen, "gvReceipt");
+                grid.SetFocusedRow = -1;
+                for (int i = 0; i < grid.RowCount; i++)
+                    if (((ReceiptFormat)grid.GetRow(i)).ReceiptName == "TD receipt 44") grid.SetFocusedRow = i;
+                int count = App.AllControls((Control)App.Field(screen, "uBarcodeLayoutLabel")).OfType<UReceiptLabel>().Count(l => l.ReceiptLabelProperty.Text == "TD thanks" || l.ReceiptLabelProperty.TableName == "Store");
+                screen.Close();
+                return count;
+            });
+            Assert.Equal(3, shown);
+            Db.Execute("DELETE FROM PB_ReceiptFormat WHERE ReceiptName = 'TD receipt 44'");
+        }
+
+        [Fact]
+        public void BarcodeSlip_LabelLayoutSaved_AndALabelPrintedWithIt()
+        {
+            DeleteSlip();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmBarcodeSlip"));
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                App.Call(screen, "btnNew_Click", null, EventArgs.Empty);
+                ((UTextBox)App.Field(screen, "utxtBarcodeSlipName")).Text = "TD label 44";
+                ((UCheckBox)App.Field(screen, "uCboItemBarcode")).Checked = true;
+                ((UCheckBox)App.Field(screen, "uCboItemPrice")).Checked = true;
+                ((UNumericUpDown)App.Field(screen, "uItemPriceX")).EditValue = 20;
+                ((UNumericUpDown)App.Field(screen, "uItemPriceY")).EditValue = 60;
+                App.Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Single(App.Dialogs);
+            System.Data.DataTable fields = Db.Query("SELECT p.DataFor, p.Enabled, p.Xposition, p.Yposition FROM PB_BarcodeSlipProperties p JOIN PB_BarcodeSlips b ON b.Id = p.TemplateId WHERE b.TemplateName = 'TD label 44' AND p.Enabled = 1 ORDER BY p.DataFor");
+            Assert.Equal(new[] { "ItemBarcode", "ItemPrice" }, fields.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["DataFor"])));
+            Assert.Equal(new[] { 20, 60 }, new[] { Convert.ToInt32(fields.Rows[1]["Xposition"]), Convert.ToInt32(fields.Rows[1]["Yposition"]) });
+
+            // the barcode printing screen prints an item's label with that layout to the chosen label printer
+            string printed = App.Run(() =>
+            {
+                UForm printing = App.Open<UForm>(App.MenuOf("frmBarcodePrinting"));
+                ((List<BarcodePrinterData>)App.Field(printing, "m_BindingDataList")).Add(new BarcodePrinterData { Item_CODE = "TD44", Barcode = "8800000000012", OutPrice = "12.50", ItemName = "TD pen", PrintCount = "1", CheckPrint = true });
+                ((UComboBox)App.Field(printing, "uCbBarcodeSetting")).EditValue = "TD label 44";
+                DevExpress.XtraEditors.ComboBoxEdit printer = ((Retail.BarcodePrinter.ucSelectBarcodePrinter)App.Field(printing, "ucSelectBarcodePrinter1")).cboBarcodePrinter;
+                printer.Properties.Items.Add("TD label printer");
+                printer.SelectedItem = "TD label printer";
+                App.Call(printing, "CommandPrint");
+                printing.Close();
+                string file = Directory.GetFiles(Path.Combine(Application.StartupPath, "PrintOutput"), "TD_label_printer_*").OrderBy(f => f).Last();
+                string text = File.ReadAllText(file);
+                File.Delete(file);
+                return text;
+            });
+            Assert.Contains("^FD8800000000012^FS", printed);
+            Assert.Contains("^FO20,60", printed);
+            Assert.Contains("12.50", printed);
+            DeleteSlip();
+        }
+
+        [Fact]
+        public void BarcodePrintingFieldName_ListsTheLabelFieldsOfThePrintGrid()
+        {
+            UForm printing = App.Open<UForm>(App.MenuOf("frmBarcodePrinting"));
+            List<BarcodePrinterField> shown = null;
+            Func<Form, DialogResult> answer = App.DialogAnswer;
+            App.DialogAnswer = f =>
+            {
+                UGridControl grid = App.AllControls(f).OfType<UGridControl>().FirstOrDefault();
+                if (grid != null) shown = ((IEnumerable<BarcodePrinterField>)grid.DataSource).ToList();
+                return DialogResult.OK;
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    App.Call(printing, "ucCommandBarExt1_onbtnUser3Event", null, EventArgs.Empty);
+                    printing.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = answer;
+            }
+            Assert.NotNull(shown);
+            Assert.Contains(shown, f => f.FieldName == "[Barcode]" && f.HeaderName != "");
+            Assert.DoesNotContain(shown, f => f.HeaderName == "");
+        }
+
+        [Fact]
+        public void StoreInformation_SavesTheLoginStore()
+        {
+            UForm screen = App.Open<UForm>(App.MenuOf("frmStoreInformation"));
+            string code = Convert.ToString(App.Run(() => ((Store)App.Field(screen, "m_Store")).Store_CODE));
+            string fax = Convert.ToString(Db.Scalar("SELECT Fax FROM PB_Customer WHERE CUSTOMER_CODE = @c", "@c", code));
+            try
+            {
+                App.Dialogs.Clear();
+                App.Run(() =>
+                {
+                    ((Store)((ucStoreInformationBase)App.Field(screen, "ucStoreInformationBase1")).GetData()).Fax = "TD-044";
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                });
+                Assert.Single(App.Dialogs);
+                Assert.Equal("TD-044", Db.Scalar("SELECT Fax FROM PB_Customer WHERE CUSTOMER_CODE = @c", "@c", code));
+            }
+            finally
+            {
+                App.Run(() =>
+                {
+                    ((Store)App.Field(screen, "m_Store")).Fax = fax;
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+        }
+
+        [Fact]
+        public void Trans_DeliveryAreaSavedFoundAgainAndHidden()
+        {
+            Db.Execute("DELETE FROM PB_ZipCode WHERE ZIP = 'TD044'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmTrans"));
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                App.Call(screen, "BtnNew_Click", null, EventArgs.Empty);
+                ZipCode area = (ZipCode)((ucTransportation)App.Field(screen, "ucZip1")).GetData();
+                area.ZIP = "TD044";
+                area.SIDO = "TD city";
+                area.Delivery_Fee = "7.5";
+                App.Call(screen, "BtnSave_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(7.5m, Convert.ToDecimal(Db.Scalar("SELECT Delivery_Fee FROM PB_ZipCode WHERE ZIP = 'TD044' AND HIDE = '0'")));
+
+            App.Run(() =>
+            {
+                UGridView grid = (UGridView)App.Field(screen, "GridViewZipCode");
+                for (int i = 0; i < grid.RowCount; i++)
+                    if (((ZipCode)grid.GetRow(i)).ZIP == "TD044") grid.SetFocusedRow = i;
+                Assert.Equal("TD city", ((ZipCode)App.Field(screen, "m_ZipCode")).SIDO);
+                App.Call(screen, "BtnDelete_Click", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_ZipCode WHERE ZIP = 'TD044'"));
+            Db.Execute("DELETE FROM PB_ZipCode WHERE ZIP = 'TD044'");
+        }
+
+        [Fact]
+        public void POSDevice_TerminalDeviceSettingSaved()
+        {
+            Db.Execute("DELETE FROM PB_POSDevice WHERE POS_CODE = 'TD44'");
+            Db.Execute("DELETE FROM PB_POSUnit WHERE POS_CODE = 'TD44'");
+            Db.Execute("INSERT INTO PB_POSUnit (Store_CODE, POS_CODE, POSName, POSType, HIDE, REG_DATE) VALUES ('1000', 'TD44', 'TD till', 'P', '0', NOW())");
+            Db.Execute("INSERT INTO PB_POSDevice (Store_CODE, POS_CODE, SettingType, ModelCode, ModelName, Port, PortProperty) VALUES ('1000', 'TD44', '01', '', '', 'COM1', '')");
+            try
+            {
+                UForm screen = App.Open<UForm>(App.MenuOf("frmPOSDevice"));
+                App.Dialogs.Clear();
+                App.Run(() =>
+                {
+                    UGridView units = (UGridView)App.Field(screen, "gvPOSUnit");
+                    for (int i = 0; i < units.RowCount; i++)
+                        if (((POSUnit)units.GetRow(i)).POS_CODE == "TD44") units.SetFocusedRow = i;
+                    POSUnit unit = (POSUnit)App.Field(screen, "m_POSUnit");
+                    Assert.Equal("TD till", unit.POSName);
+                    unit.POSDeviceList.Single(d => d.SettingType == POSDevice.UnitCodeSettingType.ThermalPrinter.Value).Port = "COM9";
+                    App.Call(screen, "ucCommandBar_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Single(App.Dialogs);
+                Assert.Equal("COM9", Db.Scalar("SELECT Port FROM PB_POSDevice WHERE POS_CODE = 'TD44' AND SettingType = '01'"));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_POSDevice WHERE POS_CODE = 'TD44'");
+                Db.Execute("DELETE FROM PB_POSUnit WHERE POS_CODE = 'TD44'");
+            }
+        }
+
+        [Fact]
+        public void CurrencyManage_RateSavedInOneDirection_AndCurrencyHidden()
+        {
+            Db.Execute("DELETE FROM PB_BASD WHERE BAS_CODE = 'CATD4'");
+            Db.Execute("INSERT INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, LangID, Field1, Field3, Field4, Field5, Field7, Field8, SNO, HIDE, REG_DATE) VALUES ('CATD4', 'CA', 'TD4', 'TD dollar', '', 'TDL', '2', '0', '9', '2', '0', 99, '0', NOW())");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCurrencyManage"));
+            try
+            {
+                App.Dialogs.Clear();
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(screen, "gvCurrencyHeader");
+                    for (int i = 0; i < grid.RowCount; i++)
+                        if (((BASD)grid.GetRow(i)).BAS_CODE == "CATD4") grid.SetFocusedRow = i;
+                    ((UNumericUpDown)App.Field(screen, "numApplyExchange")).EditValue = 2.5m;
+                    App.Call(screen, "btnSaveH_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(2.5m, Convert.ToDecimal(Db.Scalar("SELECT Field3 FROM PB_BASD WHERE BAS_CODE = 'CATD4'")));
+
+                // shown the other way round (1 default currency = 0.4), the stored rate stays 2.5
+                App.Run(() =>
+                {
+                    ((DevExpress.XtraEditors.RadioGroup)App.Field(screen, "radoCurrencyRateMethod")).SelectedIndex = 1;
+                    Assert.Equal(0.4m, Convert.ToDecimal(((UNumericUpDown)App.Field(screen, "numApplyExchange")).EditValue));
+                    App.Call(screen, "btnSaveH_Click", null, EventArgs.Empty);
+                    App.Call(screen, "btnDeleteH_Click", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Equal(3, App.Dialogs.Count);
+                System.Data.DataRow row = Db.Query("SELECT Field3, Field8, HIDE FROM PB_BASD WHERE BAS_CODE = 'CATD4'").Rows[0];
+                Assert.Equal(2.5m, Convert.ToDecimal(row["Field3"]));
+                Assert.Equal(new[] { "1", "1" }, new[] { Convert.ToString(row["Field8"]), Convert.ToString(row["HIDE"]) });
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_BASD WHERE BAS_CODE = 'CATD4'");
+            }
+        }
+
+        [Fact]
+        public void PrintOptions_LayoutChosenForADocumentTypeIsSaved()
+        {
+            Db.Execute("DELETE FROM PB_ReportPrintSetting WHERE ReceiptCode = 'RTD44'");
+            Db.Execute("DELETE FROM PB_ReportFormat WHERE ReceiptCode = 'RTD44'");
+            Db.Execute("INSERT INTO PB_ReportFormat (ReceiptCode, BackOffice, ReceiptName, ReceiptType, ReceiptPath, ReceiptEngine) VALUES ('RTD44', '1', 'TD order layout', 'PU', '', 0)");
+            UForm settings = App.Open<UForm>(App.MenuOf("frmPrintSettings"));
+            List<string> offered = null;
+            try
+            {
+                App.Run(() =>
+                {
+                    Form f = (Form)Activator.CreateInstance(settings.GetType().Assembly.GetType("Retail.Main.BackOffice.frmPrintOptions"), "1000");
+                    f.Show();
+                    offered = ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)App.Field(f, "cboReceiptCode")).Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(i => i.Description).ToList();
+                    UGridView rows = (UGridView)App.Field(f, "gvReceiptPrtSet");
+                    rows.AddNewRow();
+                    ReportPrintSetting row = (ReportPrintSetting)rows.GetFocusedRow();
+                    row.ReceiptCode = "RTD44";
+                    row.PrintCount = "2";
+                    App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    f.Close();
+                    settings.Close();
+                });
+                Assert.Contains("TD order layout", offered);
+                System.Data.DataRow saved = Db.Query("SELECT Store_CODE, BillType, PrintCount FROM PB_ReportPrintSetting WHERE ReceiptCode = 'RTD44'").Rows[0];
+                Assert.Equal(new[] { "1000", "PU", "2" }, saved.ItemArray.Select(Convert.ToString));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_ReportPrintSetting WHERE ReceiptCode = 'RTD44'");
+                Db.Execute("DELETE FROM PB_ReportFormat WHERE ReceiptCode = 'RTD44'");
+            }
+        }
+
+        private static void DeleteSlip()
+        {
+            Db.Execute("DELETE p FROM PB_BarcodeSlipProperties p JOIN PB_BarcodeSlips b ON b.Id = p.TemplateId WHERE b.TemplateName = 'TD label 44'");
+            Db.Execute("DELETE FROM PB_BarcodeSlips WHERE TemplateName = 'TD label 44'");
+        }
+    }
+}

@@ -1,0 +1,454 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Main.BackOffice;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Sales quotations, sales bills, order and shipping lists, and the item and price screens, opened as the program opens them.</summary>
+    [Collection("App")]
+    public class QuotationBillAndItemTests
+    {
+        private static void Clean()
+        {
+            Db.Execute("DELETE d FROM PB_POSD d JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType AND h.HNO = d.HNO WHERE h.Customer_CODE LIKE 'TB%'");
+            Db.Execute("DELETE t FROM PB_POSTAX t JOIN PB_POSH h ON h.Store_CODE = t.Store_CODE AND h.POS_CODE = t.POS_CODE AND h.HDATE = t.HDATE AND h.BillType = t.BillType AND h.HNO = t.HNO WHERE h.Customer_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_POSH WHERE Customer_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_SHIPINFOMATION WHERE Customer_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_SalesBillDetail WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_SalesBill WHERE Customer_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_Inventory WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_CustomerPrice WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_StoreItem WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE LIKE 'TB%'");
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('TBC1', 'TB customer')");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Barcode, OutPrice, InPrice) VALUES ('TBI1', 'TB item one', 'TB0001', 10, 4), ('TBI2', 'TB item two', 'TB0002', 7, 3)");
+        }
+
+        private static Item ItemOf(string code, string qty) =>
+            new Item { Item_CODE = code, ItemName = code, Barcode = "TB000" + code.Substring(3), OutPrice = code == "TBI1" ? "10" : "7", InQty = qty };
+
+        private static T Find<T>(Control parent, string name) where T : Control =>
+            (T)App.AllControls(parent).First(c => c.Name == name);
+
+        [Fact]
+        public void SalesBill_MadeSavedListedAndReopened_CustomerPriceApplied_AndEmptyBillRefused()
+        {
+            Clean();
+            Db.Execute("INSERT INTO PB_CustomerPrice (Store_CODE, Customer_CODE, Item_CODE, Price) VALUES ('1000', 'TBC1', 'TBI2', 6)");
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesBill"));
+            string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                var bill = new frmSalesBillDetail(new SalesBill { Store_CODE = store }, "10", false);
+                bill.Show();
+                ((ucCustomerSearchBase)App.Field(bill, "ucCustomerSearch1")).SetObjectValue("TBC1", "TB customer");
+                App.Call(bill, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                ((UMonthCalender)App.Field(bill, "dtcHDate")).DateTime = new DateTime(2042, 3, 4);
+                ((ucQuickFindWarehouse)App.Field(bill, "ucQuickFindWarehouse1")).WarehouseCode = "001";
+                App.Call(bill, "SearchItems", true, false, 0, "TBI");
+                App.Call(bill, "RefreshData");
+                UGridView lines = (UGridView)App.Field(bill, "gvSalesBillDetail");
+                lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(bill, "colQuantity");
+                for (int i = 0; i < 2; i++)
+                {
+                    lines.FocusedRowHandle = i;
+                    App.Call(bill, "gvSalesBillDetail_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(i == 0 ? "3" : "2"));
+                }
+                App.Call(bill, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                Assert.True(((frmSalesBillDetail)bill).IsRefresh);
+                bill.Close();
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("7186")));
+            DataRow head = Db.Query("SELECT * FROM PB_SalesBill WHERE Customer_CODE = 'TBC1'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("20420304", head["HDATE"]);
+            Assert.Equal("001", head["Warehouse_CODE"]);
+            Assert.Equal(42m, Convert.ToDecimal(head["Amount"]));
+            Assert.Equal(new[] { "TBI1:3:10:30", "TBI2:2:6:12" }, Db.Query("SELECT * FROM PB_SalesBillDetail WHERE Item_CODE LIKE 'TB%' ORDER BY INO").Rows.Cast<DataRow>()
+                .Select(r => string.Join(":", r["Item_CODE"], Convert.ToDecimal(r["Quantity"]).ToString("0"), Convert.ToDecimal(r["Price"]).ToString("0"), Convert.ToDecimal(r["Amount"]).ToString("0"))).ToArray());
+
+            string[] reopened = null;
+            App.DialogAnswer = form =>
+            {
+                if (form is frmSalesBillDetail)
+                    reopened = ((SalesBill)form.GetType().GetProperty("UsingSalesBill", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form))
+                        .SalesBillDetailList.Select(d => d.Item_CODE + ":" + d.Quantity.ToString("0")).ToArray();
+                return DialogResult.Cancel;
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    ucDateBetween dates = (ucDateBetween)App.Field(list, "ucDateBetween1");
+                    dates.StartDate = dates.EndDate = "2042-03-04";
+                    App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(list, "gvSalesBill");
+                    Assert.Equal(1, grid.RowCount);
+                    grid.FocusedRowHandle = 0;
+                    App.Call(list, "gvSalesBill_DoubleClick", grid, EventArgs.Empty);
+                    list.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.Equal(new[] { "TBI1:3", "TBI2:2" }, reopened);
+            Clean();
+        }
+
+        [Fact]
+        public void Quotation_MadeSavedAndFoundAgain_ThenApprovedIntoAnInvoice()
+        {
+            Clean();
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
+            string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                var order = new QuotationPurchaseOrder { Store_CODE = store, RowState = E_RowState.Added };
+                var detail = new frmSalesQuotationPurchaseOrderDetail(order, false);
+                detail.Show();
+                ((ucCustomerSearchBase)App.Field(detail, "ucVendor")).SetObjectValue("TBC1", "TB customer");
+                App.Call(detail, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                App.Call(detail, "SearchItems", true, false, 0, "TBI");
+                UGridView lines = (UGridView)App.Field(detail, "gvPOItem");
+                lines.RefreshData();
+                lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(detail, "colOrderQuantity");
+                for (int i = 0; i < 2; i++)
+                {
+                    lines.FocusedRowHandle = i;
+                    App.Call(detail, "gvPOItem_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(i == 0 ? "3" : "2"));
+                }
+                App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                detail.Close();
+            });
+            DataRow head = Db.Query("SELECT * FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(44m, Convert.ToDecimal(head["Amount"]));
+            Assert.Equal(44m + Convert.ToDecimal(head["Tax"]), Convert.ToDecimal(head["Total"]));
+            Assert.Equal(new[] { "TBI1:3", "TBI2:2" }, Db.Query("SELECT * FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
+                .Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["Quantity"]).ToString("0")).ToArray());
+
+            App.Run(() =>
+            {
+                ucDateBetween dates = (ucDateBetween)App.Field(list, "ucDateBetween1");
+                dates.StartDate = dates.EndDate = DateTime.Now.ToString("yyyy-MM-dd");
+                App.Call(list, "Refresh_Data");
+                UGridView grid = (UGridView)App.Field(list, "gvPO");
+                int row = Enumerable.Range(0, grid.RowCount).Single(h => ((QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TBC1");
+                grid.FocusedRowHandle = row;
+                App.Call(list, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
+                list.Close();
+            });
+            Assert.Equal("Close", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'"));
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '22'")));
+            Clean();
+        }
+
+        [Fact]
+        public void OrderListDetail_ListsOrderLinesWithTotals()
+        {
+            Clean();
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Total, TenderAmount) VALUES ('1000', '01', '20420305', '18', 9801, 'TB9801', 'TBC1', 33, 33)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, Amount) VALUES ('1000', '01', '20420305', '18', 9801, 1, 'TBI1', 3, 11, 33)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmOrderListDetail"));
+            App.Run(() =>
+            {
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                DataTable rows = (DataTable)((UGridControl)App.Field(screen, "gridDailySalesDetail")).DataSource;
+                DataRow row = rows.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["BillNumber"]) == "TB9801");
+                Assert.Equal("TB item one", row["ItemName"]);
+                Assert.Equal(3m, Convert.ToDecimal(row["Quantity"]));
+                Assert.Equal("TB customer", row["MemberName"]);
+                decimal total = Convert.ToDecimal(Db.Scalar("SELECT SUM(Total) FROM PB_POSH WHERE BillType = '18'"));
+                Assert.Equal(total, Convert.ToDecimal(App.Field(screen, "m_TotalAmt")));
+                screen.Close();
+            });
+            Clean();
+        }
+
+        [Fact]
+        public void ShippingReport_ListsTheCustomersDeliveriesOfThePeriod()
+        {
+            Clean();
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Total, ShipAmount) VALUES ('1000', '01', '20420306', '10', 9802, 'TB9802', 'TBC1', 25, 5)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, Amount) VALUES ('1000', '01', '20420306', '10', 9802, 1, 'TBI2', 2, 10, 20)");
+            Db.Execute("INSERT INTO PB_SHIPINFOMATION (Store_CODE, POS_CODE, HDATE, BillType, HNO, LINK_ID, Customer_CODE, CustomerName, Phone, Address, DeliveryEmployee, ReservationTime, Note) " +
+                       "VALUES ('1000', '01', '20420306', '10', 9802, '', 'TBC1', 'TB receiver', '', 'TB street 1', '', '', '')");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmShippingReport"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2042-03-01";
+                dates.EndDate = "2042-03-31";
+                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch2")).SetObjectValue("TBC1", "TB customer");
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                DataRow row = ((DataTable)((UGridControl)App.Field(screen, "gridDailySalesDetail")).DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("TB9802", row["Billnumber"]);
+                Assert.Equal("TB receiver", row["Customer"]);
+                Assert.Equal("TB street 1", row["Address"]);
+                Assert.Equal(5m, Convert.ToDecimal(row["ShipAmount"]));
+                screen.Close();
+            });
+            Clean();
+        }
+
+        private static void Edit(UGridView grid, object screen, string column, int row, object value, string handler)
+        {
+            grid.FocusedRowHandle = row;
+            grid.FocusedColumn = grid.Columns[column];
+            grid.ShowEditor();
+            grid.EditingValue = value;
+            App.Call(screen, handler, grid, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(value));
+        }
+
+        private static int RowOf(UGridView grid, string itemCode) =>
+            Enumerable.Range(0, grid.RowCount).Single(h => Convert.ToString(grid.GetRow(h).GetType().GetProperty("Item_CODE").GetValue(grid.GetRow(h))) == itemCode);
+
+        [Fact]
+        public void StoreItemLog_ShowsTheItemsPriceHistoryNewestFirst()
+        {
+            Clean();
+            Db.Execute("DELETE FROM PB_StoreItemLog WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("INSERT INTO PB_StoreItemLog (Store_CODE, Item_CODE, INO, OutPrice, OutRateBracket, InPrice, InRateBracket, MinimumStock, Reg_Employee, REG_DATE) " +
+                       "VALUES ('1000', 'TBI1', 1, 9, '', 4, '', 0, 'admin', NOW()), ('1000', 'TBI1', 2, 10, '', 4, '', 0, 'admin', NOW())");
+            App.Open<UForm>(App.MenuOf("frmStoreItem")).ToString();
+            App.Run(() =>
+            {
+                var log = new frmStoreItemLog("1000", "TBI1", "TB item one");
+                log.Show();
+                DataTable rows = (DataTable)((UGridControl)App.Field(log, "gridStoreItemLogList")).DataSource;
+                Assert.Equal(new[] { "2:10", "1:9" }, rows.Rows.Cast<DataRow>().Select(r => r["INO"] + ":" + Convert.ToDecimal(r["OutPrice"]).ToString("0")).ToArray());
+                Assert.Equal("TB item one", rows.Rows[0]["ItemName"]);
+                log.Close();
+            });
+            Db.Execute("DELETE FROM PB_StoreItemLog WHERE Item_CODE LIKE 'TB%'");
+            Clean();
+        }
+
+        [Fact]
+        public void ItemDataManage_ReceiptsOfTheItemFromTheCustomer_AndItemRequired()
+        {
+            Clean();
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Customer_CODE LIKE 'TB%'");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, HIDE) VALUES ('1000', '20420310', 9901, '0', 'TBC1', '0')");
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, Price, Note) VALUES ('1000', '20420310', 9901, 1, 'TBI1', 6, 4, 'TB note')");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemDataManage"));
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2042-03-01";
+                dates.EndDate = "2042-03-31";
+                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).SetObjectValue("TBC1", "TB customer");
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                Assert.Single(App.Dialogs);
+                ((Control)App.Field(screen, "ucItemSearch1")).Text = "TBI1";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                DataRow row = ((DataSet)App.Field(screen, "m_DataSet")).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("20420310", row["HDATE"]);
+                Assert.Equal(6m, Convert.ToDecimal(row["Quantity"]));
+                Assert.Equal(4m, Convert.ToDecimal(row["Price"]));
+                Assert.Equal("TB note", row["Note"]);
+                screen.Close();
+            });
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Customer_CODE LIKE 'TB%'");
+            Clean();
+        }
+
+        [Fact]
+        public void ItemInformation_ListsTheItem_AndDeletingATickedItemHidesIt()
+        {
+            Clean();
+            Db.Execute("UPDATE PB_Item SET ParentsItemSection = '1' WHERE Item_CODE = 'TBI2'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemInformation"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TBI%";
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(screen, "gvItemInformationList");
+                Assert.Equal(new[] { "TBI1", "TBI2" }, Enumerable.Range(0, grid.RowCount).Select(h => Convert.ToString(grid.GetRowCellValue(h, "Item_CODE"))).OrderBy(c => c).ToArray());
+                Edit(grid, screen, "CheckBool", RowOf(grid, "TBI2"), "1", "gvItemInformationList_ValidatingEditor");
+                App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_Item WHERE Item_CODE = 'TBI2'"));
+            Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_Item WHERE Item_CODE = 'TBI1'"));
+            Clean();
+        }
+
+        [Fact]
+        public void ItemTax_SetsTheSalesTaxCode_AndItemSaleIn_TheBackOfficeOnlyFlag()
+        {
+            Clean();
+            string tax = App.Run(() => StoreTax.Instance.TaxSalesHList.First(t => t.HIDE == "0").TaxSalesH_CODE);
+            foreach (string form in new[] { "frmItemTax", "frmItemSaleIn" })
+            {
+                UForm screen = App.Open<UForm>(App.MenuOf(form));
+                App.Run(() =>
+                {
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                    ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TBI1";
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(screen, "gvItemTaxList");
+                    if (form == "frmItemTax") Edit(grid, screen, "StoreOutRateBracket", RowOf(grid, "TBI1"), tax, "gvItemTaxList_ValidatingEditor");
+                    else Edit(grid, screen, "SaleInBackOfficeOnly", RowOf(grid, "TBI1"), "1", "gvItemTaxList_ValidatingEditor");
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+            DataRow item = Db.Query("SELECT * FROM PB_StoreItem WHERE Store_CODE = '1000' AND Item_CODE = 'TBI1'").Rows[0];
+            Assert.Equal(tax, item["StoreOutRateBracket"]);
+            Assert.Equal("1", item["SaleInBackOfficeOnly"]);
+            Clean();
+        }
+
+        [Fact]
+        public void CustomerLevelPrice_EditedLevelPriceIsSaved()
+        {
+            Clean();
+            Db.Execute("DELETE FROM PB_CustomerLevelPrice WHERE Item_CODE LIKE 'TB%'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCustomerLevelPrice"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCmdBar")).StoreCode = "1000";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TBI1";
+                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(screen, "gvCustomerLevelPriceList");
+                int row = RowOf(grid, "TBI1");
+                ((CustomerLevelPrice)grid.GetRow(row)).Level2 = "8.5";
+                Edit(grid, screen, "Level2", row, "8.5", "gvCustomerLevelPriceList_ValidatingEditor");
+                App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(8.5m, Convert.ToDecimal(Db.Scalar("SELECT Level2 FROM PB_CustomerLevelPrice WHERE Store_CODE = '1000' AND Item_CODE = 'TBI1'")));
+            Db.Execute("DELETE FROM PB_CustomerLevelPrice WHERE Item_CODE LIKE 'TB%'");
+            Clean();
+        }
+
+        [Fact]
+        public void StoreItemPromotion_F4CopiesTheFocusedPriceToEveryRow_AndSaves()
+        {
+            Clean();
+            Db.Execute("DELETE FROM PB_StoreItemPromotion WHERE Item_CODE LIKE 'TB%'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmStoreItemPromotion"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TBI";
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(screen, "gvList");
+                Assert.Equal(2, grid.RowCount);
+                grid.FocusedRowHandle = 0;
+                ((StoreItemPromotion)grid.GetRow(0)).ApplyPrice = "5.5";
+                grid.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colApplyPrice");
+                App.Call(screen, "gvList_KeyDown", grid, new KeyEventArgs(Keys.F4));
+                App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(new[] { "TBI1:5.5", "TBI2:5.5" }, Db.Query("SELECT Item_CODE, ApplyPrice FROM PB_StoreItemPromotion WHERE Store_CODE = '1000' AND Item_CODE LIKE 'TB%' ORDER BY Item_CODE")
+                .Rows.Cast<DataRow>().Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["ApplyPrice"]).ToString("0.0")).ToArray());
+            Db.Execute("DELETE FROM PB_StoreItemPromotion WHERE Item_CODE LIKE 'TB%'");
+            Clean();
+        }
+
+        [Fact]
+        public void SaleOrder_NewOrderFromTheListIsSavedAndListed()
+        {
+            Clean();
+            Db.Execute("DELETE FROM PB_SaleOrderDetail WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE Customer_CODE LIKE 'TB%'");
+            UForm list = App.Open<UForm>(App.MenuOf("frmSaleOrder"));
+            string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
+            App.Run(() =>
+            {
+                var order = new SaleOrder { Store_CODE = store, Status = "0", RowState = E_RowState.Insert };
+                var detail = new frmSaleOrderDetail(order, false);
+                detail.Show();
+                ((ucCustomerSearchBase)App.Field(detail, "ucVendor")).SetObjectValue("TBC1", "TB customer");
+                App.Call(detail, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                ((UMonthCalender)App.Field(detail, "dtcPurchaseOrder")).DateTime = new DateTime(2042, 4, 2);
+                App.Call(detail, "SearchItems", true, false, 0, "TBI");
+                UGridView lines = (UGridView)App.Field(detail, "gvPOItem");
+                lines.RefreshData();
+                Assert.Equal(2, lines.RowCount);
+                lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(detail, "colOrderQuantity");
+                for (int i = 0; i < 2; i++)
+                {
+                    lines.FocusedRowHandle = i;
+                    App.Call(detail, "gvPOItem_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(i == 0 ? "3" : "2"));
+                }
+                App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                detail.Close();
+
+                ucDateBetween dates = (ucDateBetween)App.Field(list, "ucDateBetween1");
+                dates.StartDate = dates.EndDate = "2042-04-02";
+                App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(list, "gvPO");
+                Assert.Equal(1, grid.RowCount);
+                list.Close();
+            });
+            Assert.Equal(new[] { "TBI1:3", "TBI2:2" }, Db.Query("SELECT d.Item_CODE, d.OrderQuantity FROM PB_SaleOrderDetail d JOIN PB_SaleOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'TBC1' AND h.HDATE = '20420402' ORDER BY d.INO")
+                .Rows.Cast<DataRow>().Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["OrderQuantity"]).ToString("0")).ToArray());
+            Db.Execute("DELETE FROM PB_SaleOrderDetail WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE Customer_CODE LIKE 'TB%'");
+            Clean();
+        }
+
+        [Fact]
+        public void StyleCode_NewStyleIsSavedWithItsMemo_AndANamelessOneRefused()
+        {
+            Db.Execute("DELETE FROM PB_StyleItem WHERE StyleName LIKE 'TB%'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmStyleCode"));
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                App.Call(screen, "ucBar1_onNewEvent", null, EventArgs.Empty);
+                App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                ((Control)App.Field(screen, "txtStyleName")).Text = "TB style";
+                ((Control)App.Field(screen, "txtMemo")).Text = "TB memo";
+                App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
+            Assert.Equal("TB memo", Db.Scalar("SELECT Memo FROM PB_StyleItem WHERE StyleName = 'TB style'"));
+            Db.Execute("DELETE FROM PB_StyleItem WHERE StyleName LIKE 'TB%'");
+        }
+
+        [Fact]
+        public void SeasonList_FixedDateSeasonMakesEachYearsDates_AndIsSaved()
+        {
+            Db.Execute("DELETE s FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonName LIKE 'TB%'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmSeasonList"));
+            App.Run(() =>
+            {
+                App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
+                ((Control)App.Field(screen, "txtSeasonName")).Text = "TB season";
+                ((UComboBox)App.Field(screen, "cboApplyDate")).SelectedIndex = 0;
+                ((UMonthCalender)App.Field(screen, "dtcSpecifiedDate")).DateTime = new DateTime(2042, 5, 5);
+                ((UMonthCalender)App.Field(screen, "dtcStarYear")).DateTime = new DateTime(2042, 1, 1);
+                ((UMonthCalender)App.Field(screen, "dtcEndYear")).DateTime = new DateTime(2043, 1, 1);
+                App.Call(screen, "btnNew_Click", null, EventArgs.Empty);
+                App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(new[] { "2042:20420505", "2043:20430505" }, Db.Query("SELECT s.YYYY, s.BasicDate FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName = 'TB season' ORDER BY s.YYYY")
+                .Rows.Cast<DataRow>().Select(r => r["YYYY"] + ":" + r["BasicDate"]).ToArray());
+            Db.Execute("DELETE s FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonName LIKE 'TB%'");
+        }
+    }
+}

@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.DataAccess;
+using Retail.BusinessLayer;
+using Retail.DataLayer;
+using Retail.Main.BackOffice;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>The sales invoices (list and detail), the payment dialog and the sales payments list, opened the way the
+    /// program opens them and driven through their own handlers.</summary>
+    [Collection("App")]
+    public class SalesInvoiceTests
+    {
+        private const string Customer = "TC3C1";
+
+        private static void Clean()
+        {
+            Db.Execute("DELETE d FROM PB_SalesPaymentDetails d JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber WHERE p.Customer_CODE = @C", "@C", Customer);
+            Db.Execute("DELETE FROM PB_SalesPayment WHERE Customer_CODE = @C", "@C", Customer);
+            Db.Execute("DELETE d FROM PB_POSD d JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType AND h.HNO = d.HNO WHERE h.Customer_CODE = @C", "@C", Customer);
+            Db.Execute("DELETE t FROM PB_POSTAX t JOIN PB_POSH h ON h.Store_CODE = t.Store_CODE AND h.POS_CODE = t.POS_CODE AND h.HDATE = t.HDATE AND h.BillType = t.BillType AND h.HNO = t.HNO WHERE h.Customer_CODE = @C", "@C", Customer);
+            Db.Execute("DELETE FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer);
+            Db.Execute("INSERT IGNORE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES (@C, 'C', 'TC3 invoice customer')", "@C", Customer);
+            Db.Execute("INSERT IGNORE INTO PB_Item (Item_CODE, ItemName, Barcode, InPrice, OutPrice, InRateBracket, OutRateBracket) VALUES " +
+                "('TC3I1', 'TC3 taxed item', 'TC3B1', 60, 100, '001', '001'), ('TC3I2', 'TC3 untaxed item', 'TC3B2', 20, 50, '000', '000')");
+        }
+
+        /// <summary>A new invoice made the way the invoice list makes one, with items picked as the item search hands them
+        /// back (item, quantity), saved as a sales bill.</summary>
+        private static QuotationPurchaseOrder MakeInvoice(UForm list, params (string code, string qty)[] lines)
+        {
+            QuotationPurchaseOrder order = null;
+            App.DialogAnswer = f =>
+            {
+                if (f is frmInvoicePurchaseOrderDetail opened) order = (QuotationPurchaseOrder)App.Field(opened, "m_PurchaseOrder");
+                return DialogResult.Yes;
+            };
+            try
+            {
+                App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.Equal(E_RowState.New, order.RowState);
+            frmInvoicePurchaseOrderDetail detail = new frmInvoicePurchaseOrderDetail(order, false);
+            detail.Show();
+            try
+            {
+                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(detail, "ucVendor")).CustomerCode = Customer;
+                App.Call(detail, "CheckCustomer");
+                List<Item> items = lines.Select(l =>
+                {
+                    CommandParameter param = new DLItem().sp_Item_Get("1000", l.code);
+                    new CDataLayerBase().GetProc(ref param);
+                    Item item = ((List<Item>)new DLItem().FillData(param)).First();
+                    item.InQty = l.qty;
+                    return item;
+                }).ToList();
+                App.Call(detail, "BindingItemDetailList", items, false);
+                App.Call(detail, "SumAmount");
+                App.Call(detail, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
+                return (QuotationPurchaseOrder)App.Field(detail, "m_PurchaseOrder");
+            }
+            finally
+            {
+                detail.Close();
+            }
+        }
+
+        [Fact]
+        public void SalesInvoice_MadeWithItems_SavedAndFoundAgain()
+        {
+            Clean();
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                QuotationPurchaseOrder saved = MakeInvoice(list, ("TC3I1", "2"), ("TC3I2", "1"));
+                Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+                DataTable head = Db.Query("SELECT * FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer);
+                Assert.Equal(1, head.Rows.Count);
+                Assert.Equal("22", head.Rows[0]["BillType"]);
+                Assert.Equal(250m, Convert.ToDecimal(head.Rows[0]["Amount"]));
+                Assert.Equal(20m, Convert.ToDecimal(head.Rows[0]["Tax"]));
+                Assert.Equal(270m, Convert.ToDecimal(head.Rows[0]["Total"]));
+                Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSD WHERE HNO = @H AND HDATE = @D AND BillType = '22'",
+                    "@H", head.Rows[0]["HNO"], "@D", head.Rows[0]["HDATE"])));
+                Assert.Equal(Convert.ToString(head.Rows[0]["HNO"]), saved.HNO);
+
+                App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                List<QuotationPurchaseOrder> listed = (List<QuotationPurchaseOrder>)App.Field(list, "m_PurchaserOrderList");
+                QuotationPurchaseOrder found = listed.Single(p => p.Customer_CODE == Customer);
+                Assert.Equal(270m, Convert.ToDecimal(found.TotalAmount));
+                list.Close();
+            });
+            Clean();
+        }
+        /// <summary>Takes a payment of an invoice through the payment dialog, opened as the invoice's pay link opens it.</summary>
+        private static void Pay(QuotationPurchaseOrder invoice, decimal amount)
+        {
+            BillPrimaryKey key = new BillPrimaryKey { Customer_CODE = invoice.Customer_CODE, Store_CODE = invoice.Store_CODE, HDATE = invoice.HDATE, HNO = invoice.HNO };
+            frmPayment pay = new frmPayment(key, "1", invoice, false, true, false);
+            pay.Show();
+            try
+            {
+                List<POSAcount> rows = ((BLPOSAcount)App.Field(pay, "m_BLPOSAccount")).m_POSAcountList;
+                POSAcount row = rows.Single(r => r.InvoiceNo == invoice.BillNumber);
+                row.isPaid = true;
+                row.ACCOUNT_CODE = "TC3A";
+                row.CurrencyAmount = amount;
+                App.Call(pay, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+            }
+            finally
+            {
+                pay.Close();
+            }
+        }
+
+        private static decimal Owed(string billNumber)
+        {
+            return Convert.ToDecimal(Db.Scalar("SELECT MIN(RemainingAmount) FROM PB_SalesPaymentDetails WHERE BillNumber = @B", "@B", billNumber));
+        }
+
+        [Fact]
+        public void Payment_PartThenRest_LeavesBalanceThenMarksInvoicePaid()
+        {
+            Clean();
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                QuotationPurchaseOrder invoice = MakeInvoice(list, ("TC3I2", "2"));
+                list.Close();
+                Pay(invoice, 60m);
+                Assert.Equal(40m, Owed(invoice.BillNumber));
+                Assert.Equal("Pending", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE BillNumber = @B", "@B", invoice.BillNumber));
+
+                Pay(invoice, 50m);
+                Assert.Contains(App.Dialogs, d => d.StartsWith("Error"));
+                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_SalesPaymentDetails WHERE BillNumber = @B", "@B", invoice.BillNumber)));
+
+                App.Dialogs.Clear();
+                Pay(invoice, 40m);
+                Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+                Assert.Equal(0m, Owed(invoice.BillNumber));
+                Assert.Equal("AllReceived", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE BillNumber = @B", "@B", invoice.BillNumber));
+                Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT SUM(TotalAmount) FROM PB_SalesPayment WHERE Customer_CODE = @C", "@C", Customer)));
+            });
+            Clean();
+        }
+
+        [Fact]
+        public void SalesPayment_ListsPaymentAgainstInvoice_AndItsBalance()
+        {
+            Clean();
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            App.Dialogs.Clear();
+            QuotationPurchaseOrder invoice = App.Run(() => { QuotationPurchaseOrder made = MakeInvoice(list, ("TC3I1", "1")); list.Close(); Pay(made, 30m); return made; });
+            UForm payments = App.Open<UForm>(App.MenuOf("frmSalesPayment"));
+            App.Run(() =>
+            {
+                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(payments, "ucCustomerSearch1")).CustomerCode = Customer;
+                App.Call(payments, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                QuotationPurchaseOrder listed = ((List<QuotationPurchaseOrder>)App.Field(payments, "m_PurchaserOrderList")).Single();
+                Assert.Equal(invoice.BillNumber, listed.BillNumber);
+                Assert.Equal(30m, Convert.ToDecimal(listed.Amount));
+                payments.Close();
+
+                frmSalesPayment ofInvoice = new frmSalesPayment(invoice, true, true);
+                ofInvoice.Show();
+                QuotationPurchaseOrder paid = ((List<QuotationPurchaseOrder>)App.Field(ofInvoice, "m_PurchaserOrderList")).Single();
+                Assert.Equal(110m - 30m, Convert.ToDecimal(paid.TotalAmount) - Convert.ToDecimal(paid.Amount));
+                ofInvoice.Close();
+            });
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Clean();
+        }
+        [Fact]
+        public void DbgPay()
+        {
+            Clean();
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            App.Run(() =>
+            {
+                QuotationPurchaseOrder invoice = MakeInvoice(list, ("TC3I2", "2"));
+                list.Close();
+                BillPrimaryKey key = new BillPrimaryKey { Customer_CODE = invoice.Customer_CODE, Store_CODE = invoice.Store_CODE, HDATE = invoice.HDATE, HNO = invoice.HNO };
+                frmPayment pay = new frmPayment(key, "1", invoice, false, true, false);
+                App.Dialogs.Clear();
+                try { App.Call(pay, "Control_Init"); } catch (Exception ex) { Console.WriteLine("DBG " + ex); }
+                BillPrimaryKey k2 = new BillPrimaryKey { Store_CODE = "1000", POS_CODE = "00", HDATE = invoice.HDATE, HNO = invoice.HNO };
+                try { pay.GetType().GetMethod("LoadData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(BillPrimaryKey) }, null).Invoke(pay, new object[] { k2 }); } catch (Exception ex) { Console.WriteLine("DBG2 " + ex); }
+                Console.WriteLine("DBG3 " + string.Join(" || ", App.Dialogs));
+            });
+            Clean();
+        }
+    }
+}

@@ -1,0 +1,560 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Sales totals, profit, ranking, member, return and fee reports, opened from the main menu and searched over
+    /// the receipts the test writes.</summary>
+    [Collection("App")]
+    public class SalesTotalsAndRankingTests
+    {
+        // Store 1000. Receipt 9801 on 2048-03-05 (a Thursday) for member THC1, paid 129 in cash:
+        //   TH01 (vendor THV1) 2 at 50, 10 off: net 90, tax 9, total 99; cost 20 / average 30 / last 25 apiece; fee 5.
+        //   TH02 (vendor THV2) 1 at 30: net 30, no tax; cost 10 / average 12 / last 11; no fee.
+        // Receipt 9802 on 2048-04-05: one TH01 returned for 45 and tax 4.5 (reason THR).
+        // Both items: categories THL/THM/THS, group THG, maker THF, first registered 2048-03-01, style THST (TH01 dimension
+        // THD1, TH02 dimension THD2). THC1 is a member with totals (3 points left).
+        private static void WriteReceipts()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO IN (9801, 9802) AND HDATE LIKE '2048%'");
+            Db.Execute("DELETE FROM PB_POSH WHERE HNO IN (9801, 9802) AND HDATE LIKE '2048%'");
+            Db.Execute("DELETE FROM PB_POSAC WHERE HNO IN (9801, 9802) AND HDATE LIKE '2048%'");
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('THV1', 'Test vendor one'), ('THV2', 'Test vendor two')");
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('THC1', 'M', 'Test member')");
+            Db.Execute("REPLACE INTO PB_CustomerSaleTotal (Store_CODE, Customer_CODE, YYYYMM, RemainPoint, LastVisitDate) VALUES ('1000', 'THC1', '204803', 3, '20480305')");
+            Db.Execute("REPLACE INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName) VALUES ('THST', 'THD1', 'Test red'), ('THST', 'THD2', 'Test blue')");
+            foreach (string[] i in new[] { new[] { "TH01", "THV1", "THD1" }, new[] { "TH02", "THV2", "THD2" } })
+                Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Customer_CODE, LargeCategoryCode, MiddleCategoryCode, SmallCategoryCode, ItemGroup, " +
+                           "Manufacture, StyleCode, StyleCode2, REG_DATE) VALUES (@c, @c, @v, 'THL', 'THM', 'THS', 'THG', 'THF', 'THST', @d, '2048-03-01')",
+                           "@c", i[0], "@v", i[1], "@d", i[2]);
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, ItemAmount, DiscountAmount, Amount, Tax, Total, TenderAmount) " +
+                       "VALUES ('1000', '01', '20480305', '10', 9801, 'THC1', 130, 10, 120, 9, 129, 129), " +
+                       "('1000', '01', '20480405', '10', 9802, '', -45, 0, -45, -4.5, -49.5, -49.5)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Direction, Quantity, SalesPrice, Amount, " +
+                       "DiscountAmount, Tax, Total, Cost, AvgCost, StandardCost, CommissionAmount, Memo) VALUES " +
+                       "('1000', '01', '20480305', '10', 9801, 1, 'TH01', 1, 2, 50, 90, 10, 9, 99, 20, 30, 25, 5, ''), " +
+                       "('1000', '01', '20480305', '10', 9801, 2, 'TH02', 1, 1, 30, 30, 0, 0, 30, 10, 12, 11, 0, ''), " +
+                       "('1000', '01', '20480405', '10', 9802, 1, 'TH01', -1, 1, 50, 45, 0, 4.5, 49.5, 20, 30, 25, 0, 'THR')");
+            Db.Execute("INSERT INTO PB_POSAC (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PaymentType, PayAmount) " +
+                       "VALUES ('1000', '01', '20480305', '10', 9801, 1, '100', 129)");
+        }
+
+        private static void SetDates(UForm screen, DateTime start, DateTime end)
+        {
+            ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+            dates.mcStart.DateTime = start;
+            dates.mcEnd.DateTime = end;
+        }
+
+        private static void Set(UForm screen, string field, object value) =>
+            ((DevExpress.XtraEditors.BaseEdit)App.Field(screen, field)).EditValue = value;
+
+        private static DataTable Grid(UForm screen, string grid)
+        {
+            object source = ((UGridControl)App.Field(screen, grid)).DataSource;
+            return source as DataTable ?? ((DataSet)source).Tables[0];
+        }
+
+        private static DataRow Row(DataTable table, string column, string value) => table.Rows.Cast<DataRow>().Single(r => Convert.ToString(r[column]) == value);
+
+        private static decimal Dec(DataRow row, string column) => Convert.ToDecimal(row[column]);
+
+        // The value the grid shows in a column (an unbound share included) on the row whose keyColumn holds key.
+        private static decimal Shown(UForm screen, string view, string keyColumn, string key, string column)
+        {
+            UGridView rows = (UGridView)App.Field(screen, view);
+            int handle = Enumerable.Range(0, rows.RowCount).Single(h => Convert.ToString(rows.GetRowCellValue(h, keyColumn)) == key);
+            return Math.Round(Convert.ToDecimal(rows.GetRowCellValue(handle, (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, column))), 2);
+        }
+
+        // Double-clicks the row whose column holds value and hands back the rows of the screen it opened (then closes it).
+        private static DataTable DoubleClick(UForm screen, string view, string column, string value, string handler, string grid)
+        {
+            UGridView rows = (UGridView)App.Field(screen, view);
+            rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(h => Convert.ToString(rows.GetRowCellValue(h, column)) == value);
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            App.Call(screen, handler, rows, EventArgs.Empty);
+            UForm opened = Application.OpenForms.Cast<Form>().Except(before).OfType<UForm>().Single();
+            try { return Grid(opened, grid); }
+            finally { opened.Close(); }
+        }
+
+        // Opens a screen from the menu, sets March 2048 (or the given range) where it has a date range, runs its search
+        // (RefreshData unless another method is named) and hands back the rows of the grid.
+        private static DataTable Search(string form, string grid, Action<UForm> set = null, string search = "RefreshData",
+            DateTime? start = null, DateTime? end = null, Action<UForm> after = null)
+        {
+            WriteReceipts();
+            UForm screen = App.Open<UForm>(App.MenuOf(form));
+            return App.Run(() =>
+            {
+                try
+                {
+                    if (screen.GetType().GetField("ucDateBetween1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public) != null)
+                        SetDates(screen, start ?? new DateTime(2048, 3, 1), end ?? new DateTime(2048, 3, 31));
+                    set?.Invoke(screen);
+                    App.Call(screen, search);
+                    DataTable rows = Grid(screen, grid);
+                    after?.Invoke(screen);
+                    return rows;
+                }
+                finally { screen.Close(); }
+            });
+        }
+
+        [Fact]
+        public void SalesTotalByCategory_BySmallCategoryAndByTaxType_AndACategorysItems()
+        {
+            DataTable items = null;
+            decimal share = 0;
+            DataTable small = Search("frmSalesTotalByCategory", "gridSalesTotalByCategoryList", after: s =>
+                {
+                    share = Shown(s, "gvSalesTotalByCategoryList", "SmallCategory", "THS", "colAmountShare");
+                    items = DoubleClick(s, "gvSalesTotalByCategoryList", "SmallCategory", "THS", "gvList_DoubleClick", "gridList");
+                });
+            DataRow row = Row(small, "SmallCategory", "THS");
+            Assert.Equal(3m, Dec(row, "Quantity"));
+            Assert.Equal(120m, Dec(row, "NetSales"));
+            Assert.Equal(100m, share);
+            Assert.Equal(99m, Dec(Row(items, "Item_CODE", "TH01"), "TotalAmount"));
+
+            DataTable tax = Search("frmSalesTotalByCategory", "gridCategoryTaxationTaxTotalList",
+                s => ((UTabControl)App.Field(s, "uTabControl1")).SelectedTabPageIndex = 2);
+            row = Row(tax, "LargeCategory", "THL");
+            Assert.Equal(90m, Dec(row, "Taxation"));
+            Assert.Equal(30m, Dec(row, "TaxFree"));
+        }
+
+        [Fact]
+        public void SalesTotalByDayOfTheWeek_CountsTheReceiptOnItsWeekday()
+        {
+            decimal share = 0;
+            DataRow row = Search("frmSalesTotalByDayOfTheWeek", "gridList", after: s => share = Shown(s, "gvList", "Weeks", "5", "colNetSalesShare")).Rows.Cast<DataRow>().Single();
+            Assert.Equal("5", Convert.ToString(row["Weeks"]));
+            Assert.Equal(1, Convert.ToInt32(row["Cnt"]));
+            Assert.Equal(120m, Dec(row, "NetSales"));
+            Assert.Equal(129m, Dec(row, "PaymentCash"));
+            Assert.Equal(100m, share);
+        }
+
+        [Fact]
+        public void SalesTotalByItemGroup_SumsTheGroup()
+        {
+            decimal share = 0;
+            DataRow row = Row(Search("frmSalesTotalByItemGroup", "gridList", after: s => share = Shown(s, "gvList", "ItemGroup", "THG", "colAmountShare")), "ItemGroup", "THG");
+            Assert.Equal(3m, Dec(row, "Quantity"));
+            Assert.Equal(120m, Dec(row, "NetSales"));
+            Assert.Equal(100m, share);
+        }
+
+        [Fact]
+        public void SalesTotalByStore_ShowsTheItemsQuantityInTheStore_AndTheStoresReturns()
+        {
+            DataTable returns = null;
+            DataTable rows = Search("frmSalesTotalByStore", "gridList",
+                s => ((ucItemCategorySearch)App.Field(s, "ucItemCategorySearch1")).ItemText = "TH01", start: new DateTime(2048, 3, 1), end: new DateTime(2048, 4, 30),
+                after: s => returns = DoubleClick(s, "gvList", "Store_CODE", "1000", "gvList_DoubleClick", "gridList"));
+            Assert.Equal(1m, Dec(Row(rows, "Store_CODE", "1000"), "Quantity"));
+            Assert.Equal(1m, Dec(Row(returns, "Item_CODE", "TH01"), "Quantity"));
+        }
+
+        [Fact]
+        public void SalesTotalByVendor_TheMonthAgainstTheMonthBefore()
+        {
+            DataRow row = Row(Search("frmSalesTotalByVendor", "gridList",
+                s => ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 10)), "VendorCODE", "THV1");
+            Assert.Equal(-45m, Dec(row, "NetSales"));
+            Assert.Equal(90m, Dec(row, "NetSalesBefore"));
+            Assert.Equal(40m, Dec(row, "SupplyAmountBefore"));
+        }
+
+        [Fact]
+        public void SalesProfitByItem_ProfitWithTheChosenCost()
+        {
+            DataRow row = Row(Search("frmSalesProfitByItem", "gridList2",
+                s => ((ucCostMethod)App.Field(s, "ucCostMethod1")).CostMethod = ucCostMethod.E_CostMethod.AverageCost), "Item_CODE", "TH01");
+            Assert.Equal(60m, Dec(row, "Cost"));
+            Assert.Equal(30m, Dec(row, "Profit"));
+        }
+
+        [Fact]
+        public void SalesMonthByVendor_EachDaysVendorSales_AndAVendorsItemProfit()
+        {
+            DataTable items = null;
+            DataRow row = Row(Search("frmSalesMonthByVendor", "gridList",
+                s => ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 3, 5),
+                after: s => items = DoubleClick(s, "gvList", "VendorCODE", "THV2", "gvList_DoubleClick", "gridList2")), "VendorCODE", "THV2");
+            Assert.Equal(30m, Dec(row, "NetSales"));
+            Assert.Equal(20m, Dec(row, "Profit"));
+            Assert.Equal("TH02", items.Rows.Cast<DataRow>().Single()["Item_CODE"]);
+        }
+
+        [Fact]
+        public void SalesReturnByVendor_ReturnsCountedApartFromSales_WithTheVendorsItems()
+        {
+            DataTable items = null;
+            DataRow row = Row(Search("frmSalesReturnByVendor", "gridVendorList", after: s =>
+            {
+                UGridView vendors = (UGridView)App.Field(s, "gvVendorList");
+                vendors.FocusedRowHandle = Enumerable.Range(0, vendors.RowCount).Single(h => Convert.ToString(vendors.GetRowCellValue(h, "Customer_CODE")) == "THV1");
+                items = Grid(s, "gridItemList");
+            }), "Customer_CODE", "THV1");
+            Assert.Equal(2m, Dec(row, "InQty"));
+            Assert.Equal(90m, Dec(row, "InAmount"));
+            Assert.Equal(1m, Dec(row, "Quantity"));
+            Assert.Equal(45m, Dec(row, "ReturnAmount"));
+            Assert.Equal(50m, Dec(row, "ReturnRate"));
+            DataRow item = items.Rows.Cast<DataRow>().Single();
+            Assert.Equal("TH01", item["Item_CODE"]);
+            Assert.Equal(45m, Dec(item, "Amount"));
+        }
+
+        [Fact]
+        public void SalesReportByLastSold_DaysSinceTheLastSale()
+        {
+            DataRow row = Row(Search("frmSalesReportByLastSold", "gridList",
+                s => ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 30)), "Item_CODE", "TH01");
+            Assert.Equal("2048-03-05", Convert.ToString(row["SearchDate"]));
+            Assert.Equal(56, Convert.ToInt32(row["DifferentDate"]));
+        }
+        [Fact]
+        public void SalesAnalysis_MembersOfThePeriod_ThenOneMembersPayments()
+        {
+            WriteReceipts();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmSalesAnalysis"));
+            App.Run(() =>
+            {
+                try
+                {
+                    SetDates(screen, new DateTime(2048, 3, 1), new DateTime(2048, 3, 31));
+                    App.Call(screen, "Refresh_Data_List");
+                    DataRow member = Row(Grid(screen, "gridMemberList"), "MEMBER_CODE", "THC1");
+                    Assert.Equal(1, Convert.ToInt32(member["VISITCOUNT"]));
+                    Assert.Equal(129m, Dec(member, "TOTALAMOUNT"));
+                    Assert.Equal(3m, Dec(member, "REMAINPOINT"));
+
+                    UGridView members = (UGridView)App.Field(screen, "gvMemberList");
+                    members.FocusedRowHandle = Enumerable.Range(0, members.RowCount).Single(h => Convert.ToString(members.GetRowCellValue(h, "MEMBER_CODE")) == "THC1");
+                    App.Call(screen, "gvMemberList_DoubleClick", members, EventArgs.Empty);
+                    DataRow sale = Grid(screen, "gridMemberSales").Rows.Cast<DataRow>().Single();
+                    Assert.Equal(new DateTime(2048, 3, 5), Convert.ToDateTime(sale["HDATE"]));
+                    Assert.Equal(129m, Dec(sale, "PAYAMOUNT"));
+                }
+                finally { screen.Close(); }
+            });
+        }
+
+        [Fact]
+        public void MemberAnalysis_ByMemberAndByMemberGroup_AndAMembersLedger()
+        {
+            WriteReceipts();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmMemberAnalysis"));
+            App.Run(() =>
+            {
+                try
+                {
+                    SetDates(screen, new DateTime(2048, 3, 1), new DateTime(2048, 3, 31));
+                    App.Call(screen, "RefreshData");
+                    var members = ((System.Collections.IEnumerable)((UGridControl)App.Field(screen, "gridMemberAnalysis")).DataSource).Cast<Retail.Object.MemberAnalysis>();
+                    Retail.Object.MemberAnalysis member = members.Single(m => m.Member_Code == "THC1");
+                    Assert.Equal(1m, member.CNT);
+                    Assert.Equal(129m, member.Amount);
+                    Assert.Equal(5m, member.CommissionAmount);
+
+                    UGridView rows = (UGridView)App.Field(screen, "gvMemberAnalysis");
+                    rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(h => Convert.ToString(rows.GetRowCellValue(h, "Member_Code")) == "THC1");
+                    var before = Application.OpenForms.Cast<Form>().ToList();
+                    App.Call(screen, "gvMemberAnalysis_DoubleClick", rows, EventArgs.Empty);
+                    Form ledger = Application.OpenForms.Cast<Form>().Except(before).Single();
+                    Assert.Equal("frmMemberVendorLedgerDetail", ledger.GetType().Name);
+                    Assert.Equal("THC1", App.Field(ledger, "m_CustomerCode"));
+                    ledger.Close();
+
+                    ((UTabControl)App.Field(screen, "uTabControl1")).SelectedTabPageIndex = 1;
+                    App.Call(screen, "RefreshData");
+                    var groups = ((System.Collections.IEnumerable)((UGridControl)App.Field(screen, "gridMemberTotal")).DataSource).Cast<Retail.Object.MemberAnalysis>();
+                    Assert.Equal(129m, groups.Single().Amount);
+                }
+                finally { screen.Close(); }
+            });
+        }
+
+        [Fact]
+        public void MemberDetailSales_TheMembersLinesWithThePaymentOnTheFirst()
+        {
+            DataTable rows = Search("frmMemberDetailSales", "gridMemberDetailSales");
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal(129m, Dec(Row(rows, "Item_CODE", "TH01"), "PaymentCash"));
+            Assert.Equal(0m, Dec(Row(rows, "Item_CODE", "TH02"), "PaymentCash"));
+        }
+
+        [Fact]
+        public void ItemSalesAnalysis_ItemsWithTheirShareOfTheCategory()
+        {
+            decimal share = 0;
+            DataRow row = Row(Search("frmItemSalesAnalisis", "gridList", after: s => share = Shown(s, "gvList", "Item_CODE", "TH01", "colCategoryShare")), "Item_CODE", "TH01");
+            Assert.Equal(99m, Dec(row, "TotalAmount"));
+            Assert.Equal(75m, share);
+        }
+
+        [Fact]
+        public void ItemBestWorst_TopRowsOrPastAThreshold_OfTheBestOrTheWorst()
+        {
+            // Search type "1": the first rows by amount; "0": the items sold at least (best) or at most (worst) as many as the number.
+            foreach (var c in new[] { new { Type = "1", Order = "0", Number = 1m, Item = "TH01" }, new { Type = "1", Order = "1", Number = 1m, Item = "TH02" },
+                                      new { Type = "0", Order = "0", Number = 2m, Item = "TH01" }, new { Type = "0", Order = "1", Number = 1m, Item = "TH02" } })
+            {
+                DataRow row = Search("frmItemBestWorst", "gridReport", s =>
+                {
+                    Set(s, "cboSortAmtQty", c.Type == "1" ? "1" : "0");
+                    Set(s, "cboSortBestWorst", c.Order);
+                    Set(s, "cboSearchType", c.Type);
+                    Set(s, "numTopRow", c.Number);
+                }).Rows.Cast<DataRow>().Single();
+                Assert.Equal(c.Item, row["Item_CODE"]);
+            }
+        }
+
+        [Fact]
+        public void NewItemBest_RanksTheItemsNewInThePeriod_OfAllOrOneVendor()
+        {
+            DataTable rows = Search("frmNewItemBest", "gridReport", s => { Set(s, "cboSortAmtQty", "0"); Set(s, "cboSortBestWorst", "0"); Set(s, "numTopRow", 10m); });
+            Assert.Equal(new[] { "TH01", "TH02" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]).ToArray());
+            Assert.Equal(2m, Dec(rows.Rows[0], "SaleQty"));
+
+            DataTable vendors = Search("frmNewItemBest", "gridReport", s => ((ucCustomerSearch)App.Field(s, "ucCustomerSearch1")).CustomerCode = "THV2");
+            Assert.Equal("TH02", vendors.Rows.Cast<DataRow>().Single()["Item_CODE"]);
+        }
+
+        [Fact]
+        public void VendorBestWorst_RanksTheVendorsByAmount_AndAVendorsBestItems()
+        {
+            DataTable items = null;
+            DataTable rows = Search("frmVendorBestWorst", "gridReport", s => { Set(s, "cboSortBestWorst", "1"); Set(s, "numTopRow", 1m); },
+                after: s => items = DoubleClick(s, "gvReport", "Customer_CODE", "THV2", "gvReport_DoubleClick", "gridReport"));
+            DataRow row = rows.Rows.Cast<DataRow>().Single();
+            Assert.Equal("THV2", row["Customer_CODE"]);
+            Assert.Equal(30m, Dec(row, "SaleAmt"));
+            Assert.Equal("TH02", items.Rows.Cast<DataRow>().Single()["Item_CODE"]);
+        }
+
+        [Fact]
+        public void StyleBest_TheStylesSalesByDimension()
+        {
+            DataTable rows = Search("frmStyleBest", "gridReport", s =>
+            {
+                ((Control)App.Field(s, "btnSearchStyleCode1")).Text = "THST";
+                ((Control)App.Field(s, "btnSearchStyleCode1")).Tag = "THST";
+                Set(s, "cboSortAmtQty", "1");
+                Set(s, "cboSortBestWorst", "0");
+                Set(s, "cboSearchType", "1");
+                Set(s, "numTopRow", 10m);
+            });
+            Assert.Equal(new[] { "THD1", "THD2" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["DimensionCode"]).ToArray());
+            Assert.Equal(90m, Dec(rows.Rows[0], "NetSales"));
+        }
+
+        [Fact]
+        public void StyleItemBest_TheItemsOfTheStylesDimension_OrOfTheItemGroup()
+        {
+            DataTable rows = Search("frmStyleItemBest", "gridReport", s =>
+            {
+                Set(s, "cboSearch", "1");
+                ((Control)App.Field(s, "btnSearchStyleCode1")).Text = "THST";
+                ((Control)App.Field(s, "btnSearchStyleCode1")).Tag = "THST";
+                Set(s, "cboDimensionLevel1", "THD2");
+                Set(s, "cboSearchType", "1");
+                Set(s, "numTopRow", 10m);
+            });
+            DataRow row = rows.Rows.Cast<DataRow>().Single();
+            Assert.Equal("TH02", row["Item_CODE"]);
+            Assert.Equal(30m, Dec(row, "NetSales"));
+
+            DataTable group = Search("frmStyleItemBest", "gridReport", s =>
+            {
+                Set(s, "cboSearch", "0");
+                Set(s, "cboSortAmtQty", "0");
+                Set(s, "cboSortBestWorst", "0");
+                Set(s, "cboSearchType", "1");
+                Set(s, "numTopRow", 10m);
+            });
+            Assert.Equal(new[] { "TH01", "TH02" }, group.Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]).ToArray());
+        }
+
+        [Fact]
+        public void ItemSalesPriceBest_OnlyThePricesInTheBand()
+        {
+            DataTable rows = Search("frmItemSalesPriceBest", "gridReport", s =>
+            {
+                Set(s, "cboSearchType", "1");
+                Set(s, "numTopRow", 10m);
+                Set(s, "numStartPrice", 40m);
+                Set(s, "numEndPrice", 60m);
+            });
+            DataRow row = rows.Rows.Cast<DataRow>().Single(r => Dec(r, "Price") == 50m);
+            Assert.Equal(2m, Dec(row, "Quantity"));
+            Assert.DoesNotContain(rows.Rows.Cast<DataRow>(), r => Dec(r, "Price") == 30m);
+        }
+
+        [Fact]
+        public void ReturnByItemBest_CountsOnlyTheReturns()
+        {
+            DataRow row = Search("frmReturnByItemBest", "gridList", s => Set(s, "numTopRow", 10m),
+                start: new DateTime(2048, 3, 1), end: new DateTime(2048, 4, 30)).Rows.Cast<DataRow>().Single();
+            Assert.Equal("TH01", row["Item_CODE"]);
+            Assert.Equal(1m, Dec(row, "Quantity"));
+            Assert.Equal(45m, Dec(row, "NetSales"));
+        }
+
+        [Fact]
+        public void ReturnByReasonBest_ReturnsByTheirReason()
+        {
+            DataRow row = Search("frmReturnByReasonBest", "gridList", s => Set(s, "numTopRow", 10m),
+                start: new DateTime(2048, 4, 1), end: new DateTime(2048, 4, 30)).Rows.Cast<DataRow>().Single();
+            Assert.Equal("THR", row["ReasonCode"]);
+            Assert.Equal(49.5m, Dec(row, "TotalSales"));
+        }
+
+        [Fact]
+        public void ReturnByStoreBest_ReturnsByStore_AndTheStoresReturnedItems()
+        {
+            DataTable items = null;
+            DataRow row = Row(Search("frmReturnByStoreBest", "gridList", s => Set(s, "numTopRow", 10m),
+                start: new DateTime(2048, 4, 1), end: new DateTime(2048, 4, 30),
+                after: s => items = DoubleClick(s, "gvList", "Store_CODE", "1000", "gvList_DoubleClick", "gridList")), "Store_CODE", "1000");
+            Assert.Equal(1m, Dec(row, "Quantity"));
+            Assert.Equal(49.5m, Dec(row, "TotalSales"));
+            Assert.Equal(1m, Dec(Row(items, "Item_CODE", "TH01"), "Quantity"));
+        }
+
+        [Fact]
+        public void ReturnByVendorBest_ReturnsByVendorAtTheChosenCostWithTheirShare_AndTheVendorsReturnedItems()
+        {
+            DataTable items = null;
+            decimal cost = 0, share = 0;
+            DataRow row = Search("frmReturnByVendorBest", "gridList", s => Set(s, "numTopRow", 10m),
+                start: new DateTime(2048, 4, 1), end: new DateTime(2048, 4, 30), after: s =>
+                {
+                    ((ucCostMethod)App.Field(s, "ucCostMethod1")).CostMethod = ucCostMethod.E_CostMethod.AverageCost;
+                    App.Call(s, "ucCostMethod1_OnDateValueChanged", s, EventArgs.Empty);
+                    cost = Shown(s, "gvList", "VendorCode", "THV1", "colCost");
+                    share = Shown(s, "gvList", "VendorCode", "THV1", "colAmtShare");
+                    items = DoubleClick(s, "gvList", "VendorCode", "THV1", "gvList_DoubleClick", "gridList");
+                }).Rows.Cast<DataRow>().Single();
+            Assert.Equal("THV1", row["VendorCode"]);
+            Assert.Equal(30m, cost);
+            Assert.Equal(100m, share);
+            Assert.Equal("TH01", items.Rows.Cast<DataRow>().Single()["Item_CODE"]);
+        }
+
+        [Fact]
+        public void CategoryFeeTotal_SalesLessTheFee()
+        {
+            DataRow row = Row(Search("frmCategoryFeeTotal", "gridCategoryFeeTotal", search: "RefrashData"), "LargeCategory", "THL");
+            Assert.Equal(129m, Dec(row, "TotalSales"));
+            Assert.Equal(5m, Dec(row, "CommissionAmount"));
+            Assert.Equal(124m, Dec(row, "PaymentAmount"));
+        }
+
+        [Fact]
+        public void CategorySalesFeeTotal_FeeItemsOrAllItems()
+        {
+            DataTable fee = Search("frmCategorySalesFeeTotal", "gridCategorySalesFee", search: "SearchData");
+            Assert.Equal("TH01", fee.Rows.Cast<DataRow>().Single()["Item_CODE"]);
+            DataTable all = Search("frmCategorySalesFeeTotal", "gridCategorySalesFee", s => ((UCheckBox)App.Field(s, "chkAllData")).Checked = true, "SearchData");
+            Assert.Equal(2, all.Rows.Count);
+        }
+
+        [Fact]
+        public void CommissionTotalDetail_TheFeeOfEachSaleLine()
+        {
+            DataRow row = Search("frmCommissionTotalDetail", "gridList").Rows.Cast<DataRow>().Single();
+            Assert.Equal("TH01", row["Item_CODE"]);
+            Assert.Equal(5m, Dec(row, "CommissionAmount"));
+        }
+
+        [Fact]
+        public void ItemCategoryFeeAmount_TheDaysFeePerItem()
+        {
+            DataRow row = Search("frmItemCategoryFeeAmount", "gridItemCategoryFee", search: "RefrashData").Rows.Cast<DataRow>().Single();
+            Assert.Equal("TH01", row["Item_CODE"]);
+            Assert.Equal(5m, Dec(row, "FeeAmount"));
+        }
+
+        [Fact]
+        public void ItemCategoryFeeSalesAmount_ProfitWithTheChosenCost()
+        {
+            DataRow row = Row(Search("frmItemCategoryFeeSalesAmount", "gridCategoryFeeSales",
+                s => ((ucCostMethod)App.Field(s, "ucCostMethod1")).CostMethod = ucCostMethod.E_CostMethod.LastCost, "SearchData"), "Item_CODE", "TH01");
+            Assert.Equal(50m, Dec(row, "Cost"));
+            Assert.Equal(40m, Dec(row, "SalesProfit"));
+        }
+
+        [Fact]
+        public void ItemCategorySalesFeeTotal_FeeAndShares()
+        {
+            DataRow row = Search("frmItemCategorySalesFeeTotal", "gridItemCategorySalesFee",
+                s => ((ucItemCategorySearch)App.Field(s, "ucItemCategorySearch1")).ItemText = "TH01", "RefrashData").Rows.Cast<DataRow>().Single();
+            Assert.Equal(5m, Dec(row, "CommissionAmount"));
+            Assert.Equal(100m, Dec(row, "Storeshare"));
+        }
+        // The season screens take a range of up to ten years and reset a wider one: the pickers are moved up in steps.
+        private static void SeasonYears(UForm screen, int year)
+        {
+            UMonthCalender start = (UMonthCalender)App.Field(screen, "dtcStartYear"), finish = (UMonthCalender)App.Field(screen, "dtcFinishYear");
+            while (start.DateTime.Year < year)
+            {
+                finish.DateTime = new DateTime(Math.Min(year, start.DateTime.Year + 10), 1, 1);
+                start.DateTime = finish.DateTime;
+            }
+            finish.DateTime = start.DateTime;
+        }
+
+        // Season THS1 ("Test spring") spans March 2048: the sale is in it, the April return is off season.
+        private static DataTable SeasonSearch(string form, Action<UForm> set)
+        {
+            Db.Execute("REPLACE INTO PB_SeasonSetting (SeasonCode, SeasonName) VALUES ('THS1', 'Test spring')");
+            Db.Execute("REPLACE INTO PB_Season (SeasonCode, YYYY, StartDate, FinishDate) VALUES ('THS1', '2048', '20480301', '20480331')");
+            try
+            {
+                return Search(form, "gridList", s => { SeasonYears(s, 2048); set(s); });
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_Season WHERE SeasonCode = 'THS1'");
+                Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonCode = 'THS1'");
+            }
+        }
+
+        [Fact]
+        public void SalesTotalBySeason_EachSeasonsYearAndTheOffSeason()
+        {
+            DataTable rows = SeasonSearch("frmSalesTotalBySeason", s => { Set(s, "cboSortAmtQty", "1"); Set(s, "cboSortBestWorst", "0"); });
+            DataRow season = Row(rows, "SeasonName", "Test spring");
+            Assert.Equal(3m, Dec(season, "Qty1"));
+            Assert.Equal(120m, Dec(season, "Amount1"));
+            Assert.Equal(1, Convert.ToInt32(season["Rank"]));
+            Assert.Equal(-45m, Dec(Row(rows, "SeasonName", Retail.Object.LoginLanguage.Instance.GetValue("6084")), "TotalAmount"));
+        }
+
+        [Fact]
+        public void SalesTotalBySeasonSupplier_TheSeasonsSalesByVendor()
+        {
+            DataTable rows = SeasonSearch("frmSalesTotalBySeasonSupplier", s =>
+            {
+                Set(s, "cboSeason", "THS1");
+                Set(s, "cboSortAmtQty", "1");
+                Set(s, "cboSortBestWorst", "0");
+            });
+            DataRow first = Row(rows, "StoreManufacture", "THV1");
+            Assert.Equal(90m, Dec(first, "Amount1"));
+            Assert.Equal(1, Convert.ToInt32(first["Rank"]));
+            Assert.Equal(2, Convert.ToInt32(Row(rows, "StoreManufacture", "THV2")["Rank"]));
+        }
+    }
+}
