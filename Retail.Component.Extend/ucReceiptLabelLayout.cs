@@ -96,8 +96,7 @@ namespace Retail.Component.Extend
             }
         }
 
-        /// <summary>Fits the elements to a layout of this many columns: none reaches past the right edge, and
-        /// one that spanned the whole width keeps doing so.</summary>
+        /// <summary>Fits the elements to a layout of this many columns: none reaches past the right edge.</summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public int SetAutoObjectWidth
         {
@@ -424,8 +423,8 @@ namespace Retail.Component.Extend
             try
             {
                 if (e.Button != MouseButtons.Left || sender != m_SelectedLabel || !this.IsDesign) return;
-                int dx = Snap(e.X - m_DragStart.X, BLReceiptLabelLayout.OneColumn);
-                int dy = Snap(e.Y - m_DragStart.Y, BLReceiptLabelLayout.OneRow);
+                int dx = (e.X - m_DragStart.X) / BLReceiptLabelLayout.OneColumn * BLReceiptLabelLayout.OneColumn;
+                int dy = (e.Y - m_DragStart.Y) / BLReceiptLabelLayout.OneRow * BLReceiptLabelLayout.OneRow;
                 if (dx != 0) this.SelectedObjectChangedByClick(LabelDragStatus.LABEL, dx < 0 ? Direction.LEFT : Direction.RIGHT, dx, 0);
                 if (dy != 0) this.SelectedObjectChangedByClick(LabelDragStatus.LABEL, dy < 0 ? Direction.UP : Direction.DOWN, 0, dy);
             }

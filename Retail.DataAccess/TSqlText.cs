@@ -25,6 +25,18 @@ namespace Retail.DataAccess
             string text = s_IsNull.Replace(sql, "IFNULL(");
             text = s_Owner.Replace(text, string.Empty);
             text = Regex.Replace(text, @"\bCONVERT\s*\(\s*DATETIME\s*,\s*(?<e>[^,()]+?)\s*,\s*\d+\s*\)", "CAST(${e} AS DATETIME)", RegexOptions.IgnoreCase);
+            // Database backup and restore: RESTORE / BACKUP DATABASE run sp_PB_Database_Restore / sp_PB_Database_BackUpFile (a
+            // Windows '\' in the file is a '/' here, as MONO_IOMAP takes it), "USE [db]; EXEC sp_AllTableData_Delete" passes the
+            // database; SYS.DATABASES / SYSDATABASES list the schemas; single/multi user switches and USE lines (the connection's
+            // database is the back office; master is SQL Server's own) do nothing.
+            System.Func<Match, string, string> call = (m, sp) => "CALL " + sp + "('" + m.Groups["db"].Value + "', '" + m.Groups["file"].Value.Replace('\\', '/') + "');";
+            text = Regex.Replace(text, @"\bRESTORE\s+DATABASE\s+\[?(?<db>\w+)\]?\s+FROM\s+DISK\s*=\s*N?'(?<file>(?:[^']|'')*)'[^;]*;?", m => call(m, "sp_PB_Database_Restore"), RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\bBACKUP\s+DATABASE\s+\[(?<db>(?:[^\]]|\]\])+)\]\s+TO\s+DISK\s*=\s*N?'(?<file>(?:[^']|'')*)'[^;]*;?", m => call(m, "sp_PB_Database_BackUpFile"), RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\bUSE\s+\[(?<db>(?:[^\]]|\]\])+)\]\s*;\s*EXEC\s+\[?sp_AllTableData_Delete\]?\s*;?", "CALL sp_AllTableData_Delete('${db}');", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\bALTER\s+DATABASE\s+\[?\w+\]?\s+SET\s+(SINGLE|MULTI)_USER(\s+WITH\s+ROLLBACK\s+IMMEDIATE)?\s*;?", "DO 0;", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"(?<![\[.])\bSYS\.?DATABASES\b(?!\])", "(SELECT SCHEMA_NAME AS name FROM information_schema.SCHEMATA WHERE SCHEMA_NAME NOT IN ('information_schema', 'mysql', 'performance_schema', 'sys')) AS sys_databases", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\bUSE\s+\[MASTER\]\s*;", string.Empty, RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"^\s*USE\s+\[?\w+\]?\s*;?\s*$", string.Empty, RegexOptions.IgnoreCase | RegexOptions.Multiline);
 
             Match top = s_Top.Match(text);
             if (top.Success && text.IndexOf(';') < 0 && !Regex.IsMatch(text, @"\bLIMIT\b", RegexOptions.IgnoreCase))

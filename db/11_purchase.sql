@@ -917,7 +917,17 @@ CREATE PROCEDURE sp_PB_PurchaseOrder_Auto_Get(IN Store_CODE VARCHAR(20), IN Item
     IN StartSales VARCHAR(8), IN EndSales VARCHAR(8))
 BEGIN
     DECLARE v_Months INT DEFAULT GREATEST(1, PERIOD_DIFF(LEFT(EndSales, 6), LEFT(StartSales, 6)) + 1);
-    CALL sp_PB_AutoItem_Fill(Store_CODE, ItemParam, EndSales, StartSales, EndSales);
+    DECLARE v_Items TEXT DEFAULT ItemParam;
+    -- ItemParam holds large categories (ItemOPT '1') or suppliers ('2') in place of items: their items
+    IF ItemOPT IN ('1', '2') THEN
+        SET SESSION group_concat_max_len = 1000000;
+        SELECT IFNULL(GROUP_CONCAT(i.Item_CODE), CHAR(1)) INTO v_Items
+          FROM PB_Item i
+         WHERE FIND_IN_SET(IF(ItemOPT = '1', i.LargeCategoryCode, i.Customer_CODE), REPLACE(IFNULL(ItemParam, ''), ' ', '')) > 0
+            OR (ItemOPT = '2' AND EXISTS (SELECT 1 FROM PB_CustomerPrice p WHERE p.Store_CODE = Store_CODE AND p.Item_CODE = i.Item_CODE
+                                             AND FIND_IN_SET(p.Customer_CODE, REPLACE(IFNULL(ItemParam, ''), ' ', '')) > 0));
+    END IF;
+    CALL sp_PB_AutoItem_Fill(Store_CODE, v_Items, EndSales, StartSales, EndSales);
 
     SELECT x.Store_CODE, x.Supplier_CODE, IFNULL(c.NAME, '') AS SupplierName, x.Item_CODE, x.ItemName, x.Barcode, x.Standard,
            x.UnitCode, x.DESC1, x.DESC2, x.DESC3, x.Price, x.Rate, x.RateBracket, x.InUnit, x.MinInQty, x.InventoryQty,

@@ -441,7 +441,7 @@ BEGIN
     END IF;
 END //
 
--- The members who rented a locker (CODE a locker's item code) or a locker of a plan's store (CODE a plan code): each sale of it.
+-- The members who rented a locker (CODE a locker's item code) or a locker of a plan's store (CODE a plan code; empty: any locker): each sale of it.
 DROP PROCEDURE IF EXISTS sp_PB_LockersMembers_Get //
 CREATE PROCEDURE sp_PB_LockersMembers_Get(IN CODE VARCHAR(20), IN LanguageField VARCHAR(20))
 BEGIN
@@ -452,7 +452,7 @@ BEGIN
       JOIN PB_Item i ON i.Item_CODE = d.Item_CODE AND i.ItemType = 'I0110'
       LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE
      WHERE h.Status = '1'
-       AND (i.Item_CODE = CODE OR i.AdminStore = (SELECT l.LockerH_Store_CODE FROM PB_LockerH l WHERE l.LockerH_Code = CODE))
+       AND (IFNULL(CODE, '') = '' OR i.Item_CODE = CODE OR i.AdminStore = (SELECT l.LockerH_Store_CODE FROM PB_LockerH l WHERE l.LockerH_Code = CODE))
      ORDER BY d.HDATE DESC, i.Item_CODE;
 END //
 

@@ -26,6 +26,7 @@ namespace Retail.Main.BackOffice
             try
             {
                 InitializeComponent();
+                Create_Events();
 
                 // The designer creates these boxes disabled. They are enabled here, right after
                 // InitializeComponent, so the user can change them.

@@ -442,8 +442,9 @@ namespace Retail.Main.BackOffice
                 systemQty = 0;
 
                 // The kit row is added first. For an existing transaction, BindingItemDetail
-                // returns the row it found, or null when that row is missing.
-                m_InventoryTrans.InventoryTransDetailList.Add(BindingItemDetail(m_Item));
+                // fills the row it found, which is already in the list.
+                InventoryTransDetail kitDetail = BindingItemDetail(m_Item);
+                if (m_IsNewInven) m_InventoryTrans.InventoryTransDetailList.Add(kitDetail);
 
 
                 foreach (SetItem setItemValue in m_Item.SetItemList)

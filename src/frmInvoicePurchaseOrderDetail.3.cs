@@ -342,6 +342,7 @@ namespace Retail.Main.BackOffice
                         return;
                     }
 
+                    this.m_PurchaseOrder.RowState = E_RowState.Modified;
                     this.WaitPOSHSave_MasterAsync(POSH.UnitCodeOrderStatus.Pending.Value);
                     UMessageBox.SaveOKMessage();
                     // Save is hidden after approval, so the same order cannot be approved again

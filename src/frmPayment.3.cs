@@ -29,7 +29,7 @@ namespace Retail.Main.BackOffice
                 m_customer.Customer_CODE = this.ucCustomerSearch1.CustomerCode;
                 // The grid and the pending list are already cleared at this point, so a missing
                 // customer code leaves the screen empty rather than showing the previous customer.
-                if (m_customer.Customer_CODE == null) return;
+                if (string.IsNullOrEmpty(m_customer.Customer_CODE)) return;
 
               
 
@@ -111,7 +111,7 @@ namespace Retail.Main.BackOffice
 
                                 paydata.RowState = E_RowState.Create;
                                 paydata.Store_CODE = VarObject.g_StoreInfo.m_LoginStore.Store_CODE;
-                                paydata.POS_CODE = VarObject.g_StoreInfo.m_BackofficePOSCode;
+                                paydata.POS_CODE = "00";
                                 paydata.HNO = row["HNo"].ToString();
                                 paydata.HDATE = row["HDate"].ToString();
                                 paydata.SequenceNo = row["SequenceNo"].ToString();

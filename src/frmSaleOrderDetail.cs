@@ -518,6 +518,10 @@ namespace Retail.Main.BackOffice
                         this.m_SaleOrder.SaleOrderExtend.RowState = E_RowState.Insert;
                     }
                 }
+                else if (this.m_SaleOrder.RowState == E_RowState.Insert)
+                {
+                    SaleOrderNew();
+                }
                 else
                 {
                     this.m_SaleOrder.RowState = E_RowState.Update;

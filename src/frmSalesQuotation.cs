@@ -851,10 +851,8 @@ namespace Retail.Main.BackOffice
                     posh.OrderStatus = Object.POSH.UnitCodeOrderStatus.Close.Value;
                     posh.RowState = E_RowState.Origin;
                     posh.RowState = E_RowState.Modified;
-                    // posh_m is reassigned to the result of saving the closed original.
-                    // ManageInventory below therefore reads its lines from that record, not from
-                    // the new copy.
-                    posh_m = dPosh.SaveData(posh) as POSH;
+                    // ManageInventory below takes the lines of the new copy out of stock.
+                    dPosh.SaveData(posh);
 
                     List<CommandParameter> lstCmdparam = new List<CommandParameter>();
                     // true negates each line quantity, so a line of 5 becomes -5 in the inventory

@@ -165,7 +165,7 @@ namespace Retail.Object
             public static readonly UnitCodeValue Hold = new UnitCodeValue(2, "Hold", "2");
             public static readonly UnitCodeValue InUse = new UnitCodeValue(3, "In Use", "3");
             public static readonly UnitCodeValue UsedUp = new UnitCodeValue(4, "Used Up", "4");
-            public static readonly UnitCodeValue Terminate = new UnitCodeValue(5, "Terminate", "1");
+            public static readonly UnitCodeValue Terminate = new UnitCodeValue(5, "Terminate", "9");
         }
 
         /// <summary>The date a voucher search looks at.</summary>

@@ -70,8 +70,8 @@ namespace Retail.Tests
 
                 // The screen holds the dates as yyyy-MM-dd and saves them back as yyyyMMdd; an empty date stays empty.
                 System.Data.DataTable saved = Db.Query("SELECT Voucher_CODE, Status, IssueDate, ExpiryDate, Memo FROM PB_Voucher WHERE Voucher_CODE IN ('TC5V1', 'TC5V2') ORDER BY Voucher_CODE");
-                Assert.Equal(new object[] { "TC5V1", "1", "20250115", "20251231", "TC5 lost" }, saved.Rows[0].ItemArray);
-                Assert.Equal(new object[] { "TC5V2", "1", "20250116", "", "TC5 lost" }, saved.Rows[1].ItemArray);
+                Assert.Equal(new object[] { "TC5V1", "9", "20250115", "20251231", "TC5 lost" }, saved.Rows[0].ItemArray);
+                Assert.Equal(new object[] { "TC5V2", "9", "20250116", "", "TC5 lost" }, saved.Rows[1].ItemArray);
             }
             finally
             {

@@ -437,35 +437,313 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_WareHouse WHERE Warehouse_CODE = 'TF9'");
         }
 
+        private static DataTable MembersList(UForm report, string control) =>
+            (DataTable)App.AllControls((Control)App.Field(report, control)).OfType<DataGridView>().Single().DataSource;
+
         [Fact]
-        public void Smoke()
+        public void LockerAndSubscriptionMemberSaleReports_FromTheMenuListEveryRentersAndSubscribersSale()
         {
-            var list = new[] {
-                "frmInventoryAdjustmentByReason:ucCommandBarExt1_onSearchEvent","frmInventoryAsset:ucCommandBarExt1_onSearchEvent",
-                "frmInventoryCarryOver:ucCommandBarExt1_onRefreshEvent","frmInventoryKIT:ucCommandBarExt1_onRefreshEvent",
-                "frmInventoryList2:ucCmdBar_onRefreshEvent","frmInventoryOptimalLevel:ucCommandBar1_onRefreshEvent",
-                "frmInventoryQTYReset:ucCommandBarExt1_onSearchEvent","frmInventoryShortage:ucCommandBarExt1_onRefreshEvent",
-                "frmInventoryStockCostList:ucCmdBar_onRefreshEvent","frmBatchNoDetails:ucCmdBar_onRefreshEvent","frmSerialItemByDay:ucCmdBar_onRefreshEvent",
-                "frmCustomerHouseAccountReport:ucCommandBarExt1_onSearchEvent","frmCustomerItemPaymentLedger:ucCommandBar1_onRefreshEvent",
-                "frmMemberVendorLedger:ucCommandBar1_onRefreshEvent","frmBalanceByMember:ucCommandBarExt1_onSearchEvent",
-                "frmMemberMarketing:ucCommandBar1_onRefreshEvent","frmMemberPointReset:ucCommandBarExt1_onSearchEvent",
-                "frmCoupon:ucCommandBarExt1_onRefreshEvent","frmRental:ucCommandBarExt1_onRefreshEvent","frmWorkOrder:ucCommandBarExt1_onRefreshEvent",
-                "frmucLockerMemberSaleReport:ucCommandBarExt1_onSearchEvent","frmucReservationReport:ucCommandBarExt1_onSearchEvent",
-                "frmucSubscriptionMemberSaleReport:ucCommandBarExt1_onSearchEvent" };
-            var log = new List<string>();
-            foreach (string entry in list)
+            Db.Execute("DELETE FROM PB_POSD WHERE POS_CODE = 'TF'");
+            Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = 'TF'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TFLK1'");
+            Db.Execute("DELETE FROM PB_Subscription WHERE Item_CODE = 'TFSB1'");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, AdminStore) VALUES ('TFLK1', 'TF locker', 'I0110', '1000')");
+            Db.Execute("INSERT INTO PB_Subscription (Item_CODE, ItemName, UserGroup, AdminStore, OutPrice, Period_ByDay) VALUES ('TFSB1', 'TF plan', 'AG100', '1000', 45, 30)");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, MemberName, Status, Total) VALUES " +
+                       "('1000', 'TF', '20460801', '10', 1, 'TFL', 'TF renter', '1', 30), ('1000', 'TF', '20460802', '10', 2, 'TFS', 'TF subscriber', '1', 45)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Total) VALUES " +
+                       "('1000', 'TF', '20460801', '10', 1, 1, 'TFLK1', 30), ('1000', 'TF', '20460802', '10', 2, 1, 'TFSB1', 45)");
+            UForm lockers = App.Open<UForm>(App.MenuOf("frmucLockerMemberSaleReport"));
+            UForm plans = App.Open<UForm>(App.MenuOf("frmucSubscriptionMemberSaleReport"));
+            App.Run(() =>
             {
-                string[] p = entry.Split(':');
-                App.Dialogs.Clear();
-                try
+                App.Call(lockers, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                Assert.Equal("TF renter", MembersList(lockers, "ucLockersMembers1").Rows.Cast<DataRow>().Single(r => (string)r["Item_CODE"] == "TFLK1")["CustomerName"]);
+                App.Call(plans, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                Assert.Equal("TF subscriber", MembersList(plans, "ucSubscriptionMembers1").Rows.Cast<DataRow>().Single(r => (string)r["Item_CODE"] == "TFSB1")["CustomerName"]);
+                lockers.Close();
+                plans.Close();
+            });
+            Db.Execute("DELETE FROM PB_POSD WHERE POS_CODE = 'TF'");
+            Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = 'TF'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TFLK1'");
+            Db.Execute("DELETE FROM PB_Subscription WHERE Item_CODE = 'TFSB1'");
+        }
+
+        [Fact]
+        public void CustomerHouseAccountReport_MembersWithTheirHouseAccountAndLastVisit()
+        {
+            CleanParties();
+            AddMember("TFA1");
+            Db.Execute("INSERT INTO PB_CustomerSaleTotal (Store_CODE, Customer_CODE, YYYYMM, VisitCount, CreditAmount, LastVisitDate) VALUES " +
+                       "('1000', 'TFA1', '204601', 1, 50, '20460110'), ('1000', 'TFA1', '204602', 2, 25, '20460220')");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCustomerHouseAccountReport"));
+            App.Run(() =>
+            {
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                DataRow row = Table(App.Field(screen, "gridCustomerHouseAccount")).Rows.Cast<DataRow>().Single(r => (string)r["Customer_CODE"] == "TFA1");
+                Assert.Equal(new[] { "75", "3", "20460220" }, new[] { Amount(row["CreditAmount"]), Amount(row["VisitCount"]), (string)row["LastVisitDate"] });
+                screen.Close();
+            });
+            CleanParties();
+        }
+        [Fact]
+        public void InventoryCarryOver_EditedOpeningQuantityIsSaved_AndResetSavesZero()
+        {
+            CleanItems();
+            Db.Execute("DELETE FROM PB_WareHouse WHERE Warehouse_CODE = 'TF9'");
+            Db.Execute("INSERT INTO PB_WareHouse (Store_CODE, Warehouse_CODE, WareHouseName) VALUES ('1000', 'TF9', 'TF warehouse')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH7', 'TF carry over')");
+            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, BeginQty, InventoryQty) VALUES ('1000', 'TF9', 'TFH7', 5, 9)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryCarryOver"));
+            Func<decimal> saved = () => Convert.ToDecimal(Db.Scalar("SELECT BeginQty FROM PB_Inventory WHERE Warehouse_CODE = 'TF9' AND Item_CODE = 'TFH7'"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse1")).WarehouseCode = "TF9";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH7";
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                Retail.DataLayer.Inventory row = ((List<Retail.DataLayer.Inventory>)App.Field(screen, "m_InventoryList")).Single();
+                Assert.Equal(5m, Convert.ToDecimal(row.BeginQty));
+                row.BeginQty = "8";
+                App.Call(screen, "SaveButton_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal(8m, saved());
+            App.Run(() =>
+            {
+                App.Call(screen, "ChangeItemSetting", null, EventArgs.Empty);
+                App.Call(screen, "SaveButton_Click", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(0m, saved());
+            CleanItems();
+            Db.Execute("DELETE FROM PB_WareHouse WHERE Warehouse_CODE = 'TF9'");
+        }
+        [Fact]
+        public void InventoryOptimalLevel_AMonthEditedWithChangeAllSetsEveryMonth_AndOnlyChangedRowsAreSaved()
+        {
+            CleanItems();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH8', 'TF level one'), ('TFH9', 'TF level two')");
+            Db.Execute("INSERT INTO PB_ItemMonthStock (Store_CODE, Item_CODE, Month1, Month2) VALUES ('1000', 'TFH8', 1, 1), ('1000', 'TFH9', 2, 2)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryOptimalLevel"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(screen, "gvOptimalLevel");
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((InventoryOptimalLevel)grid.GetRow(h)).Item_CODE == "TFH8");
+                grid.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colInventoryMonth3");
+                ((UCheckBox)App.Field(screen, "chkChangeAll")).Checked = true;
+                App.Call(screen, "gvOptimalLevel_ValidatingEditor", grid, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("6"));
+                Db.Execute("UPDATE PB_ItemMonthStock SET Month1 = 7 WHERE Item_CODE = 'TFH9'");
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal("TFH8:6:6:6,TFH9:7:0:0", string.Join(",", Db.Query("SELECT Item_CODE, Month1, Month3, Month12 FROM PB_ItemMonthStock WHERE Item_CODE LIKE 'TFH%' ORDER BY Item_CODE")
+                .Rows.Cast<DataRow>().Select(r => r[0] + ":" + Amount(r[1]) + ":" + Amount(r[2]) + ":" + Amount(r[3]))));
+            CleanItems();
+        }
+        [Fact]
+        public void BatchNoDetails_BatchesReceivedInTheDays_WithWhatIsLeftAfterMovesOut()
+        {
+            CleanItems();
+            CleanParties();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH10', 'TF batch')");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Customer_CODE, Bill_Type) VALUES ('1000', '20461005', 'TF5', 'TFV2', '0')");
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, BatchNo, ExpiryDate) VALUES " +
+                       "('1000', '20461005', 'TF5', 1, 'TFH10', 10, 'TFLOT1', '20471231')");
+            Db.Execute("INSERT INTO PB_InventoryTrans (Store_CODE, HDATE, HNO, BillSection) VALUES ('1000', '20461006', 'TF6', '82')");
+            Db.Execute("INSERT INTO PB_InventoryTransDetail (Store_CODE, HDATE, HNO, SNO, Item_CODE, ApplyQty, BatchNo) VALUES ('1000', '20461006', 'TF6', 1, 'TFH10', 4, 1)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmBatchNoDetails"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCmdBar")).StoreCode = "1000";
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2046-10-01";
+                dates.EndDate = "2046-10-31";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH10";
+                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                DataRow row = Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "TFLOT1", "20471231", "10", "4", "6" }, new[] { (string)row["batchDetails"], (string)row["ExpiryDate"], Amount(row["InQty"]),
+                    Amount(row["OutQty"]), Amount(row["Residual"]) });
+                screen.Close();
+            });
+            CleanItems();
+            CleanParties();
+        }
+        [Fact]
+        public void Coupon_NewCouponIsSaved_ATakenCodeIsRefused_AndAutoGenerateIssuesTheNumberAsked()
+        {
+            Db.Execute("DELETE FROM PB_Voucher WHERE Memo = 'TF coupon'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCoupon"));
+            App.Dialogs.Clear();
+            Action<string> save = code =>
+            {
+                App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                Voucher coupon = (Voucher)App.Field(screen, "m_Voucher");
+                coupon.Voucher_CODE = code;
+                coupon.IssueDate = "20461101";
+                coupon.ExpiryDate = "20461231";
+                coupon.Memo = "TF coupon";
+                App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+            };
+            App.Run(() =>
+            {
+                save("TFC1");
+                save("TFC1");
+                object editor = App.Field(screen, "ucCoupon1");
+                ((CheckBox)App.Field(editor, "m_chkAutoGenerate")).Checked = true;
+                ((NumericUpDown)App.Field(editor, "m_nudCount")).Value = 2;
+                save("");
+                screen.Close();
+            });
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("2487")));
+            DataTable saved = Db.Query("SELECT Voucher_CODE, VoucherType, IssueDate FROM PB_Voucher WHERE Memo = 'TF coupon' ORDER BY Voucher_CODE");
+            Assert.Equal(3, saved.Rows.Count);
+            Assert.Equal("TFC1", saved.Rows[2]["Voucher_CODE"]);
+            Assert.All(saved.Rows.Cast<DataRow>().Take(2), r => Assert.Matches("^[0-9]{6}$", (string)r["Voucher_CODE"]));
+            Assert.All(saved.Rows.Cast<DataRow>(), r => Assert.Equal("C|20461101", r["VoucherType"] + "|" + r["IssueDate"]));
+            Db.Execute("DELETE FROM PB_Voucher WHERE Memo = 'TF coupon'");
+        }
+        [Fact]
+        public void InventoryStockCostList_StockValuedAtStoreAndStandardCost_WithTransfersOnTheWay()
+        {
+            CleanItems();
+            Db.Execute("DELETE FROM PB_WareHouse WHERE Warehouse_CODE = 'TF9'");
+            Db.Execute("INSERT INTO PB_WareHouse (Store_CODE, Warehouse_CODE, WareHouseName) VALUES ('1000', 'TF9', 'TF warehouse')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, InPrice) VALUES ('TFH11', 'TF valued', 2)");
+            Db.Execute("INSERT INTO PB_StoreItem (Store_CODE, Item_CODE, StoreInPrice) VALUES ('1000', 'TFH11', 2.5)");
+            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TF9', 'TFH11', 4)");
+            Db.Execute("INSERT INTO PB_InventoryTrans (Store_CODE, HDATE, HNO, BillSection, Status, AfterStore_CODE, AfterWarehouse_CODE) VALUES ('1000', '20461201', 'TF7', '83', 'SW', '1000', 'TF9')");
+            Db.Execute("INSERT INTO PB_InventoryTransDetail (Store_CODE, HDATE, HNO, SNO, Item_CODE, ApplyQty) VALUES ('1000', '20461201', 'TF7', 1, 'TFH11', 3)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryStockCostList"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCmdBar")).StoreCode = "1000";
+                ((ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse1")).WarehouseCode = "TF9";
+                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                DataRow row = Table(App.Field(screen, "gridReport")).Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "TFH11", "4", "10", "8", "3" }, new[] { (string)row["Item_CODE"], Amount(row["InventoryQty"]), Amount(row["TotalInventoryAvgCost"]),
+                    Amount(row["TotalInventoryStandardCost"]), Amount(row["BeforeReceiveQty"]) });
+                screen.Close();
+            });
+            CleanItems();
+            Db.Execute("DELETE FROM PB_WareHouse WHERE Warehouse_CODE = 'TF9'");
+        }
+        [Fact]
+        public void InventoryKIT_SetSlipsOfTheDaysAreListed_OpenInTheDetailWithTheirLines_AndDeleteHidesThem()
+        {
+            CleanItems();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType) VALUES ('TFH12', 'TF set', 'I0102'), ('TFH13', 'TF set part', '')");
+            Db.Execute("INSERT INTO PB_InventoryTrans (Store_CODE, HDATE, HNO, BillSection, Warehouse_CODE) VALUES ('1000', '20461215', 'TF8', '80', '001')");
+            Db.Execute("INSERT INTO PB_InventoryTransDetail (Store_CODE, HDATE, HNO, SNO, Item_CODE, ApplyQty, CheckInventory) VALUES ('1000', '20461215', 'TF8', 1, 'TFH12', 2, 0), " +
+                       "('1000', '20461215', 'TF8', 2, 'TFH13', 6, 3)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryKIT"));
+            string[] opened = null;
+            App.DialogAnswer = form =>
+            {
+                if (form is frmInventoryKITDetail)
+                    opened = ((InventoryTrans)App.Field(form, "m_InventoryTrans")).InventoryTransDetailList.Select(d => d.Item_CODE + ":" + Amount(d.ApplyQty)).ToArray();
+                return form is frmInventoryKITDetail ? DialogResult.Cancel : DialogResult.Yes;
+            };
+            try
+            {
+                App.Run(() =>
                 {
-                    Form f = App.Open<Form>(App.MenuOf(p[0]));
-                    App.Run(() => { App.Call(f, p[1], null, EventArgs.Empty); f.Close(); });
-                    log.Add(p[0] + " OK " + string.Join(" // ", App.Dialogs));
-                }
-                catch (Exception ex) { while (ex.InnerException != null) ex = ex.InnerException; log.Add(p[0] + " EX " + ex.GetType().Name + ": " + ex.Message + " " + string.Join(" // ", App.Dialogs) + "\n" + ex.StackTrace); }
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.StartDate = "2046-12-01";
+                    dates.EndDate = "2046-12-31";
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(screen, "gvInvenAdjust");
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((InventoryTrans)grid.GetRow(h)).HNO == "TF8");
+                    App.Call(screen, "gvInvenAdjust_DoubleClick", grid, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
             }
-            System.IO.File.WriteAllLines("/tmp/h6/smoke.txt", log);
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.Equal(new[] { "TFH12:2", "TFH13:6" }, opened);
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_InventoryTrans WHERE Store_CODE = '1000' AND HDATE = '20461215' AND HNO = 'TF8'"));
+            CleanItems();
+        }
+        [Fact]
+        public void InventoryAsset_MonthsOpeningInAndOutStockPerItem_AndCarryOverSavesTheClosingStock()
+        {
+            CleanItems();
+            CleanParties();
+            Db.Execute("DELETE FROM PB_InventoryAsset WHERE Item_CODE LIKE 'TFH%'");
+            Db.Execute("DELETE FROM PB_POSD WHERE POS_CODE = 'TF'");
+            Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = 'TF'");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, InPrice) VALUES ('TFH14', 'TF asset', 2)");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Customer_CODE, Bill_Type, Warehouse_CODE) VALUES ('1000', '20461110', 'TF9', 'TFV3', '0', '001'), " +
+                       "('1000', '20461210', 'TF10', 'TFV3', '0', '001')");
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Warehouse_CODE, Item_CODE, InQty, Price, Amount, TotalAmount) VALUES " +
+                       "('1000', '20461110', 'TF9', 1, '001', 'TFH14', 10, 2, 20, 20), ('1000', '20461210', 'TF10', 1, '001', 'TFH14', 5, 2, 10, 10)");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Status) VALUES ('1000', 'TF', '20461215', '10', 1, '1')");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Warehouse_CODE, Quantity, Direction, SalesPrice, Amount, Total) " +
+                       "VALUES ('1000', 'TF', '20461215', '10', 1, 1, 'TFH14', '001', 3, 1, 4, 12, 12)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryAsset"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2046, 12, 1);
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH14";
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                object row = ((System.Collections.IEnumerable)App.Field(screen, "m_ItemInventoryAssetList")).Cast<object>().Single();
+                Assert.Equal(new[] { "10", "5", "3", "12" }, new[] { "BeforeInventoryQty", "InQty", "OutQty", "EndingInventoryQty" }.Select(n => Amount(Prop(row, n))).ToArray());
+                App.Call(screen, "ucCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("SELECT QTY FROM PB_InventoryAsset WHERE Store_CODE = '1000' AND HDATE = '204612' AND Item_CODE = 'TFH14'")));
+            Db.Execute("DELETE FROM PB_InventoryAsset WHERE Item_CODE LIKE 'TFH%'");
+            Db.Execute("DELETE FROM PB_POSD WHERE POS_CODE = 'TF'");
+            Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = 'TF'");
+            CleanItems();
+            CleanParties();
+        }
+        [Fact]
+        public void BatchItemInventory_ThePickedBatchAndItsDetailsGoBackToTheMoveLine()
+        {
+            CleanItems();
+            CleanParties();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH15', 'TF lots')");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Customer_CODE, Bill_Type) VALUES ('1000', '20461101', 'TF11', 'TFV4', '0')");
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, BatchNo, ExpiryDate) VALUES " +
+                       "('1000', '20461101', 'TF11', 1, 'TFH15', 5, 'TFLOT-A', '20470101'), ('1000', '20461101', 'TF11', 2, 'TFH15', 8, 'TFLOT-B', '20470301')");
+            InventoryTransDetail line = new InventoryTransDetail { Store_CODE = "1000", Item_CODE = "TFH15", ItemName = "TF lots" };
+            line.Batches.AddRange(new Retail.DataLayer.DLBatchExpiry().GetData(line.Item_CODE, line.Store_CODE));
+            string remaining = null;
+            App.DialogAnswer = form =>
+            {
+                if (!(form is frmBatchItemInventory)) return DialogResult.Yes;
+                ((UComboBox)App.Field(form, "uComboBoxBatch")).EditValue = 2;
+                remaining = ((Control)App.Field(form, "uTextBoxRemaining")).Text;
+                App.Call(form, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                return DialogResult.OK;
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    using (frmBatchItemInventory dialog = new frmBatchItemInventory(line))
+                    {
+                        Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+                        Assert.Equal("2:TFLOT-B", dialog.selectedBatchNum + ":" + dialog.batchD);
+                    }
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.Equal(8m, Convert.ToDecimal(remaining));
+            CleanItems();
+            CleanParties();
         }
     }
 }

@@ -68,6 +68,45 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void ReceiptFormat_LayoutShrinksOnlyWhenItsElementsFit_AndAChosenElementIsDeleted()
+        {
+            UForm screen = App.Open<UForm>(App.MenuOf("frmReceiptFormat"));
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                ucReceiptLabelLayout layout = (ucReceiptLabelLayout)App.Field(screen, "uBarcodeLayoutLabel");
+                UNumericUpDown rows = (UNumericUpDown)App.Field(screen, "numRows");
+                ((UComboBox)App.Field(screen, "cboReceiptType")).MovebyValue(ReceiptFormat.UnitCodeReceiptType.Sale.Value);
+                App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
+                ReceiptLabelLayout labels = (ReceiptLabelLayout)App.Field(screen, "m_ReceiptLabelLayout");
+                Assert.Equal(2, labels.RowLayout);
+
+                // one row cannot hold the store name and phone lines: refused, the rows stay 2
+                rows.Value = 1;
+                App.Call(screen, "btnApply_Click", null, EventArgs.Empty);
+                Assert.Single(App.Dialogs);
+                Assert.Equal(new[] { 2m, 2m }, new[] { rows.Value, (decimal)labels.RowLayout });
+
+                rows.Value = 5;
+                App.Call(screen, "btnApply_Click", null, EventArgs.Empty);
+                Assert.Equal(5, labels.RowLayout);
+                Assert.Equal(5 * 25, layout.ClientSize.Height);
+
+                UReceiptLabel phone = App.AllControls(layout).OfType<UReceiptLabel>().Single(l => l.ReceiptLabelProperty.FieldName == "Phone");
+                App.Call(layout, "Label_MouseDown", phone, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                App.Call(screen, "btnLabelDelete_Click", null, EventArgs.Empty);
+                Assert.Equal("Name", labels.ReceiptLabelList.Single().FieldName);
+                Assert.Single(App.AllControls(layout).OfType<UReceiptLabel>());
+
+                // nothing chosen any more: the screen says there is no element to delete
+                App.Call(screen, "btnLabelDelete_Click", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(2, App.Dialogs.Count);
+            Assert.Contains(LoginLanguage.Instance.GetValue("5876"), App.Dialogs[1]);
+        }
+
+        [Fact]
         public void BarcodeSlip_LabelLayoutSaved_AndALabelPrintedWithIt()
         {
             DeleteSlip();
@@ -302,6 +341,83 @@ namespace Retail.Tests
             {
                 Db.Execute("DELETE FROM PB_ReportPrintSetting WHERE ReceiptCode = 'RTD44'");
                 Db.Execute("DELETE FROM PB_ReportFormat WHERE ReceiptCode = 'RTD44'");
+            }
+        }
+
+        [Fact]
+        public void ReceiptPrintSet_ReceiptFormatChosenForASaleIsSaved()
+        {
+            Db.Execute("DELETE FROM PB_ReceiptPrintSetting WHERE ReceiptCode = 'TD44'");
+            Db.Execute("DELETE FROM PB_ReceiptFormat WHERE ReceiptCode = 'TD44'");
+            Db.Execute("INSERT INTO PB_ReceiptFormat (Store_CODE, ReceiptCode, ReceiptName, ReceiptType, ReceiptPath, ReceiptEngine, ReceiptClass, Memo, HIDE, REG_DATE) VALUES ('1000', 'TD44', 'TD sale layout', 'SA', '', 0, '', '', '0', NOW())");
+            UForm format = App.Open<UForm>(App.MenuOf("frmReceiptFormat"));
+            try
+            {
+                List<string> offered = App.Run(() =>
+                {
+                    // the dialog the format screen's print button opens, for its store
+                    Form f = (Form)Activator.CreateInstance(format.GetType().Assembly.GetType("Retail.Main.BackOffice.frmReceiptPrintSet"), "1000");
+                    f.Show();
+                    List<string> names = ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)App.Field(f, "cboReceiptCode")).Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(i => i.Description).ToList();
+                    UGridView rows = (UGridView)App.Field(f, "gvReceiptPrtSet");
+                    rows.AddNewRow();
+                    ReceiptPrintSetting row = (ReceiptPrintSetting)rows.GetFocusedRow();
+                    row.ReceiptCode = "TD44";
+                    row.DefaultPrintCount = "2";
+                    App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    f.Close();
+                    format.Close();
+                    return names;
+                });
+                Assert.Contains("TD sale layout", offered);
+                System.Data.DataRow saved = Db.Query("SELECT Store_CODE, BillType, DefaultPrintCount FROM PB_ReceiptPrintSetting WHERE ReceiptCode = 'TD44'").Rows[0];
+                Assert.Equal(new[] { "1000", "SA", "2" }, saved.ItemArray.Select(Convert.ToString));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_ReceiptPrintSetting WHERE ReceiptCode = 'TD44'");
+                Db.Execute("DELETE FROM PB_ReceiptFormat WHERE ReceiptCode = 'TD44'");
+            }
+        }
+
+        [Fact]
+        public void PLUSetting_KeyLayoutWithAKeySaved()
+        {
+            Db.Execute("DELETE FROM PB_POSShortCut WHERE ShortCutName = 'TD keys 44'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmPLUSetting"));
+            try
+            {
+                App.Dialogs.Clear();
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
+                    ((UTextBox)App.Field(screen, "txtShortCutName")).Text = "TD keys 44";
+                    ((UNumericUpDown)App.Field(screen, "numericRows")).Value = 2;
+                    ((UNumericUpDown)App.Field(screen, "numericCols")).Value = 3;
+                    App.Call(screen, "btnApply_Click", null, EventArgs.Empty);
+
+                    // the first key is given F5 and a function, on the key tab
+                    UTabControl tabs = (UTabControl)App.Field(screen, "tabPLUSetting");
+                    tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)App.Field(screen, "tabPLUSet");
+                    UPOSButton key = App.AllControls(screen).OfType<UPOSButton>().First();
+                    App.Call(screen, "KeyButton_Click", key, EventArgs.Empty);
+                    App.Call(screen, "txtKey_KeyUp", null, new KeyEventArgs(Keys.F5));
+                    Control command = (Control)App.Field(screen, "txtCommand");
+                    command.Tag = "TDCMD";
+                    command.Text = "TD function";
+                    App.Call(screen, "btnApply_Click", null, EventArgs.Empty);
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Single(App.Dialogs);
+                POSShortCutLayout saved = (POSShortCutLayout)ObjectUtil.Instance.ConvertXmlString(typeof(POSShortCutLayout), Convert.ToString(Db.Scalar("SELECT ShortCutClass FROM PB_POSShortCut WHERE ShortCutName = 'TD keys 44'")));
+                Assert.Equal(new[] { 2, 3 }, new[] { saved.Rows, saved.Columns });
+                PLUKey f5 = saved.PLUKeyList.Single();
+                Assert.Equal(new[] { "F5", "TDCMD" }, new[] { f5.KeyValue, f5.CommandCode });
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_POSShortCut WHERE ShortCutName = 'TD keys 44'");
             }
         }
 

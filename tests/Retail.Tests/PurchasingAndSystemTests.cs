@@ -29,6 +29,7 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_CustomerPrice WHERE Item_CODE LIKE 'TEI%'");
             Db.Execute("DELETE FROM PB_StoreItem WHERE Item_CODE LIKE 'TEI%'");
             Db.Execute("DELETE FROM PB_Item WHERE Item_CODE LIKE 'TEI%'");
+            Db.Execute("DELETE FROM PB_Vendor WHERE Vendor_CODE LIKE 'TEV%'");
             Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE LIKE 'TEV%'");
         }
 
@@ -37,6 +38,7 @@ namespace Retail.Tests
         {
             CleanAuto();
             Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('TEV1', 'V', 'TE vendor one')");
+            Db.Execute("INSERT INTO PB_Vendor (Vendor_CODE) VALUES ('TEV1')");
             Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, Customer_CODE, InPrice) VALUES ('TEI1', 'TE auto item', 'TEI1', 'TEV1', 2)");
             Db.Execute("INSERT INTO PB_StoreItem (Store_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TEI1', 3)");
             Db.Execute("INSERT INTO PB_CustomerPrice (Store_CODE, Customer_CODE, Item_CODE, Price, MinInQty, InUnit, BasicVendorSection) VALUES ('1000', 'TEV1', 'TEI1', 2.5, 0, 6, '1')");
@@ -44,17 +46,19 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, Amount, Total) VALUES ('1000', 'TE', '20450110', '1', 1, 1, 'TEI1', 10, 4, 40, 40)");
         }
 
-        /// <summary>Runs the wizard as the user would: store option, only the given item checked, sales in January 2045, Finish.</summary>
-        private static DialogResult DriveWizard(Form wizard, int storeOption)
+        /// <summary>Runs the wizard as the user would: store option, item option with only the given item (category, supplier) checked,
+        /// sales in January 2045, Finish.</summary>
+        private static DialogResult DriveWizard(Form wizard, int storeOption, int itemOption, string choice)
         {
             RadioGroup stores = (RadioGroup)App.Field(wizard, "rdoStoreOption");
             stores.EditValue = storeOption;
+            ((RadioGroup)App.Field(wizard, "rdoItemOption")).EditValue = itemOption;
             CheckedListBoxControl storeList = (CheckedListBoxControl)App.Field(wizard, "checkedStoreList");
             foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in storeList.Items)
                 item.CheckState = Convert.ToString(item.Value) == "1000" ? CheckState.Checked : CheckState.Unchecked;
             CheckedListBoxControl items = (CheckedListBoxControl)App.Field(wizard, "chkedDetailList");
             foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in items.Items)
-                item.CheckState = Convert.ToString(item.Value) == "TEI1" ? CheckState.Checked : CheckState.Unchecked;
+                item.CheckState = Convert.ToString(item.Value) == choice ? CheckState.Checked : CheckState.Unchecked;
             ucDateBetween period = (ucDateBetween)App.Field(wizard, "periodSales");
             period.StartDate = "20450101";
             period.EndDate = "20450131";
@@ -100,14 +104,15 @@ namespace Retail.Tests
             };
         }
 
-        /// <summary>The wizard proposes 7 (sales 10 less stock 3), rounded up to the pack of 6: 12 at 2.5 = 30; Save writes the order.</summary>
+        /// <summary>For the supplier chosen, the wizard proposes 7 (sales 10 less stock 3), rounded up to the pack of 6: 12 at 2.5 = 30;
+        /// Save writes the order.</summary>
         [Fact]
         public void AutoPurchaseOrder_ProposedFromStock_SavedAsPurchaseOrder()
         {
             MakeAutoOrderData();
             UForm screen = App.Open<UForm>(App.MenuOf("frmAutoPurchaseOrder"));
             App.Dialogs.Clear();
-            App.DialogAnswer = Answer(w => DriveWizard(w, 0));
+            App.DialogAnswer = Answer(w => DriveWizard(w, 0, 2, "TEV1"));
             try
             {
                 List<PurchaseOrder> orders = App.Run(() =>
@@ -149,7 +154,7 @@ namespace Retail.Tests
             UForm screen = App.Open<UForm>(App.MenuOf("frmAutoPurchaseOrder"));
             App.Dialogs.Clear();
             List<string> helpMessages = new List<string>();
-            App.DialogAnswer = Answer(w => DriveWizard(w, 1), h => Drive(h, () =>
+            App.DialogAnswer = Answer(w => DriveWizard(w, 1, 0, "TEI1"), h => Drive(h, () =>
             {
                 List<AutoPurchaseOrder> rows = (List<AutoPurchaseOrder>)App.Field(h, "m_AutoOrderByStoreList");
                 rows[0].OrderQty = 13;
@@ -476,6 +481,7 @@ namespace Retail.Tests
         /// <summary>Opens a new bill in a receiving register with the line focused, and runs the register's entry for it.</summary>
         private static PurchaseBillDetail RegisterLine(string register, PurchaseBillDetail line, string input)
         {
+            App.Main.ToString();
             return App.Run(() =>
             {
                 Form form = (Form)Activator.CreateInstance(typeof(Retail.Main.BackOffice.frmMain).Assembly.GetType("Retail.Main.BackOffice." + register),
@@ -517,6 +523,7 @@ namespace Retail.Tests
             {
                 PurchaseBillDetail line = RegisterLine("frmReceivingRegister", new PurchaseBillDetail { Store_CODE = "1000", Item_CODE = "TEI6", ItemName = "TE serial item",
                     ItemType = "I0101", SerialMultiSection = "1", InQty = "0", RowState = E_RowState.Insert }, "SerialitemInput");
+                Assert.True(line.SerialItemTransactionList.Count == 2, string.Join("\n", App.Dialogs));
                 Assert.Equal(new[] { "TES001", "TES002" }, line.SerialItemTransactionList.Select(x => x.SerialNo1));
                 Assert.Equal("2", line.InQty);
                 Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
@@ -536,7 +543,7 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, expiryAddReceiving) VALUES ('TEI5', 'TE batch item', '1')");
             Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE) VALUES ('1000', '20450401', 'TE05', '0', '1000')");
             Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, BatchNo, ProductionDate, ExpiryDate) VALUES " +
-                "('1000', '20450401', 'TE05', 1, 'TEI5', 4, 'TEB1', '2045-03-01', '2046-01-31')");
+                "('1000', '20450401', 'TE05', 1, 'TEI5', 4, 'TEB1', '20450301', '20460131')");
             App.Dialogs.Clear();
             App.DialogAnswer = f =>
             {
@@ -571,6 +578,33 @@ namespace Retail.Tests
                 App.DialogAnswer = f => DialogResult.Yes;
                 Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TEI5'");
                 CleanBills();
+            }
+        }
+        /// <summary>The automatic backup options (files kept, folder, compression) are saved to their settings row.</summary>
+        [Fact]
+        public void BackofficeBackup_SavesAutoBackupOptions()
+        {
+            UForm screen = App.Open<UForm>(App.MenuOf("frmBackofficeBackup"));
+            App.Dialogs.Clear();
+            Func<string, string, bool, string> save = (count, folder, compress) => App.Run(() =>
+            {
+                ((Control)App.Field(screen, "numericMaxFileCount")).Text = count;
+                ((Control)App.Field(screen, "txtAutoBackupPath")).Text = folder;
+                ((CheckEdit)App.Field(screen, "chkCompress")).Checked = compress;
+                App.Call(screen, "UcCommBarAutoBackup_onSaveEvent", null, EventArgs.Empty);
+                DataRow row = Db.Query("SELECT Field1, Field3, Field6 FROM PB_BASD WHERE BAS_CODE = 'A0216'").Rows[0];
+                return row["Field1"] + " " + row["Field3"] + " " + row["Field6"];
+            });
+            DataRow before = Db.Query("SELECT Field1, Field3, Field6 FROM PB_BASD WHERE BAS_CODE = 'A0216'").Rows[0];
+            try
+            {
+                Assert.Equal("5 /tmp/TEbackup/ 1", save("5", "/tmp/TEbackup/", true));
+                Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            }
+            finally
+            {
+                save(Convert.ToString(before["Field1"]), Convert.ToString(before["Field3"]), Convert.ToString(before["Field6"]) == "1");
+                App.Run(() => screen.Close());
             }
         }
     }

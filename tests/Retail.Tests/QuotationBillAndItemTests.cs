@@ -106,11 +106,12 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void Quotation_MadeSavedAndFoundAgain_ThenApprovedIntoAnInvoice()
+        public void Quotation_MadeSavedAndFoundAgain_ThenApprovedIntoAnInvoiceTakingStockOut()
         {
             Clean();
             UForm list = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
             string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
+            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES (@S, '001', 'TBI1', 10), (@S, '001', 'TBI2', 10)", "@S", store);
             App.Dialogs.Clear();
             App.Run(() =>
             {
@@ -131,6 +132,7 @@ namespace Retail.Tests
                 App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 detail.Close();
             });
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
             DataRow head = Db.Query("SELECT * FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'").Rows.Cast<DataRow>().Single();
             Assert.Equal(44m, Convert.ToDecimal(head["Amount"]));
             Assert.Equal(44m + Convert.ToDecimal(head["Tax"]), Convert.ToDecimal(head["Total"]));
@@ -150,6 +152,7 @@ namespace Retail.Tests
             });
             Assert.Equal("Close", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'"));
             Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '22'")));
+            Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT InventoryQty FROM PB_Inventory WHERE Store_CODE = @S AND Warehouse_CODE = '001' AND Item_CODE = 'TBI1'", "@S", store)));
             Clean();
         }
 
@@ -449,6 +452,88 @@ namespace Retail.Tests
                 .Rows.Cast<DataRow>().Select(r => r["YYYY"] + ":" + r["BasicDate"]).ToArray());
             Db.Execute("DELETE s FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName LIKE 'TB%'");
             Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonName LIKE 'TB%'");
+        }
+
+        [Fact]
+        public void ItemLocation_NewLocationIsSavedWithItsItems()
+        {
+            Clean();
+            Db.Execute("DELETE l FROM PB_ItemLocation l WHERE l.Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_DisplayLocation WHERE Location1 = 'TB1'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemLocation"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse1")).WarehouseCode = "001";
+                App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                ((Control)App.Field(screen, "txtLevel")).Text = "TB1";
+                ((Control)App.Field(screen, "txtRow")).Text = "2";
+                App.Call(screen, "Item_Modify", new List<Item> { ItemOf("TBI1", "1"), ItemOf("TBI2", "1") });
+                App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            DataRow location = Db.Query("SELECT * FROM PB_DisplayLocation WHERE Location1 = 'TB1'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("2", location["Location2"]);
+            Assert.Equal(new[] { "TBI1", "TBI2" }, Db.Query("SELECT Item_CODE FROM PB_ItemLocation WHERE DisplayLocationCode = @C ORDER BY Item_CODE", "@C", location["DisplayLocationCode"])
+                .Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]).ToArray());
+            Db.Execute("DELETE l FROM PB_ItemLocation l WHERE l.Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_DisplayLocation WHERE Location1 = 'TB1'");
+            Clean();
+        }
+
+        [Fact]
+        public void ItemCategory_NewLargeCategoryIsSavedAsNameAndPath()
+        {
+            Db.Execute("DELETE c FROM PB_ItemCategory c JOIN PB_CategoryItem n ON n.CategoryItemCode = c.LargeCategory WHERE n.CategoryItemName = 'TB category'");
+            Db.Execute("DELETE FROM PB_CategoryItem WHERE CategoryItemName = 'TB category'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemCategory"));
+            App.Run(() =>
+            {
+                UGridView large = (UGridView)App.Field(screen, "gvLargeCategory");
+                large.AddNewRow();
+                BindingItem row = (BindingItem)large.GetFocusedRow();
+                row.ItemName = " TB category ";
+                App.Call(screen, "gvCategory_ValidateRow", large, new DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs(DevExpress.XtraGrid.GridControl.NewItemRowHandle, row));
+                App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+            });
+            string code = Convert.ToString(Db.Scalar("SELECT CategoryItemCode FROM PB_CategoryItem WHERE CategoryItemName = 'TB category'"));
+            Assert.NotEqual("", code);
+            Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_ItemCategory WHERE LargeCategory = @C AND HIDE = '0'", "@C", code)));
+            Db.Execute("DELETE FROM PB_ItemCategory WHERE LargeCategory = @C", "@C", code);
+            Db.Execute("DELETE FROM PB_CategoryItem WHERE CategoryItemCode = @C", "@C", code);
+            App.Run(() =>
+            {
+                App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+        }
+
+        [Fact]
+        public void CustomerPrice_TheVendorsPriceListIsShownAndAChangedPriceSaved()
+        {
+            Clean();
+            Db.Execute("DELETE FROM PB_Vendor WHERE Vendor_CODE LIKE 'TB%'");
+            Db.Execute("UPDATE PB_Customer SET UserGroup = (SELECT MIN(BAS_CODE) FROM PB_BASD WHERE BASH_CODE = 'A2') WHERE CUSTOMER_CODE = 'TBC1'");
+            Db.Execute("INSERT INTO PB_Vendor (Vendor_CODE, VendorSection, PublicCHK) VALUES ('TBC1', '1', '0')");
+            Db.Execute("INSERT INTO PB_CustomerPrice (Store_CODE, Customer_CODE, Item_CODE, Price) VALUES ('1000', 'TBC1', 'TBI1', 4)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCustomerPrice"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView vendors = (UGridView)App.Field(screen, "gvVendor");
+                vendors.FocusedRowHandle = Enumerable.Range(0, vendors.RowCount).Single(h => ((Vendor)vendors.GetRow(h)).Vendor_CODE == "TBC1");
+                Control prices = (Control)App.Field(screen, "ucCustomerPrice1");
+                DataGridView grid = App.AllControls(prices).OfType<DataGridView>().Single();
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((CustomerPrice)r.DataBoundItem).Item_CODE == "TBI1");
+                Assert.Equal(4m, Convert.ToDecimal(((CustomerPrice)row.DataBoundItem).Price));
+                row.Cells[grid.Columns["Price"].Index].Value = "3.5";
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(3.5m, Convert.ToDecimal(Db.Scalar("SELECT Price FROM PB_CustomerPrice WHERE Store_CODE = '1000' AND Customer_CODE = 'TBC1' AND Item_CODE = 'TBI1'")));
+            Db.Execute("DELETE FROM PB_Vendor WHERE Vendor_CODE LIKE 'TB%'");
+            Clean();
         }
     }
 }

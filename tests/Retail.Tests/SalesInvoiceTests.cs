@@ -101,6 +101,21 @@ namespace Retail.Tests
                 QuotationPurchaseOrder found = listed.Single(p => p.Customer_CODE == Customer);
                 Assert.Equal(270m, Convert.ToDecimal(found.TotalAmount));
                 list.Close();
+
+                App.Dialogs.Clear();
+                frmInvoicePurchaseOrderDetail reopened = new frmInvoicePurchaseOrderDetail(found, false);
+                reopened.Show();
+                Assert.Equal(2, ((QuotationPurchaseOrder)App.Field(reopened, "m_PurchaseOrder")).PurchaseOrderDetailList.Count);
+                ((Control)App.Field(reopened, "rtbMemo")).Text = "TC3 approved";
+                App.Call(reopened, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                reopened.Close();
+                Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+                Assert.Equal(2, App.Dialogs.Count);
+                Assert.StartsWith("Save", App.Dialogs[1]);
+                Assert.Equal(270m, Convert.ToDecimal(Db.Scalar("SELECT SUM(Total) FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer)));
+                Assert.Equal("TC3 approved", Db.Scalar("SELECT Note FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer));
+                Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSD WHERE HNO = @H AND HDATE = @D AND BillType = '22'",
+                    "@H", head.Rows[0]["HNO"], "@D", head.Rows[0]["HDATE"])));
             });
             Clean();
         }
@@ -185,21 +200,17 @@ namespace Retail.Tests
             Clean();
         }
         [Fact]
-        public void DbgPay()
+        public void Invoice_WithZeroQuantityOrDiscountAboveLine_IsNotSaved()
         {
             Clean();
             UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            App.Dialogs.Clear();
             App.Run(() =>
             {
-                QuotationPurchaseOrder invoice = MakeInvoice(list, ("TC3I2", "2"));
+                MakeInvoice(list, ("TC3I2", "0"));
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("7777")));
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer)));
                 list.Close();
-                BillPrimaryKey key = new BillPrimaryKey { Customer_CODE = invoice.Customer_CODE, Store_CODE = invoice.Store_CODE, HDATE = invoice.HDATE, HNO = invoice.HNO };
-                frmPayment pay = new frmPayment(key, "1", invoice, false, true, false);
-                App.Dialogs.Clear();
-                try { App.Call(pay, "Control_Init"); } catch (Exception ex) { Console.WriteLine("DBG " + ex); }
-                BillPrimaryKey k2 = new BillPrimaryKey { Store_CODE = "1000", POS_CODE = "00", HDATE = invoice.HDATE, HNO = invoice.HNO };
-                try { pay.GetType().GetMethod("LoadData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(BillPrimaryKey) }, null).Invoke(pay, new object[] { k2 }); } catch (Exception ex) { Console.WriteLine("DBG2 " + ex); }
-                Console.WriteLine("DBG3 " + string.Join(" || ", App.Dialogs));
             });
             Clean();
         }
