@@ -13,7 +13,7 @@ INSERT INTO PB_Role (RoleID, Name, REG_DATE) VALUES ('1', 'Administrator', NOW()
 INSERT INTO PB_Employee (Employee_CODE, Store_CODE, Name, LoginID, LoginPassword, RoleID, UseLanguage, REG_DATE)
 VALUES ('0001', '1000', 'Administrator', 'admin', '1234', '1', 'LG101', NOW());
 
-INSERT INTO PB_POSUnit (Store_CODE, POS_CODE, POSName, Warehouse_CODE, POSType, DBVERSION, REG_DATE) VALUES ('1000', '99', 'Back Office', '001', 'B', '1.0.0.0', NOW());
+INSERT INTO PB_POSUnit (Store_CODE, POS_CODE, POSName, Warehouse_CODE, POSType, DBVERSION, REG_DATE) VALUES ('1000', '00', 'Back Office', '001', 'B', '1.0.0.0', NOW());
 
 INSERT INTO PB_Tax (Tax_Code, Name, Rate, REG_DATE) VALUES ('001', 'VAT', 10, NOW());
 INSERT INTO PB_TaxSalesH (TaxSalesH_CODE, Name, TaxAdd, SNO, REG_DATE) VALUES ('000', 'No Tax', '0', 1, NOW()), ('001', 'VAT 10%', '1', 2, NOW());

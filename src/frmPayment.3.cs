@@ -111,7 +111,7 @@ namespace Retail.Main.BackOffice
 
                                 paydata.RowState = E_RowState.Create;
                                 paydata.Store_CODE = VarObject.g_StoreInfo.m_LoginStore.Store_CODE;
-                                paydata.POS_CODE = "00";
+                                paydata.POS_CODE = VarObject.g_StoreInfo.m_BackofficePOSCode;
                                 paydata.HNO = row["HNo"].ToString();
                                 paydata.HDATE = row["HDate"].ToString();
                                 paydata.SequenceNo = row["SequenceNo"].ToString();

@@ -33,17 +33,17 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, SalesType, Customer_CODE, Employee_CODE, " +
                        "ItemAmount, DiscountAmount, Amount, Tax, Total, TenderAmount, REG_DATE) VALUES " +
                        "('1000', '01', '20470305', '1', 9701, 'TG9701', '', 'TGC1', '0001', 100, 10, 90, 9, 99, 99, '2047-03-05 10:15'), " +
-                       "('1000', '99', '20470306', '1', 9702, 'TG9702', '', '', '0001', 50, 0, 50, 0, 50, 50, '2047-03-06 14:30'), " +
+                       "('1000', '00', '20470306', '1', 9702, 'TG9702', '', '', '0001', 50, 0, 50, 0, 50, 50, '2047-03-06 14:30'), " +
                        "('1000', '01', '20470307', '1', 9703, 'TG9703', 'C', 'TGC1', '0001', 150, 0, 150, 0, 150, 150, '2047-03-07 09:00')");
             Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, DiscountBeforeAmount, " +
                        "DiscountAmount, Amount, Tax, Total, TaxSalesH_CODE, Cost, AvgCost) VALUES " +
                        "('1000', '01', '20470305', '1', 9701, 1, 'TG01', 2, 50, 100, 10, 90, 9, 99, '001', 20, 30), " +
                        "('1000', '01', '20470305', '1', 9701, 2, 'TG02', 1, 0, 0, 0, 0, 0, 0, '000', 4, 4), " +
-                       "('1000', '99', '20470306', '1', 9702, 1, 'TG01', 1, 50, 50, 0, 50, 0, 50, '000', 20, 30), " +
+                       "('1000', '00', '20470306', '1', 9702, 1, 'TG01', 1, 50, 50, 0, 50, 0, 50, '000', 20, 30), " +
                        "('1000', '01', '20470307', '1', 9703, 1, 'TG01', 3, 50, 150, 0, 150, 0, 150, '000', 20, 30)");
             Db.Execute("INSERT INTO PB_POSAC (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PaymentType, CardName, PayAmount) VALUES " +
                        "('1000', '01', '20470305', '1', 9701, 1, 'PF100', '', 60), ('1000', '01', '20470305', '1', 9701, 2, 'PF102', 'VISA', 39), " +
-                       "('1000', '99', '20470306', '1', 9702, 1, 'PF120', 'TG Offline', 50), ('1000', '01', '20470307', '1', 9703, 1, 'PF100', '', 150)");
+                       "('1000', '00', '20470306', '1', 9702, 1, 'PF120', 'TG Offline', 50), ('1000', '01', '20470307', '1', 9703, 1, 'PF100', '', 150)");
             Db.Execute("INSERT INTO PB_POSTAX (Store_CODE, POS_CODE, HDATE, BillType, HNO, INO, Tax_Code, TaxSalesH_CODE, TaxRate, TaxableAmount, TaxAmount) " +
                        "VALUES ('1000', '01', '20470305', '1', 9701, 1, '001', '001', 10, 90, 9)");
         }
@@ -299,8 +299,8 @@ namespace Retail.Tests
             Search("frmMonthlySales", "RefreshData", screen => SetMonth(screen, "uMonthCalender1", Day1), screen =>
             {
                 DataRow net = Rows(screen, "gridList").Single(r => Convert.ToInt32(r["RowNumber"]) == 3);
-                Assert.Equal(240m, Dec(net, "Amount1"));
-                Assert.Equal(50m, Dec(net, "Amount2"));
+                Assert.Equal(50m, Dec(net, "Amount1"));
+                Assert.Equal(240m, Dec(net, "Amount2"));
                 Assert.Equal(290m, Dec(net, "TotalAmount"));
             });
         }

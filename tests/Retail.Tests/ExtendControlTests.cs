@@ -79,10 +79,10 @@ namespace Retail.Tests
             DateTime today = DateTime.Today, yesterday = today.AddDays(-1);
             DateTime lastMonth = new DateTime(today.Year, today.Month, 1).AddMonths(-1), older = lastMonth.AddMonths(-1);
             Db.Execute("DELETE FROM PB_POSH WHERE BillNumber LIKE 'T9EX-%'");
-            WriteReceipt("1000", "99", today, 9301, "T9EX-TODAY");
-            WriteReceipt("1000", "99", yesterday, 9302, "T9EX-YESTERDAY");
-            WriteReceipt("1000", "99", lastMonth, 9303, "T9EX-LASTMONTH");
-            WriteReceipt("1000", "99", older, 9304, "T9EX-OLDER");
+            WriteReceipt("1000", "00", today, 9301, "T9EX-TODAY");
+            WriteReceipt("1000", "00", yesterday, 9302, "T9EX-YESTERDAY");
+            WriteReceipt("1000", "00", lastMonth, 9303, "T9EX-LASTMONTH");
+            WriteReceipt("1000", "00", older, 9304, "T9EX-OLDER");
 
             UForm screen = App.Open<UForm>(ReceiptsByBill);
             Func<string, List<string>> search = period => App.Run(() =>
@@ -120,11 +120,11 @@ namespace Retail.Tests
         {
             DateTime today = DateTime.Today;
             Db.Execute("DELETE FROM PB_POSH WHERE BillNumber LIKE 'T9PL-%'");
-            WriteReceipt("1000", "99", today, 9311, "T9PL-RECEIPT1");
-            WriteReceipt("1000", "99", today, 9312, "T9PL-RECEIPT2");
-            WriteReceipt("1000", "99", today, 9313, "T9PL-ORDER", "22", "All Received");
-            WriteReceipt("1000", "99", today, 9314, "T9PL-OPENORDER", "22", "Ordered");
-            WriteReceipt("1000", "99", today, 9315, "T9PL-CREDIT", "12");
+            WriteReceipt("1000", "00", today, 9311, "T9PL-RECEIPT1");
+            WriteReceipt("1000", "00", today, 9312, "T9PL-RECEIPT2");
+            WriteReceipt("1000", "00", today, 9313, "T9PL-ORDER", "22", "All Received");
+            WriteReceipt("1000", "00", today, 9314, "T9PL-OPENORDER", "22", "Ordered");
+            WriteReceipt("1000", "00", today, 9315, "T9PL-CREDIT", "12");
             UForm screen = App.Open<UForm>(ReceiptsByBill);
             try
             {
@@ -163,7 +163,7 @@ namespace Retail.Tests
                        "('1000', 'E91', 'Test till', 'P', '0'), ('1000', 'E92', 'Old till', 'P', '1'), ('T9E1', 'E93', 'Other store till', 'P', '0')");
             Db.Execute("DELETE FROM PB_POSH WHERE BillNumber LIKE 'T9PF-%'");
             WriteReceipt("1000", "E91", today, 9321, "T9PF-TILL");
-            WriteReceipt("1000", "99", today, 9322, "T9PF-OFFICE");
+            WriteReceipt("1000", "00", today, 9322, "T9PF-OFFICE");
             UForm screen = App.Open<UForm>(ReceiptsByBill);
             UForm periodScreen = null;
             try
@@ -174,7 +174,7 @@ namespace Retail.Tests
                     ComboBox terminals = (ComboBox)App.Field(finder, "m_cboCode");
                     List<string> codes = Codes(terminals);
                     Assert.Equal("%", codes[0]);
-                    Assert.Contains("99", codes);
+                    Assert.Contains("00", codes);
                     Assert.Contains("E91", codes);
                     Assert.DoesNotContain("E92", codes);
                     Assert.DoesNotContain("E93", codes);
@@ -194,7 +194,7 @@ namespace Retail.Tests
                 {
                     List<string> codes = Codes((ComboBox)App.Field(App.Field(periodScreen, "ucQuickFindPOS1"), "m_cboCode"));
                     Assert.Contains("E91", codes);
-                    Assert.DoesNotContain("99", codes);
+                    Assert.DoesNotContain("00", codes);
                 });
             }
             finally

@@ -187,7 +187,7 @@ namespace Retail.Tests
             string store = App.Run(() => ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode);
             Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, NAME, CEOName) VALUES ('T9VV', 'T9 vendor', 'T9 boss')");
             Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Customer_CODE, Amount, Tax, TotalAmount) VALUES (@S, '20250201', '909902', 'T9VV', 100, 10, 110), (@S, '20250305', '909903', 'T9VV', 200, 20, 220)", "@S", store);
-            Db.Execute("INSERT INTO PB_POSAcount (Store_CODE, POS_CODE, HDATE, HNO, SNO, BillType, Customer_CODE, CurrencyAmount) VALUES (@S, '99', '20250310', 9901, 1, '17', 'T9VV', 50)", "@S", store);
+            Db.Execute("INSERT INTO PB_POSAcount (Store_CODE, POS_CODE, HDATE, HNO, SNO, BillType, Customer_CODE, CurrencyAmount) VALUES (@S, '00', '20250310', 9901, 1, '17', 'T9VV', 50)", "@S", store);
             App.Dialogs.Clear();
             App.Run(() =>
             {
@@ -237,8 +237,8 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Warehouse_CODE, Item_CODE, InQty, Price) VALUES (@S, '20250301', '909901', 1, '001', 'T9IL1', 20, 2)", "@S", store);
             Db.Execute("INSERT INTO PB_InventoryTrans (Store_CODE, HDATE, HNO, BillSection, Warehouse_CODE) VALUES (@S, '20250302', '9901', '81', '001')", "@S", store);
             Db.Execute("INSERT INTO PB_InventoryTransDetail (Store_CODE, HDATE, HNO, SNO, Item_CODE, SystemInventory, CheckInventory, ApplyQty) VALUES (@S, '20250302', '9901', 1, 'T9IL1', 20, 17, -3)", "@S", store);
-            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO) VALUES (@S, '99', '20250303', '10', 9901)", "@S", store);
-            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Warehouse_CODE, Quantity, Direction, SalesPrice) VALUES (@S, '99', '20250303', '10', 9901, 1, 'T9IL1', '001', 5, 1, 4)", "@S", store);
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO) VALUES (@S, '00', '20250303', '10', 9901)", "@S", store);
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Warehouse_CODE, Quantity, Direction, SalesPrice) VALUES (@S, '00', '20250303', '10', 9901, 1, 'T9IL1', '001', 5, 1, 4)", "@S", store);
             return store;
         }
 
@@ -247,7 +247,7 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE Item_CODE LIKE 'T9I%'");
             Db.Execute("DELETE FROM PB_PurchaseBill WHERE HNO = '909901'");
             Db.Execute("DELETE FROM PB_POSD WHERE Item_CODE LIKE 'T9I%'");
-            Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = '99' AND HNO = 9901");
+            Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = '00' AND HNO = 9901");
             Db.Execute("DELETE h FROM PB_InventoryTrans h JOIN PB_InventoryTransDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE d.Item_CODE LIKE 'T9I%'");
             Db.Execute("DELETE FROM PB_InventoryTransDetail WHERE Item_CODE LIKE 'T9I%'");
             Db.Execute("DELETE FROM PB_Inventory WHERE Item_CODE LIKE 'T9I%'");

@@ -249,9 +249,9 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_POSH WHERE BillNumber = 'T9LK-1'");
             Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'T9LK01'");
             Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, AdminStore, HIDE, REG_DATE) VALUES ('T9LK01', 'T9 Locker', 'I0110', 'T9LK01', '1000', '0', NOW())");
-            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Total, REG_DATE) VALUES ('1000', '99', @D, '10', 9801, 'T9LK-1', 20, NOW())", "@D", Today);
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Total, REG_DATE) VALUES ('1000', '00', @D, '10', 9801, 'T9LK-1', 20, NOW())", "@D", Today);
             Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Direction, Quantity, SaleQuantity, SalesPrice, Amount, Total) " +
-                "VALUES ('1000', '99', @D, '10', 9801, 1, 'T9LK01', 1, 1, 1, 20, 20, 20)", "@D", Today);
+                "VALUES ('1000', '00', @D, '10', 9801, 1, 'T9LK01', 1, 1, 1, 20, 20, 20)", "@D", Today);
             UForm screen = App.Open<UForm>("101173");
             LockerD locker = App.Run(() =>
             {
