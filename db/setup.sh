@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the MariaDB stand-in for the program's database on 127.0.0.1:3306 (sql_mode MSSQL) when nothing
+# Starts the MariaDB stand-in for the program's database on 127.0.0.1:3306 (or $DB_PORT; sql_mode MSSQL) when nothing
 # answers there, creates database BackOffice and the account frmLogin signs in with, and loads the SQL
 # files of this folder (in name order) when the database has no tables yet. Running it again changes nothing.
 # Table names are case-insensitive (lower_case_table_names=1), as on SQL Server.
@@ -9,7 +9,7 @@ DB_DIR="$(cd "$(dirname "$0")" && pwd)"
 DATA="$DB_DIR/data"
 SOCKET="$DATA/mysqld.sock"
 HOST=127.0.0.1
-PORT=3306
+PORT="${DB_PORT:-3306}"
 DB_NAME=BackOffice
 DB_USER=sa
 DB_PASS='<DB_PASSWORD>'
