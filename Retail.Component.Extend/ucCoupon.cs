@@ -41,6 +41,24 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
+        /// Shows the coupon, with the generating of codes turned off (each coupon shown is saved with its own code until it is
+        /// turned on again).
+        /// </summary>
+        public override void SetData(object data)
+        {
+            try
+            {
+                base.SetData(data);
+                m_chkAutoGenerate.Checked = false;
+                m_nudCount.Value = 1;
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>
         /// Saves NumberOfCoupons coupons with random codes instead of the one shown.
         /// </summary>
         public bool AutoGenerateCoupon

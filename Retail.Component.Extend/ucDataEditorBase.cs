@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Retail.Component.Base;
+using Retail.Object;
 
 namespace Retail.Component.Extend
 {
@@ -90,6 +91,32 @@ namespace Retail.Component.Extend
         protected void RefreshFields()
         {
             m_Property.Refresh();
+        }
+
+        /// <summary>
+        /// An editable list of the rows the record holds, shown instead of the record's fields.
+        /// </summary>
+        protected DataGridView AddListGrid(string name)
+        {
+            DataGridView grid = new DataGridView
+            {
+                Name = name,
+                Dock = DockStyle.Fill,
+                RowHeadersVisible = false,
+                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells
+            };
+            m_Property.Visible = false;
+            this.Controls.Add(grid);
+            grid.BringToFront();
+            return grid;
+        }
+
+        /// <summary>
+        /// Refuses the record with the input message when a field its screen needs is empty.
+        /// </summary>
+        protected static void CheckRequired(string value)
+        {
+            if (string.IsNullOrWhiteSpace(value)) throw new JalvaNiaException(LoginLanguage.Instance.GetValue("1923"));
         }
     }
 }

@@ -9,11 +9,20 @@ namespace Retail.Component.Extend
     public class ucLockersMembers : ucMembersListBase
     {
         private string m_LockerH_Code = string.Empty;
+        private string m_LockerD = string.Empty;
 
         /// <summary>
-        /// The locker whose members are shown; empty for every locker of the group.
+        /// The locker whose members are shown, read at once; empty for every locker of the group.
         /// </summary>
-        public string m_LockerD_Code { get; set; }
+        public string m_LockerD_Code
+        {
+            get { return m_LockerD; }
+            set
+            {
+                m_LockerD = value ?? string.Empty;
+                if (m_LockerD.Length > 0) this.RefreshData();
+            }
+        }
 
         protected override string ProcedureName
         {

@@ -1,5 +1,7 @@
 using System.ComponentModel;
 
+using Retail.Object;
+
 namespace Retail.Component.Extend
 {
     /// <summary>
@@ -15,6 +17,23 @@ namespace Retail.Component.Extend
         public void ResetMemberGroup()
         {
             this.RefreshFields();
+        }
+
+        /// <summary>
+        /// The record with the changes; a member without a name is refused with the input message.
+        /// </summary>
+        public override object GetData()
+        {
+            try
+            {
+                Member member = base.GetData() as Member;
+                if (member != null) CheckRequired(member.Name);
+                return member;
+            }
+            catch
+            {
+                throw;
+            }
         }
     }
 }

@@ -1,5 +1,7 @@
 using System.ComponentModel;
 
+using Retail.Object;
+
 namespace Retail.Component.Extend
 {
     /// <summary>
@@ -15,6 +17,23 @@ namespace Retail.Component.Extend
         public void ResetSubscriptionGroup()
         {
             this.RefreshFields();
+        }
+
+        /// <summary>
+        /// The record with the changes; a plan without a name is refused with the input message.
+        /// </summary>
+        public override object GetData()
+        {
+            try
+            {
+                Subscription plan = base.GetData() as Subscription;
+                if (plan != null) CheckRequired(plan.ItemName);
+                return plan;
+            }
+            catch
+            {
+                throw;
+            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Windows.Forms;
 
 using Retail.Object;
 
@@ -42,13 +43,16 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// A tax can be saved when it has a code and a name.
+        /// A tax can be saved when it has a code and a name; else the input message is shown.
         /// </summary>
         public bool SaveCheck()
         {
             try
             {
-                return m_SelectTax != null && !string.IsNullOrWhiteSpace(m_SelectTax.Tax_Code) && !string.IsNullOrWhiteSpace(m_SelectTax.Name);
+                if (m_SelectTax == null) return false;
+                if (!string.IsNullOrWhiteSpace(m_SelectTax.Tax_Code) && !string.IsNullOrWhiteSpace(m_SelectTax.Name)) return true;
+                UMessageBox.Shows(LoginLanguage.Instance.GetValue("1923"), LoginLanguage.Instance.GetValue("1924"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
             catch
             {

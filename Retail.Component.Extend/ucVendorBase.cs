@@ -1,5 +1,7 @@
 using System.ComponentModel;
 
+using Retail.Object;
+
 namespace Retail.Component.Extend
 {
     /// <summary>
@@ -15,6 +17,23 @@ namespace Retail.Component.Extend
         public void ResetVendorGroup()
         {
             this.RefreshFields();
+        }
+
+        /// <summary>
+        /// The record with the changes; a vendor without a name is refused with the input message.
+        /// </summary>
+        public override object GetData()
+        {
+            try
+            {
+                Vendor vendor = base.GetData() as Vendor;
+                if (vendor != null) CheckRequired(vendor.Name);
+                return vendor;
+            }
+            catch
+            {
+                throw;
+            }
         }
     }
 }

@@ -78,6 +78,10 @@ namespace Retail.DataLayer
                 param.AddParameter("@UserGroup", member.UserGroup);
                 param.AddParameter("@HIDE", string.IsNullOrEmpty(member.HIDE) ? "0" : member.HIDE);
                 param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+                param.AddParameter("@Sex", member.Sex);
+                param.AddParameter("@Birthday", member.Birthday);
+                param.AddParameter("@WeddingDay", member.WeddingDay);
+                param.AddParameter("@Job", member.Job);
                 List<CommandParameter> list = new List<CommandParameter> { param };
                 for (int i = 0; i < member.ShippingAddressList.Count; i++)
                 {

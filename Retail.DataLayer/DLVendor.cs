@@ -117,6 +117,11 @@ namespace Retail.DataLayer
                 param.AddParameter("@PublicCHK", vendor.PublicCHK);
                 param.AddParameter("@HIDE", string.IsNullOrEmpty(vendor.HIDE) ? "0" : vendor.HIDE);
                 param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+                param.AddParameter("@Fax", vendor.Fax);
+                param.AddParameter("@BankName", vendor.BankName);
+                param.AddParameter("@BankNo", vendor.BankNo);
+                param.AddParameter("@Note", vendor.Note);
+                param.AddParameter("@TaxID", vendor.TaxID);
                 return new List<CommandParameter> { param };
             }
             catch { throw; }

@@ -659,7 +659,7 @@ CREATE PROCEDURE sp_PB_Vendor_GetList(IN Store_CODE VARCHAR(20), IN SearchWhere 
 BEGIN
     SET @vendor_sql = CONCAT('SELECT A.Vendor_CODE, A.Vendor_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection, B.AdminStore,
            B.AccountNo, B.CEOName, B.BusinessStatus, B.BusinessItem, B.Address, B.Address1, B.Address2, B.City, B.State, B.ZIP,
-           B.Phone, B.Mobile, B.Fax, B.Mail, B.UserGroup, A.VendorSection, A.PublicCHK, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date FROM PB_Vendor A JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Vendor_CODE WHERE 1 = 1 ',
+           B.Phone, B.Mobile, B.Fax, B.Mail, B.UserGroup, A.VendorSection, A.PublicCHK, A.BankName, A.BankNo, A.Note, A.TaxID, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date FROM PB_Vendor A JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Vendor_CODE WHERE 1 = 1 ',
                              IFNULL(SearchWhere, ''),
                              CASE WHEN IFNULL(HideCheck, '') = '' AND IFNULL(SearchWhere, '') NOT LIKE '%HIDE%' THEN ' AND B.HIDE = ''0'' ' ELSE '' END,
                              CASE WHEN TRIM(IFNULL(SearchOrder, '')) LIKE 'ORDER BY%' THEN CONCAT(' ', SearchOrder) ELSE ' ORDER BY A.Vendor_CODE' END);
@@ -673,7 +673,7 @@ CREATE PROCEDURE sp_PB_Vendor_Get(IN Store_CODE VARCHAR(20), IN Vendor_CODE VARC
 BEGIN
     SELECT A.Vendor_CODE, A.Vendor_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection, B.AdminStore,
            B.AccountNo, B.CEOName, B.BusinessStatus, B.BusinessItem, B.Address, B.Address1, B.Address2, B.City, B.State, B.ZIP,
-           B.Phone, B.Mobile, B.Fax, B.Mail, B.UserGroup, A.VendorSection, A.PublicCHK, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date
+           B.Phone, B.Mobile, B.Fax, B.Mail, B.UserGroup, A.VendorSection, A.PublicCHK, A.BankName, A.BankNo, A.Note, A.TaxID, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date
       FROM PB_Vendor A
       JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Vendor_CODE
      WHERE A.Vendor_CODE LIKE IFNULL(NULLIF(Vendor_CODE, ''), '%')
@@ -685,7 +685,7 @@ CREATE PROCEDURE sp_PB_Vendor_Search(IN Store_CODE VARCHAR(20), IN Vendor_CODE V
 BEGIN
     SELECT A.Vendor_CODE, A.Vendor_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection, B.AdminStore,
            B.AccountNo, B.CEOName, B.BusinessStatus, B.BusinessItem, B.Address, B.Address1, B.Address2, B.City, B.State, B.ZIP,
-           B.Phone, B.Mobile, B.Fax, B.Mail, B.UserGroup, A.VendorSection, A.PublicCHK, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date
+           B.Phone, B.Mobile, B.Fax, B.Mail, B.UserGroup, A.VendorSection, A.PublicCHK, A.BankName, A.BankNo, A.Note, A.TaxID, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date
       FROM PB_Vendor A
       JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Vendor_CODE
      WHERE A.Vendor_CODE LIKE IFNULL(NULLIF(Vendor_CODE, ''), '%')
@@ -706,7 +706,8 @@ CREATE PROCEDURE sp_PB_Vendor_Update(IN Vendor_CODE VARCHAR(20), IN Name VARCHAR
     IN AdminStore VARCHAR(20), IN AccountNo VARCHAR(50), IN CEOName VARCHAR(100), IN BusinessStatus VARCHAR(100),
     IN BusinessItem VARCHAR(100), IN Address VARCHAR(20), IN Address1 VARCHAR(200), IN Address2 VARCHAR(200), IN City VARCHAR(100),
     IN State VARCHAR(100), IN ZIP VARCHAR(20), IN Phone VARCHAR(50), IN Mobile VARCHAR(50), IN Mail VARCHAR(100),
-    IN UserGroup VARCHAR(10), IN VendorSection VARCHAR(1), IN PublicCHK VARCHAR(1), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+    IN UserGroup VARCHAR(10), IN VendorSection VARCHAR(1), IN PublicCHK VARCHAR(1), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20),
+    IN Fax VARCHAR(50), IN BankName VARCHAR(100), IN BankNo VARCHAR(50), IN Note VARCHAR(1000), IN TaxID VARCHAR(50))
 BEGIN
     IF NOT EXISTS (SELECT 1 FROM PB_Customer x WHERE x.CUSTOMER_CODE = Vendor_CODE) THEN
         INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, REG_DATE) VALUES (Vendor_CODE, 'V', NOW());
@@ -719,11 +720,12 @@ BEGIN
            c.AccountNo = IFNULL(AccountNo, ''), c.CEOName = IFNULL(CEOName, ''), c.BusinessStatus = IFNULL(BusinessStatus, ''),
            c.BusinessItem = IFNULL(BusinessItem, ''), c.Address = IFNULL(Address, ''), c.Address1 = IFNULL(Address1, ''),
            c.Address2 = IFNULL(Address2, ''), c.City = IFNULL(City, ''), c.State = IFNULL(State, ''), c.ZIP = IFNULL(ZIP, ''),
-           c.Phone = IFNULL(Phone, ''), c.Mobile = IFNULL(Mobile, ''), c.Mail = IFNULL(Mail, ''), c.UserGroup = IFNULL(UserGroup, ''),
+           c.Phone = IFNULL(Phone, ''), c.Mobile = IFNULL(Mobile, ''), c.Fax = IFNULL(Fax, ''), c.Mail = IFNULL(Mail, ''), c.UserGroup = IFNULL(UserGroup, ''),
            c.HIDE = IFNULL(HIDE, '0'), c.Reg_Employee = IFNULL(Reg_Employee, ''), c.REG_DATE = NOW()
      WHERE c.CUSTOMER_CODE = Vendor_CODE;
     UPDATE PB_Vendor v
-       SET v.VendorSection = IFNULL(VendorSection, '0'), v.PublicCHK = IFNULL(PublicCHK, '1'),
+       SET v.VendorSection = IFNULL(VendorSection, '0'), v.PublicCHK = IFNULL(PublicCHK, '1'), v.BankName = IFNULL(BankName, ''),
+           v.BankNo = IFNULL(BankNo, ''), v.Note = IFNULL(Note, ''), v.TaxID = IFNULL(TaxID, ''),
            v.Reg_Employee = IFNULL(Reg_Employee, ''), v.REG_DATE = NOW()
      WHERE v.Vendor_CODE = Vendor_CODE;
 END //
@@ -742,7 +744,7 @@ CREATE PROCEDURE sp_PB_Member_GetList(IN Store_CODE VARCHAR(20), IN SearchWhere 
 BEGIN
     SET @member_sql = CONCAT('SELECT A.Member_CODE, A.Member_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection,
            A.ManagerStore, IFNULL(NULLIF(B.AdminStore, SPACE(0)), A.ManagerStore) AS AdminStore, B.AccountNo, B.Address1, B.Address2, B.City,
-           B.State, B.ZIP, B.Phone, B.Mobile, B.Mail, B.UserGroup, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date FROM PB_Member A JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Member_CODE WHERE 1 = 1 ',
+           B.State, B.ZIP, B.Phone, B.Mobile, B.Mail, B.UserGroup, A.Sex, A.Birthday, A.WeddingDay, A.Job, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date FROM PB_Member A JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Member_CODE WHERE 1 = 1 ',
                              IFNULL(SearchWhere, ''),
                              CASE WHEN TRIM(IFNULL(SearchOrder, '')) LIKE 'ORDER BY%' THEN '' ELSE IFNULL(SearchOrder, '') END,
                              CASE WHEN CONCAT(IFNULL(SearchWhere, ''), IFNULL(SearchOrder, '')) LIKE '%HIDE%' THEN '' ELSE ' AND B.HIDE = ''0'' ' END,
@@ -757,7 +759,7 @@ CREATE PROCEDURE sp_PB_Member_GetNew(IN Store_CODE VARCHAR(20), IN Member_CODE V
 BEGIN
     SELECT A.Member_CODE, A.Member_CODE AS Customer_CODE, B.NAME AS Name, B.CustomerType AS Type, B.InContractSection,
            A.ManagerStore, IFNULL(NULLIF(B.AdminStore, SPACE(0)), A.ManagerStore) AS AdminStore, B.AccountNo, B.Address1, B.Address2, B.City,
-           B.State, B.ZIP, B.Phone, B.Mobile, B.Mail, B.UserGroup, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date
+           B.State, B.ZIP, B.Phone, B.Mobile, B.Mail, B.UserGroup, A.Sex, A.Birthday, A.WeddingDay, A.Job, B.HIDE, B.Reg_Employee, B.REG_DATE AS Reg_Date
       FROM PB_Member A
       JOIN PB_Customer B ON B.CUSTOMER_CODE = A.Member_CODE
      WHERE A.Member_CODE = Member_CODE
@@ -776,7 +778,7 @@ END //
 CREATE PROCEDURE sp_PB_Member_Update(IN Member_CODE VARCHAR(20), IN Name VARCHAR(200), IN ManagerStore VARCHAR(20),
     IN AccountNo VARCHAR(50), IN Address1 VARCHAR(200), IN Address2 VARCHAR(200), IN City VARCHAR(100), IN State VARCHAR(100),
     IN ZIP VARCHAR(20), IN Phone VARCHAR(50), IN Mobile VARCHAR(50), IN Mail VARCHAR(100), IN UserGroup VARCHAR(10),
-    IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+    IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20), IN Sex VARCHAR(1), IN Birthday VARCHAR(8), IN WeddingDay VARCHAR(8), IN Job VARCHAR(10))
 BEGIN
     IF NOT EXISTS (SELECT 1 FROM PB_Customer x WHERE x.CUSTOMER_CODE = Member_CODE) THEN
         INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, REG_DATE) VALUES (Member_CODE, 'M', NOW());
@@ -791,7 +793,8 @@ BEGIN
            c.HIDE = IFNULL(HIDE, '0'), c.Reg_Employee = IFNULL(Reg_Employee, ''), c.REG_DATE = NOW()
      WHERE c.CUSTOMER_CODE = Member_CODE;
     UPDATE PB_Member m
-       SET m.ManagerStore = IFNULL(NULLIF(ManagerStore, ''), '1000'), m.Reg_Employee = IFNULL(Reg_Employee, ''), m.REG_DATE = NOW()
+       SET m.ManagerStore = IFNULL(NULLIF(ManagerStore, ''), '1000'), m.Sex = IFNULL(Sex, ''), m.Birthday = IFNULL(Birthday, ''),
+           m.WeddingDay = IFNULL(WeddingDay, ''), m.Job = IFNULL(Job, ''), m.Reg_Employee = IFNULL(Reg_Employee, ''), m.REG_DATE = NOW()
      WHERE m.Member_CODE = Member_CODE;
 END //
 

@@ -24,6 +24,10 @@ namespace Retail.Tests
                 ucTax editor = (ucTax)App.Field(screen, "ucTaxValue");
                 App.Call(screen, "BtnTaxNew_click", null, EventArgs.Empty);
                 editor.m_SelectTax.Tax_Code = "T91";
+                App.Call(screen, "BtnTaxSave_click", null, EventArgs.Empty);
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
+                Assert.Null(Db.Scalar("SELECT Name FROM PB_Tax WHERE Tax_Code = 'T91'"));
+
                 editor.m_SelectTax.Name = "Test tax";
                 editor.m_SelectTax.Rate = "5";
                 App.Call(screen, "BtnTaxSave_click", null, EventArgs.Empty);

@@ -578,9 +578,13 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_Voucher WHERE Memo = 'TF coupon'");
             UForm screen = App.Open<UForm>(App.MenuOf("frmCoupon"));
             App.Dialogs.Clear();
-            Action<string> save = code =>
+            Action<string, int> save = (code, generate) =>
             {
                 App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                object editor = App.Field(screen, "ucCoupon1");
+                Assert.False(((CheckBox)App.Field(editor, "m_chkAutoGenerate")).Checked);
+                ((CheckBox)App.Field(editor, "m_chkAutoGenerate")).Checked = generate > 0;
+                ((NumericUpDown)App.Field(editor, "m_nudCount")).Value = Math.Max(1, generate);
                 Voucher coupon = (Voucher)App.Field(screen, "m_Voucher");
                 coupon.Voucher_CODE = code;
                 coupon.IssueDate = "20461101";
@@ -590,18 +594,20 @@ namespace Retail.Tests
             };
             App.Run(() =>
             {
-                save("TFC1");
-                save("TFC1");
-                object editor = App.Field(screen, "ucCoupon1");
-                ((CheckBox)App.Field(editor, "m_chkAutoGenerate")).Checked = true;
-                ((NumericUpDown)App.Field(editor, "m_nudCount")).Value = 2;
-                save("");
+                save("TFC1", 0);
+                save("TFC1", 0);
+                save("", 2);
+                save("TFC9", 0);
+                UGridView list = (UGridView)App.Field(screen, "gvVoucherList");
+                list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(h => ((Voucher)list.GetRow(h)).Voucher_CODE == "TFC9");
+                Assert.Equal("TFC9", ((Voucher)App.Field(screen, "m_Voucher")).Voucher_CODE);
                 screen.Close();
             });
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("2487")));
+            Assert.DoesNotContain(App.Dialogs, d => d.Contains("does not exist"));
             DataTable saved = Db.Query("SELECT Voucher_CODE, VoucherType, IssueDate FROM PB_Voucher WHERE Memo = 'TF coupon' ORDER BY Voucher_CODE");
-            Assert.Equal(3, saved.Rows.Count);
-            Assert.Equal("TFC1", saved.Rows[2]["Voucher_CODE"]);
+            Assert.Equal(4, saved.Rows.Count);
+            Assert.Equal("TFC1|TFC9", saved.Rows[2]["Voucher_CODE"] + "|" + saved.Rows[3]["Voucher_CODE"]);
             Assert.All(saved.Rows.Cast<DataRow>().Take(2), r => Assert.Matches("^[0-9]{6}$", (string)r["Voucher_CODE"]));
             Assert.All(saved.Rows.Cast<DataRow>(), r => Assert.Equal("C|20461101", r["VoucherType"] + "|" + r["IssueDate"]));
             Db.Execute("DELETE FROM PB_Voucher WHERE Memo = 'TF coupon'");

@@ -255,7 +255,8 @@ namespace Retail.Tests
                         if (((POSUnit)units.GetRow(i)).POS_CODE == "TD44") units.SetFocusedRow = i;
                     POSUnit unit = (POSUnit)App.Field(screen, "m_POSUnit");
                     Assert.Equal("TD till", unit.POSName);
-                    unit.POSDeviceList.Single(d => d.SettingType == POSDevice.UnitCodeSettingType.ThermalPrinter.Value).Port = "COM9";
+                    App.AllControls((Control)App.Field(screen, "ucPOSUnitDevices1")).OfType<DataGridView>().Single(g => g.Visible).Rows.Cast<DataGridViewRow>()
+                        .Single(r => (string)r.Cells["SettingType"].Value == POSDevice.UnitCodeSettingType.ThermalPrinter.Value).Cells["Port"].Value = "COM9";
                     App.Call(screen, "ucCommandBar_onSaveEvent", null, EventArgs.Empty);
                     screen.Close();
                 });

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
@@ -225,14 +226,23 @@ namespace Retail.Tests
             UForm screen = App.Open<UForm>("101168");
             try
             {
+                object editor = App.Field(screen, "ucUserSpecifyDiscount1");
+                App.Dialogs.Clear();
                 App.Run(() =>
                 {
                     App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
-                    ((Promotion)App.Field(screen, "m_Promotion")).PromotionName = "T9 user discount";
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
+                    ((TextBox)App.Field(editor, "m_txtName")).Text = "T9 user discount";
+                    ((DateTimePicker)App.Field(editor, "m_dtpFinish")).Value = DateTime.Today.AddDays(30);
+                    ((ComboBox)App.Field(editor, "m_cboPriceType")).SelectedIndex = 1;
+                    ((NumericUpDown)App.Field(editor, "m_numDiscount")).Value = 7.5m;
                     App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 });
                 string code = (string)Db.Scalar("SELECT PromotionCode FROM PB_Promotion WHERE PromotionName = 'T9 user discount'");
                 Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), Db.Scalar("SELECT ApplyStartDate FROM PB_Promotion WHERE PromotionCode = @Code", "@Code", code));
+                DataRow rule = Db.Query("SELECT PriceType, ApplyPrice FROM PB_PromotionPrice WHERE PromotionCode = @Code", "@Code", code).Rows[0];
+                Assert.Equal("2|7.5", rule["PriceType"] + "|" + Convert.ToDecimal(rule["ApplyPrice"]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
                 Db.Execute("INSERT INTO PB_POSDiscount (Store_CODE, POS_CODE, HDATE, BillType, HNO, PromotionCode, DiscountApplyAmount) " +
                            "VALUES ('1000', '01', '20320101', '1', 9341, @Code, 4)", "@Code", code);
                 App.Run(() =>
@@ -242,6 +252,10 @@ namespace Retail.Tests
                     grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Promotion)grid.GetRow(h)).PromotionCode == code);
                     BindingList<POSDiscount> discounts = (BindingList<POSDiscount>)App.Field(screen, "m_POSDiscountList");
                     Assert.Equal(4m, Convert.ToDecimal(discounts.Single().DiscountApplyAmount));
+                    Assert.Equal("T9 user discount", ((TextBox)App.Field(editor, "m_txtName")).Text);
+                    Assert.Equal(DateTime.Today.AddDays(30), ((DateTimePicker)App.Field(editor, "m_dtpFinish")).Value.Date);
+                    Assert.Equal(1, ((ComboBox)App.Field(editor, "m_cboPriceType")).SelectedIndex);
+                    Assert.Equal(7.5m, ((NumericUpDown)App.Field(editor, "m_numDiscount")).Value);
                     App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
                     screen.Close();
                 });

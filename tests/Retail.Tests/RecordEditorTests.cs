@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Main.BackOffice;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>The record editors the screens host (POS devices, members, vendors, the locker report), driven through their screens.</summary>
+    [Collection("App")]
+    public class RecordEditorTests
+    {
+        private static DataGridView GridOf(object control) => App.AllControls((Control)control).OfType<DataGridView>().Single(g => g.Visible);
+
+        [Fact]
+        public void POSDevice_ANewTerminalGetsARowForEachDevice_TypedSettingsSavedAndShownAgain()
+        {
+            Db.Execute("DELETE FROM PB_POSDevice WHERE POS_CODE = 'TR41'");
+            Db.Execute("DELETE FROM PB_POSUnit WHERE POS_CODE = 'TR41'");
+            Db.Execute("INSERT INTO PB_POSUnit (Store_CODE, POS_CODE, POSName, POSType, HIDE, REG_DATE) VALUES ('1000', 'TR41', 'TR till', 'P', '0', NOW())");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmPOSDevice"));
+            Action focus = () =>
+            {
+                UGridView units = (UGridView)App.Field(screen, "gvPOSUnit");
+                for (int i = 0; i < units.RowCount; i++)
+                    if (((POSUnit)units.GetRow(i)).POS_CODE == "TR41") units.SetFocusedRow = i;
+            };
+            try
+            {
+                string[] shown = App.Run(() =>
+                {
+                    focus();
+                    DataGridView devices = GridOf(App.Field(screen, "ucPOSUnitDevices1"));
+                    Assert.Equal(9, devices.Rows.Count);
+                    DataGridViewRow printer = devices.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SettingType"].Value == "01");
+                    printer.Cells["Port"].Value = "COM7";
+                    printer.Cells["BaudRate"].Value = "19200";
+                    App.Call(screen, "ucCommandBar_onSaveEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBar_onRefreshEvent", null, EventArgs.Empty);
+                    focus();
+                    DataGridViewRow again = GridOf(App.Field(screen, "ucPOSUnitDevices1")).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SettingType"].Value == "01");
+                    string[] values = { (string)again.Cells["Port"].Value, (string)again.Cells["BaudRate"].Value };
+                    screen.Close();
+                    return values;
+                });
+                Assert.Equal(new[] { "COM7", "19200" }, shown);
+                Assert.Equal(9L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSDevice WHERE POS_CODE = 'TR41'")));
+                Assert.Equal("COM7", Db.Scalar("SELECT Port FROM PB_POSDevice WHERE POS_CODE = 'TR41' AND SettingType = '01'"));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_POSDevice WHERE POS_CODE = 'TR41'");
+                Db.Execute("DELETE FROM PB_POSUnit WHERE POS_CODE = 'TR41'");
+            }
+        }
+
+        [Fact]
+        public void Member_PersonalFieldsSavedAndFoundAgain_AndANamelessMemberRefused()
+        {
+            Db.Execute("DELETE FROM PB_Member WHERE Member_CODE IN (SELECT CUSTOMER_CODE FROM PB_Customer WHERE NAME LIKE 'TR42%' OR (CustomerType = 'M' AND NAME = ''))");
+            Db.Execute("DELETE FROM PB_MemberShippingAddress WHERE Name LIKE 'TR42%'");
+            Db.Execute("DELETE FROM PB_Customer WHERE NAME LIKE 'TR42%' OR (CustomerType = 'M' AND NAME = '')");
+            long before = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_Member"));
+            UForm screen = App.Open<UForm>("101156");
+            App.Dialogs.Clear();
+            Member found = App.Run(() =>
+            {
+                App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
+
+                Member member = (Member)App.Field(screen, "m_Member");
+                member.Name = "TR42 Member";
+                member.Sex = "F";
+                member.Birthday = "19900415";
+                member.WeddingDay = "20150620";
+                member.Job = "J0100";
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+
+                typeof(Control).GetProperty("Text").SetValue(App.Field(screen, "txtSearch"), "TR42");
+                App.Field(screen, "cboSearch").GetType().GetProperty("SelectedIndex").SetValue(App.Field(screen, "cboSearch"), (int)E_MemberSearch.Name);
+                App.Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                Member result = ((List<Member>)App.Field(screen, "m_MemberList")).Single();
+                screen.Close();
+                return result;
+            });
+            Assert.Equal(before + 1, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_Member")));
+            Assert.Equal("F|19900415|20150620|J0100", string.Join("|", found.Sex, found.Birthday, found.WeddingDay, found.Job));
+            Db.Execute("DELETE FROM PB_MemberShippingAddress WHERE Member_CODE = @Code", "@Code", found.Member_CODE);
+            Db.Execute("DELETE FROM PB_Member WHERE Member_CODE = @Code", "@Code", found.Member_CODE);
+            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE = @Code", "@Code", found.Member_CODE);
+        }
+
+        [Fact]
+        public void Vendor_FaxBankNoteAndTaxIdSavedAndFoundAgain_AndANamelessVendorRefused()
+        {
+            Db.Execute("DELETE FROM PB_Vendor WHERE Vendor_CODE IN (SELECT CUSTOMER_CODE FROM PB_Customer WHERE NAME = 'TR43 vendor' OR (CustomerType = 'V' AND NAME = ''))");
+            Db.Execute("DELETE FROM PB_Customer WHERE NAME = 'TR43 vendor' OR (CustomerType = 'V' AND NAME = '')");
+            long before = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_Vendor"));
+            UForm screen = App.Open<UForm>("101155");
+            App.Dialogs.Clear();
+            Vendor found = App.Run(() =>
+            {
+                App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
+
+                Vendor vendor = (Vendor)App.Field(screen, "m_Vendor");
+                vendor.Name = "TR43 vendor";
+                vendor.Fax = "555-0943";
+                vendor.BankName = "TR bank";
+                vendor.BankNo = "12-34";
+                vendor.Note = "TR note";
+                vendor.TaxID = "TX943";
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                string code = vendor.Vendor_CODE;
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                App.Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                UGridView list = (UGridView)App.Field(screen, "gvVendorList");
+                Vendor result = Enumerable.Range(0, list.RowCount).Select(h => (Vendor)list.GetRow(h)).Single(v => v.Vendor_CODE == code);
+                screen.Close();
+                return result;
+            });
+            Assert.Equal(before + 1, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_Vendor")));
+            Assert.Equal("555-0943|TR bank|12-34|TR note|TX943", string.Join("|", found.Fax, found.BankName, found.BankNo, found.Note, found.TaxID));
+            Db.Execute("DELETE FROM PB_Vendor WHERE Vendor_CODE = @Code", "@Code", found.Vendor_CODE);
+            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE = @Code", "@Code", found.Vendor_CODE);
+        }
+
+        [Fact]
+        public void LockerD_DoubleClickOpensTheReportOfTheLockersRenters()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE Item_CODE = 'TR44LK'");
+            Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = 'TR44'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TR44LK'");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, AdminStore, HIDE, REG_DATE) VALUES ('TR44LK', 'TR44 locker', 'I0110', 'TR44LK', '1000', '0', NOW())");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, MemberName, Status, Total) VALUES ('1000', 'TR44', '20260110', '10', 1, 'TR44M', 'TR44 renter', '1', 20)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Total) VALUES ('1000', 'TR44', '20260110', '10', 1, 1, 'TR44LK', 20)");
+            UForm screen = App.Open<UForm>("101173");
+            string[] renters = null;
+            App.DialogAnswer = f =>
+            {
+                if (f is frmucLockerMemberSaleReport)
+                    renters = ((DataTable)GridOf(App.Field(f, "ucLockersMembers1")).DataSource).Rows.Cast<DataRow>().Select(r => r["Item_CODE"] + ":" + r["CustomerName"]).ToArray();
+                return DialogResult.Cancel;
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView lockers = (UGridView)App.Field(screen, "gvLockers");
+                    lockers.FocusedRowHandle = Enumerable.Range(0, lockers.RowCount).Single(h => ((LockerD)lockers.GetRow(h)).Item_CODE == "TR44LK");
+                    App.Call(screen, "GvLockers_DoubleClick", lockers, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Equal(new[] { "TR44LK:TR44 renter" }, renters);
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                Db.Execute("DELETE FROM PB_POSD WHERE Item_CODE = 'TR44LK'");
+                Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = 'TR44'");
+                Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TR44LK'");
+            }
+        }
+    }
+}
