@@ -1,12 +1,19 @@
 using System.ComponentModel;
 
+using Retail.Object;
+
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The editor of the price levels of a locker group.
+    /// The editor of the price levels of a locker plan (its price for each customer level).
     /// </summary>
     [ToolboxItem(true)]
-    public class ucLockerHPriceLevel : ucDataEditorBase
+    public class ucLockerHPriceLevel : ucLevelPriceEditorBase
     {
+        protected override CustomerLevelPrice LevelPriceOf(object data)
+        {
+            LockerH lockerH = (LockerH)data;
+            return lockerH.CustomerLevelPrice ?? (lockerH.CustomerLevelPrice = new CustomerLevelPrice());
+        }
     }
 }

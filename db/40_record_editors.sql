@@ -1,4 +1,5 @@
--- Record editors: the vendor fields of frmVendor's editor, the items a coupon applies to.
+-- Record editors: the vendor fields of frmVendor's editor, the items a coupon applies to, the employees and level prices of the
+-- subscription and locker plans (PlanType 'S': PB_Subscription.Item_CODE, 'L': PB_LockerH.LockerH_Code) and the lockers of a locker plan.
 -- Can be run again on a database that has them. Every column inside a procedure is qualified with its table alias.
 
 ALTER TABLE PB_Vendor ADD COLUMN IF NOT EXISTS BankName VARCHAR(100) NOT NULL DEFAULT '';
@@ -13,6 +14,35 @@ CREATE TABLE IF NOT EXISTS PB_CouponApplyItem (
     PRIMARY KEY (Voucher_CODE, Item_CODE)
 );
 
+CREATE TABLE IF NOT EXISTS PB_PlanEmployee (
+    PlanType                VARCHAR(1)      NOT NULL,
+    Plan_CODE               VARCHAR(30)     NOT NULL,
+    Employee_CODE           VARCHAR(20)     NOT NULL,
+    PRIMARY KEY (PlanType, Plan_CODE, Employee_CODE)
+);
+
+CREATE TABLE IF NOT EXISTS PB_PlanLevelPrice (
+    PlanType                VARCHAR(1)      NOT NULL,
+    Plan_CODE               VARCHAR(30)     NOT NULL,
+    Level0                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Level1                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Level2                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Level3                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Level4                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Level5                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Level6                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Level7                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Level8                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    Level9                  DECIMAL(18,4)   NOT NULL DEFAULT 0,
+    PRIMARY KEY (PlanType, Plan_CODE)
+);
+
+CREATE TABLE IF NOT EXISTS PB_LockerHLockerD (
+    LockerH_Code            VARCHAR(20)     NOT NULL,
+    Item_CODE               VARCHAR(30)     NOT NULL,
+    PRIMARY KEY (LockerH_Code, Item_CODE)
+);
+
 DELIMITER //
 
 -- The items a coupon applies to, with their names.
@@ -24,6 +54,76 @@ BEGIN
       LEFT JOIN PB_Item i ON i.Item_CODE = a.Item_CODE
      WHERE a.Voucher_CODE = Voucher_CODE
      ORDER BY a.Item_CODE;
+END //
+
+-- The employees of the plans of a kind ('%': every plan), with their names.
+DROP PROCEDURE IF EXISTS sp_PB_PlanEmployee_Get //
+CREATE PROCEDURE sp_PB_PlanEmployee_Get(IN PlanType VARCHAR(1), IN Plan_CODE VARCHAR(30))
+BEGIN
+    SELECT p.Plan_CODE, p.Employee_CODE, IFNULL(e.Name, '') AS Name
+      FROM PB_PlanEmployee p
+      LEFT JOIN PB_Employee e ON e.Employee_CODE = p.Employee_CODE
+     WHERE p.PlanType = PlanType
+       AND p.Plan_CODE LIKE IFNULL(NULLIF(Plan_CODE, ''), '%')
+     ORDER BY p.Plan_CODE, p.Employee_CODE;
+END //
+
+-- The level prices of the plans of a kind ('%': every plan); Item_CODE is the plan's code.
+DROP PROCEDURE IF EXISTS sp_PB_PlanLevelPrice_Get //
+CREATE PROCEDURE sp_PB_PlanLevelPrice_Get(IN PlanType VARCHAR(1), IN Plan_CODE VARCHAR(30))
+BEGIN
+    SELECT p.Plan_CODE AS Item_CODE, p.Level0, p.Level1, p.Level2, p.Level3, p.Level4, p.Level5, p.Level6, p.Level7, p.Level8, p.Level9
+      FROM PB_PlanLevelPrice p
+     WHERE p.PlanType = PlanType
+       AND p.Plan_CODE LIKE IFNULL(NULLIF(Plan_CODE, ''), '%');
+END //
+
+-- Removes the employees and level prices of a plan (and the lockers of a locker plan) before they are written again.
+DROP PROCEDURE IF EXISTS sp_PB_PlanDetail_Delete //
+CREATE PROCEDURE sp_PB_PlanDetail_Delete(IN PlanType VARCHAR(1), IN Plan_CODE VARCHAR(30))
+BEGIN
+    DELETE FROM PB_PlanEmployee WHERE PB_PlanEmployee.PlanType = PlanType AND PB_PlanEmployee.Plan_CODE = Plan_CODE;
+    DELETE FROM PB_PlanLevelPrice WHERE PB_PlanLevelPrice.PlanType = PlanType AND PB_PlanLevelPrice.Plan_CODE = Plan_CODE;
+    IF PlanType = 'L' THEN
+        DELETE FROM PB_LockerHLockerD WHERE PB_LockerHLockerD.LockerH_Code = Plan_CODE;
+    END IF;
+END //
+
+DROP PROCEDURE IF EXISTS sp_PB_PlanEmployee_Insert //
+CREATE PROCEDURE sp_PB_PlanEmployee_Insert(IN PlanType VARCHAR(1), IN Plan_CODE VARCHAR(30), IN Employee_CODE VARCHAR(20))
+BEGIN
+    INSERT IGNORE INTO PB_PlanEmployee (PlanType, Plan_CODE, Employee_CODE) VALUES (PlanType, Plan_CODE, Employee_CODE);
+END //
+
+-- Prices come as the screen's text ('' is 0).
+DROP PROCEDURE IF EXISTS sp_PB_PlanLevelPrice_Insert //
+CREATE PROCEDURE sp_PB_PlanLevelPrice_Insert(IN PlanType VARCHAR(1), IN Plan_CODE VARCHAR(30),
+    IN Level0 VARCHAR(30), IN Level1 VARCHAR(30), IN Level2 VARCHAR(30), IN Level3 VARCHAR(30), IN Level4 VARCHAR(30),
+    IN Level5 VARCHAR(30), IN Level6 VARCHAR(30), IN Level7 VARCHAR(30), IN Level8 VARCHAR(30), IN Level9 VARCHAR(30))
+BEGIN
+    INSERT INTO PB_PlanLevelPrice (PlanType, Plan_CODE, Level0, Level1, Level2, Level3, Level4, Level5, Level6, Level7, Level8, Level9)
+    VALUES (PlanType, Plan_CODE, CAST(IFNULL(NULLIF(Level0, ''), '0') AS DECIMAL(18,4)), CAST(IFNULL(NULLIF(Level1, ''), '0') AS DECIMAL(18,4)),
+            CAST(IFNULL(NULLIF(Level2, ''), '0') AS DECIMAL(18,4)), CAST(IFNULL(NULLIF(Level3, ''), '0') AS DECIMAL(18,4)),
+            CAST(IFNULL(NULLIF(Level4, ''), '0') AS DECIMAL(18,4)), CAST(IFNULL(NULLIF(Level5, ''), '0') AS DECIMAL(18,4)),
+            CAST(IFNULL(NULLIF(Level6, ''), '0') AS DECIMAL(18,4)), CAST(IFNULL(NULLIF(Level7, ''), '0') AS DECIMAL(18,4)),
+            CAST(IFNULL(NULLIF(Level8, ''), '0') AS DECIMAL(18,4)), CAST(IFNULL(NULLIF(Level9, ''), '0') AS DECIMAL(18,4)));
+END //
+
+-- The lockers (items of type I0110) of the locker plans ('%': every plan).
+DROP PROCEDURE IF EXISTS sp_PB_LockerHLockerD_Get //
+CREATE PROCEDURE sp_PB_LockerHLockerD_Get(IN LockerH_Code VARCHAR(20))
+BEGIN
+    SELECT l.LockerH_Code, i.Item_CODE, i.ItemName, i.Barcode, i.AdminStore, i.HIDE
+      FROM PB_LockerHLockerD l
+      JOIN PB_Item i ON i.Item_CODE = l.Item_CODE
+     WHERE l.LockerH_Code LIKE IFNULL(NULLIF(LockerH_Code, ''), '%')
+     ORDER BY l.LockerH_Code, i.Item_CODE;
+END //
+
+DROP PROCEDURE IF EXISTS sp_PB_LockerHLockerD_Insert //
+CREATE PROCEDURE sp_PB_LockerHLockerD_Insert(IN LockerH_Code VARCHAR(20), IN Item_CODE VARCHAR(30))
+BEGIN
+    INSERT IGNORE INTO PB_LockerHLockerD (LockerH_Code, Item_CODE) VALUES (LockerH_Code, Item_CODE);
 END //
 
 DELIMITER ;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using Retail.DataAccess;
 using Retail.Object;
@@ -21,14 +22,30 @@ namespace Retail.DataLayer
             get { return typeof(LockerH); }
         }
 
-        /// <summary>Every plan, hidden ones too.</summary>
+        /// <summary>Every plan, hidden ones too, with its level prices, employees and lockers.</summary>
         public List<LockerH> GetData()
         {
             try
             {
+                DLPlanDetail detail = new DLPlanDetail(this.AccessLayer);
                 CommandParameter param = new CommandParameter("sp_PB_LockerH_GetList") { ResultType = typeof(LockerH) };
-                this.GetDataSetProc(ref param);
-                return (List<LockerH>)this.FillData(param);
+                CommandParameter employees = detail.sp_PlanEmployee_Get("L", "%");
+                CommandParameter prices = detail.sp_PlanLevelPrice_Get("L", "%");
+                CommandParameter lockers = detail.sp_LockerHLockerD_Get("%");
+                List<CommandParameter> paramList = new List<CommandParameter> { param, employees, prices, lockers };
+                this.GetDataSetProc(ref paramList);
+
+                List<LockerH> list = (List<LockerH>)this.FillData(param);
+                ILookup<string, Employee> employeeList = detail.FillEmployees(employees);
+                Dictionary<string, CustomerLevelPrice> priceList = detail.FillLevelPrices(prices);
+                ILookup<string, LockerD> lockerList = detail.FillLockers(lockers);
+                foreach (LockerH lockerH in list)
+                {
+                    lockerH.AutharizedEmployees_List = employeeList[lockerH.LockerH_Code].ToList();
+                    if (priceList.ContainsKey(lockerH.LockerH_Code)) lockerH.CustomerLevelPrice = priceList[lockerH.LockerH_Code];
+                    lockerH.LockerDList = lockerList[lockerH.LockerH_Code].ToList();
+                }
+                return list;
             }
             catch { throw; }
         }
@@ -53,7 +70,10 @@ namespace Retail.DataLayer
                 param.AddParameter("@LockerH_Memo", lockerH.LockerH_Memo);
                 param.AddParameter("@HIDE", string.IsNullOrEmpty(lockerH.HIDE) ? "0" : lockerH.HIDE);
                 param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
-                this.ExecProc(ref param);
+                List<CommandParameter> paramList = new List<CommandParameter> { param };
+                paramList.AddRange(new DLPlanDetail(this.AccessLayer).GetSaveParam("L", lockerH.LockerH_Code, lockerH.AutharizedEmployees_List,
+                    lockerH.CustomerLevelPrice, lockerH.LockerDList));
+                this.ExecProc(ref paramList);
             }
             catch { throw; }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using Retail.DataAccess;
 using Retail.Object;
@@ -32,8 +33,21 @@ namespace Retail.DataLayer
                 param.AddParameter("@HideExcept", isHideExcept ? "1" : "0");
                 param.AddParameter("@Item_CODE", itemCode);
                 param.AddParameter("@LanguageField", LoginEmployee.Instance.UseLanguageField);
-                this.GetDataSetProc(ref param);
-                return (List<Subscription>)this.FillData(param);
+                DLPlanDetail detail = new DLPlanDetail(this.AccessLayer);
+                CommandParameter employees = detail.sp_PlanEmployee_Get("S", "%");
+                CommandParameter prices = detail.sp_PlanLevelPrice_Get("S", "%");
+                List<CommandParameter> paramList = new List<CommandParameter> { param, employees, prices };
+                this.GetDataSetProc(ref paramList);
+
+                List<Subscription> list = (List<Subscription>)this.FillData(param);
+                ILookup<string, Employee> employeeList = detail.FillEmployees(employees);
+                Dictionary<string, CustomerLevelPrice> priceList = detail.FillLevelPrices(prices);
+                foreach (Subscription subscription in list)
+                {
+                    subscription.AutharizedEmployees_List = employeeList[subscription.Item_CODE].ToList();
+                    if (priceList.ContainsKey(subscription.Item_CODE)) subscription.CustomerLevelPrice = priceList[subscription.Item_CODE];
+                }
+                return list;
             }
             catch { throw; }
         }
@@ -63,7 +77,10 @@ namespace Retail.DataLayer
                 param.AddParameter("@Memo", subscription.Memo);
                 param.AddParameter("@HIDE", string.IsNullOrEmpty(subscription.HIDE) ? "0" : subscription.HIDE);
                 param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
-                this.ExecProc(ref param);
+                List<CommandParameter> paramList = new List<CommandParameter> { param };
+                paramList.AddRange(new DLPlanDetail(this.AccessLayer).GetSaveParam("S", subscription.Item_CODE, subscription.AutharizedEmployees_List,
+                    subscription.CustomerLevelPrice, null));
+                this.ExecProc(ref paramList);
             }
             catch { throw; }
         }

@@ -886,6 +886,8 @@ namespace Retail.Object
         public string Memo { get; set; } = string.Empty;
         public string Barcode { get; set; } = string.Empty;
         public List<Employee> AutharizedEmployees_List { get; set; } = new List<Employee>();
+        /// <summary>The plan's price for each customer level (PB_PlanLevelPrice).</summary>
+        public CustomerLevelPrice CustomerLevelPrice { get; set; } = new CustomerLevelPrice();
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }
@@ -902,6 +904,10 @@ namespace Retail.Object
         public string LockerH_Price { get; set; } = string.Empty;
         public string LockerH_Period_ByDay { get; set; } = string.Empty;
         public string LockerH_Memo { get; set; } = string.Empty;
+        /// <summary>The plan's price for each customer level, the employees who may rent it out and its lockers.</summary>
+        public CustomerLevelPrice CustomerLevelPrice { get; set; } = new CustomerLevelPrice();
+        public List<Employee> AutharizedEmployees_List { get; set; } = new List<Employee>();
+        public List<LockerD> LockerDList { get; set; } = new List<LockerD>();
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
     }

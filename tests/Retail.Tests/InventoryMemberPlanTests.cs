@@ -57,7 +57,8 @@ namespace Retail.Tests
                 item.ItemName = "TF booking";
                 item.LargeCategoryCode = "TFRC";
                 item.OutPrice = "25";
-                item.Subscription.AutharizedEmployees_List.Add(new Employee { Employee_CODE = App.UserID });
+                App.AllControls((Control)App.Field(screen, "ucSubscriptionEmployees1")).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>()
+                    .Single(r => (string)r.Cells["CODE"].Value == LoginEmployee.Instance.Employee_CODE).Cells["Check"].Value = true;
                 App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                 Assert.Equal("", item.Item_CODE);
                 ((UCheckBox)App.Field(screen, "uWhiteList")).Checked = true;
@@ -66,7 +67,7 @@ namespace Retail.Tests
             });
             Assert.Contains(App.Dialogs, d => d.Contains("Select one permission rule"));
             Assert.Equal("0", Db.Scalar("SELECT AutharizationType FROM PB_ReservationItem WHERE Item_CODE = @C", "@C", code));
-            Assert.Equal(App.UserID, Db.Scalar("SELECT Employee_CODE FROM PB_ReservationEmployee WHERE Item_CODE = @C", "@C", code));
+            Assert.Equal(LoginEmployee.Instance.Employee_CODE, Db.Scalar("SELECT Employee_CODE FROM PB_ReservationEmployee WHERE Item_CODE = @C", "@C", code));
 
             Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, MemberName, Status, Total) VALUES ('1000', 'TF', '20460105', '10', 1, 'TFM1', 'TF guest', '1', 25)");
             Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, Total) VALUES ('1000', 'TF', '20460105', '10', 1, 1, @C, 1, 25)", "@C", code);
@@ -77,7 +78,7 @@ namespace Retail.Tests
                 UGridView items = (UGridView)App.Field(screen, "gvItem");
                 Reservation listed = (Reservation)items.GetRow(0);
                 Assert.Equal(1, items.RowCount);
-                Assert.Equal(new[] { "TF booking", "0", App.UserID }, new[] { listed.ItemName, listed.AutharizationType, listed.AutharizedEmployees_List.Single().Employee_CODE });
+                Assert.Equal(new[] { "TF booking", "0", LoginEmployee.Instance.Employee_CODE }, new[] { listed.ItemName, listed.AutharizationType, listed.AutharizedEmployees_List.Single().Employee_CODE });
 
                 App.Call(report, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                 DataTable booked = (DataTable)App.AllControls((Control)App.Field(report, "ucReservationsReport1")).OfType<DataGridView>().Single().DataSource;

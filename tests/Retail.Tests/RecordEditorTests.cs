@@ -15,7 +15,14 @@ namespace Retail.Tests
     [Collection("App")]
     public class RecordEditorTests
     {
-        private static DataGridView GridOf(object control) => App.AllControls((Control)control).OfType<DataGridView>().Single(g => g.Visible);
+        private static DataGridView GridOf(object control) => App.AllControls((Control)control).OfType<DataGridView>().Single();
+
+        private static DataGridViewRow RowOf(object editor, string column, string value) =>
+            GridOf(editor).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == value);
+
+        private static void Tick(object editor, string code) => RowOf(editor, "CODE", code).Cells["Check"].Value = true;
+
+        private static bool Ticked(object editor, string code) => (bool)RowOf(editor, "CODE", code).Cells["Check"].Value;
 
         [Fact]
         public void POSDevice_ANewTerminalGetsARowForEachDevice_TypedSettingsSavedAndShownAgain()
@@ -168,6 +175,88 @@ namespace Retail.Tests
                 Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = 'TR44'");
                 Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TR44LK'");
             }
+        }
+        [Fact]
+        public void Locker_PlanPriceLevelsEmployeesAndLockersTypedIn_SavedAndShownAgain()
+        {
+            Db.Execute("DELETE p FROM PB_PlanEmployee p JOIN PB_LockerH h ON h.LockerH_Code = p.Plan_CODE WHERE p.PlanType = 'L' AND h.LockerH_Name = 'TR45 plan'");
+            Db.Execute("DELETE p FROM PB_PlanLevelPrice p JOIN PB_LockerH h ON h.LockerH_Code = p.Plan_CODE WHERE p.PlanType = 'L' AND h.LockerH_Name = 'TR45 plan'");
+            Db.Execute("DELETE l FROM PB_LockerHLockerD l JOIN PB_LockerH h ON h.LockerH_Code = l.LockerH_Code WHERE h.LockerH_Name = 'TR45 plan'");
+            Db.Execute("DELETE FROM PB_LockerH WHERE LockerH_Name = 'TR45 plan' OR LockerH_Name = ''");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TR45LK'");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, AdminStore, HIDE, REG_DATE) VALUES ('TR45LK', 'TR45 locker', 'I0110', 'TR45LK', '1000', '0', NOW())");
+            UForm screen = App.Open<UForm>("101172");
+            App.Dialogs.Clear();
+            try
+            {
+                string code = App.Run(() =>
+                {
+                    App.Call(screen, "ucBar1_onNewEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
+                    LockerH plan = (LockerH)App.Field(screen, "m_LocekrH");
+                    plan.LockerH_Name = "TR45 plan";
+                    RowOf(App.Field(screen, "ucLockerHPriceLevel1"), "Level", "Level1").Cells["Price"].Value = 12.5m;
+                    Tick(App.Field(screen, "ucLockerHEmployees1"), LoginEmployee.Instance.Employee_CODE);
+                    Tick(App.Field(screen, "ucLockerHLockerDs1"), "TR45LK");
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    return plan.LockerH_Code;
+                });
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_LockerH WHERE LockerH_Name = ''")));
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView view = (UGridView)App.Field(screen, "gvLockerH");
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => ((LockerH)view.GetRow(h)).LockerH_Code == code);
+                    Assert.Equal(12.5m, Convert.ToDecimal(RowOf(App.Field(screen, "ucLockerHPriceLevel1"), "Level", "Level1").Cells["Price"].Value));
+                    Assert.True(Ticked(App.Field(screen, "ucLockerHEmployees1"), LoginEmployee.Instance.Employee_CODE));
+                    Assert.True(Ticked(App.Field(screen, "ucLockerHLockerDs1"), "TR45LK"));
+                    screen.Close();
+                });
+                Db.Execute("DELETE FROM PB_PlanEmployee WHERE PlanType = 'L' AND Plan_CODE = @Code", "@Code", code);
+                Db.Execute("DELETE FROM PB_PlanLevelPrice WHERE PlanType = 'L' AND Plan_CODE = @Code", "@Code", code);
+                Db.Execute("DELETE FROM PB_LockerHLockerD WHERE LockerH_Code = @Code", "@Code", code);
+                Db.Execute("DELETE FROM PB_LockerH WHERE LockerH_Code = @Code", "@Code", code);
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TR45LK'");
+            }
+        }
+
+        [Fact]
+        public void Subscription_PlanPriceLevelsAndEmployeesTypedIn_SavedAndShownAgain()
+        {
+            Db.Execute("DELETE p FROM PB_PlanEmployee p JOIN PB_Subscription s ON s.Item_CODE = p.Plan_CODE WHERE p.PlanType = 'S' AND s.ItemName = 'TR46 plan'");
+            Db.Execute("DELETE p FROM PB_PlanLevelPrice p JOIN PB_Subscription s ON s.Item_CODE = p.Plan_CODE WHERE p.PlanType = 'S' AND s.ItemName = 'TR46 plan'");
+            Db.Execute("DELETE FROM PB_Subscription WHERE ItemName = 'TR46 plan' OR ItemName = ''");
+            UForm screen = App.Open<UForm>("101171");
+            App.Dialogs.Clear();
+            string code = App.Run(() =>
+            {
+                App.Call(screen, "ucBar1_onNewEvent", null, EventArgs.Empty);
+                App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
+                Subscription plan = (Subscription)App.Field(screen, "m_Subscription");
+                plan.ItemName = "TR46 plan";
+                RowOf(App.Field(screen, "ucSubscriptionPriceLevel1"), "Level", "Level2").Cells["Price"].Value = 40m;
+                Tick(App.Field(screen, "ucSubscriptionEmployees1"), LoginEmployee.Instance.Employee_CODE);
+                App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                return plan.Item_CODE;
+            });
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_Subscription WHERE ItemName = ''")));
+            App.Run(() =>
+            {
+                App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView view = (UGridView)App.Field(screen, "gvSubscription");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => ((Subscription)view.GetRow(h)).Item_CODE == code);
+                Assert.Equal(40m, Convert.ToDecimal(RowOf(App.Field(screen, "ucSubscriptionPriceLevel1"), "Level", "Level2").Cells["Price"].Value));
+                Assert.True(Ticked(App.Field(screen, "ucSubscriptionEmployees1"), LoginEmployee.Instance.Employee_CODE));
+                screen.Close();
+            });
+            Db.Execute("DELETE FROM PB_PlanEmployee WHERE PlanType = 'S' AND Plan_CODE = @Code", "@Code", code);
+            Db.Execute("DELETE FROM PB_PlanLevelPrice WHERE PlanType = 'S' AND Plan_CODE = @Code", "@Code", code);
+            Db.Execute("DELETE FROM PB_Subscription WHERE Item_CODE = @Code", "@Code", code);
         }
     }
 }
