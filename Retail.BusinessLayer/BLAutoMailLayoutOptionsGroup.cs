@@ -22,11 +22,16 @@ namespace Retail.BusinessLayer
 
                 DLAutoMail dl = new DLAutoMail();
                 CommandParameter param = dl.sp_AutoMailLayoutOptionsGroup_Get();
-                dl.GetDataSetProc(ref param);
+                CommandParameter menus = dl.sp_AutoMailLayoutMenu_Get();
+                List<CommandParameter> paramList = new List<CommandParameter> { param, menus };
+                dl.GetDataSetProc(ref paramList);
 
                 m_AutoMailLayoutOptionsGroupList = (List<AutoMailLayoutOptionsGroup>)dl.FillData(param);
+                List<MenuManager> menuList = CDataLayerBase.FillList<MenuManager>(menus.DataSet.Tables[0]);
+                List<string> groupCodes = menus.DataSet.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => System.Convert.ToString(r["Group_Code"])).ToList();
                 foreach (AutoMailLayoutOptionsGroup layout in m_AutoMailLayoutOptionsGroupList)
                 {
+                    layout.AutoMailMenuList = menuList.Where((p, i) => groupCodes[i] == layout.Group_Code).ToList();
                     layout.ExportOptionsGroup = groups.m_AutoMailExportOptionsGroupList.Find(p => p.OptionsGroup_Code == layout.OptionsGroup_Code)
                         ?? new AutoMailExportOptionsGroup();
                 }
@@ -63,8 +68,9 @@ namespace Retail.BusinessLayer
             try
             {
                 DLAutoMail dl = new DLAutoMail();
-                CommandParameter param = dl.GetSaveParam(layout);
-                dl.ExecProc(ref param);
+                List<CommandParameter> paramList = new List<CommandParameter> { dl.GetSaveParam(layout) };
+                paramList.AddRange(dl.GetSaveMenuParam(layout));
+                dl.ExecProc(ref paramList);
 
                 layout.RowState = E_RowState.None;
                 if (!m_AutoMailLayoutOptionsGroupList.Contains(layout))

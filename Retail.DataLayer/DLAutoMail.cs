@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
@@ -72,6 +73,36 @@ namespace Retail.DataLayer
                 param.AddParameter("@HIDE", string.IsNullOrEmpty(layout.HIDE) ? "0" : layout.HIDE);
                 param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
                 return param;
+            }
+            catch { throw; }
+        }
+
+        /// <summary>The menus of every mail group (Group_Code, MenuID).</summary>
+        public CommandParameter sp_AutoMailLayoutMenu_Get()
+        {
+            try
+            {
+                return new CommandParameter("sp_PB_AutoMailLayoutMenu_Get");
+            }
+            catch { throw; }
+        }
+
+        /// <summary>The writes of a mail group's menus, in place of the stored ones.</summary>
+        public List<CommandParameter> GetSaveMenuParam(AutoMailLayoutOptionsGroup layout)
+        {
+            try
+            {
+                CommandParameter delete = new CommandParameter("sp_PB_AutoMailLayoutMenu_Delete");
+                delete.AddParameter("@Group_Code", layout.Group_Code);
+                List<CommandParameter> list = new List<CommandParameter> { delete };
+                foreach (MenuManager menu in layout.AutoMailMenuList ?? new List<MenuManager>())
+                {
+                    CommandParameter line = new CommandParameter("sp_PB_AutoMailLayoutMenu_Insert");
+                    line.AddParameter("@Group_Code", layout.Group_Code);
+                    line.AddParameter("@MenuID", menu.MenuID);
+                    list.Add(line);
+                }
+                return list;
             }
             catch { throw; }
         }

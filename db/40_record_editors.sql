@@ -1,5 +1,6 @@
 -- Record editors: the vendor fields of frmVendor's editor, the items a coupon applies to, the employees and level prices of the
--- subscription and locker plans (PlanType 'S': PB_Subscription.Item_CODE, 'L': PB_LockerH.LockerH_Code) and the lockers of a locker plan.
+-- subscription and locker plans (PlanType 'S': PB_Subscription.Item_CODE, 'L': PB_LockerH.LockerH_Code), the lockers of a locker plan
+-- and the menus whose reports a mail group sends.
 -- Can be run again on a database that has them. Every column inside a procedure is qualified with its table alias.
 
 ALTER TABLE PB_Vendor ADD COLUMN IF NOT EXISTS BankName VARCHAR(100) NOT NULL DEFAULT '';
@@ -41,6 +42,12 @@ CREATE TABLE IF NOT EXISTS PB_LockerHLockerD (
     LockerH_Code            VARCHAR(20)     NOT NULL,
     Item_CODE               VARCHAR(30)     NOT NULL,
     PRIMARY KEY (LockerH_Code, Item_CODE)
+);
+
+CREATE TABLE IF NOT EXISTS PB_AutoMailLayoutMenu (
+    Group_Code              VARCHAR(10)     NOT NULL,
+    MenuID                  VARCHAR(20)     NOT NULL,
+    PRIMARY KEY (Group_Code, MenuID)
 );
 
 DELIMITER //
@@ -124,6 +131,28 @@ DROP PROCEDURE IF EXISTS sp_PB_LockerHLockerD_Insert //
 CREATE PROCEDURE sp_PB_LockerHLockerD_Insert(IN LockerH_Code VARCHAR(20), IN Item_CODE VARCHAR(30))
 BEGIN
     INSERT IGNORE INTO PB_LockerHLockerD (LockerH_Code, Item_CODE) VALUES (LockerH_Code, Item_CODE);
+END //
+
+-- The menus of every mail group.
+DROP PROCEDURE IF EXISTS sp_PB_AutoMailLayoutMenu_Get //
+CREATE PROCEDURE sp_PB_AutoMailLayoutMenu_Get()
+BEGIN
+    SELECT m.Group_Code, m.MenuID, IFNULL(u.UIClass, '') AS UIClass
+      FROM PB_AutoMailLayoutMenu m
+      LEFT JOIN PB_MenuManager u ON u.MenuID = m.MenuID
+     ORDER BY m.Group_Code, m.MenuID;
+END //
+
+DROP PROCEDURE IF EXISTS sp_PB_AutoMailLayoutMenu_Delete //
+CREATE PROCEDURE sp_PB_AutoMailLayoutMenu_Delete(IN Group_Code VARCHAR(10))
+BEGIN
+    DELETE FROM PB_AutoMailLayoutMenu WHERE PB_AutoMailLayoutMenu.Group_Code = Group_Code;
+END //
+
+DROP PROCEDURE IF EXISTS sp_PB_AutoMailLayoutMenu_Insert //
+CREATE PROCEDURE sp_PB_AutoMailLayoutMenu_Insert(IN Group_Code VARCHAR(10), IN MenuID VARCHAR(20))
+BEGIN
+    INSERT IGNORE INTO PB_AutoMailLayoutMenu (Group_Code, MenuID) VALUES (Group_Code, MenuID);
 END //
 
 DELIMITER ;

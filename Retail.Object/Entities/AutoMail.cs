@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Retail.Object
 {
@@ -18,6 +19,8 @@ namespace Retail.Object
         public string DaysBefore { get; set; } = string.Empty;
         public string DaysAfter { get; set; } = string.Empty;
         public AutoMailExportOptionsGroup ExportOptionsGroup { get; set; } = new AutoMailExportOptionsGroup();
+        /// <summary>The menus (screens that can mail their report) whose reports the group sends (PB_AutoMailLayoutMenu).</summary>
+        public List<MenuManager> AutoMailMenuList { get; set; } = new List<MenuManager>();
         public string HIDE { get; set; } = "0";
         public string Reg_Employee { get; set; } = string.Empty;
         public string Reg_Date { get; set; } = string.Empty;

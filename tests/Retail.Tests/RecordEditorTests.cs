@@ -258,5 +258,44 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_PlanLevelPrice WHERE PlanType = 'S' AND Plan_CODE = @Code", "@Code", code);
             Db.Execute("DELETE FROM PB_Subscription WHERE Item_CODE = @Code", "@Code", code);
         }
+        [Fact]
+        public void AutoMailManagment_TheMenusTickedForAMailGroupAreSavedAndShownAgain()
+        {
+            Db.Execute("DELETE m FROM PB_AutoMailLayoutMenu m JOIN PB_AutoMailLayoutOptionsGroup l ON l.Group_Code = m.Group_Code WHERE l.OptionsGroup_Code = 'TR47'");
+            Db.Execute("DELETE FROM PB_AutoMailLayoutOptionsGroup WHERE OptionsGroup_Code = 'TR47'");
+            Db.Execute("DELETE FROM PB_AutoMailExportOptionsGroup WHERE OptionsGroup_Code = 'TR47'");
+            Db.Execute("INSERT INTO PB_AutoMailExportOptionsGroup (OptionsGroup_Code, GName, HIDE) VALUES ('TR47', 'TR47 group', '0')");
+            object field20 = Db.Scalar("SELECT Field20 FROM PB_BASD WHERE BAS_CODE = 'A0197'");
+            string menu = App.MenuOf("frmucLockerMemberSaleReport");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmAutoMailManagment"));
+            try
+            {
+                App.Run(() =>
+                {
+                    UGridView groups = (UGridView)App.Field(screen, "gvExportOptonsGroup");
+                    groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).Single(r => ((AutoMailExportOptionsGroup)groups.GetRow(r)).OptionsGroup_Code == "TR47");
+                    App.Call(screen, "ucBar1_onNewEvent", null, EventArgs.Empty);
+                    ((AutoMailLayoutOptionsGroup)App.Field(screen, "m_AutoMailLayoutOptionsGroup")).GName = "TR47 layout";
+                    Assert.DoesNotContain(GridOf(App.Field(screen, "ucAutoMailMenus1")).Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["CODE"].Value == App.MenuOf("frmTax"));
+                    Tick(App.Field(screen, "ucAutoMailMenus1"), menu);
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                    groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).Single(r => ((AutoMailExportOptionsGroup)groups.GetRow(r)).OptionsGroup_Code == "TR47");
+                    UGridView layouts = (UGridView)App.Field(screen, "gvLayoutOptions");
+                    layouts.FocusedRowHandle = Enumerable.Range(0, layouts.RowCount).Single(r => ((AutoMailLayoutOptionsGroup)layouts.GetRow(r)).GName == "TR47 layout");
+                    Assert.True(Ticked(App.Field(screen, "ucAutoMailMenus1"), menu));
+                });
+                Assert.Equal(menu, Db.Scalar("SELECT m.MenuID FROM PB_AutoMailLayoutMenu m JOIN PB_AutoMailLayoutOptionsGroup l ON l.Group_Code = m.Group_Code WHERE l.OptionsGroup_Code = 'TR47'"));
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                Db.Execute("UPDATE PB_BASD SET Field20 = @F WHERE BAS_CODE = 'A0197'", "F", field20);
+                VarObject.g_BasInfo.GetBASD("A0197").Field20 = Convert.ToString(field20);
+                Db.Execute("DELETE m FROM PB_AutoMailLayoutMenu m JOIN PB_AutoMailLayoutOptionsGroup l ON l.Group_Code = m.Group_Code WHERE l.OptionsGroup_Code = 'TR47'");
+                Db.Execute("DELETE FROM PB_AutoMailLayoutOptionsGroup WHERE OptionsGroup_Code = 'TR47'");
+                Db.Execute("DELETE FROM PB_AutoMailExportOptionsGroup WHERE OptionsGroup_Code = 'TR47'");
+            }
+        }
     }
 }
