@@ -105,10 +105,18 @@ namespace Retail.Component.Extend
                 RowHeadersVisible = false,
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells
             };
-            m_Property.Visible = false;
-            this.Controls.Add(grid);
-            grid.BringToFront();
+            this.ShowFields(grid);
             return grid;
+        }
+
+        /// <summary>
+        /// Shows the editor's own fields instead of the record's property list.
+        /// </summary>
+        protected void ShowFields(Control fields)
+        {
+            m_Property.Visible = false;
+            this.Controls.Add(fields);
+            fields.BringToFront();
         }
 
         /// <summary>

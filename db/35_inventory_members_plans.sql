@@ -23,7 +23,7 @@ DROP PROCEDURE IF EXISTS sp_PB_ReservationItem_GetList //
 CREATE PROCEDURE sp_PB_ReservationItem_GetList(IN LanguageField VARCHAR(20))
 BEGIN
     SELECT i.Item_CODE, i.ItemName, i.ItemType, i.Barcode, i.LargeCategoryCode, i.AdminStore, IFNULL(s.NAME, '') AS AdminStoreName, i.PublicItem,
-           i.InPrice, i.OutPrice, r.AutharizationType, i.HIDE
+           i.InPrice, i.OutPrice, i.Standard, i.DESC1, i.DESC2, i.DESC3, r.AutharizationType, i.HIDE
       FROM PB_ReservationItem r
       JOIN PB_Item i ON i.Item_CODE = r.Item_CODE
       LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = i.AdminStore
@@ -47,15 +47,18 @@ END //
 DROP PROCEDURE IF EXISTS sp_PB_ReservationItem_Update //
 CREATE PROCEDURE sp_PB_ReservationItem_Update(IN Item_CODE VARCHAR(30), IN ItemName VARCHAR(200), IN ItemType VARCHAR(10), IN Barcode VARCHAR(50),
     IN LargeCategoryCode VARCHAR(20), IN AdminStore VARCHAR(20), IN PublicItem VARCHAR(1), IN InPrice VARCHAR(30), IN OutPrice VARCHAR(30),
-    IN AutharizationType VARCHAR(1), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+    IN AutharizationType VARCHAR(1), IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20),
+    IN Standard VARCHAR(100), IN DESC1 VARCHAR(500), IN DESC2 VARCHAR(500), IN DESC3 VARCHAR(500))
 BEGIN
-    INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, LargeCategoryCode, AdminStore, PublicItem, InPrice, OutPrice, HIDE, Reg_Employee, REG_DATE)
+    INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, LargeCategoryCode, AdminStore, PublicItem, InPrice, OutPrice,
+                         Standard, DESC1, DESC2, DESC3, HIDE, Reg_Employee, REG_DATE)
     VALUES (Item_CODE, IFNULL(ItemName, ''), IFNULL(ItemType, ''), IFNULL(Barcode, ''), IFNULL(LargeCategoryCode, ''), IFNULL(AdminStore, ''),
             IFNULL(NULLIF(PublicItem, ''), '0'), IFNULL(CAST(NULLIF(InPrice, '') AS DECIMAL(18,4)), 0), IFNULL(CAST(NULLIF(OutPrice, '') AS DECIMAL(18,4)), 0),
-            IFNULL(HIDE, '0'), IFNULL(Reg_Employee, ''), NOW())
+            IFNULL(Standard, ''), IFNULL(DESC1, ''), IFNULL(DESC2, ''), IFNULL(DESC3, ''), IFNULL(HIDE, '0'), IFNULL(Reg_Employee, ''), NOW())
     ON DUPLICATE KEY UPDATE ItemName = VALUES(ItemName), ItemType = VALUES(ItemType), Barcode = VALUES(Barcode),
             LargeCategoryCode = VALUES(LargeCategoryCode), AdminStore = VALUES(AdminStore), PublicItem = VALUES(PublicItem),
-            InPrice = VALUES(InPrice), OutPrice = VALUES(OutPrice), HIDE = VALUES(HIDE), Reg_Employee = VALUES(Reg_Employee), REG_DATE = NOW();
+            InPrice = VALUES(InPrice), OutPrice = VALUES(OutPrice), Standard = VALUES(Standard), DESC1 = VALUES(DESC1), DESC2 = VALUES(DESC2),
+            DESC3 = VALUES(DESC3), HIDE = VALUES(HIDE), Reg_Employee = VALUES(Reg_Employee), REG_DATE = NOW();
     INSERT INTO PB_ReservationItem (Item_CODE, AutharizationType, Reg_Employee, REG_DATE)
     VALUES (Item_CODE, IFNULL(AutharizationType, ''), IFNULL(Reg_Employee, ''), NOW())
     ON DUPLICATE KEY UPDATE AutharizationType = VALUES(AutharizationType), Reg_Employee = VALUES(Reg_Employee), REG_DATE = NOW();

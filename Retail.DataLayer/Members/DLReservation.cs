@@ -66,6 +66,10 @@ namespace Retail.DataLayer
                 param.AddParameter("@AutharizationType", item.AutharizationType);
                 param.AddParameter("@HIDE", string.IsNullOrEmpty(item.HIDE) ? "0" : item.HIDE);
                 param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+                param.AddParameter("@Standard", item.Standard);
+                param.AddParameter("@DESC1", item.DESC1);
+                param.AddParameter("@DESC2", item.DESC2);
+                param.AddParameter("@DESC3", item.DESC3);
                 list.Add(param);
                 foreach (Employee employee in item.AutharizedEmployees_List ?? new List<Employee>())
                 {

@@ -57,6 +57,7 @@ namespace Retail.Tests
                 item.ItemName = "TF booking";
                 item.LargeCategoryCode = "TFRC";
                 item.OutPrice = "25";
+                ((TextBox)App.Field(App.Field(screen, "ucItemExtend1"), "m_txtDesc1")).Text = "TF for two";
                 App.AllControls((Control)App.Field(screen, "ucSubscriptionEmployees1")).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>()
                     .Single(r => (string)r.Cells["CODE"].Value == LoginEmployee.Instance.Employee_CODE).Cells["Check"].Value = true;
                 App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
@@ -78,7 +79,8 @@ namespace Retail.Tests
                 UGridView items = (UGridView)App.Field(screen, "gvItem");
                 Reservation listed = (Reservation)items.GetRow(0);
                 Assert.Equal(1, items.RowCount);
-                Assert.Equal(new[] { "TF booking", "0", LoginEmployee.Instance.Employee_CODE }, new[] { listed.ItemName, listed.AutharizationType, listed.AutharizedEmployees_List.Single().Employee_CODE });
+                Assert.Equal(new[] { "TF booking", "0", LoginEmployee.Instance.Employee_CODE, "TF for two" },
+                    new[] { listed.ItemName, listed.AutharizationType, listed.AutharizedEmployees_List.Single().Employee_CODE, listed.DESC1 });
 
                 App.Call(report, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                 DataTable booked = (DataTable)App.AllControls((Control)App.Field(report, "ucReservationsReport1")).OfType<DataGridView>().Single().DataSource;
