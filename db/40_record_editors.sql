@@ -1,6 +1,6 @@
 -- Record editors: the vendor fields of frmVendor's editor, the items a coupon applies to, the employees and level prices of the
 -- subscription and locker plans (PlanType 'S': PB_Subscription.Item_CODE, 'L': PB_LockerH.LockerH_Code), the lockers of a locker plan
--- and the menus whose reports a mail group sends.
+-- and the menus whose reports a mail group sends; the device models the POS model P0100 sets up with its "model defaults".
 -- Can be run again on a database that has them. Every column inside a procedure is qualified with its table alias.
 
 ALTER TABLE PB_Vendor ADD COLUMN IF NOT EXISTS BankName VARCHAR(100) NOT NULL DEFAULT '';
@@ -49,6 +49,15 @@ CREATE TABLE IF NOT EXISTS PB_AutoMailLayoutMenu (
     MenuID                  VARCHAR(20)     NOT NULL,
     PRIMARY KEY (Group_Code, MenuID)
 );
+
+-- A POS model (P0) names in Field1..Field9 the model and port of its receipt printer, scanner, line display, MSR, scale, cash
+-- drawer, label printer, ticket printer and sign pad ("model,port"); a device model (P1) holds its port settings in Field1
+-- ("baud rate,parity,data bits,stop bits,flow control") and its own settings in Field2..Field7.
+INSERT IGNORE INTO PB_BASH (BASH_CODE, CodeType, Title_Name, REG_DATE) VALUES ('P1', '0', 'POS device models', NOW());
+INSERT IGNORE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, SNO, Field1, REG_DATE) VALUES
+    ('P1100', 'P1', '100', 'Generic receipt printer', 60, '9600,None,8,One,None', NOW()),
+    ('P1101', 'P1', '101', 'Generic cash drawer', 61, '9600,None,8,One,None', NOW());
+UPDATE PB_BASD d SET d.Field1 = 'P1100,COM1', d.Field6 = 'P1101,COM2' WHERE d.BAS_CODE = 'P0100' AND IFNULL(d.Field1, '') = '';
 
 DELIMITER //
 

@@ -45,6 +45,10 @@ namespace Retail.Tests
                     DataGridView devices = GridOf(App.Field(screen, "ucPOSUnitDevices1"));
                     Assert.Equal(9, devices.Rows.Count);
                     DataGridViewRow printer = devices.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SettingType"].Value == "01");
+                    ((UComboBox)App.Field(screen, "cboModel")).EditValue = "P0100";
+                    App.Call(screen, "btnDefault_Click", null, EventArgs.Empty);
+                    printer = GridOf(App.Field(screen, "ucPOSUnitDevices1")).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["SettingType"].Value == "01");
+                    Assert.Equal("P1100|COM1|9600", printer.Cells["ModelCode"].Value + "|" + printer.Cells["Port"].Value + "|" + printer.Cells["BaudRate"].Value);
                     printer.Cells["Port"].Value = "COM7";
                     printer.Cells["BaudRate"].Value = "19200";
                     App.Call(screen, "ucCommandBar_onSaveEvent", null, EventArgs.Empty);
@@ -58,6 +62,7 @@ namespace Retail.Tests
                 Assert.Equal(new[] { "COM7", "19200" }, shown);
                 Assert.Equal(9L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSDevice WHERE POS_CODE = 'TR41'")));
                 Assert.Equal("COM7", Db.Scalar("SELECT Port FROM PB_POSDevice WHERE POS_CODE = 'TR41' AND SettingType = '01'"));
+                Assert.Equal("P1101|COM2", Db.Scalar("SELECT CONCAT(ModelCode, '|', Port) FROM PB_POSDevice WHERE POS_CODE = 'TR41' AND SettingType = '02'"));
             }
             finally
             {
