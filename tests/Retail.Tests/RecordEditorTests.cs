@@ -88,10 +88,10 @@ namespace Retail.Tests
 
                 Member member = (Member)App.Field(screen, "m_Member");
                 member.Name = "TR42 Member";
-                member.Sex = "F";
+                member.Sex = "1";
                 member.Birthday = "19900415";
                 member.WeddingDay = "20150620";
-                member.Job = "J0100";
+                member.Job = "C5100";
                 App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
 
                 typeof(Control).GetProperty("Text").SetValue(App.Field(screen, "txtSearch"), "TR42");
@@ -102,7 +102,22 @@ namespace Retail.Tests
                 return result;
             });
             Assert.Equal(before + 1, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_Member")));
-            Assert.Equal("F|19900415|20150620|J0100", string.Join("|", found.Sex, found.Birthday, found.WeddingDay, found.Job));
+            Assert.Equal("1|19900415|20150620|C5100", string.Join("|", found.Sex, found.Birthday, found.WeddingDay, found.Job));
+            UForm marketing = App.Open<UForm>(App.MenuOf("frmMemberMarketing"));
+            string[] marketed = App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(marketing, "ucCommandBarExt1")).StoreCode = "1000";
+                ((UCheckBox)App.Field(marketing, "chkBirth")).Checked = true;
+                ((ucDateBetween)App.Field(marketing, "ucDateBetween1")).StartDate = "2046-04-10";
+                ((ucDateBetween)App.Field(marketing, "ucDateBetween1")).EndDate = "2046-04-20";
+                ((UComboBox)App.Field(marketing, "cboJobCategory")).MovebyValue("C5100");
+                App.Field(marketing, "uRadioButton1").GetType().GetProperty("SelectedIndex").SetValue(App.Field(marketing, "uRadioButton1"), 2);
+                App.Call(marketing, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                DataSet result = (DataSet)App.Field(marketing, "m_DataSet");
+                marketing.Close();
+                return result.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["Member_CODE"]).ToArray();
+            });
+            Assert.Contains(found.Member_CODE, marketed);
             Db.Execute("DELETE FROM PB_MemberShippingAddress WHERE Member_CODE = @Code", "@Code", found.Member_CODE);
             Db.Execute("DELETE FROM PB_Member WHERE Member_CODE = @Code", "@Code", found.Member_CODE);
             Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE = @Code", "@Code", found.Member_CODE);
