@@ -17,8 +17,15 @@ namespace Retail.Component.Extend
     {
         protected override IEnumerable<KeyValuePair<string, string>> Choices(object data)
         {
-            return SystemMenu.Instance.SearchList.Where(p => p.HIDE != "1" && CanMail(p.UIClass))
-                .Select(p => new KeyValuePair<string, string>(p.MenuID, p.m_LanguagePack[LoginEmployee.Instance.UseLanguageField]));
+            try
+            {
+                return SystemMenu.Instance.SearchList.Where(p => p.HIDE != "1" && CanMail(p.UIClass))
+                    .Select(p => new KeyValuePair<string, string>(p.MenuID, p.m_LanguagePack[LoginEmployee.Instance.UseLanguageField]));
+            }
+            catch
+            {
+                throw;
+            }
         }
 
         protected override IEnumerable<string> Picked(object data)
@@ -28,8 +35,15 @@ namespace Retail.Component.Extend
 
         protected override void SetPicked(object data, List<KeyValuePair<string, string>> picked)
         {
-            ((AutoMailLayoutOptionsGroup)data).AutoMailMenuList = picked
-                .Select(p => SystemMenu.Instance.SearchList.FirstOrDefault(m => m.MenuID == p.Key) ?? new MenuManager { MenuID = p.Key }).ToList();
+            try
+            {
+                ((AutoMailLayoutOptionsGroup)data).AutoMailMenuList = picked
+                    .Select(p => SystemMenu.Instance.SearchList.FirstOrDefault(m => m.MenuID == p.Key) ?? new MenuManager { MenuID = p.Key }).ToList();
+            }
+            catch
+            {
+                throw;
+            }
         }
 
         private static bool CanMail(string uiClass)

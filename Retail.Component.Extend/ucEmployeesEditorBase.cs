@@ -22,14 +22,21 @@ namespace Retail.Component.Extend
 
         protected override IEnumerable<KeyValuePair<string, string>> Choices(object data)
         {
-            if (m_EmployeeList == null)
+            try
             {
-                DLEmployee dl = new DLEmployee(this.IAccessLayer);
-                CommandParameter param = dl.sp_Employee_Get("%");
-                dl.GetDataSetProc(ref param);
-                m_EmployeeList = ((List<Employee>)dl.FillData(param)).Where(p => p.HIDE != "1").ToList();
+                if (m_EmployeeList == null)
+                {
+                    DLEmployee dl = new DLEmployee(this.IAccessLayer);
+                    CommandParameter param = dl.sp_Employee_Get("%");
+                    dl.GetDataSetProc(ref param);
+                    m_EmployeeList = ((List<Employee>)dl.FillData(param)).Where(p => p.HIDE != "1").ToList();
+                }
+                return m_EmployeeList.Select(p => new KeyValuePair<string, string>(p.Employee_CODE, p.Name));
             }
-            return m_EmployeeList.Select(p => new KeyValuePair<string, string>(p.Employee_CODE, p.Name));
+            catch
+            {
+                throw;
+            }
         }
 
         protected override IEnumerable<string> Picked(object data)
@@ -39,10 +46,17 @@ namespace Retail.Component.Extend
 
         protected override void SetPicked(object data, List<KeyValuePair<string, string>> picked)
         {
-            List<Employee> list = this.EmployeesOf(data);
-            if (list == null) return;
-            list.Clear();
-            list.AddRange(picked.Select(p => new Employee { Employee_CODE = p.Key, Name = p.Value }));
+            try
+            {
+                List<Employee> list = this.EmployeesOf(data);
+                if (list == null) return;
+                list.Clear();
+                list.AddRange(picked.Select(p => new Employee { Employee_CODE = p.Key, Name = p.Value }));
+            }
+            catch
+            {
+                throw;
+            }
         }
     }
 }

@@ -16,10 +16,17 @@ namespace Retail.Component.Extend
     {
         protected override IEnumerable<KeyValuePair<string, string>> Choices(object data)
         {
-            string store = ((LockerH)data).LockerH_Store_CODE;
-            return new DLLockerD(this.IAccessLayer).GetData()
-                .Where(p => p.HIDE != "1" && (string.IsNullOrEmpty(store) || p.AdminStore == store))
-                .Select(p => new KeyValuePair<string, string>(p.Item_CODE, p.ItemName));
+            try
+            {
+                string store = ((LockerH)data).LockerH_Store_CODE;
+                return new DLLockerD(this.IAccessLayer).GetData()
+                    .Where(p => p.HIDE != "1" && (string.IsNullOrEmpty(store) || p.AdminStore == store))
+                    .Select(p => new KeyValuePair<string, string>(p.Item_CODE, p.ItemName));
+            }
+            catch
+            {
+                throw;
+            }
         }
 
         protected override IEnumerable<string> Picked(object data)
