@@ -1,20 +1,21 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Reflection;
+using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
+using Retail.BusinessLayer;
 using Retail.Component.Base;
 using Retail.Object;
 
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The preview of a receipt (a sale, a shift report, ...) as text: the fields of the document, then its lines;
-    /// it can be printed, and its refresh button raises OnRefreshClick.
+    /// The preview of a receipt (a sale, a shift report, ...) as text, laid out with its receipt type's layout; it can be
+    /// printed (to the printer, or to a file in PrintOutput beside the program where none is installed), and its refresh
+    /// button raises OnRefreshClick.
     /// </summary>
     [ToolboxItem(true)]
     public class ucReceiptLabelLayoutPreview : UUserControl
@@ -128,7 +129,9 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Shows the receipt of the document; isReprint marks it as a copy, isAppend adds it under the receipt shown.
+        /// Shows the receipt of the document; isReprint marks it as a copy, isAppend adds it under the receipt shown. It is
+        /// laid out with the layout chosen for its receipt type (a POS bill type prints as its receipt type), else with the
+        /// program's own layout of the type.
         /// </summary>
         public void MakeReceipt(object data, string receiptType, bool isReprint, bool isAppend)
         {
@@ -139,8 +142,9 @@ namespace Retail.Component.Extend
                 if (isReprint) text.AppendLine(Center("** COPY **"));
                 if (data != null)
                 {
-                    text.AppendLine(Center(receiptType));
-                    AppendObject(text, data, string.Empty);
+                    string type = BLReceiptLabelLayout.ReceiptTypeOf(receiptType);
+                    ReceiptLabelLayout layout = BLReceiptLabelLayout.GetReceiptLabelLayout(type) ?? BLReceiptLabelLayout.DefaultReceiptLabelLayout(type);
+                    foreach (string line in BLReceiptLabelLayout.MakeReceiptLines(layout, data)) text.AppendLine(line);
                 }
                 m_txtReceipt.Text = text.ToString();
                 m_txtReceipt.Select(0, 0);
@@ -163,41 +167,6 @@ namespace Retail.Component.Extend
             }
         }
 
-        /// <summary>
-        /// The simple fields of the object, then the rows of each of its lists.
-        /// </summary>
-        private static void AppendObject(StringBuilder text, object data, string indent)
-        {
-            PropertyInfo[] properties = data.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
-            foreach (PropertyInfo property in properties)
-            {
-                if (property.GetIndexParameters().Length > 0) continue;
-                object value = property.GetValue(data, null);
-                if (value == null || value is IEnumerable && !(value is string)) continue;
-                string shown = Convert.ToString(value);
-                if (shown.Length == 0) continue;
-                text.AppendLine(Line(indent + property.Name, shown));
-            }
-            foreach (PropertyInfo property in properties)
-            {
-                if (property.GetIndexParameters().Length > 0 || property.PropertyType == typeof(string)) continue;
-                IList list = property.GetValue(data, null) as IList;
-                if (list == null || list.Count == 0) continue;
-                text.AppendLine(new string('-', RECEIPT_WIDTH));
-                foreach (object row in list)
-                {
-                    if (row == null) continue;
-                    AppendObject(text, row, indent + "  ");
-                    text.AppendLine();
-                }
-            }
-        }
-
-        private static string Line(string left, string right)
-        {
-            return left + new string(' ', Math.Max(1, RECEIPT_WIDTH - left.Length - right.Length)) + right;
-        }
-
         private static string Center(string text)
         {
             text = text ?? string.Empty;
@@ -216,6 +185,15 @@ namespace Retail.Component.Extend
             try
             {
                 string[] lines = m_txtReceipt.Lines;
+                if (PrinterSettings.InstalledPrinters.Count == 0)
+                {
+                    string folder = Path.Combine(Application.StartupPath, "PrintOutput");
+                    Directory.CreateDirectory(folder);
+                    string path = Path.Combine(folder, string.Format("Receipt_{0:yyyyMMddHHmmssfff}.txt", DateTime.Now));
+                    File.WriteAllLines(path, lines, Encoding.UTF8);
+                    UMessageBox.Shows(path, this.Text);
+                    return;
+                }
                 int next = 0;
                 using (PrintDocument document = new PrintDocument())
                 {

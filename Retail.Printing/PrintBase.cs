@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Drawing;
 using System.Windows.Forms;
+using Retail.Component.Extend;
+using Retail.Object;
 using Retail.Printing.Common;
 using Retail.Printing.Object;
 
@@ -8,11 +11,13 @@ namespace Retail.Printing
 {
     /// <summary>
     /// A printed form (bill, tax invoice, transfer note, ...): the caller hands in the report's parameters and data sets
-    /// and names the report layout; ShowDialog shows it in a preview window to print or save.
+    /// and names the report layout; ShowDialog shows it in a preview window to print or save. A sale order prints as the
+    /// order receipt: with the layout chosen for that receipt type (frmReceiptFormat), else the program's own.
     /// </summary>
     public class PrintBase
     {
         private readonly ReportContent m_Content = new ReportContent();
+        private SaleOrder m_SaleOrder;
 
         /// <summary>
         /// The layout's resource name, e.g. "Retail.Printing.rdlc.Purchase.PurchaseBill01.rdlc".
@@ -39,6 +44,7 @@ namespace Retail.Printing
             try
             {
                 m_Content.AddData(ShortName(name), data);
+                if (data is SaleOrder) m_SaleOrder = (SaleOrder)data;
             }
             catch
             {
@@ -50,6 +56,11 @@ namespace Retail.Printing
         {
             try
             {
+                if (m_SaleOrder != null)
+                {
+                    ShowReceipt(title, m_SaleOrder, ReceiptFormat.UnitCodeReceiptType.Order.Value);
+                    return;
+                }
                 m_Content.Title = title;
                 m_Content.SubTitle = LayoutName(this.ReportEmbeddedResource);
                 using (frmReportPreview form = new frmReportPreview(title, m_Content))
@@ -60,6 +71,17 @@ namespace Retail.Printing
             catch
             {
                 throw;
+            }
+        }
+
+        private static void ShowReceipt(string title, object data, string receiptType)
+        {
+            using (Form form = new Form { Text = title, Size = new Size(420, 640), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false })
+            using (ucReceiptLabelLayoutPreview preview = new ucReceiptLabelLayoutPreview { Dock = DockStyle.Fill, IsShowRefresh = false, IsShowPrint = true })
+            {
+                form.Controls.Add(preview);
+                preview.MakeReceipt(data, receiptType);
+                form.ShowDialog(Form.ActiveForm);
             }
         }
 

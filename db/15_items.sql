@@ -126,6 +126,7 @@ CREATE TABLE IF NOT EXISTS PB_ReportFormat (
     ReceiptName         VARCHAR(200)    NOT NULL DEFAULT '',
     ReceiptType         VARCHAR(10)     NOT NULL DEFAULT '',
     ReceiptPath         VARCHAR(500)    NOT NULL DEFAULT '',
+    ReportPath          VARCHAR(500)    NOT NULL DEFAULT '',
     ReceiptEngine       INT             NOT NULL DEFAULT 0,
     ReciptTitle         VARCHAR(200)    NOT NULL DEFAULT '',
     Memo                VARCHAR(500)    NOT NULL DEFAULT '',
@@ -555,7 +556,8 @@ BEGIN
      ORDER BY r.ReceiptType, r.ReceiptCode;
 END //
 
--- An empty ReceiptCode adds the layout with the next code (R0001 ...), given back in ReceiptCode.
+-- An empty ReceiptCode adds the layout with the next code (R0001 ...), given back in ReceiptCode. ReportPath, the column
+-- frmReceiptFormat looks a layout's numbering options up by, is its file's path.
 DROP PROCEDURE IF EXISTS sp_PB_ReportFormat_Update //
 CREATE PROCEDURE sp_PB_ReportFormat_Update(INOUT ReceiptCode VARCHAR(20), IN BackOffice VARCHAR(1), IN ReceiptName VARCHAR(200),
     IN ReceiptType VARCHAR(10), IN ReceiptPath VARCHAR(500), IN ReceiptEngine INT, IN ReciptTitle VARCHAR(200), IN Memo VARCHAR(500),
@@ -566,11 +568,11 @@ BEGIN
         SELECT CONCAT('R', LPAD(IFNULL(MAX(CAST(SUBSTRING(x.ReceiptCode, 2) AS UNSIGNED)), 0) + 1, 4, '0')) INTO ReceiptCode
           FROM PB_ReportFormat x WHERE x.ReceiptCode REGEXP '^R[0-9]+$';
     END IF;
-    REPLACE INTO PB_ReportFormat (ReceiptCode, BackOffice, ReceiptName, ReceiptType, ReceiptPath, ReceiptEngine, ReciptTitle, Memo,
+    REPLACE INTO PB_ReportFormat (ReceiptCode, BackOffice, ReceiptName, ReceiptType, ReceiptPath, ReportPath, ReceiptEngine, ReciptTitle, Memo,
                                   TopMargin, BottomMargin, PrintHeader, PrintBarcode, PrintTaxSummary, UseSequenceNo,
                                   UseCustomReceiptNo, Reg_Employee, REG_DATE)
     VALUES (ReceiptCode, IFNULL(NULLIF(BackOffice, ''), '0'), IFNULL(ReceiptName, ''), IFNULL(ReceiptType, ''), IFNULL(ReceiptPath, ''),
-            IFNULL(ReceiptEngine, 0), IFNULL(ReciptTitle, ''), IFNULL(Memo, ''), IFNULL(TopMargin, 0), IFNULL(BottomMargin, 0),
+            IFNULL(ReceiptPath, ''), IFNULL(ReceiptEngine, 0), IFNULL(ReciptTitle, ''), IFNULL(Memo, ''), IFNULL(TopMargin, 0), IFNULL(BottomMargin, 0),
             IFNULL(PrintHeader, 0), IFNULL(PrintBarcode, 0), IFNULL(PrintTaxSummary, 0), IFNULL(UseSequenceNo, 0),
             IFNULL(UseCustomReceiptNo, 0), IFNULL(Reg_Employee, ''), NOW());
 END //

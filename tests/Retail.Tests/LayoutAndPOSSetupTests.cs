@@ -64,6 +64,7 @@ namespace Retail.Tests
                 return count;
             });
             Assert.Equal(3, shown);
+            Assert.DoesNotContain(App.Dialogs, d => d.Contains("ReportPath"));
             Db.Execute("DELETE FROM PB_ReceiptFormat WHERE ReceiptName = 'TD receipt 44'");
         }
 
