@@ -137,7 +137,7 @@ namespace Retail.BusinessLayer
                 else
                 {
                     header = ReceiptFormat.UnitCodeReceiptPOSCashDataTables.WorkChange.Value;
-                    lines = ReceiptFormat.DataTables.RECEIPT.ToString();
+                    lines = ReceiptFormat.UnitCodeReceiptPOSCashDataTables.CashierCash.Value;
                     fields = new[] { new[] { "HDATE", "Date" }, new[] { "POS_CODE", "POS" }, new[] { "StartTime", "Start" }, new[] { "EndTime", "End" } };
                     lineFields = new[] { new[] { "CurrencyNational", "22" }, new[] { "InputQuantity", "8" }, new[] { "Amount", "12" } };
                     totals = new[] { new[] { "CasherCashTotal", "Cash" }, new[] { "SystemAmount", "System" }, new[] { "DiffAmount", "Difference" }, new[] { "Memo", "" } };

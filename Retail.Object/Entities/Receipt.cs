@@ -101,16 +101,18 @@ namespace Retail.Object
             public static readonly UnitCodeValue Member = new UnitCodeValue(5, "Member", "RECEIPT_DATA_CUSTOMER");
         }
 
-        /// <summary>The tables a cash report prints from.</summary>
+        /// <summary>The tables a cash report (work end) prints from: the shift and its counted cash.</summary>
         public class UnitCodeReceiptPOSCashDataTables : UnitCode<UnitCodeReceiptPOSCashDataTables>
         {
-            public static readonly UnitCodeValue WorkChange = new UnitCodeValue(1, "Work Change", "WorkChange");
+            public static readonly UnitCodeValue WorkChange = new UnitCodeValue(1, "Work Change", "RECEIPT_DATA_WORKCHANGE");
+            public static readonly UnitCodeValue CashierCash = new UnitCodeValue(2, "Cashier Cash", "RECEIPT");
         }
 
-        /// <summary>The tables a report receipt prints from.</summary>
+        /// <summary>The tables a report receipt (Z report) prints from: the shift and its counted cash.</summary>
         public class UnitCodeReceiptReportDataTables : UnitCode<UnitCodeReceiptReportDataTables>
         {
-            public static readonly UnitCodeValue Report = new UnitCodeValue(1, "Report", "Report");
+            public static readonly UnitCodeValue Report = new UnitCodeValue(1, "Report", "RECEIPT_DATA_WORKCHANGE");
+            public static readonly UnitCodeValue CashierCash = new UnitCodeValue(2, "Cashier Cash", "RECEIPT");
         }
 
         /// <summary>The tables of a YHC receipt.</summary>

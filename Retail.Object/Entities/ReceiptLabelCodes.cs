@@ -63,12 +63,33 @@ namespace Retail.Object
         public class UnitCodeReceiptDataSHIPINFORMATION : UnitCode<UnitCodeReceiptDataSHIPINFORMATION> { }
         public class UnitCodeReceiptDataVoucherEntry : UnitCode<UnitCodeReceiptDataVoucherEntry> { }
         public class UnitCodeReceiptDataPOSAccount : UnitCode<UnitCodeReceiptDataPOSAccount> { }
-        public class UnitCodeReceiptDataWorkChange : UnitCode<UnitCodeReceiptDataWorkChange> { }
+
+        /// <summary>The fields of the shift of a work end or Z report.</summary>
+        public class UnitCodeReceiptDataWorkChange : UnitCode<UnitCodeReceiptDataWorkChange>
+        {
+            public static readonly UnitCodeValue HDATE = new UnitCodeValue(1, "Date", "HDATE");
+            public static readonly UnitCodeValue POS_CODE = new UnitCodeValue(2, "POS", "POS_CODE");
+            public static readonly UnitCodeValue StartTime = new UnitCodeValue(3, "Start Time", "StartTime");
+            public static readonly UnitCodeValue EndTime = new UnitCodeValue(4, "End Time", "EndTime");
+            public static readonly UnitCodeValue CasherCashTotal = new UnitCodeValue(5, "Cash Total", "CasherCashTotal");
+            public static readonly UnitCodeValue SystemAmount = new UnitCodeValue(6, "System Amount", "SystemAmount");
+            public static readonly UnitCodeValue DiffAmount = new UnitCodeValue(7, "Difference", "DiffAmount");
+            public static readonly UnitCodeValue Memo = new UnitCodeValue(8, "Memo", "Memo");
+        }
+
         public class UnitCodeReceiptDataCurrencyWorkClose : UnitCode<UnitCodeReceiptDataCurrencyWorkClose> { }
         public class UnitCodeReceiptDataReportDepartmentSales : UnitCode<UnitCodeReceiptDataReportDepartmentSales> { }
         public class UnitCodeReceiptDataReportHourlySales : UnitCode<UnitCodeReceiptDataReportHourlySales> { }
         public class UnitCodeReceiptDataWorkChangeZZ : UnitCode<UnitCodeReceiptDataWorkChangeZZ> { }
-        public class UnitCodeReceiptDataCashierCash : UnitCode<UnitCodeReceiptDataCashierCash> { }
+
+        /// <summary>The fields of a counted currency of a work end or Z report.</summary>
+        public class UnitCodeReceiptDataCashierCash : UnitCode<UnitCodeReceiptDataCashierCash>
+        {
+            public static readonly UnitCodeValue CurrencyNational = new UnitCodeValue(1, "Currency", "CurrencyNational");
+            public static readonly UnitCodeValue InputQuantity = new UnitCodeValue(2, "Quantity", "InputQuantity");
+            public static readonly UnitCodeValue Amount = new UnitCodeValue(3, "Amount", "Amount");
+        }
+
         public class UnitCodeReceiptDataWorkChangeD : UnitCode<UnitCodeReceiptDataWorkChangeD> { }
         public class UnitCodeReceiptDataEVRIREX_Header : UnitCode<UnitCodeReceiptDataEVRIREX_Header> { }
         public class UnitCodeReceiptDataEVRIREX_WorkClose : UnitCode<UnitCodeReceiptDataEVRIREX_WorkClose> { }
