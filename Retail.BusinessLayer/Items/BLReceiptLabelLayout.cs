@@ -125,13 +125,15 @@ namespace Retail.BusinessLayer
                 AddLabel(layout, ++row, ReceiptFormat.LabelType.LINE, "", "", "", 0, ReceiptColumns, ReceiptFormat.LabelHAlign.Left);
 
                 string header, lines;
-                string[][] fields, lineFields, totals;
+                string[][] fields, totals;
+                string[] lineFields;
+                int[] lineWidths = { 22, 8, 12 };
                 if (CheckReceiptType(receiptType) == ReceiptFormat.ReceiptValueObjectType.SALES)
                 {
                     header = ReceiptFormat.DataTables.RECEIPT_DATA_POSH.ToString();
                     lines = ReceiptFormat.DataTables.RECEIPT_DATA_POSD.ToString();
                     fields = new[] { new[] { "BillNumber", "No" }, new[] { "HDATE", "Date" }, new[] { "CustomerName", "Customer" } };
-                    lineFields = new[] { new[] { "Description", "22" }, new[] { "Qty", "8" }, new[] { "Amount", "12" } };
+                    lineFields = new[] { "Description", "Qty", "Amount" };
                     totals = new[] { new[] { "Tax", "Tax" }, new[] { "Total", "Total" } };
                 }
                 else
@@ -139,7 +141,7 @@ namespace Retail.BusinessLayer
                     header = ReceiptFormat.UnitCodeReceiptPOSCashDataTables.WorkChange.Value;
                     lines = ReceiptFormat.UnitCodeReceiptPOSCashDataTables.CashierCash.Value;
                     fields = new[] { new[] { "HDATE", "Date" }, new[] { "POS_CODE", "POS" }, new[] { "StartTime", "Start" }, new[] { "EndTime", "End" } };
-                    lineFields = new[] { new[] { "CurrencyNational", "22" }, new[] { "InputQuantity", "8" }, new[] { "Amount", "12" } };
+                    lineFields = new[] { "CurrencyNational", "InputQuantity", "Amount" };
                     totals = new[] { new[] { "CasherCashTotal", "Cash" }, new[] { "SystemAmount", "System" }, new[] { "DiffAmount", "Difference" }, new[] { "Memo", "" } };
                 }
 
@@ -148,11 +150,10 @@ namespace Retail.BusinessLayer
                 AddLabel(layout, ++row, ReceiptFormat.LabelType.LINE, "", "", "", 0, ReceiptColumns, ReceiptFormat.LabelHAlign.Left);
                 int left = 0;
                 ++row;
-                foreach (string[] field in lineFields)
+                for (int i = 0; i < lineFields.Length; i++)
                 {
-                    int width = int.Parse(field[1]);
-                    AddLabel(layout, row, ReceiptFormat.LabelType.DATA, lines, field[0], "", left, width, left == 0 ? ReceiptFormat.LabelHAlign.Left : ReceiptFormat.LabelHAlign.Right);
-                    left += width;
+                    AddLabel(layout, row, ReceiptFormat.LabelType.DATA, lines, lineFields[i], "", left, lineWidths[i], i == 0 ? ReceiptFormat.LabelHAlign.Left : ReceiptFormat.LabelHAlign.Right);
+                    left += lineWidths[i];
                 }
                 layout.ReceiptLabelGroupList.Add(new ReceiptLabelGroup { GroupCode = lines, GroupTableName = lines, FromRow = row, ToRow = row });
                 AddLabel(layout, ++row, ReceiptFormat.LabelType.LINE, "", "", "", 0, ReceiptColumns, ReceiptFormat.LabelHAlign.Left);
