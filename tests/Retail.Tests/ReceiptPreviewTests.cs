@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Retail.Component.Base;
@@ -77,7 +78,10 @@ namespace Retail.Tests
                     UGridView history = (UGridView)App.Field(layaway, "gvHistory");
                     history.FocusedRowHandle = -1;
                     history.FocusedRowHandle = 0;
-                    string text = ReceiptText(App.Field(layaway, "ucReceiptLabelLayoutPreview1"));
+                    object preview = App.Field(layaway, "ucReceiptLabelLayoutPreview1");
+                    string text = ReceiptText(preview);
+                    // printed with no printer installed: the receipt is written to PrintOutput beside the program
+                    App.Call(preview, "btnPrint_Click", null, EventArgs.Empty);
                     layaway.Close();
                     return text;
                 });
@@ -85,6 +89,8 @@ namespace Retail.Tests
                 Assert.Contains("T14 thank you", lines);
                 Assert.Contains("Bill T14-B1", lines);
                 Assert.DoesNotContain("RowState", receipt);
+                FileInfo printed = new DirectoryInfo(Path.Combine(Application.StartupPath, "PrintOutput")).GetFiles("Receipt_*.txt").OrderBy(f => f.LastWriteTime).Last();
+                Assert.Equal(receipt.TrimEnd(), File.ReadAllText(printed.FullName).TrimEnd());
             }
             finally
             {
