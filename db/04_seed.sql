@@ -592,7 +592,7 @@ INSERT INTO PB_RoleMenuControl (RoleID, MenuID, UseLevel, REG_DATE) VALUES
     ('1', '100590', '2', NOW()),
     ('1', '100666', '2', NOW());
 
--- Language pack: the texts the start shows and the menu captions (LangID = MenuID).
+-- Language pack: the texts the start shows and the menu captions (LangID = MenuID); the screens' texts are in 05_language_pack.sql.
 INSERT INTO PB_LanguagePack (ID, TYPE, Korean, English, REG_DATE) VALUES
     ('1079', 'T', 'Retail Back Office', 'Retail Back Office', NOW()),
     ('1849', 'T', 'Do you want to exit the program?', 'Do you want to exit the program?', NOW()),
