@@ -195,8 +195,8 @@ namespace Retail.Tests
                         App.Call(screen, "ucCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
                     });
                 Assert.Equal(2, App.Dialogs.Count);
-                Assert.Contains("6582", App.Dialogs[0]);
-                Assert.Contains("7058", App.Dialogs[1]);
+                Assert.Contains("Select the Restore Database", App.Dialogs[0]);
+                Assert.Contains("The work could not be completed.", App.Dialogs[1]);
                 Assert.Equal(0L, Count("SELECT COUNT(*) FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = 'PB_BackOffice_NEW'"));
             }
             finally

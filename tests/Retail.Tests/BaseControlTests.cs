@@ -19,11 +19,12 @@ namespace Retail.Tests
         [Fact]
         public void LanguageCode_TakesThePackText_ElseKeepsTheDesignerText()
         {
-            Db.Execute("DELETE FROM PB_LanguagePack WHERE ID = '2064'");
+            string packText = Convert.ToString(Db.Scalar("SELECT English FROM PB_LanguagePack WHERE ID = '2064'"));
+            Db.Execute("UPDATE PB_LanguagePack SET English = '' WHERE ID = '2064'");
             ReloadLanguagePack();
             string designerText = LabelText();
 
-            Db.Execute("INSERT INTO PB_LanguagePack (ID, TYPE, English) VALUES ('2064', 'T', 'Account code from the pack')");
+            Db.Execute("UPDATE PB_LanguagePack SET English = 'Account code from the pack' WHERE ID = '2064'");
             try
             {
                 ReloadLanguagePack();
@@ -31,7 +32,7 @@ namespace Retail.Tests
             }
             finally
             {
-                Db.Execute("DELETE FROM PB_LanguagePack WHERE ID = '2064'");
+                Db.Execute("UPDATE PB_LanguagePack SET English = @E WHERE ID = '2064'", "@E", packText);
                 ReloadLanguagePack();
             }
             Assert.Equal("Account Code", designerText);

@@ -76,7 +76,7 @@ namespace Retail.Tests
                     Assert.Null(grid.DataSource);
                     screen.Close();
                 });
-                Assert.Single(App.Dialogs.Where(d => d.Contains("2551")));
+                Assert.Single(App.Dialogs.Where(d => d.Contains("The head office store has no stock list")));
             }
             finally
             {
