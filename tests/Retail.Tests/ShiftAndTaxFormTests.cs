@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
@@ -17,13 +18,15 @@ namespace Retail.Tests
     {
         private const string Day = "20310410";
 
-        // A shift of POS 01 from 08:00 to 12:00 (90 expected, 80 counted) with a cash sale of 90 at 10:00 in it and a card
+        // A shift of POS 01 from 08:00 to 12:00 (90 expected, 80 counted as 8 notes of 10) with a cash sale of 90 at 10:00 in it and a card
         // sale of 50 at 13:00 after it.
         private static void WriteShift()
         {
             ClearShift();
             Db.Execute("INSERT INTO PB_WorkChange (Store_CODE, POS_CODE, HDATE, INO, BatchNumber, BussinessSection, ProcessType, StartTime, EndTime, " +
                        "CasherCashTotal, SystemAmount, Memo) VALUES ('1000', '01', @D, 1, 'T9B1', '0', '1', '2031-04-10 08:00', '2031-04-10 12:00', 80, 90, 'T9 shift')", "@D", Day);
+            Db.Execute("INSERT INTO PB_CasherCash (Store_CODE, POS_CODE, HDATE, INO, CurrencyCode, SNO, CurrencyNational, SetAmount, InputQuantity, Amount) " +
+                       "VALUES ('1000', '01', @D, 1, 'T9C', 1, 'T9CUR', 10, 8, 80)", "@D", Day);
             Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Total, Status, REG_DATE) VALUES " +
                        "('1000', '01', @D, '1', 9201, 90, '1', '2031-04-10 10:00'), ('1000', '01', @D, '1', 9202, 50, '1', '2031-04-10 13:00')", "@D", Day);
             Db.Execute("INSERT INTO PB_POSAC (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PaymentType, PayAmount) VALUES " +
@@ -83,9 +86,17 @@ namespace Retail.Tests
                     App.Call(screen, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
                 });
                 Assert.Equal(3, reports.Count);
-                Assert.Contains("T9 shift", reports[0]);
-                Assert.Matches(@"Cash\s+90", reports[0]);
-                Assert.DoesNotContain("Card", reports[0]);
+                // the shift's receipt in the program's own Z report layout (no format chosen): the shift, its counted cash and totals
+                string[] receipt = reports[0].Split(new[] { Environment.NewLine }, StringSplitOptions.None).Select(l => l.Trim()).ToArray();
+                Assert.Contains(LoginStore.Instance.Name, receipt);
+                Assert.Contains("POS: 01", receipt);
+                Assert.Contains(receipt, l => l.StartsWith("Start: 2031-04-10 08:00"));
+                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^T9CUR\s+8(\.0+)?\s+80(\.0+)?$"));
+                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^Cash\s+80(\.0+)?$"));
+                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^System\s+90(\.0+)?$"));
+                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^Difference\s+-10(\.0+)?$"));
+                Assert.Contains("T9 shift", receipt);
+                Assert.DoesNotContain("CasherCashTotal", reports[0]);
                 Assert.Matches(@"SalesCount\s+1", reports[1]);
                 Assert.Matches(@"Card \(1\)\s+50", reports[1]);
                 Assert.Matches(@"SalesCount\s+2", reports[2]);
