@@ -148,7 +148,33 @@ namespace Retail.DataLayer
                 CommandParameter param = this.sp_Item_GetList(LoginEmployee.Instance.Store_CODE, itemCode, "%", "%", "%", "%", "%", string.Empty,
                     string.Empty, "%", "%", "%", itemCode == "%");
                 this.GetDataSetProc(ref param);
-                return FillList<Item>(param.DataSet.Tables[0]);
+                List<Item> list = FillList<Item>(param.DataSet.Tables[0]);
+                this.FillSetItemList(LoginEmployee.Instance.Store_CODE, list, itemCode);
+                return list;
+            }
+            catch { throw; }
+        }
+
+        /// <summary>Gives the set items (I0102) of the list their members (PB_SetItem) with the member items as the store has them.</summary>
+        private void FillSetItemList(string storeCode, List<Item> itemList, string itemCode)
+        {
+            try
+            {
+                if (!itemList.Exists(p => p.ItemType == "I0102")) return;
+                CommandParameter param = new CommandParameter("sp_PB_SetItem_GetList");
+                param.AddParameter("@Store_CODE", storeCode);
+                param.AddParameter("@Item_CODE", itemCode);
+                this.GetDataSetProc(ref param);
+                foreach (Item item in itemList.Where(p => p.ItemType == "I0102"))
+                {
+                    item.SetItemList = param.DataSet.Tables[0].Rows.Cast<DataRow>().Where(r => Convert.ToString(r["SetItem_CODE"]) == item.Item_CODE).Select(r =>
+                    {
+                        SetItem setItem = new SetItem();
+                        FillObject(r, setItem);
+                        FillObject(r, setItem.MemberItemObject);
+                        return setItem;
+                    }).ToList();
+                }
             }
             catch { throw; }
         }

@@ -381,7 +381,7 @@ CREATE TABLE PB_Item (
     WeightType          VARCHAR(1)      NOT NULL DEFAULT '0',
     SerialMultiSection  VARCHAR(1)      NOT NULL DEFAULT '0',
     expiryAddReceiving  VARCHAR(1)      NOT NULL DEFAULT '0',
-    ParentsItemSection  VARCHAR(1)      NOT NULL DEFAULT '0',
+    ParentsItemSection  VARCHAR(1)      NOT NULL DEFAULT '',
     ParentsItemCode     VARCHAR(30)     NOT NULL DEFAULT '',
     PointRate           DECIMAL(18,4)   NOT NULL DEFAULT 0,
     PointUse            VARCHAR(1)      NOT NULL DEFAULT '0',

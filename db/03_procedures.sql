@@ -991,7 +991,8 @@ END //
 CREATE PROCEDURE sp_PB_ItemCategoryMove_Get(IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10),
     IN ItemGroup VARCHAR(10), IN LanguageField VARCHAR(20))
 BEGIN
-    SELECT i.Item_CODE, i.ItemName, i.Barcode, i.LargeCategoryCode AS LargeCategory, IFNULL(cl.CategoryItemName, '') AS LargeCategoryName,
+    SELECT i.Item_CODE, i.ItemName, i.Barcode, i.Standard, i.UnitCodeName AS UnitName,
+           i.LargeCategoryCode AS LargeCategory, IFNULL(cl.CategoryItemName, '') AS LargeCategoryName,
            i.MiddleCategoryCode AS MiddleCategory, IFNULL(cm.CategoryItemName, '') AS MiddleCategoryName,
            i.SmallCategoryCode AS SmallCategory, IFNULL(cs.CategoryItemName, '') AS SmallCategoryName,
            i.ItemGroup, IFNULL(g.Name, '') AS ItemGroupName
@@ -1175,9 +1176,16 @@ BEGIN
            IFNULL(NULLIF(si.StoreOutRateBracket, ''), i.OutRateBracket) AS OutRateBracket,
            IFNULL(NULLIF(si.StoreInPrice, 0), i.InPrice) AS InPrice, IFNULL(NULLIF(si.StoreOutPrice, 0), i.OutPrice) AS OutPrice,
            IFNULL(si.MinimumStock, 0) AS MinimumStock, IFNULL(si.MinimumStockRoal, '0') AS MinimumStockRoal,
-           IFNULL(si.InventoryQty, 0) AS InventoryQty, i.HIDE
+           IFNULL(si.InventoryQty, 0) AS InventoryQty, i.HIDE,
+           IFNULL(cl.CategoryItemName, '') AS LargeCategoryName, IFNULL(t.Name, '') AS ItemTypeName, i.Standard,
+           i.UnitCodeName AS UnitName, i.Manufacture, IFNULL(mf.Name, '') AS ManufactureName, i.DESC1, i.DESC2, i.DESC3,
+           IFNULL(st.NAME, '') AS StoreName
       FROM PB_Item i
       LEFT JOIN PB_StoreItem si ON si.Store_CODE = Store_CODE AND si.Item_CODE = i.Item_CODE
+      LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = i.LargeCategoryCode
+      LEFT JOIN PB_BASD t ON t.BAS_CODE = i.ItemType
+      LEFT JOIN PB_BASD mf ON mf.BAS_CODE = i.Manufacture
+      LEFT JOIN PB_Customer st ON st.CUSTOMER_CODE = Store_CODE
      WHERE (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType = ItemType)
        AND (IFNULL(ItemGroup, '') IN ('', '%') OR i.ItemGroup = ItemGroup)
        AND (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode = LargeCategory)
@@ -1200,9 +1208,16 @@ BEGIN
            IFNULL(NULLIF(si.StoreOutRateBracket, ''), i.OutRateBracket) AS OutRateBracket,
            IFNULL(NULLIF(si.StoreInPrice, 0), i.InPrice) AS InPrice, IFNULL(NULLIF(si.StoreOutPrice, 0), i.OutPrice) AS OutPrice,
            IFNULL(si.MinimumStock, 0) AS MinimumStock, IFNULL(si.MinimumStockRoal, '0') AS MinimumStockRoal,
-           IFNULL(si.InventoryQty, 0) AS InventoryQty, i.HIDE
+           IFNULL(si.InventoryQty, 0) AS InventoryQty, i.HIDE,
+           IFNULL(cl.CategoryItemName, '') AS LargeCategoryName, IFNULL(t.Name, '') AS ItemTypeName, i.Standard,
+           i.UnitCodeName AS UnitName, i.Manufacture, IFNULL(mf.Name, '') AS ManufactureName, i.DESC1, i.DESC2, i.DESC3,
+           IFNULL(st.NAME, '') AS StoreName
       FROM PB_Item i
       LEFT JOIN PB_StoreItem si ON si.Store_CODE = Store_CODE AND si.Item_CODE = i.Item_CODE
+      LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = i.LargeCategoryCode
+      LEFT JOIN PB_BASD t ON t.BAS_CODE = i.ItemType
+      LEFT JOIN PB_BASD mf ON mf.BAS_CODE = i.Manufacture
+      LEFT JOIN PB_Customer st ON st.CUSTOMER_CODE = Store_CODE
      WHERE (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType = ItemType)
        AND (IFNULL(ItemGroup, '') IN ('', '%') OR i.ItemGroup = ItemGroup)
        AND (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode = LargeCategory)

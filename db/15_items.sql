@@ -453,7 +453,7 @@ BEGIN
 END //
 
 -- StyleCode '****' (or empty) adds the style with the next code, given back in StyleCode; the dimension values saved after it
--- in the same session with '****' take that code.
+-- in the same session with '****' take that code, and a new value (no DimensionCode) the next code of its style, given back.
 DROP PROCEDURE IF EXISTS sp_PB_StyleItem_Update //
 CREATE PROCEDURE sp_PB_StyleItem_Update(INOUT StyleCode VARCHAR(20), IN StyleName VARCHAR(200), IN Memo VARCHAR(500), IN HIDE VARCHAR(1),
     IN Reg_Employee VARCHAR(20))
@@ -487,13 +487,20 @@ BEGIN
 END //
 
 DROP PROCEDURE IF EXISTS sp_PB_StyleCategoryBracket_Update //
-CREATE PROCEDURE sp_PB_StyleCategoryBracket_Update(IN StyleCode VARCHAR(20), IN DimensionCode VARCHAR(50), IN DimensionName VARCHAR(200),
+CREATE PROCEDURE sp_PB_StyleCategoryBracket_Update(IN StyleCode VARCHAR(20), INOUT DimensionCode VARCHAR(50), IN DimensionName VARCHAR(200),
     IN Level INT, IN SNO INT, IN NameSection VARCHAR(1), IN BarcodeSection VARCHAR(1), IN StandardSection VARCHAR(1), IN HIDE VARCHAR(1),
     IN Reg_Employee VARCHAR(20))
 BEGIN
+    IF IFNULL(StyleCode, '') IN ('', '****') THEN
+        SET StyleCode = @PB_NewStyleCode;
+    END IF;
+    IF IFNULL(DimensionCode, '') = '' THEN
+        SELECT LPAD(IFNULL(MAX(CAST(x.DimensionCode AS UNSIGNED)), 0) + 1, 3, '0') INTO DimensionCode
+          FROM PB_StyleCategoryBracket x WHERE x.StyleCode = StyleCode AND x.DimensionCode REGEXP '^[0-9]+$';
+    END IF;
     REPLACE INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, Level, SNO, NameSection, BarcodeSection,
                                           StandardSection, HIDE, Reg_Employee, REG_DATE)
-    VALUES (IF(IFNULL(StyleCode, '') IN ('', '****'), @PB_NewStyleCode, StyleCode), DimensionCode, IFNULL(DimensionName, ''),
+    VALUES (StyleCode, DimensionCode, IFNULL(DimensionName, ''),
             IFNULL(Level, 0), IFNULL(SNO, 0), IFNULL(NULLIF(NameSection, ''), '0'), IFNULL(NULLIF(BarcodeSection, ''), '0'),
             IFNULL(NULLIF(StandardSection, ''), '0'), IFNULL(HIDE, '0'), IFNULL(Reg_Employee, ''), NOW());
 END //

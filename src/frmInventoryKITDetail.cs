@@ -12,7 +12,7 @@ using DevExpress.XtraEditors;
 
 namespace Retail.Main.BackOffice
 {
-    public class frmInventoryKITDetail : UForm
+    public partial class frmInventoryKITDetail : UForm
     {
         #region Variable
 

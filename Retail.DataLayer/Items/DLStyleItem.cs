@@ -13,6 +13,7 @@ namespace Retail.DataLayer
     {
         private const string NewStyleCode = "****";
         private CommandParameter m_StyleSaveParam;
+        private Dictionary<StyleCategoryBracket, CommandParameter> m_NewBracketParams = new Dictionary<StyleCategoryBracket, CommandParameter>();
 
         public DLStyleItem()
         {
@@ -68,11 +69,18 @@ namespace Retail.DataLayer
                 list.Add(m_StyleSaveParam);
 
                 bool isNew = styleItem.StyleCode == NewStyleCode || string.IsNullOrEmpty(styleItem.StyleCode);
+                m_NewBracketParams.Clear();
                 foreach (StyleCategoryBracket bracket in styleItem.StyleCategoryBracketList.Where(p => isNew || p.RowState != E_RowState.None))
                 {
                     CommandParameter param = new CommandParameter("sp_PB_StyleCategoryBracket_Update");
                     param.AddParameter("@StyleCode", isNew ? NewStyleCode : styleItem.StyleCode);
-                    param.AddParameter("@DimensionCode", bracket.DimensionCode);
+                    if (bracket.RowState == E_RowState.Inserted)
+                    {
+                        // a new value's code is the screen's own key until its save gives it the next code of the style
+                        param.AddParameter("@DimensionCode", null, ParameterDirection.InputOutput, SqlDbType.VarChar, 50);
+                        m_NewBracketParams[bracket] = param;
+                    }
+                    else param.AddParameter("@DimensionCode", bracket.DimensionCode);
                     param.AddParameter("@DimensionName", bracket.DimensionName);
                     param.AddParameter("@Level", bracket.Level);
                     param.AddParameter("@SNO", bracket.SNO);
@@ -100,6 +108,7 @@ namespace Retail.DataLayer
                 styleItem.StyleCategoryBracketList.ForEach(p =>
                 {
                     p.StyleCode = styleItem.StyleCode;
+                    if (m_NewBracketParams.TryGetValue(p, out CommandParameter param)) p.DimensionCode = Convert.ToString(param.GetParameterValue("@DimensionCode"));
                     p.RowState = E_RowState.None;
                 });
             }

@@ -239,6 +239,10 @@ namespace Retail.Object
     public class ItemCategoryMove
     {
         public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
+        public string Barcode { get; set; } = string.Empty;
+        public string Standard { get; set; } = string.Empty;
+        public string UnitName { get; set; } = string.Empty;
         public string LargeCategory { get; set; } = string.Empty;
         public string MiddleCategory { get; set; } = string.Empty;
         public string SmallCategory { get; set; } = string.Empty;
