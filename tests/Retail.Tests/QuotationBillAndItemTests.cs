@@ -274,7 +274,6 @@ namespace Retail.Tests
         public void ItemInformation_ListsTheItem_AndDeletingATickedItemHidesIt()
         {
             Clean();
-            Db.Execute("UPDATE PB_Item SET ParentsItemSection = '1' WHERE Item_CODE = 'TBI2'");
             UForm screen = App.Open<UForm>(App.MenuOf("frmItemInformation"));
             App.Run(() =>
             {
@@ -411,8 +410,9 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void StyleCode_NewStyleIsSavedWithItsMemo_AndANamelessOneRefused()
+        public void StyleCode_NewStyleIsSavedWithItsMemoAndCodedValues_AndANamelessOneRefused()
         {
+            Db.Execute("DELETE b FROM PB_StyleCategoryBracket b JOIN PB_StyleItem s ON s.StyleCode = b.StyleCode WHERE s.StyleName LIKE 'TB%'");
             Db.Execute("DELETE FROM PB_StyleItem WHERE StyleName LIKE 'TB%'");
             UForm screen = App.Open<UForm>(App.MenuOf("frmStyleCode"));
             App.Dialogs.Clear();
@@ -422,11 +422,20 @@ namespace Retail.Tests
                 App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
                 ((Control)App.Field(screen, "txtStyleName")).Text = "TB style";
                 ((Control)App.Field(screen, "txtMemo")).Text = "TB memo";
+                UGridView values = (UGridView)App.Field(screen, "gvDimension1");
+                foreach (string name in new[] { "TB red", "TB blue" })
+                {
+                    values.AddNewRow();
+                    ((StyleCategoryBracket)values.GetFocusedRow()).DimensionName = name;
+                }
                 App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
                 screen.Close();
             });
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
             Assert.Equal("TB memo", Db.Scalar("SELECT Memo FROM PB_StyleItem WHERE StyleName = 'TB style'"));
+            Assert.Equal(new[] { "001:TB red", "002:TB blue" }, Db.Query("SELECT b.DimensionCode, b.DimensionName FROM PB_StyleCategoryBracket b JOIN PB_StyleItem s ON s.StyleCode = b.StyleCode " +
+                "WHERE s.StyleName = 'TB style' ORDER BY b.SNO").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]));
+            Db.Execute("DELETE b FROM PB_StyleCategoryBracket b JOIN PB_StyleItem s ON s.StyleCode = b.StyleCode WHERE s.StyleName LIKE 'TB%'");
             Db.Execute("DELETE FROM PB_StyleItem WHERE StyleName LIKE 'TB%'");
         }
 
