@@ -546,6 +546,7 @@ BEGIN
 END //
 
 -- Items by code, barcode, name and type (empty or '%': any), shown ones only unless HIDE is '1' (then hidden ones only).
+-- ParentsItemSection '0' takes the parents with the ordinary items (''), not the items under a parent ('1').
 CREATE PROCEDURE sp_PB_Item_GetListDetail(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30), IN Barcode VARCHAR(50),
     IN ItemName VARCHAR(200), IN ItemType VARCHAR(10), IN ParentsItemSection VARCHAR(1), IN HIDE VARCHAR(1))
 BEGIN
@@ -576,7 +577,8 @@ BEGIN
       LEFT JOIN PB_TaxSalesH th ON th.TaxSalesH_CODE = i.OutRateBracket
       LEFT JOIN PB_Item pi ON pi.Item_CODE = i.ParentsItemCode
      WHERE (IFNULL(Item_CODE, '') IN ('', '%') OR i.Item_CODE LIKE Item_CODE) AND (IFNULL(Barcode, '') IN ('', '%') OR i.Barcode LIKE Barcode) AND (IFNULL(ItemName, '') IN ('', '%') OR i.ItemName LIKE ItemName) AND (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType LIKE ItemType)
-       AND (IFNULL(ParentsItemSection, '') IN ('', '%') OR i.ParentsItemSection = ParentsItemSection)
+       AND (IFNULL(ParentsItemSection, '') IN ('', '%') OR i.ParentsItemSection = ParentsItemSection
+            OR (ParentsItemSection = '0' AND i.ParentsItemSection = ''))
        AND i.HIDE = IFNULL(NULLIF(HIDE, ''), '0')
      ORDER BY i.Item_CODE;
 END //
@@ -612,7 +614,7 @@ BEGIN
            i.MSRP = IFNULL(MSRP, 0), i.InRateBracket = IFNULL(InRateBracket, ''), i.DESC1 = IFNULL(DESC1, ''),
            i.DESC2 = IFNULL(DESC2, ''), i.DESC3 = IFNULL(DESC3, ''), i.WeightCode = IFNULL(WeightCode, ''),
            i.WeightType = IFNULL(WeightType, '0'), i.SerialMultiSection = IFNULL(SerialMultiSection, '0'),
-           i.expiryAddReceiving = IFNULL(expiryAddReceiving, '0'), i.ParentsItemSection = IFNULL(ParentsItemSection, '0'),
+           i.expiryAddReceiving = IFNULL(expiryAddReceiving, '0'), i.ParentsItemSection = IFNULL(ParentsItemSection, ''),
            i.ParentsItemCode = IFNULL(ParentsItemCode, ''), i.PointRate = IFNULL(PointRate, 0), i.PointUse = IFNULL(PointUse, '0'),
            i.StyleCode = IFNULL(StyleCode, ''), i.StyleCode2 = IFNULL(StyleCode2, ''), i.StyleCode3 = IFNULL(StyleCode3, ''),
            i.Madein = IFNULL(Madein, ''), i.PeriodCircle = IFNULL(PeriodCircle, ''), i.Manufacture = IFNULL(Manufacture, ''),
