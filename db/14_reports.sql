@@ -220,8 +220,9 @@ BEGIN
      ORDER BY r.HDATE, r.Store_CODE, r.POS_CODE;
 END //
 
--- Each day of a month (yyyyMM): direct sales (vendors that sell to the shop) and fee sales (consignment vendors, VendorSection
--- '1'), the direct sales' cost, the fees earned, their rates and the running total.
+-- Each day (Day: dd, the screen adds the day caption) of a month (yyyyMM): direct sales (vendors that sell to the shop) and fee
+-- sales (consignment vendors, VendorSection '1'; none when FeeCheck is '0', the shop takes no fees), the direct sales' cost, the
+-- fees earned, their rates and the running total.
 DROP PROCEDURE IF EXISTS spView_PB_MonthlySalesPresent //
 CREATE PROCEDURE spView_PB_MonthlySalesPresent(IN Store_CODE VARCHAR(4000), IN StartMonth VARCHAR(10), IN FeeCheck VARCHAR(10),
     IN LanguageField VARCHAR(20))
@@ -234,11 +235,11 @@ BEGIN
            x.FeeAmount, PB_fnRptRate(x.FeeAmount, x.FeeSales) AS FeePercent,
            x.DirectSales - x.DirectInAmount + x.FeeAmount AS Total,
            SUM(x.DirectSales + x.FeeSales) OVER (ORDER BY x.Day) AS SumSales
-      FROM (SELECT DATE_FORMAT(c.dt, '%Y-%m-%d') AS Day, DAYNAME(c.dt) AS DayNameValue,
-                   IFNULL(SUM(CASE WHEN l.VendorSection <> '1' THEN l.NetSales END), 0) AS DirectSales,
-                   IFNULL(SUM(CASE WHEN l.VendorSection = '1' THEN l.NetSales END), 0) AS FeeSales,
-                   IFNULL(SUM(CASE WHEN l.VendorSection <> '1' THEN l.PurchaseCost END), 0) AS DirectInAmount,
-                   IFNULL(SUM(CASE WHEN l.VendorSection = '1' THEN l.NetSales - l.PurchaseCost END), 0) AS FeeAmount
+      FROM (SELECT DATE_FORMAT(c.dt, '%d') AS Day, DAYNAME(c.dt) AS DayNameValue,
+                   IFNULL(SUM(CASE WHEN NOT (l.VendorSection = '1' AND IFNULL(FeeCheck, '') <> '0') THEN l.NetSales END), 0) AS DirectSales,
+                   IFNULL(SUM(CASE WHEN l.VendorSection = '1' AND IFNULL(FeeCheck, '') <> '0' THEN l.NetSales END), 0) AS FeeSales,
+                   IFNULL(SUM(CASE WHEN NOT (l.VendorSection = '1' AND IFNULL(FeeCheck, '') <> '0') THEN l.PurchaseCost END), 0) AS DirectInAmount,
+                   IFNULL(SUM(CASE WHEN l.VendorSection = '1' AND IFNULL(FeeCheck, '') <> '0' THEN l.NetSales - l.PurchaseCost END), 0) AS FeeAmount
               FROM (SELECT d0 + INTERVAL n.n DAY AS dt
                       FROM (SELECT a.a + b.b * 10 AS n
                               FROM (SELECT 0 a UNION SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6
@@ -312,7 +313,7 @@ BEGIN
      ORDER BY r.Employee_CODE;
 END //
 
--- Each item a vendor supplies, sold in a period.
+-- Each item a vendor supplies, sold in a period, with its cost by each cost method (the column the screen's method names).
 DROP PROCEDURE IF EXISTS sp_PB_DetailSalesReportByVendor_Get //
 CREATE PROCEDURE sp_PB_DetailSalesReportByVendor_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN Item_CODE VARCHAR(4000), IN Vendor_CODE VARCHAR(4000), IN Language VARCHAR(20))
@@ -321,7 +322,8 @@ BEGIN
            MAX(l.VendorUserGroupName) AS UserGroupName, MAX(l.ManufactureName) AS StoreManufacture,
            l.Item_CODE, MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard,
            MAX(l.UnitName) AS UnitName, SUM(l.Quantity) AS Quantity, MAX(l.SalesPrice) AS SalesPrice,
-           SUM(l.PurchaseCost) AS SupplyPrice, SUM(l.TotalSales) AS TotalSales, SUM(l.DiscountAmount) AS DiscountAmount,
+           SUM(l.PurchaseCost) AS SupplyPrice, SUM(l.PurchaseCost) AS PurchaseCost, SUM(l.AverageCost) AS AverageCost,
+           SUM(l.LastCost) AS LastCost, SUM(l.TotalSales) AS TotalSales, SUM(l.DiscountAmount) AS DiscountAmount,
            SUM(l.NetSales) AS NetSales, SUM(l.Tax) AS Tax
       FROM PB_vwRptSalesLine l
      WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
@@ -379,15 +381,16 @@ BEGIN
      ORDER BY x.HDATE, x.Store_CODE, x.Part, x.CardCompanyName;
 END //
 
--- Discounts given on sale lines in a period: table 0 one row a promotion (its totals), table 1 the receipt lines it was applied to.
+-- Discounts given on sale lines in a period: table 0 one row a promotion (its totals and its dates, as dates for the screen's date
+-- editors), table 1 the receipt lines it was applied to.
 DROP PROCEDURE IF EXISTS spView_PB_ReportItemDiscount_Get //
 CREATE PROCEDURE spView_PB_ReportItemDiscount_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN Item_CODE VARCHAR(4000), IN ItemGroup VARCHAR(4000), IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000),
     IN SmallCategory VARCHAR(4000), IN Manufacture VARCHAR(4000), IN LanguageField VARCHAR(20))
 BEGIN
     SELECT c.PromotionCode, IFNULL(NULLIF(MAX(p.PromotionName), ''), c.PromotionCode) AS PromotionName,
-           IFNULL(NULLIF(MAX(p.ApplyStartDate), ''), MIN(c.HDATE)) AS ApplyStartDate,
-           IFNULL(NULLIF(MAX(p.ApplyFinishDate), ''), MAX(c.HDATE)) AS ApplyFinishDate, COUNT(*) AS ApplyItemCount,
+           STR_TO_DATE(IFNULL(NULLIF(MAX(p.ApplyStartDate), ''), MIN(c.HDATE)), '%Y%m%d') AS ApplyStartDate,
+           STR_TO_DATE(IFNULL(NULLIF(MAX(p.ApplyFinishDate), ''), MAX(c.HDATE)), '%Y%m%d') AS ApplyFinishDate, COUNT(*) AS ApplyItemCount,
            SUM(c.DiscountTargetAmount) AS DiscountTargetAmount, SUM(c.DiscountApplyAmount) AS DiscountApplyAmount,
            IF(SUM(c.DiscountTargetAmount) = 0, 0, SUM(c.DiscountApplyAmount) * 100 / SUM(c.DiscountTargetAmount)) AS DiscountRate
       FROM PB_POSDiscount c
@@ -678,6 +681,7 @@ BEGIN
 END //
 
 -- Each vendor's items: quantity and amount sold (InQty, InAmount) and returned by customers (Quantity, ReturnAmount), all time.
+-- SearchText is looked for in the item field SearchField names (ItemName, Barcode or Item_CODE; empty: in each).
 DROP PROCEDURE IF EXISTS spView_PB_SalesReturnByVendor_GetList //
 CREATE PROCEDURE spView_PB_SalesReturnByVendor_GetList(IN Store_CODE VARCHAR(4000), IN Item_CODE VARCHAR(4000),
     IN ItemGroup VARCHAR(4000), IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000), IN SmallCategory VARCHAR(4000),
@@ -695,8 +699,10 @@ BEGIN
                AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1 AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1
                AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1 AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
                AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1
-               AND (IFNULL(SearchText, '') = '' OR l.ItemName LIKE CONCAT('%', SearchText, '%') OR l.Barcode LIKE CONCAT('%', SearchText, '%')
-                    OR l.Item_CODE LIKE CONCAT('%', SearchText, '%'))
+               AND (IFNULL(SearchText, '') = ''
+                    OR (IFNULL(SearchField, '') IN ('', 'ItemName') AND l.ItemName LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') IN ('', 'Barcode') AND l.Barcode LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') IN ('', 'Item_CODE') AND l.Item_CODE LIKE CONCAT('%', SearchText, '%')))
              GROUP BY l.Vendor_CODE) x
      ORDER BY x.Customer_CODE;
 END //
@@ -724,39 +730,48 @@ BEGIN
      ORDER BY x.Item_CODE;
 END //
 
--- The store's items with the day each was last sold up to Date and the days since. IsInventory 1: items in stock only,
--- 2: items out of stock only. IsParentGroup '1' leaves child items out.
+-- The store's items with the time each was last sold up to Date (Reg_Date) and Date itself (SearchDate): the screen's Days
+-- column is SearchDate - Reg_Date. IsInventory 1: items in stock only, 2: items out of stock only. Status: the item's
+-- inventory state, a code of group I1 ('%' any): I1100 in stock, I1101 none, I1102 negative. LastPurchase: the vendor the
+-- item is bought from ('%' any). IsParentGroup '1' leaves child items out.
 DROP PROCEDURE IF EXISTS spView_PB_LastSoldDate_Get //
 CREATE PROCEDURE spView_PB_LastSoldDate_Get(IN Store_Code VARCHAR(4000), IN Date VARCHAR(30), IN IsInventory VARCHAR(1),
     IN Status VARCHAR(4000), IN LastPurchase VARCHAR(20), IN LanguageField VARCHAR(20), IN IsParentGroup VARCHAR(1))
 BEGIN
     DECLARE d DATE DEFAULT COALESCE(STR_TO_DATE(Date, '%m/%d/%Y'), STR_TO_DATE(Date, '%Y-%m-%d'), STR_TO_DATE(Date, '%Y%m%d'),
                                     STR_TO_DATE(Date, '%d/%m/%Y'), STR_TO_DATE(Date, '%Y/%m/%d'), CURDATE());
-    SELECT ROW_NUMBER() OVER (ORDER BY x.SearchDate IS NULL DESC, x.SearchDate, x.Item_CODE) AS Rank, x.*,
-           DATEDIFF(d, STR_TO_DATE(x.SearchDate, '%Y-%m-%d')) AS DifferentDate
+    SELECT ROW_NUMBER() OVER (ORDER BY x.Reg_Date IS NULL DESC, x.Reg_Date, x.Item_CODE) AS Rank, x.*
       FROM (SELECT s.CUSTOMER_CODE AS Store_CODE, s.NAME AS StoreName, i.Item_CODE, i.ItemName, i.Barcode, i.Standard,
                    i.UnitCodeName AS UnitName, i.DESC1 AS Desc1, i.DESC2 AS Desc2, i.DESC3 AS Desc3, IFNULL(bt.Name, '') AS ItemTypeName,
                    IFNULL(cl.CategoryItemName, '') AS LargeCategoryName, IFNULL(cm.CategoryItemName, '') AS MiddleCategoryName,
                    IFNULL(cs.CategoryItemName, '') AS SmallCategoryName, IFNULL(bm.Name, '') AS ManufactureName,
                    IFNULL(si.InventoryQty, 0) AS InventoryQty,
-                   CASE WHEN IFNULL(si.InventoryQty, 0) > 0 THEN 'In stock' WHEN IFNULL(si.InventoryQty, 0) < 0 THEN 'Negative' ELSE 'None' END AS InventoryStateName,
-                   i.REG_DATE AS Reg_Date,
-                   (SELECT NULLIF(PB_fnRptDate(MAX(d2.HDATE)), '') FROM PB_POSD d2
+                   CASE WHEN IFNULL(si.InventoryQty, 0) > 0 THEN IFNULL(NULLIF(b1.Name, ''), 'In stock')
+                        WHEN IFNULL(si.InventoryQty, 0) < 0 THEN IFNULL(NULLIF(b3.Name, ''), 'Negative')
+                        ELSE IFNULL(NULLIF(b2.Name, ''), 'None') END AS InventoryStateName,
+                   (SELECT MAX(COALESCE(h2.REG_DATE, STR_TO_DATE(h2.HDATE, '%Y%m%d'))) FROM PB_POSD d2
                      JOIN PB_POSH h2 ON h2.Store_CODE = d2.Store_CODE AND h2.POS_CODE = d2.POS_CODE AND h2.HDATE = d2.HDATE
                                     AND h2.BillType = d2.BillType AND h2.HNO = d2.HNO AND h2.Status = '1'
-                     WHERE d2.Store_CODE = s.CUSTOMER_CODE AND d2.Item_CODE = i.Item_CODE AND d2.Direction = 1
-                       AND d2.HDATE <= DATE_FORMAT(d, '%Y%m%d')) AS SearchDate
+                     WHERE d2.Store_CODE = s.CUSTOMER_CODE AND d2.Item_CODE = i.Item_CODE AND d2.Direction = 1 AND d2.Status = '1'
+                       AND d2.HDATE <= DATE_FORMAT(d, '%Y%m%d')) AS Reg_Date,
+                   CAST(d AS DATETIME) AS SearchDate
               FROM PB_Item i
               JOIN PB_Customer s ON s.CustomerType = 'S' AND PB_fnRptIn(s.CUSTOMER_CODE, Store_Code) = 1
               LEFT JOIN PB_StoreItem si ON si.Store_CODE = s.CUSTOMER_CODE AND si.Item_CODE = i.Item_CODE
               LEFT JOIN PB_BASD bt ON bt.BAS_CODE = i.ItemType
               LEFT JOIN PB_BASD bm ON bm.BAS_CODE = i.Manufacture
+              LEFT JOIN PB_BASD b1 ON b1.BAS_CODE = 'I1100'
+              LEFT JOIN PB_BASD b2 ON b2.BAS_CODE = 'I1101'
+              LEFT JOIN PB_BASD b3 ON b3.BAS_CODE = 'I1102'
               LEFT JOIN PB_CategoryItem cl ON cl.CategoryItemCode = i.LargeCategoryCode
               LEFT JOIN PB_CategoryItem cm ON cm.CategoryItemCode = i.MiddleCategoryCode
               LEFT JOIN PB_CategoryItem cs ON cs.CategoryItemCode = i.SmallCategoryCode
              WHERE i.HIDE = '0' AND (IFNULL(IsParentGroup, '0') <> '1' OR i.ParentsItemCode = '')
                AND (IFNULL(IsInventory, '0') NOT IN ('1', '2') OR (IsInventory = '1' AND IFNULL(si.InventoryQty, 0) > 0)
-                    OR (IsInventory = '2' AND IFNULL(si.InventoryQty, 0) <= 0))) x
+                    OR (IsInventory = '2' AND IFNULL(si.InventoryQty, 0) <= 0))
+               AND PB_fnRptIn(CASE WHEN IFNULL(si.InventoryQty, 0) > 0 THEN 'I1100' WHEN IFNULL(si.InventoryQty, 0) < 0 THEN 'I1102'
+                                   ELSE 'I1101' END, Status) = 1
+               AND PB_fnRptIn(i.Customer_CODE, LastPurchase) = 1) x
      ORDER BY Rank;
 END //
 
@@ -912,7 +927,8 @@ BEGIN
      ORDER BY y.Rank;
 END //
 
--- Returns of a period by their reason (the return line's Memo, a code of PB_ReasonCodeManage), ranked as spView_PB_ReturnByItemBest.
+-- Returns of a period by their reason (the return line's Memo, a code of PB_ReasonCodeManage's group E, the reasons goods go
+-- back to stock with), ranked as spView_PB_ReturnByItemBest.
 DROP PROCEDURE IF EXISTS spView_PB_ReturnByReasonBest //
 CREATE PROCEDURE spView_PB_ReturnByReasonBest(IN Store_CODE VARCHAR(4000), IN VendorCode VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8), IN OrderQtyAmt VARCHAR(1), IN RowCount INT, IN Language VARCHAR(20))
 BEGIN
@@ -925,7 +941,7 @@ BEGIN
                    -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost,
                    -SUM(l.PurchaseCost) AS PurchaseCost, -SUM(l.AverageCost) AS AverageCost, -SUM(l.LastCost) AS LastCost
               FROM PB_vwRptSalesLine l
-              LEFT JOIN PB_ReasonCodeManage rc ON rc.Code = l.Memo AND l.Memo <> ''
+              LEFT JOIN PB_ReasonCodeManage rc ON rc.CodeGroup = 'E' AND rc.Code = l.Memo AND l.Memo <> ''
              WHERE l.Direction = -1 AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate AND PB_fnRptIn(l.Vendor_CODE, VendorCode) = 1
              GROUP BY l.Memo) x) y
      WHERE IFNULL(RowCount, 0) <= 0 OR y.Rank <= RowCount
@@ -1058,24 +1074,27 @@ BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmpRptSeason;
 END //
 
--- Each large category's sales, fees (the lines' commission) and what is left to pay its suppliers, in a period.
+-- Each large category's sales, fees (the lines' commission) and what is left to pay its suppliers, in a period; Permission
+-- classes the category as a fee category ('Fee', it earned fees) or not ('Direct'). FeeCheck (setting A0122 Field11) '0': the
+-- shop takes no fees, so no line earns one.
 DROP PROCEDURE IF EXISTS spView_PB_CategoryFeeTotal //
 CREATE PROCEDURE spView_PB_CategoryFeeTotal(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8),
     IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000), IN SmallCategory VARCHAR(4000), IN FeeCheck VARCHAR(10),
     IN LanguageFiled VARCHAR(20), IN FeeLanguageFiled VARCHAR(20))
 BEGIN
-    SELECT l.LargeCategory, MAX(l.LargeCategoryName) AS LargeCategoryName, SUM(l.TotalAmt) AS TotalSales,
-           SUM(l.CommissionAmount) AS CommissionAmount, SUM(l.TotalAmt) - SUM(l.CommissionAmount) AS PaymentAmount,
-           IF(SUM(l.CommissionAmount) <> 0, FeeLanguageFiled, '') AS Permission
-      FROM PB_vwRptSalesLine l
+    SELECT x.*, x.TotalSales - x.CommissionAmount AS PaymentAmount, IF(x.CommissionAmount <> 0, 'Fee', 'Direct') AS Permission
+      FROM (SELECT l.LargeCategory, MAX(l.LargeCategoryName) AS LargeCategoryName, SUM(l.TotalAmt) AS TotalSales,
+                   SUM(IF(IFNULL(FeeCheck, '') = '0', 0, l.CommissionAmount)) AS CommissionAmount
+              FROM PB_vwRptSalesLine l
      WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN Start_Date AND End_Date
        AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1 AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1
-       AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
-     GROUP BY l.LargeCategory
-     ORDER BY l.LargeCategory;
+               AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
+             GROUP BY l.LargeCategory) x
+     ORDER BY x.LargeCategory;
 END //
 
--- Each item's sales of a period by day and category; AllData '0' keeps the items that earned a fee.
+-- Each item's sales of a period by day and category; AllData '0' keeps the items that earned a fee (none when FeeCheck is '0':
+-- the shop takes no fees).
 DROP PROCEDURE IF EXISTS spView_PB_CategorySalesFeeTotal //
 CREATE PROCEDURE spView_PB_CategorySalesFeeTotal(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8),
     IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000), IN SmallCategory VARCHAR(4000), IN AllData VARCHAR(1),
@@ -1091,7 +1110,7 @@ BEGIN
        AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1 AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1
        AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
      GROUP BY l.HDATE, l.LargeCategoryName, l.MiddleCategoryName, l.SmallCategoryName, l.Item_CODE
-    HAVING IFNULL(AllData, '0') = '1' OR SUM(l.CommissionAmount) <> 0
+    HAVING IFNULL(AllData, '0') = '1' OR (SUM(l.CommissionAmount) <> 0 AND IFNULL(FeeCheck, '') <> '0')
      ORDER BY l.HDATE, l.LargeCategoryName, l.MiddleCategoryName, l.SmallCategoryName, l.Item_CODE;
 END //
 
@@ -1116,7 +1135,8 @@ BEGIN
      ORDER BY l.Employee_CODE, l.HDATE, l.HNO, l.SNO;
 END //
 
--- Each item's fee (commission) of a period by day; AllData '0' keeps the items that earned a fee.
+-- Each item's fee (commission) of a period by day; AllData '0' keeps the items that earned a fee. FeeCheck '0': the shop takes
+-- no fees.
 DROP PROCEDURE IF EXISTS spView_PB_ItemCategoryFeeAmount //
 CREATE PROCEDURE spView_PB_ItemCategoryFeeAmount(IN Store_CODE VARCHAR(4000), IN StartHDATE VARCHAR(8), IN EndHDATE VARCHAR(8),
     IN AllData VARCHAR(1), IN FeeCheck VARCHAR(10), IN LanguageField VARCHAR(20), IN FeeLanguageField VARCHAR(20))
@@ -1124,11 +1144,11 @@ BEGIN
     SELECT PB_fnRptDate(l.HDATE) AS HDATE, l.Item_CODE, MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode,
            MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitName, MAX(l.ItemTypeName) AS ItemTypeName, MAX(l.DESC1) AS DESC1,
            MAX(l.DESC2) AS DESC2, MAX(l.DESC3) AS DESC3, SUM(l.Quantity) AS Quantity, MAX(l.SalesPrice) AS SalesPrice,
-           SUM(l.CommissionAmount) AS FeeAmount
+           SUM(IF(IFNULL(FeeCheck, '') = '0', 0, l.CommissionAmount)) AS FeeAmount
       FROM PB_vwRptSalesLine l
      WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartHDATE AND EndHDATE
      GROUP BY l.HDATE, l.Item_CODE
-    HAVING IFNULL(AllData, '0') = '1' OR SUM(l.CommissionAmount) <> 0
+    HAVING IFNULL(AllData, '0') = '1' OR SUM(IF(IFNULL(FeeCheck, '') = '0', 0, l.CommissionAmount)) <> 0
      ORDER BY l.HDATE, l.Item_CODE;
 END //
 
@@ -1156,6 +1176,7 @@ BEGIN
 END //
 
 -- Each store's and item's sales and fees (commission) of a period, with the item's share of its large category and of the store.
+-- SearchText is looked for in the item field SearchField names (empty: in each). FeeCheck '0' (the shop takes no fees): no fee.
 DROP PROCEDURE IF EXISTS spView_PB_ItemCategorySalesFeeTotal //
 CREATE PROCEDURE spView_PB_ItemCategorySalesFeeTotal(IN Store_CODE VARCHAR(4000), IN POS_CODE VARCHAR(4000), IN StartHDATE VARCHAR(8),
     IN EndHDATE VARCHAR(8), IN Item_CODE VARCHAR(4000), IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000),
@@ -1171,7 +1192,8 @@ BEGIN
                    MAX(l.DESC2) AS DESC2, MAX(l.DESC3) AS DESC3, SUM(l.Quantity) AS Quantity, MAX(l.SalesPrice) AS SalesPrice,
                    SUM(l.TotalSales) AS Amount, SUM(l.DiscountAmount) AS DiscountAmount, SUM(l.Tax) AS Tax, SUM(l.TotalAmt) AS Total,
                    SUM(CASE WHEN l.IsBO = '1' THEN l.TotalAmt ELSE 0 END) AS BackOfficePayment,
-                   SUM(l.CommissionAmount) AS CommissionAmount, PB_fnRptRate(SUM(l.CommissionAmount), SUM(l.NetSales)) AS FeeRate,
+                   SUM(IF(IFNULL(FeeCheck, '') = '0', 0, l.CommissionAmount)) AS CommissionAmount,
+                   PB_fnRptRate(SUM(IF(IFNULL(FeeCheck, '') = '0', 0, l.CommissionAmount)), SUM(l.NetSales)) AS FeeRate,
                    MAX(IFNULL(c.FixAmount, 0)) AS FixAmount, MAX(IFNULL(c.SaleRate, 0)) AS SaleRate,
                    MAX(IFNULL(c.ProfitRate, 0)) AS ProfitRate, MAX(IFNULL(c.MaxAmount, 0)) AS MaxAmount
               FROM PB_vwRptSalesLine l
@@ -1181,14 +1203,17 @@ BEGIN
                AND PB_fnRptIn(l.Item_CODE, Item_CODE) = 1 AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1
                AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1 AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
                AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1 AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1
-               AND (IFNULL(SearchText, '') = '' OR l.ItemName LIKE CONCAT('%', SearchText, '%') OR l.Barcode LIKE CONCAT('%', SearchText, '%')
-                    OR l.Item_CODE LIKE CONCAT('%', SearchText, '%') OR l.Standard LIKE CONCAT('%', SearchText, '%'))
+               AND (IFNULL(SearchText, '') = ''
+                    OR (IFNULL(SearchField, '') IN ('', 'ItemName') AND l.ItemName LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') IN ('', 'Barcode') AND l.Barcode LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') IN ('', 'Item_CODE') AND l.Item_CODE LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') = '' AND l.Standard LIKE CONCAT('%', SearchText, '%')))
              GROUP BY l.Store_CODE, l.LargeCategoryName, l.Item_CODE) x
      ORDER BY x.StoreName, x.LargeCategoryName, x.Item_CODE;
 END //
 
--- Each member's receipts and amount of a period and share of all members' amount; CustomerAll '1' lists every member,
--- else the one of Customer_CODE.
+-- Each member's receipts and amount of a period and share of all members' amount, of one member (Customer_CODE, '%' all);
+-- CustomerAll '1' (the screen's "include non-members") also counts the receipts of no member, under an empty member code.
 DROP PROCEDURE IF EXISTS sp_PB_MemberAnalysis_Get //
 CREATE PROCEDURE sp_PB_MemberAnalysis_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN CustomerAll VARCHAR(1), IN Customer_CODE VARCHAR(20))
@@ -1203,13 +1228,14 @@ BEGIN
                               AND l.HDATE BETWEEN StartDate AND EndDate), 0) AS CommissionAmount
               FROM PB_vwRptReceipt r
               LEFT JOIN PB_Customer m ON m.CUSTOMER_CODE = r.Customer_CODE
-             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate AND r.Customer_CODE <> ''
-               AND (IFNULL(CustomerAll, '1') = '1' OR PB_fnRptIn(r.Customer_CODE, Customer_CODE) = 1)
+             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate
+               AND (r.Customer_CODE <> '' OR IFNULL(CustomerAll, '0') = '1') AND PB_fnRptIn(r.Customer_CODE, Customer_CODE) = 1
              GROUP BY r.Customer_CODE) x
      ORDER BY x.Amount DESC, x.Member_Code;
 END //
 
--- Each member group's (the member's UserGroup) receipts and amount of a period and share of all members' amount.
+-- Each member group's (the member's UserGroup) receipts and amount of a period and share of all members' amount; CustomerAll
+-- '1' also counts the receipts of no member, under an empty group.
 DROP PROCEDURE IF EXISTS sp_PB_MemberGroupAnalysis_Get //
 CREATE PROCEDURE sp_PB_MemberGroupAnalysis_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN CustomerAll VARCHAR(1))
@@ -1220,7 +1246,8 @@ BEGIN
               FROM PB_vwRptReceipt r
               LEFT JOIN PB_Customer m ON m.CUSTOMER_CODE = r.Customer_CODE
               LEFT JOIN PB_BASD g ON g.BAS_CODE = m.UserGroup
-             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate AND r.Customer_CODE <> ''
+             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate
+               AND (r.Customer_CODE <> '' OR IFNULL(CustomerAll, '0') = '1')
              GROUP BY IFNULL(m.UserGroup, '')) x
      ORDER BY x.Amount DESC, x.Member_Code;
 END //
@@ -1492,12 +1519,13 @@ BEGIN
     CALL sp_PB_ReturnItemDetailByItemCodeOrCategory_Get(Store_CODE, StartDate, EndDate, '', '', '', Item_CODE, Language);
 END //
 
--- Receipts of a year (HDATE yyyy, by month) or of a month (yyyyMM, by day) per store: amounts, payments, cost and profit.
+-- Receipts of a year (HDATE yyyy, by month) or of a month (yyyyMM, by day) per store: amounts, payments, cost and profit;
+-- Amount is the net sales the footer's margin divides the profit by, ItemCost the cost.
 DROP PROCEDURE IF EXISTS sp_PB_MonthlyProfit_Get //
 CREATE PROCEDURE sp_PB_MonthlyProfit_Get(IN Store_Code VARCHAR(4000), IN CostField INT, IN HDATE VARCHAR(8))
 BEGIN
     DECLARE n INT DEFAULT IF(LENGTH(HDATE) <= 4, 6, 8);
-    SELECT x.*, x.NetSales - x.Cost AS Profit, PB_fnRptRate(x.NetSales - x.Cost, x.NetSales) AS ProfitPercent,
+    SELECT x.*, x.NetSales AS Amount, x.Cost AS ItemCost, x.NetSales - x.Cost AS Profit, PB_fnRptRate(x.NetSales - x.Cost, x.NetSales) AS ProfitPercent,
            PB_fnRptRate(x.NetSales - x.Cost, SUM(x.NetSales - x.Cost) OVER ()) AS ProfitShare
       FROM (SELECT r.Store_CODE, MAX(r.StoreName) AS StoreName, IF(n = 6, CONCAT(LEFT(r.HDATE, 4), '-', SUBSTRING(r.HDATE, 5, 2)), PB_fnRptDate(r.HDATE)) AS FORMATHDATE,
                    SUM(r.ItemAmount) AS TotalSales, SUM(r.ItemAmount) AS ItemAmount, SUM(r.DiscountAmount) AS DiscountAmount,
@@ -1590,7 +1618,8 @@ BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmpRptSheet;
 END //
 
--- The day sheet of each POS for Date (yyyyMMdd); see sp_PB_RptPOSSheet.
+-- The day sheet of each POS for Date (yyyyMMdd); see sp_PB_RptPOSSheet. Every POS is returned whatever StartPage: the screens
+-- page through the list themselves, from the page they pass.
 DROP PROCEDURE IF EXISTS spView_PB_DailySales //
 CREATE PROCEDURE spView_PB_DailySales(IN Store_CODE VARCHAR(4000), IN Date VARCHAR(10), IN CostField INT, IN StartPage INT)
 BEGIN
@@ -1598,7 +1627,7 @@ BEGIN
     CALL sp_PB_RptPOSSheet(Store_CODE, d, d, CostField);
 END //
 
--- The month sheet of each POS for the month of Date; see sp_PB_RptPOSSheet.
+-- The month sheet of each POS for the month of Date; see sp_PB_RptPOSSheet and spView_PB_DailySales for StartPage.
 DROP PROCEDURE IF EXISTS spView_PB_MonthlySales //
 CREATE PROCEDURE spView_PB_MonthlySales(IN Store_CODE VARCHAR(4000), IN Date VARCHAR(10), IN CostField INT, IN StartPage INT)
 BEGIN
