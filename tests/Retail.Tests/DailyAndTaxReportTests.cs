@@ -196,6 +196,13 @@ namespace Retail.Tests
                 Assert.Equal(3m, Dec(rows[0], "Quantity"));
                 Assert.Equal(140m, Dec(rows[0], "NetSales"));
                 Assert.Equal(60m, Dec(rows[0], "SupplyPrice"));
+
+                // The Total Cost column shows the cost of the method chosen: TG01's three at average cost 30.
+                ((ucCostMethod)App.Field(screen, "ucCostMethod1")).CostMethod = ucCostMethod.E_CostMethod.AverageCost;
+                App.Call(screen, "ucCostMethod1_OnDateValueChanged", screen, EventArgs.Empty);
+                UGridView list = (UGridView)App.Field(screen, "gvList");
+                int tg01 = Enumerable.Range(0, list.RowCount).Single(h => (string)list.GetRowCellValue(h, "Item_CODE") == "TG01");
+                Assert.Equal(90m, Convert.ToDecimal(list.GetRowCellValue(tg01, (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colSupplyPrice"))));
             });
         }
 
@@ -312,6 +319,7 @@ namespace Retail.Tests
             {
                 List<object> days = Items(screen, "gridMonthlySalesPresent");
                 Assert.Equal(31, days.Count);
+                Assert.Equal("05" + Retail.Object.LoginLanguage.Instance.GetValue("4121"), Prop(days[4], "Day"));
                 Assert.Equal(90m, Convert.ToDecimal(Prop(days[4], "DirectSales")));
                 Assert.Equal(44m, Convert.ToDecimal(Prop(days[4], "DirectInAmount")));
                 Assert.Equal(46m, Convert.ToDecimal(Prop(days[4], "Total")));

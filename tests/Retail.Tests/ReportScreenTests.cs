@@ -31,6 +31,7 @@ namespace Retail.Tests
         {
             WriteReceipt();
             UForm screen = App.Open<UForm>("101268");
+            App.Dialogs.Clear();
             App.Run(() =>
             {
                 ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2031, 3, 15);
@@ -39,6 +40,9 @@ namespace Retail.Tests
                 Assert.Equal("2031-03", month["FORMATHDATE"]);
                 Assert.Equal(90m, Convert.ToDecimal(month["NetSales"]));
                 Assert.Equal(50m, Convert.ToDecimal(month["Profit"]));
+                // The amount the footer's margin divides by, and the cost.
+                Assert.Equal(90m, Convert.ToDecimal(month["Amount"]));
+                Assert.Equal(40m, Convert.ToDecimal(month["ItemCost"]));
 
                 ((ucCostMethod)App.Field(screen, "ucCostMethod1")).CostMethod = ucCostMethod.E_CostMethod.AverageCost;
                 ((UTabControl)App.Field(screen, "uTabControl1")).SelectedTabPageIndex = 1;
@@ -47,6 +51,7 @@ namespace Retail.Tests
                 Assert.Equal(30m, Convert.ToDecimal(day["Profit"]));
                 screen.Close();
             });
+            Assert.DoesNotContain(App.Dialogs, d => d.Contains("divide"));
         }
 
         [Fact]

@@ -16,16 +16,17 @@ namespace Retail.Tests
         // Store 1000. Receipt 9801 on 2048-03-05 (a Thursday) for member THC1, paid 129 in cash:
         //   TH01 (vendor THV1) 2 at 50, 10 off: net 90, tax 9, total 99; cost 20 / average 30 / last 25 apiece; fee 5.
         //   TH02 (vendor THV2) 1 at 30: net 30, no tax; cost 10 / average 12 / last 11; no fee.
-        // Receipt 9802 on 2048-04-05: one TH01 returned for 45 and tax 4.5 (reason THR).
+        // Receipt 9802 on 2048-04-05 (no member): one TH01 returned for 45 and tax 4.5 (return reason 001, a code of the groups of
+        // discount, stock adjustment and time clock reasons alike).
         // Both items: categories THL/THM/THS, group THG, maker THF, first registered 2048-03-01, style THST (TH01 dimension
-        // THD1, TH02 dimension THD2). THC1 is a member with totals (3 points left).
+        // THD1, TH02 dimension THD2). THC1 is a member of group C5100 with totals (3 points left).
         private static void WriteReceipts()
         {
             Db.Execute("DELETE FROM PB_POSD WHERE HNO IN (9801, 9802) AND HDATE LIKE '2048%'");
             Db.Execute("DELETE FROM PB_POSH WHERE HNO IN (9801, 9802) AND HDATE LIKE '2048%'");
             Db.Execute("DELETE FROM PB_POSAC WHERE HNO IN (9801, 9802) AND HDATE LIKE '2048%'");
             Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('THV1', 'Test vendor one'), ('THV2', 'Test vendor two')");
-            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('THC1', 'M', 'Test member')");
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME, UserGroup) VALUES ('THC1', 'M', 'Test member', 'C5100')");
             Db.Execute("REPLACE INTO PB_CustomerSaleTotal (Store_CODE, Customer_CODE, YYYYMM, RemainPoint, LastVisitDate) VALUES ('1000', 'THC1', '204803', 3, '20480305')");
             Db.Execute("REPLACE INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName) VALUES ('THST', 'THD1', 'Test red'), ('THST', 'THD2', 'Test blue')");
             foreach (string[] i in new[] { new[] { "TH01", "THV1", "THD1" }, new[] { "TH02", "THV2", "THD2" } })
@@ -39,7 +40,7 @@ namespace Retail.Tests
                        "DiscountAmount, Tax, Total, Cost, AvgCost, StandardCost, CommissionAmount, Memo) VALUES " +
                        "('1000', '01', '20480305', '10', 9801, 1, 'TH01', 1, 2, 50, 90, 10, 9, 99, 20, 30, 25, 5, ''), " +
                        "('1000', '01', '20480305', '10', 9801, 2, 'TH02', 1, 1, 30, 30, 0, 0, 30, 10, 12, 11, 0, ''), " +
-                       "('1000', '01', '20480405', '10', 9802, 1, 'TH01', -1, 1, 50, 45, 0, 4.5, 49.5, 20, 30, 25, 0, 'THR')");
+                       "('1000', '01', '20480405', '10', 9802, 1, 'TH01', -1, 1, 50, 45, 0, 4.5, 49.5, 20, 30, 25, 0, '001')");
             Db.Execute("INSERT INTO PB_POSAC (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PaymentType, PayAmount) " +
                        "VALUES ('1000', '01', '20480305', '10', 9801, 1, '100', 129)");
         }
@@ -212,15 +213,40 @@ namespace Retail.Tests
             DataRow item = items.Rows.Cast<DataRow>().Single();
             Assert.Equal("TH01", item["Item_CODE"]);
             Assert.Equal(45m, Dec(item, "Amount"));
+
+            // The quick search looks only in the field chosen beside it: "TH01" is the items' name and code, not a barcode.
+            foreach (var c in new[] { new { Field = 0, Found = true }, new { Field = 1, Found = false } })
+            {
+                DataTable vendors = Search("frmSalesReturnByVendor", "gridVendorList", s =>
+                {
+                    ucItemCategorySearch search = (ucItemCategorySearch)App.Field(s, "ucItemCategorySearch1");
+                    ((ComboBox)App.Field(search, "m_cboQuickField")).SelectedIndex = c.Field;
+                    search.QuickSearchText = "TH01";
+                });
+                Assert.Equal(c.Found, vendors.Rows.Cast<DataRow>().Any(r => (string)r["Customer_CODE"] == "THV1"));
+            }
         }
 
         [Fact]
-        public void SalesReportByLastSold_DaysSinceTheLastSale()
+        public void SalesReportByLastSold_DaysSinceTheLastSale_OfTheChosenInventoryState()
         {
+            // TH01 has 4 in stock at the store: listed under "In stock" (I1100), not under "None" (I1101).
+            Db.Execute("REPLACE INTO PB_StoreItem (Store_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TH01', 4)");
+            decimal days = 0;
             DataRow row = Row(Search("frmSalesReportByLastSold", "gridList",
-                s => ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 30)), "Item_CODE", "TH01");
-            Assert.Equal("2048-03-05", Convert.ToString(row["SearchDate"]));
-            Assert.Equal(56, Convert.ToInt32(row["DifferentDate"]));
+                s => ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 30),
+                after: s => days = Shown(s, "gvList", "Item_CODE", "TH01", "colDifferentDate")), "Item_CODE", "TH01");
+            Assert.Equal(new DateTime(2048, 3, 5), Convert.ToDateTime(row["Reg_Date"]));
+            Assert.Equal(56m, days);
+            foreach (var c in new[] { new { State = "I1100", Listed = true }, new { State = "I1101", Listed = false } })
+            {
+                DataTable rows = Search("frmSalesReportByLastSold", "gridList", s =>
+                {
+                    ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 30);
+                    ((ucComboBasInfo)App.Field(s, "cboInventoryInfo")).SelectValue = c.State;
+                });
+                Assert.Equal(c.Listed, rows.Rows.Cast<DataRow>().Any(r => (string)r["Item_CODE"] == "TH01"));
+            }
         }
         [Fact]
         public void SalesAnalysis_MembersOfThePeriod_ThenOneMembersPayments()
@@ -273,12 +299,25 @@ namespace Retail.Tests
                     Form ledger = Application.OpenForms.Cast<Form>().Except(before).Single();
                     Assert.Equal("frmMemberVendorLedgerDetail", ledger.GetType().Name);
                     Assert.Equal("THC1", App.Field(ledger, "m_CustomerCode"));
+                    // The member's ledger of the period: the balance carried over, then receipt 9801 paid in full.
+                    var entries = ((System.Collections.IEnumerable)((UGridControl)App.Field(ledger, "gridList")).DataSource).Cast<object>().ToList();
+                    object sale = entries.Single(e => (string)e.GetType().GetProperty("BillNumber").GetValue(e) == "9801");
+                    Assert.Equal(129m, Convert.ToDecimal(sale.GetType().GetProperty("Total").GetValue(sale)));
+                    Assert.Equal(129m, Convert.ToDecimal(sale.GetType().GetProperty("CashPayment").GetValue(sale)));
+                    Assert.Equal(0m, Convert.ToDecimal(sale.GetType().GetProperty("Balance").GetValue(sale)));
                     ledger.Close();
 
                     ((UTabControl)App.Field(screen, "uTabControl1")).SelectedTabPageIndex = 1;
                     App.Call(screen, "RefreshData");
                     var groups = ((System.Collections.IEnumerable)((UGridControl)App.Field(screen, "gridMemberTotal")).DataSource).Cast<Retail.Object.MemberAnalysis>();
                     Assert.Equal(129m, groups.Single().Amount);
+
+                    // "Include non-members" counts April's return of no member under no group.
+                    SetDates(screen, new DateTime(2048, 3, 1), new DateTime(2048, 4, 30));
+                    ((UCheckBox)App.Field(screen, "chkCustomerAll")).Checked = true;
+                    App.Call(screen, "RefreshData");
+                    groups = ((System.Collections.IEnumerable)((UGridControl)App.Field(screen, "gridMemberTotal")).DataSource).Cast<Retail.Object.MemberAnalysis>();
+                    Assert.Equal(-49.5m, groups.Single(g => string.IsNullOrEmpty(g.Member_Code)).Amount);
                 }
                 finally { screen.Close(); }
             });
@@ -416,7 +455,9 @@ namespace Retail.Tests
         {
             DataRow row = Search("frmReturnByReasonBest", "gridList", s => Set(s, "numTopRow", 10m),
                 start: new DateTime(2048, 4, 1), end: new DateTime(2048, 4, 30)).Rows.Cast<DataRow>().Single();
-            Assert.Equal("THR", row["ReasonCode"]);
+            Assert.Equal("001", row["ReasonCode"]);
+            Assert.Equal("Damaged", row["ReasonName"]);
+            Assert.Equal(1m, Dec(row, "Quantity"));
             Assert.Equal(49.5m, Dec(row, "TotalSales"));
         }
 
@@ -459,6 +500,17 @@ namespace Retail.Tests
             Assert.Equal(129m, Dec(row, "TotalSales"));
             Assert.Equal(5m, Dec(row, "CommissionAmount"));
             Assert.Equal(124m, Dec(row, "PaymentAmount"));
+            Assert.Equal("Fee", row["Permission"]);
+
+            // Setting A0122 Field11 "0": the shop takes no fees.
+            Retail.Object.BASD setting = Retail.Object.VarObject.g_BasInfo.GetBASD("A0122");
+            string kept = setting.Field11;
+            setting.Field11 = "0";
+            try { row = Row(Search("frmCategoryFeeTotal", "gridCategoryFeeTotal", search: "RefrashData"), "LargeCategory", "THL"); }
+            finally { setting.Field11 = kept; }
+            Assert.Equal(0m, Dec(row, "CommissionAmount"));
+            Assert.Equal(129m, Dec(row, "PaymentAmount"));
+            Assert.Equal("Direct", row["Permission"]);
         }
 
         [Fact]
