@@ -554,6 +554,15 @@ namespace Retail.Tests
                 s => ((ucItemCategorySearch)App.Field(s, "ucItemCategorySearch1")).ItemText = "TH01", "RefrashData").Rows.Cast<DataRow>().Single();
             Assert.Equal(5m, Dec(row, "CommissionAmount"));
             Assert.Equal(100m, Dec(row, "Storeshare"));
+
+            // A quick search in the barcode field: no item has "TH01" there.
+            DataTable rows = Search("frmItemCategorySalesFeeTotal", "gridItemCategorySalesFee", s =>
+            {
+                ucItemCategorySearch search = (ucItemCategorySearch)App.Field(s, "ucItemCategorySearch1");
+                ((ComboBox)App.Field(search, "m_cboQuickField")).SelectedIndex = 1;
+                search.QuickSearchText = "TH01";
+            }, "RefrashData");
+            Assert.Empty(rows.Rows);
         }
         // The season screens take a range of up to ten years and reset a wider one: the pickers are moved up in steps.
         private static void SeasonYears(UForm screen, int year)
