@@ -214,7 +214,7 @@ namespace Retail.Main.BackOffice
                 // The detail form receives its arguments in this order: store code, store name,
                 // customer code, customer name, from date, to date. The customer name is appended
                 // to the new form's caption.
-                frmMain.CreateFormInstance("100212", objForms, true, frmMain.E_ShowMode.Show).Text += string.Format("[{0}]", strCustomerName);
+                frmMain.CreateFormInstance("100203", objForms, true, frmMain.E_ShowMode.Show).Text += string.Format("[{0}]", strCustomerName);
 
             }
             catch (Exception ex)

@@ -97,5 +97,34 @@ namespace Retail.Tests
                 finally { screen.Close(); }
             });
         }
+
+        [Fact]
+        public void CustomerHouseAccountReport_OpensTheMembersLedger()
+        {
+            WriteReceipts();
+            Db.Execute("REPLACE INTO PB_CustomerSaleTotal (Store_CODE, Customer_CODE, YYYYMM, CreditAmount) VALUES ('1000', 'T18M1', '204405', 50)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCustomerHouseAccountReport"));
+            App.Run(() =>
+            {
+                try
+                {
+                    ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2044, 5, 15);
+                    App.Call(screen, "RefreshData");
+                    UGridView members = (UGridView)App.Field(screen, "gvBalanceByVendor");
+                    members.FocusedRowHandle = Enumerable.Range(0, members.RowCount).Single(h => Convert.ToString(members.GetRowCellValue(h, "Customer_CODE")) == "T18M1");
+                    Assert.Equal(50m, Convert.ToDecimal(members.GetFocusedRowCellValue("CreditAmount")));
+                    var before = Application.OpenForms.Cast<Form>().ToList();
+                    App.Call(screen, "gvBalanceByMember_DoubleClick", members, EventArgs.Empty);
+                    Form ledger = Application.OpenForms.Cast<Form>().Except(before).Single();
+                    try
+                    {
+                        Assert.Equal("frmMemberVendorLedgerDetail", ledger.GetType().Name);
+                        Assert.Equal(50m, Convert.ToDecimal(((Control)App.Field(ledger, "lbBalance")).Text));
+                    }
+                    finally { ledger.Close(); }
+                }
+                finally { screen.Close(); }
+            });
+        }
     }
 }
