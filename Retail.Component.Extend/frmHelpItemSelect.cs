@@ -134,7 +134,9 @@ namespace Retail.Component.Extend
         #region '검색'
 
         /// <summary>
-        /// Finds items of the store by code or name; with no dialog every match is given back.
+        /// Finds items of the store by code or name. The one match of a typed text is taken (with quantity 1); the several
+        /// matches of a typed text are given back as they are when no dialog is asked for; else the user picks in the dialog
+        /// (always when nothing was typed). A closed dialog gives an empty list.
         /// </summary>
         public List<Item> SearchObject(string storeCode, bool multiSelect, int searchType, string searchText, bool showDialog, bool includeHide, bool vendorItemOnly)
         {
@@ -148,8 +150,6 @@ namespace Retail.Component.Extend
                 m_txtSearch.Text = searchText ?? string.Empty;
 
                 this.RunSearch();
-                if (!showDialog) return m_ItemList;
-
                 if (m_ItemList.Count == 1 && !string.IsNullOrEmpty(searchText))
                 {
                     Item item = m_ItemList[0];
@@ -157,11 +157,12 @@ namespace Retail.Component.Extend
                     this.DialogResult = DialogResult.OK;
                     return new List<Item> { item };
                 }
+                if (!showDialog && !string.IsNullOrEmpty(searchText)) return m_ItemList;
 
                 m_Grid.Columns["colCheck"].Visible = multiSelect;
                 m_Grid.Columns["colQty"].Visible = this.CanInputQty;
                 m_Selected = null;
-                if (this.ShowDialog(this.Owner) != DialogResult.OK) return null;
+                if (this.ShowDialog(this.Owner) != DialogResult.OK) return new List<Item>();
                 return m_Selected;
             }
             catch
