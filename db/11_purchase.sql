@@ -304,8 +304,9 @@ BEGIN
      WHERE h.PONumber = PONumber;
 END //
 
--- After a receiving of an order: an open or partly received order becomes 'P' (something received) or 'A' (every line
--- received in full); with nothing received it is open again. Closed ('C') and ended ('T') orders keep their status.
+-- After a receiving of an order: a confirmed ('A') or partly received order becomes 'P' (something received) or 'C' (every
+-- line received in full); with nothing received it is confirmed again (an open one stays open). Ended ('T') orders keep
+-- their status.
 DROP PROCEDURE IF EXISTS sp_PB_PurchaseOrder_Receive //
 CREATE PROCEDURE sp_PB_PurchaseOrder_Receive(IN PONumber VARCHAR(40))
 BEGIN
@@ -325,8 +326,8 @@ BEGIN
                   JOIN PB_PurchaseOrderDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO
                  WHERE h.PONumber = PONumber) r;
         UPDATE PB_PurchaseOrder h
-           SET h.Status = CASE WHEN IFNULL(v_Any, 0) = 0 THEN 'O' WHEN v_Full = v_Lines THEN 'A' ELSE 'P' END
-         WHERE h.PONumber = PONumber AND h.Status IN ('O', 'P', 'A');
+           SET h.Status = CASE WHEN IFNULL(v_Any, 0) = 0 THEN IF(h.Status = 'O', 'O', 'A') WHEN v_Full = v_Lines THEN 'C' ELSE 'P' END
+         WHERE h.PONumber = PONumber AND h.Status IN ('O', 'A', 'P', 'C');
     END IF;
 END //
 
@@ -395,7 +396,7 @@ BEGIN
                       AND NOT (x.Store_CODE = d.Store_CODE AND x.HDATE = d.HDATE AND x.HNO = d.HNO)), 0) AS OrderInQty,
            d.Price, d.CurrencyAmt, d.OutPrice, d.TaxSalesH_CODE, d.Rate, d.Amount, d.Tax, d.TotalAmount, d.Amount AS NettAmount,
            CASE WHEN d.Price = 0 THEN 0 ELSE ROUND((d.OutPrice - d.Price) * 100 / d.Price, 2) END AS OutPriceRate,
-           d.BatchNo, d.ExpiryDate, d.ProductionDate, d.Status, d.Note,
+           d.BatchNo AS batchDetails, d.ExpiryDate, d.ProductionDate, d.Status, d.Note,
            CONCAT(d.Store_CODE, d.HDATE, d.HNO, d.INO) AS BillNumber
       FROM PB_PurchaseBillDetail d
       LEFT JOIN PB_Item i ON i.Item_CODE = d.Item_CODE

@@ -903,6 +903,32 @@ BEGIN
      ORDER BY p.HDATE, p.HNo, d.SNO;
 END //
 
+-- A payment receipt as it prints: one row per invoice paid (its total, day, what was paid on it up to this receipt as
+-- Amount1), with the receipt's header and customer repeated on each row. The language field is not needed: names are
+-- stored once.
+DROP PROCEDURE IF EXISTS spView_PB_POSH_GetSalePayments //
+CREATE PROCEDURE spView_PB_POSH_GetSalePayments(IN PaymentReceiptNumber VARCHAR(50), IN LanguageField VARCHAR(20))
+BEGIN
+    SELECT d.Account_Code AS ACCOUNT_CODE, IFNULL(a.Name, d.Account_Code) AS ACCOUNTNAME, d.Amount, d.RemainingAmount,
+           d.OrderStatus, IFNULL(h.Total, d.TotalAmount) AS TotalAmount1, d.BillType, d.SequenceNo, d.BillNumber,
+           IFNULL(CONCAT(SUBSTRING(h.HDATE, 1, 4), '-', SUBSTRING(h.HDATE, 5, 2), '-', SUBSTRING(h.HDATE, 7, 2)), '') AS SaleDate,
+           (SELECT IFNULL(SUM(x.Amount), 0)
+              FROM PB_SalesPaymentDetails x
+              JOIN PB_SalesPayment y ON y.PaymentReceiptNumber = x.PaymentReceiptNumber
+             WHERE x.BillNumber = d.BillNumber AND x.Hide = '0' AND x.OrderStatus <> 'Cancel'
+               AND (y.HDATE < p.HDATE OR (y.HDATE = p.HDATE AND y.HNo <= p.HNo))) AS Amount1,
+           p.PaymentReceiptNumber, p.TotalAmount, p.HDATE, p.HNo AS HNO, p.MemberName,
+           IFNULL(c.NAME, '') AS FirstName, '' AS LastName, IFNULL(c.Phone, '') AS Phone, IFNULL(c.Mobile, '') AS Mobile,
+           IFNULL(c.Mail, '') AS Mail, IFNULL(c.Address1, '') AS Address1
+      FROM PB_SalesPayment p
+      JOIN PB_SalesPaymentDetails d ON d.PaymentReceiptNumber = p.PaymentReceiptNumber
+      LEFT JOIN PB_POSH h ON h.BillNumber = d.BillNumber
+      LEFT JOIN PB_Account a ON a.ACCOUNT_CODE = d.Account_Code
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = p.Customer_CODE
+     WHERE p.PaymentReceiptNumber = PaymentReceiptNumber AND d.Hide = '0'
+     ORDER BY d.SNO;
+END //
+
 -- A customer's invoices not yet fully paid (or the one of HDATE/HNO when given): paid so far (Amount) and what is left.
 DROP PROCEDURE IF EXISTS sp_PB_POSH_Customer_Invoice_Get //
 CREATE PROCEDURE sp_PB_POSH_Customer_Invoice_Get(IN Store_CODE VARCHAR(20), IN Pos_Code VARCHAR(10), IN Customer_CODE VARCHAR(20),

@@ -48,13 +48,21 @@ namespace Retail.BusinessLayer
             m_StoreCode = storeCode ?? string.Empty;
         }
 
-        /// <summary>Gives a new bill its defaults; a bill to copy becomes a new bill of today with new lines.</summary>
+        /// <summary>
+        /// Gives a new bill its defaults; a stored bill given without its lines (a row of a list) gets them from the database;
+        /// a bill to copy becomes a new bill of today with new lines.
+        /// </summary>
         public void InitPurchaseBill()
         {
             try
             {
                 if (this.PurchaseBill == null) return;
                 PurchaseBill bill = this.PurchaseBill;
+                if (!string.IsNullOrEmpty(bill.HNO) && bill.RowState != E_RowState.Insert && bill.PurchaseBillDetailList.Count == 0)
+                {
+                    PurchaseBill stored = new DLPurchaseBill().GetData(bill);
+                    if (stored != null) bill.PurchaseBillDetailList = stored.PurchaseBillDetailList;
+                }
                 if (this.IsCopyNew)
                 {
                     bill.HNO = string.Empty;
@@ -243,8 +251,9 @@ namespace Retail.BusinessLayer
         }
 
         /// <summary>
-        /// The line for the first of the found items (for the row being typed); with multiselect the other items are added to
-        /// the bill as lines of their own. Null when nothing was found.
+        /// The line for the first of the found items, for the row being typed (a line of the bill with no item yet); with no
+        /// such row it is added to the bill too. With multiselect the other items are added to the bill as lines of their own.
+        /// Null when nothing was found.
         /// </summary>
         public PurchaseBillDetail SearchItems(bool multiselect, List<Item> itemList)
         {
@@ -252,6 +261,8 @@ namespace Retail.BusinessLayer
             {
                 if (itemList == null || itemList.Count == 0) return null;
                 PurchaseBillDetail first = this.GetPurchaseBillDetail(itemList[0]);
+                if (first != null && !this.PurchaseBill.PurchaseBillDetailList.Exists(p => string.IsNullOrEmpty(p.Item_CODE)))
+                    this.PurchaseBill.PurchaseBillDetailList.Add(first);
                 if (multiselect)
                 {
                     foreach (Item item in itemList.Skip(1))

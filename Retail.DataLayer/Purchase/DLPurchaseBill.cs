@@ -9,7 +9,8 @@ namespace Retail.DataLayer
 {
     /// <summary>
     /// Receiving bills (PB_PurchaseBill) and their lines (PB_PurchaseBillDetail). Bill_Type: "0" receiving, "1" return of
-    /// receiving, "3" tax invoice, "4" return tax invoice. Each saved line writes its stock move through the procedures.
+    /// receiving, "3" tax invoice, "4" return tax invoice. Each saved line writes its stock move through the procedures, and its
+    /// serials and batch with it.
     /// </summary>
     public class DLPurchaseBill : CDataLayerBase
     {
@@ -171,11 +172,16 @@ namespace Retail.DataLayer
                     if (detail.RowState == E_RowState.None) continue;
                     if (detail.RowState == E_RowState.Delete)
                     {
-                        if (!string.IsNullOrEmpty(detail.INO) && !isNew) paramList.Add(this.GetDetailDeleteParam(purchaseBill, detail));
+                        if (!string.IsNullOrEmpty(detail.INO) && !isNew)
+                        {
+                            paramList.Add(this.GetDetailDeleteParam(purchaseBill, detail));
+                            paramList.AddRange(SerialParams(purchaseBill, detail, true));
+                        }
                         continue;
                     }
                     if (string.IsNullOrEmpty(detail.INO)) detail.INO = (++ino).ToString();
                     paramList.Add(this.GetDetailParam(purchaseBill, detail));
+                    paramList.AddRange(SerialParams(purchaseBill, detail, false));
                 }
                 if (purchaseBill.HIDE == "1")
                 {
@@ -227,7 +233,8 @@ namespace Retail.DataLayer
             param.AddParameter("@INO", detail.INO);
             param.AddParameter("@Bill_Type", bill.Bill_Type);
             param.AddParameter("@Warehouse_CODE", string.IsNullOrEmpty(detail.Warehouse_CODE) ? bill.Warehouse_CODE : detail.Warehouse_CODE);
-            AddParameters(param, detail, "Item_CODE", "TaxSalesH_CODE", "POINO", "BatchNo", "Note");
+            AddParameters(param, detail, "Item_CODE", "TaxSalesH_CODE", "POINO", "Note");
+            param.AddParameter("@BatchNo", detail.batchDetails);
             param.AddParameter("@ExpiryDate", detail.ExpiryDate?.ToString("yyyyMMdd") ?? "");
             param.AddParameter("@ProductionDate", detail.ProductionDate?.ToString("yyyyMMdd") ?? "");
             param.AddParameter("@PONumber", bill.PONumber);
@@ -242,6 +249,45 @@ namespace Retail.DataLayer
             param.AddParameter("@TotalAmount", DLPurchaseOrder.Number(detail.TotalAmount));
             param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
             return param;
+        }
+
+        /// <summary>
+        /// The serials of a line (bill number: store, day, bill and line number) are written again: the old rows go, the ones
+        /// not deleted come back. A line whose serials were never opened keeps them.
+        /// </summary>
+        private static IEnumerable<CommandParameter> SerialParams(PurchaseBill bill, PurchaseBillDetail detail, bool deleted)
+        {
+            if (detail.SerialItemTransactionList == null) yield break;
+            if (detail.SerialItemTransactionList.Count == 0 && !deleted) yield break;
+
+            detail.BillNumber = bill.Store_CODE + bill.HDATE + bill.HNO + detail.INO;
+            CommandParameter clear = new CommandParameter("sp_PB_SerialItemTransaction_DeleteBill");
+            clear.AddParameter("@BillNumber", detail.BillNumber);
+            clear.AddParameter("@Item_CODE", detail.Item_CODE);
+            yield return clear;
+            if (deleted) yield break;
+
+            foreach (SerialItemTransaction serial in detail.SerialItemTransactionList)
+            {
+                if (serial.RowState == E_RowState.Delete) continue;
+                serial.BillNumber = detail.BillNumber;
+                CommandParameter p = new CommandParameter("sp_PB_SerialItemTransaction_Insert");
+                p.AddParameter("@Store_CODE", bill.Store_CODE);
+                p.AddParameter("@Item_CODE", detail.Item_CODE);
+                p.AddParameter("@SerialNo1", serial.SerialNo1);
+                p.AddParameter("@SerialNo2", serial.SerialNo2);
+                p.AddParameter("@SerialNo3", serial.SerialNo3);
+                p.AddParameter("@BillSection", string.IsNullOrEmpty(serial.BillSection) ? "A" : serial.BillSection);
+                p.AddParameter("@BillNumber", serial.BillNumber);
+                p.AddParameter("@Status", bill.Status);
+                p.AddParameter("@Warehouse_CODE", string.IsNullOrEmpty(detail.Warehouse_CODE) ? bill.Warehouse_CODE : detail.Warehouse_CODE);
+                p.AddParameter("@Quantity", string.IsNullOrEmpty(serial.Quantity) ? 1M : DLPurchaseOrder.Number(serial.Quantity));
+                p.AddParameter("@Target_Store", serial.Target_Store);
+                p.AddParameter("@Target_Warehouse", serial.Target_Warehouse);
+                p.AddParameter("@HDATE", bill.HDATE);
+                p.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+                yield return p;
+            }
         }
 
         private CommandParameter GetDetailDeleteParam(PurchaseBill bill, PurchaseBillDetail detail)

@@ -236,6 +236,11 @@ namespace Retail.Object
         public string Tax { get; set; } = string.Empty;
         public string ShipCost { get; set; } = string.Empty;
         public string TotalAmount { get; set; } = string.Empty;
+        public decimal CurrencyAmtdecimal { get; set; }
+        public decimal Amountdecimal { get; set; }
+        public decimal Taxdecimal { get; set; }
+        public decimal ShipCostdecimal { get; set; }
+        public decimal TotalAmountdecimal { get; set; }
         public string PONumber { get; set; } = string.Empty;
         public string Bill_Type { get; set; } = string.Empty;
         public string Inv_date { get; set; } = string.Empty;

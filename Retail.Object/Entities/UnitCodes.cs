@@ -86,7 +86,7 @@ namespace Retail.Object
         {
             public static readonly UnitCodeValue Open = new UnitCodeValue(1, "Open", "O");
             public static readonly UnitCodeValue Partial = new UnitCodeValue(2, "Partial", "P");
-            public static readonly UnitCodeValue AllReceived = new UnitCodeValue(3, "All Received", "A");
+            public static readonly UnitCodeValue Confirmed = new UnitCodeValue(3, "Confirmed", "A");
             public static readonly UnitCodeValue Close = new UnitCodeValue(4, "Close", "C");
             public static readonly UnitCodeValue Terminate = new UnitCodeValue(5, "Terminate", "T");
         }

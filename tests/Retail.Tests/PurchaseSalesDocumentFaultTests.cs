@@ -64,6 +64,32 @@ namespace Retail.Tests
             };
         }
 
+
+        private static readonly HashSet<Form> s_Driven = new HashSet<Form>();
+
+        /// <summary>Lets a modal dialog stay open and runs the user's steps from its own message loop; the dialog closes itself.</summary>
+        private static DialogResult Drive(Form dialog, Action steps)
+        {
+            if (s_Driven.Add(dialog))
+            {
+                dialog.FormClosing += (s, e) =>
+                {
+                    if (dialog.DialogResult == DialogResult.OK) return;
+                    e.Cancel = true;
+                    dialog.DialogResult = DialogResult.None;
+                };
+                dialog.BeginInvoke(steps);
+            }
+            return DialogResult.None;
+        }
+
+        private static int FocusItem<T>(UGridView grid, Func<T, bool> match) where T : class
+        {
+            int handle = Enumerable.Range(0, grid.RowCount).Single(h => grid.GetRow(h) is T row && match(row));
+            grid.FocusedRowHandle = handle;
+            return handle;
+        }
+
         [Fact]
         public void PurchaseOrder_SearchLetsThePickedItemsBeChosen_WithTheirQuantityAmountAndTax()
         {
@@ -100,6 +126,89 @@ namespace Retail.Tests
             Assert.Equal(new[] { "T16I1 5 50 5 100 5", "T16I3 10 50 0 100 5" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["Item_CODE"],
                 Convert.ToDecimal(r["OrderQuantity"]).ToString("0.##"), Convert.ToDecimal(r["Amount"]).ToString("0.##"), Convert.ToDecimal(r["Tax"]).ToString("0.##"),
                 Convert.ToDecimal(r["HAmount"]).ToString("0.##"), Convert.ToDecimal(r["HTax"]).ToString("0.##"))));
+        }
+
+        /// <summary>Receiving: every item picked in the search becomes a line; the serials and the batch typed for lines are stored
+        /// with the bill; the list shows its amounts; opened again (or copied) from the list the bill has its lines.</summary>
+        [Fact]
+        public void Receiving_PickedItemsBecomeLines_SerialsAndBatchStored_BillReopensWithLines()
+        {
+            Clean();
+            Db.Execute("UPDATE PB_Item SET ItemType = 'I0101', SerialMultiSection = '1' WHERE Item_CODE = 'T16I3'");
+            Db.Execute("UPDATE PB_Item SET expiryAddReceiving = '1' WHERE Item_CODE = 'T16I2'");
+            List<string> shown = new List<string>();
+            Func<Form, DialogResult> pick = PickItems(shown, "T16I1:2", "T16I2:3", "T16I3:0");
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.DialogAnswer = f =>
+            {
+                if (f.GetType().Name == "frmSerailItemRegister")
+                    return Drive(f, () =>
+                    {
+                        foreach (string serial in new[] { "T16S1", "T16S2" })
+                        {
+                            ((Control)App.Field(f, "txtSN1")).Text = serial;
+                            App.Call(f, "btnInsert_Click", null, EventArgs.Empty);
+                        }
+                        App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    });
+                if (f.GetType().Name == "frmBatchItemRegsiter")
+                    return Drive(f, () =>
+                    {
+                        ((Control)App.Field(f, "uTextBoxbatchDetails")).Text = "LOT-77";
+                        ((DevExpress.XtraEditors.DateEdit)App.Field(f, "uTextBoxProduction")).DateTime = DateTime.Today.AddDays(-10);
+                        ((DevExpress.XtraEditors.DateEdit)App.Field(f, "uTextBoxExpiration")).DateTime = DateTime.Today.AddDays(300);
+                        App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    });
+                return pick(f);
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    Form register = new frmReceivingRegister(new PurchaseBill { Store_CODE = "1000" }, false);
+                    register.Show();
+                    TypeCustomer(App.Field(register, "ucCustomerSearch1"), "T16V");
+                    App.Call(register, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    UGridView lines = (UGridView)App.Field(register, "gvReceiveItem");
+                    Assert.Equal(3, lines.RowCount);
+                    FocusItem<PurchaseBillDetail>(lines, d => d.Item_CODE == "T16I3");
+                    App.Call(register, "gvReceiveItem_DoubleClick", null, EventArgs.Empty);
+                    FocusItem<PurchaseBillDetail>(lines, d => d.Item_CODE == "T16I2");
+                    App.Call(register, "gvReceiveItem_DoubleClick", null, EventArgs.Empty);
+                    ((Control)App.Field(register, "txtInvNo")).Text = "T16-INV";
+                    App.Call(register, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    register.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            DataTable saved = Db.Query("SELECT d.Item_CODE, d.InQty, d.BatchNo, CONCAT(d.Store_CODE, d.HDATE, d.HNO, d.INO) AS BillNumber FROM PB_PurchaseBill h JOIN PB_PurchaseBillDetail d " +
+                "ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16V' ORDER BY d.Item_CODE");
+            Assert.Equal(new[] { "T16I1 2 ", "T16I2 3 LOT-77", "T16I3 2 " }, saved.Rows.Cast<DataRow>().Select(r => r["Item_CODE"] + " " + Convert.ToDecimal(r["InQty"]).ToString("0") + " " + r["BatchNo"]));
+            Assert.Equal(new[] { "T16S1", "T16S2" }, Db.Query("SELECT SerialNo1 FROM PB_SerialItemTransaction WHERE Item_CODE = 'T16I3' AND BillNumber = @B ORDER BY SerialNo1",
+                "@B", saved.Rows[2]["BillNumber"]).Rows.Cast<DataRow>().Select(r => (string)r["SerialNo1"]));
+
+            UForm list = App.Open<UForm>("101184");
+            App.Run(() =>
+            {
+                UGridView bills = (UGridView)App.Field(list, "gvReceiving");
+                App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                int row = FocusItem<PurchaseBill>(bills, b => b.Customer_CODE == "T16V");
+                Assert.Equal(new[] { 90m, 2m, 92m }, new[] { "Amountdecimal", "Taxdecimal", "TotalAmountdecimal" }.Select(c => Convert.ToDecimal(bills.GetRowCellValue(row, c))));
+                PurchaseBill listed = (PurchaseBill)bills.GetRow(row);
+                foreach (bool copy in new[] { false, true })
+                {
+                    Form reopened = new frmReceivingRegister(listed, copy);
+                    reopened.Show();
+                    Assert.Equal(3, ((UGridView)App.Field(reopened, "gvReceiveItem")).RowCount);
+                    reopened.Close();
+                }
+                list.Close();
+            });
         }
     }
 }
