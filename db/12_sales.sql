@@ -1144,20 +1144,42 @@ BEGIN
         Status = VALUES(Status), Note = VALUES(Note), HIDE = VALUES(HIDE), Reg_Employee = VALUES(Reg_Employee), REG_DATE = NOW();
 END //
 
+-- A closed ('C') line of a shown bill has taken its quantity out of its warehouse: applies (Sign 1) or takes back (Sign -1)
+-- that stock move as the line now stands.
+DROP PROCEDURE IF EXISTS sp_PB_SalesBillDetail_Post //
+CREATE PROCEDURE sp_PB_SalesBillDetail_Post(IN Store_CODE VARCHAR(20), IN HDATE VARCHAR(8), IN HNO INT, IN INO INT, IN Sign INT)
+BEGIN
+    DECLARE v_Warehouse VARCHAR(20);
+    DECLARE v_Item VARCHAR(30);
+    DECLARE v_Qty DECIMAL(18,4);
+    SELECT IFNULL(NULLIF(d.Warehouse_CODE, ''), b.Warehouse_CODE), d.Item_CODE, d.Quantity
+      INTO v_Warehouse, v_Item, v_Qty
+      FROM PB_SalesBillDetail d
+      JOIN PB_SalesBill b ON b.Store_CODE = d.Store_CODE AND b.HDATE = d.HDATE AND b.HNO = d.HNO AND b.HIDE = '0'
+     WHERE d.Store_CODE = Store_CODE AND d.HDATE = HDATE AND d.HNO = HNO AND d.INO = INO AND d.Status = 'C';
+    IF v_Item IS NOT NULL AND v_Qty <> 0 THEN
+        CALL sp_PB_Inventory_Trigger(Store_CODE, v_Warehouse, v_Item, -v_Qty * Sign);
+    END IF;
+END //
+
+-- Adds or changes a line; closing it (status 'C') takes its quantity out of stock, opening it again puts it back.
 DROP PROCEDURE IF EXISTS sp_PB_SalesBillDetail_Save //
 CREATE PROCEDURE sp_PB_SalesBillDetail_Save(IN Store_CODE VARCHAR(20), IN HDATE VARCHAR(8), IN HNO INT, IN INO INT, IN Item_CODE VARCHAR(30),
     IN Warehouse_CODE VARCHAR(20), IN Quantity DECIMAL(18,4), IN Price DECIMAL(18,4), IN Amount DECIMAL(18,4), IN Tax DECIMAL(18,4),
     IN TaxSalesH_CODE VARCHAR(10), IN Status VARCHAR(2), IN Note VARCHAR(1000), IN Reg_Employee VARCHAR(20))
 BEGIN
+    CALL sp_PB_SalesBillDetail_Post(Store_CODE, HDATE, HNO, INO, -1);
     REPLACE INTO PB_SalesBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, Warehouse_CODE, Quantity, Price, Amount, Tax,
         TaxSalesH_CODE, Status, Note, Reg_Employee, REG_DATE)
     VALUES (Store_CODE, HDATE, HNO, INO, IFNULL(Item_CODE, ''), IFNULL(Warehouse_CODE, ''), IFNULL(Quantity, 0), IFNULL(Price, 0),
         IFNULL(Amount, 0), IFNULL(Tax, 0), IFNULL(TaxSalesH_CODE, ''), IFNULL(Status, ''), IFNULL(Note, ''), IFNULL(Reg_Employee, ''), NOW());
+    CALL sp_PB_SalesBillDetail_Post(Store_CODE, HDATE, HNO, INO, 1);
 END //
 
 DROP PROCEDURE IF EXISTS sp_PB_SalesBillDetail_Delete //
 CREATE PROCEDURE sp_PB_SalesBillDetail_Delete(IN Store_CODE VARCHAR(20), IN HDATE VARCHAR(8), IN HNO INT, IN INO INT)
 BEGIN
+    CALL sp_PB_SalesBillDetail_Post(Store_CODE, HDATE, HNO, INO, -1);
     DELETE d FROM PB_SalesBillDetail d WHERE d.Store_CODE = Store_CODE AND d.HDATE = HDATE AND d.HNO = HNO AND d.INO = INO;
 END //
 

@@ -35,6 +35,9 @@ namespace Retail.Tests
         private static Item ItemOf(string code, string qty) =>
             new Item { Item_CODE = code, ItemName = code, Barcode = "TB000" + code.Substring(3), OutPrice = code == "TBI1" ? "10" : "7", InQty = qty };
 
+        private static decimal Stock(string store, string item) =>
+            Convert.ToDecimal(Db.Scalar("SELECT InventoryQty FROM PB_Inventory WHERE Store_CODE = @S AND Warehouse_CODE = '001' AND Item_CODE = @I", "@S", store, "@I", item));
+
         private static T Find<T>(Control parent, string name) where T : Control =>
             (T)App.AllControls(parent).First(c => c.Name == name);
 
@@ -45,6 +48,7 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_CustomerPrice (Store_CODE, Customer_CODE, Item_CODE, Price) VALUES ('1000', 'TBC1', 'TBI2', 6)");
             UForm list = App.Open<UForm>(App.MenuOf("frmSalesBill"));
             string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
+            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES (@S, '001', 'TBI1', 10), (@S, '001', 'TBI2', 10)", "@S", store);
             App.Dialogs.Clear();
             App.Run(() =>
             {
@@ -65,8 +69,12 @@ namespace Retail.Tests
                 }
                 App.Call(bill, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 Assert.True(((frmSalesBillDetail)bill).IsRefresh);
+                Assert.Equal(10m, Stock(store, "TBI1"));
+                App.Call(bill, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
                 bill.Close();
             });
+            Assert.Equal("C", Db.Scalar("SELECT Status FROM PB_SalesBill WHERE Customer_CODE = 'TBC1'"));
+            Assert.Equal(new[] { 7m, 8m }, new[] { Stock(store, "TBI1"), Stock(store, "TBI2") });
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("7186")));
             DataRow head = Db.Query("SELECT * FROM PB_SalesBill WHERE Customer_CODE = 'TBC1'").Rows.Cast<DataRow>().Single();
             Assert.Equal("20420304", head["HDATE"]);

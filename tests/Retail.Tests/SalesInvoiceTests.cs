@@ -188,6 +188,9 @@ namespace Retail.Tests
                 QuotationPurchaseOrder listed = ((List<QuotationPurchaseOrder>)App.Field(payments, "m_PurchaserOrderList")).Single();
                 Assert.Equal(invoice.BillNumber, listed.BillNumber);
                 Assert.Equal(30m, Convert.ToDecimal(listed.Amount));
+                ((UGridView)App.Field(payments, "gvPO")).FocusedRowHandle = 0;
+                App.Call(payments, "UcCommandBarExt1_onPrintEvent", null, EventArgs.Empty);
+                App.Call(payments, "UcCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
                 payments.Close();
 
                 frmSalesPayment ofInvoice = new frmSalesPayment(invoice, true, true);
