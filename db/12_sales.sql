@@ -1283,9 +1283,11 @@ BEGIN
      ORDER BY h.HDATE, h.HNO;
 END //
 
--- The lines of open POS orders ("18") with their receipt (table 0) and the totals of those receipts (table 1).
+-- The lines of open POS orders ("18") of a store, POS, period, customer and employee ('' or '%' any) with their receipt
+-- (table 0) and the totals of those receipts (table 1).
 DROP PROCEDURE IF EXISTS spView_PB_OrderListDetail //
-CREATE PROCEDURE spView_PB_OrderListDetail()
+CREATE PROCEDURE spView_PB_OrderListDetail(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN StartDate VARCHAR(8),
+    IN EndDate VARCHAR(8), IN Customer_CODE VARCHAR(20), IN Employee_CODE VARCHAR(20))
 BEGIN
     SELECT s.NAME AS StoreName, u.POSName, h.BillNumber,
            CONCAT(SUBSTRING(h.HDATE, 1, 4), '-', SUBSTRING(h.HDATE, 5, 2), '-', SUBSTRING(h.HDATE, 7, 2)) AS FirstDate,
@@ -1299,16 +1301,21 @@ BEGIN
       LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE
       LEFT JOIN PB_POSUnit u ON u.Store_CODE = h.Store_CODE AND u.POS_CODE = h.POS_CODE
       LEFT JOIN PB_Employee e ON e.Employee_CODE = h.Employee_CODE
-     WHERE h.BillType = '18' AND h.Status <> '9'
+     WHERE h.BillType = '18' AND h.Status <> '9' AND h.HDATE BETWEEN StartDate AND EndDate
+       AND (IFNULL(Store_CODE, '') IN ('', '%') OR h.Store_CODE = Store_CODE)
+       AND (IFNULL(POS_CODE, '') IN ('', '%') OR h.POS_CODE = POS_CODE)
+       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR h.Customer_CODE = Customer_CODE)
+       AND (IFNULL(Employee_CODE, '') IN ('', '%') OR h.Employee_CODE = Employee_CODE)
      ORDER BY h.HDATE, h.Store_CODE, h.POS_CODE, h.HNO, d.SNO;
 
-    CALL sp_PB_Sales_PaymentTotals('18', '', '', '', '');
+    CALL sp_PB_Sales_PaymentTotals('18', Store_CODE, POS_CODE, StartDate, EndDate, Customer_CODE, Employee_CODE);
 END //
 
--- Receipt totals and their tenders by payment column, for the receipts of a bill type ('' any store, customer or period).
+-- Receipt totals and their tenders by payment column, for the receipts of a bill type ('' any store, POS, customer, employee
+-- or period).
 DROP PROCEDURE IF EXISTS sp_PB_Sales_PaymentTotals //
-CREATE PROCEDURE sp_PB_Sales_PaymentTotals(IN BillType VARCHAR(2), IN Store_CODE VARCHAR(20), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
-                                           IN Customer_CODE VARCHAR(20))
+CREATE PROCEDURE sp_PB_Sales_PaymentTotals(IN BillType VARCHAR(2), IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN StartDate VARCHAR(8),
+                                           IN EndDate VARCHAR(8), IN Customer_CODE VARCHAR(20), IN Employee_CODE VARCHAR(20))
 BEGIN
     SELECT IFNULL(SUM(h.Total), 0) AS TotalAmt, IFNULL(SUM(h.ShipAmount), 0) AS ShipAmount, IFNULL(SUM(h.CreditAmount), 0) AS CreditAmount,
            IFNULL(SUM(h.VoucherAmount), 0) AS VoucherAmount, IFNULL(SUM(h.Deposit), 0) AS DEPOSIT,
@@ -1344,7 +1351,9 @@ BEGIN
        AND (IFNULL(Store_CODE, '') IN ('', '%') OR h.Store_CODE = Store_CODE)
        AND (IFNULL(StartDate, '') = '' OR h.HDATE >= StartDate)
        AND (IFNULL(EndDate, '') = '' OR h.HDATE <= EndDate)
-       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR h.Customer_CODE = Customer_CODE);
+       AND (IFNULL(POS_CODE, '') IN ('', '%') OR h.POS_CODE = POS_CODE)
+       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR h.Customer_CODE = Customer_CODE)
+       AND (IFNULL(Employee_CODE, '') IN ('', '%') OR h.Employee_CODE = Employee_CODE);
 END //
 
 -- The lines of the receipts taken for delivery in a period, with where and by whom they go.

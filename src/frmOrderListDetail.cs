@@ -117,6 +117,12 @@ namespace Retail.Main.BackOffice
                 // The procedure must return the detail rows in table 0 and a single totals row in
                 // table 1.
                 CommandParameter cmd = new CommandParameter("spView_PB_OrderListDetail");
+                cmd.AddParameter("@Store_CODE", ucCommandBarExt1.StoreCode);
+                cmd.AddParameter("@POS_CODE", ucQuickFindPOS1.POSUnitCode);
+                cmd.AddParameter("@StartDate", ucDateBetween1.StartDate);
+                cmd.AddParameter("@EndDate", ucDateBetween1.EndDate);
+                cmd.AddParameter("@Customer_CODE", ucCustomerSearch1.CustomerCode);
+                cmd.AddParameter("@Employee_CODE", ucCustomerSearch2.CustomerCode);
                 DataSet ds = new Retail.DataLayer.CDataLayerBase(IAccessLayer).GetProc(ref cmd);
                 // When the first table is empty, nothing is rebound. The grid and the m_ fields
                 // keep the results of the previous search.

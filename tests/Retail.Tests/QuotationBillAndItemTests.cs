@@ -170,17 +170,28 @@ namespace Retail.Tests
             Clean();
             Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Total, TenderAmount) VALUES ('1000', '01', '20420305', '18', 9801, 'TB9801', 'TBC1', 33, 33)");
             Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, Amount) VALUES ('1000', '01', '20420305', '18', 9801, 1, 'TBI1', 3, 11, 33)");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Total, TenderAmount) VALUES ('1000', '01', '20000101', '18', 9802, 'TB9802', 'TBC1', 5, 5)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, Amount) VALUES ('1000', '01', '20000101', '18', 9802, 1, 'TBI2', 1, 5, 5)");
             UForm screen = App.Open<UForm>(App.MenuOf("frmOrderListDetail"));
             App.Run(() =>
             {
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = dates.EndDate = "2042-03-05";
                 App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                 DataTable rows = (DataTable)((UGridControl)App.Field(screen, "gridDailySalesDetail")).DataSource;
                 DataRow row = rows.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["BillNumber"]) == "TB9801");
+                Assert.DoesNotContain(rows.Rows.Cast<DataRow>(), r => Convert.ToString(r["BillNumber"]) == "TB9802");
                 Assert.Equal("TB item one", row["ItemName"]);
                 Assert.Equal(3m, Convert.ToDecimal(row["Quantity"]));
                 Assert.Equal("TB customer", row["MemberName"]);
-                decimal total = Convert.ToDecimal(Db.Scalar("SELECT SUM(Total) FROM PB_POSH WHERE BillType = '18'"));
+                decimal total = Convert.ToDecimal(Db.Scalar("SELECT SUM(Total) FROM PB_POSH WHERE BillType = '18' AND HDATE = '20420305' AND Store_CODE = '1000'"));
                 Assert.Equal(total, Convert.ToDecimal(App.Field(screen, "m_TotalAmt")));
+
+                dates.StartDate = "2000-01-01";
+                dates.EndDate = "2000-01-02";
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                rows = (DataTable)((UGridControl)App.Field(screen, "gridDailySalesDetail")).DataSource;
+                Assert.Equal(new[] { "TB9802" }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["BillNumber"])).Where(b => b.StartsWith("TB")));
                 screen.Close();
             });
             Clean();
