@@ -191,6 +191,7 @@ namespace Retail.Tests
                 ((UGridView)App.Field(payments, "gvPO")).FocusedRowHandle = 0;
                 App.Call(payments, "UcCommandBarExt1_onPrintEvent", null, EventArgs.Empty);
                 App.Call(payments, "UcCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
+                App.Call(payments, "gvPO_DoubleClick", null, EventArgs.Empty);
                 payments.Close();
 
                 frmSalesPayment ofInvoice = new frmSalesPayment(invoice, true, true);
