@@ -210,5 +210,43 @@ namespace Retail.Tests
                 list.Close();
             });
         }
+
+        /// <summary>Sale order: the search asks which items, and the quantities given there make the amounts and tax.</summary>
+        [Fact]
+        public void SaleOrder_SearchLetsThePickedItemsBeChosen_WithTheirQuantityAmountAndTax()
+        {
+            Clean();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T16C', 'C', 'T16 customer')");
+            Db.Execute("DELETE d FROM PB_SaleOrderDetail d JOIN PB_SaleOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'T16C'");
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE Customer_CODE = 'T16C'");
+            List<string> shown = new List<string>();
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.DialogAnswer = PickItems(shown, "T16I1:5", "T16I3:10");
+            try
+            {
+                App.Run(() =>
+                {
+                    Form detail = new frmSaleOrderDetail(new SaleOrder { Store_CODE = "1000", Status = "O", RowState = E_RowState.Insert }, false);
+                    detail.Show();
+                    ((ucCustomerSearchBase)App.Field(detail, "ucVendor")).SetObjectValue("T16C", "T16 customer");
+                    App.Call(detail, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                    App.Call(detail, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    detail.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Contains("T16I2", shown);
+            DataTable saved = Db.Query("SELECT d.Item_CODE, d.OrderQuantity, d.Amount, d.Tax, h.Amount AS HAmount, h.Tax AS HTax FROM PB_SaleOrder h JOIN PB_SaleOrderDetail d " +
+                "ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16C' ORDER BY d.Item_CODE");
+            Assert.Equal(new[] { "T16I1 5 75 7.5 155 7.5", "T16I3 10 80 0 155 7.5" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["Item_CODE"],
+                Convert.ToDecimal(r["OrderQuantity"]).ToString("0.##"), Convert.ToDecimal(r["Amount"]).ToString("0.##"), Convert.ToDecimal(r["Tax"]).ToString("0.##"),
+                Convert.ToDecimal(r["HAmount"]).ToString("0.##"), Convert.ToDecimal(r["HTax"]).ToString("0.##"))));
+        }
     }
 }
