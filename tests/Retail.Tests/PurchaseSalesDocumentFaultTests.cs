@@ -91,7 +91,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void PurchaseOrder_SearchLetsThePickedItemsBeChosen_WithTheirQuantityAmountAndTax()
+        public void PurchaseOrder_SearchLetsThePickedItemsBeChosen_WithTheirQuantityAmountAndTax_ConfirmedIsListedSo()
         {
             Clean();
             List<string> shown = new List<string>();
@@ -111,6 +111,7 @@ namespace Retail.Tests
                     totals = string.Join(" ", new[] { "nudAmount", "nudTax", "nudTotal" }.Select(n => ((Control)App.Field(detail, n)).Text));
                     ((Control)App.Field(detail, "rtbMemo")).Text = "T16 order";
                     App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    App.Call(detail, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
                     detail.Close();
                 });
             }
@@ -118,6 +119,17 @@ namespace Retail.Tests
             {
                 App.DialogAnswer = f => DialogResult.Yes;
             }
+            UForm list = App.Open<UForm>("101182");
+            string listed = App.Run(() =>
+            {
+                UGridView orders = (UGridView)App.Field(list, "gvPO");
+                App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                string text = orders.GetRowCellDisplayText(FocusItem<PurchaseOrder>(orders, o => o.Customer_CODE == "T16V"), "Status");
+                list.Close();
+                return text;
+            });
+            Assert.Equal("A", Db.Scalar("SELECT Status FROM PB_PurchaseOrder WHERE Customer_CODE = 'T16V'"));
+            Assert.Equal("Confirmed", listed);
             Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
             Assert.Equal(new[] { "T16I1", "T16I2", "T16I3" }, shown.Where(c => c.StartsWith("T16")));
             Assert.Equal(new[] { 100m, 5m, 105m }, totals.Split(' ').Select(decimal.Parse));
