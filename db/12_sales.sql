@@ -903,6 +903,32 @@ BEGIN
      ORDER BY p.HDATE, p.HNo, d.SNO;
 END //
 
+-- A payment receipt as it prints: one row per invoice paid (its total, day, what was paid on it up to this receipt as
+-- Amount1), with the receipt's header and customer repeated on each row. The language field is not needed: names are
+-- stored once.
+DROP PROCEDURE IF EXISTS spView_PB_POSH_GetSalePayments //
+CREATE PROCEDURE spView_PB_POSH_GetSalePayments(IN PaymentReceiptNumber VARCHAR(50), IN LanguageField VARCHAR(20))
+BEGIN
+    SELECT d.Account_Code AS ACCOUNT_CODE, IFNULL(a.Name, d.Account_Code) AS ACCOUNTNAME, d.Amount, d.RemainingAmount,
+           d.OrderStatus, IFNULL(h.Total, d.TotalAmount) AS TotalAmount1, d.BillType, d.SequenceNo, d.BillNumber,
+           IFNULL(CONCAT(SUBSTRING(h.HDATE, 1, 4), '-', SUBSTRING(h.HDATE, 5, 2), '-', SUBSTRING(h.HDATE, 7, 2)), '') AS SaleDate,
+           (SELECT IFNULL(SUM(x.Amount), 0)
+              FROM PB_SalesPaymentDetails x
+              JOIN PB_SalesPayment y ON y.PaymentReceiptNumber = x.PaymentReceiptNumber
+             WHERE x.BillNumber = d.BillNumber AND x.Hide = '0' AND x.OrderStatus <> 'Cancel'
+               AND (y.HDATE < p.HDATE OR (y.HDATE = p.HDATE AND y.HNo <= p.HNo))) AS Amount1,
+           p.PaymentReceiptNumber, p.TotalAmount, p.HDATE, p.HNo AS HNO, p.MemberName,
+           IFNULL(c.NAME, '') AS FirstName, '' AS LastName, IFNULL(c.Phone, '') AS Phone, IFNULL(c.Mobile, '') AS Mobile,
+           IFNULL(c.Mail, '') AS Mail, IFNULL(c.Address1, '') AS Address1
+      FROM PB_SalesPayment p
+      JOIN PB_SalesPaymentDetails d ON d.PaymentReceiptNumber = p.PaymentReceiptNumber
+      LEFT JOIN PB_POSH h ON h.BillNumber = d.BillNumber
+      LEFT JOIN PB_Account a ON a.ACCOUNT_CODE = d.Account_Code
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = p.Customer_CODE
+     WHERE p.PaymentReceiptNumber = PaymentReceiptNumber AND d.Hide = '0'
+     ORDER BY d.SNO;
+END //
+
 -- A customer's invoices not yet fully paid (or the one of HDATE/HNO when given): paid so far (Amount) and what is left.
 DROP PROCEDURE IF EXISTS sp_PB_POSH_Customer_Invoice_Get //
 CREATE PROCEDURE sp_PB_POSH_Customer_Invoice_Get(IN Store_CODE VARCHAR(20), IN Pos_Code VARCHAR(10), IN Customer_CODE VARCHAR(20),
@@ -1118,20 +1144,42 @@ BEGIN
         Status = VALUES(Status), Note = VALUES(Note), HIDE = VALUES(HIDE), Reg_Employee = VALUES(Reg_Employee), REG_DATE = NOW();
 END //
 
+-- A closed ('C') line of a shown bill has taken its quantity out of its warehouse: applies (Sign 1) or takes back (Sign -1)
+-- that stock move as the line now stands.
+DROP PROCEDURE IF EXISTS sp_PB_SalesBillDetail_Post //
+CREATE PROCEDURE sp_PB_SalesBillDetail_Post(IN Store_CODE VARCHAR(20), IN HDATE VARCHAR(8), IN HNO INT, IN INO INT, IN Sign INT)
+BEGIN
+    DECLARE v_Warehouse VARCHAR(20);
+    DECLARE v_Item VARCHAR(30);
+    DECLARE v_Qty DECIMAL(18,4);
+    SELECT IFNULL(NULLIF(d.Warehouse_CODE, ''), b.Warehouse_CODE), d.Item_CODE, d.Quantity
+      INTO v_Warehouse, v_Item, v_Qty
+      FROM PB_SalesBillDetail d
+      JOIN PB_SalesBill b ON b.Store_CODE = d.Store_CODE AND b.HDATE = d.HDATE AND b.HNO = d.HNO AND b.HIDE = '0'
+     WHERE d.Store_CODE = Store_CODE AND d.HDATE = HDATE AND d.HNO = HNO AND d.INO = INO AND d.Status = 'C';
+    IF v_Item IS NOT NULL AND v_Qty <> 0 THEN
+        CALL sp_PB_Inventory_Trigger(Store_CODE, v_Warehouse, v_Item, -v_Qty * Sign);
+    END IF;
+END //
+
+-- Adds or changes a line; closing it (status 'C') takes its quantity out of stock, opening it again puts it back.
 DROP PROCEDURE IF EXISTS sp_PB_SalesBillDetail_Save //
 CREATE PROCEDURE sp_PB_SalesBillDetail_Save(IN Store_CODE VARCHAR(20), IN HDATE VARCHAR(8), IN HNO INT, IN INO INT, IN Item_CODE VARCHAR(30),
     IN Warehouse_CODE VARCHAR(20), IN Quantity DECIMAL(18,4), IN Price DECIMAL(18,4), IN Amount DECIMAL(18,4), IN Tax DECIMAL(18,4),
     IN TaxSalesH_CODE VARCHAR(10), IN Status VARCHAR(2), IN Note VARCHAR(1000), IN Reg_Employee VARCHAR(20))
 BEGIN
+    CALL sp_PB_SalesBillDetail_Post(Store_CODE, HDATE, HNO, INO, -1);
     REPLACE INTO PB_SalesBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, Warehouse_CODE, Quantity, Price, Amount, Tax,
         TaxSalesH_CODE, Status, Note, Reg_Employee, REG_DATE)
     VALUES (Store_CODE, HDATE, HNO, INO, IFNULL(Item_CODE, ''), IFNULL(Warehouse_CODE, ''), IFNULL(Quantity, 0), IFNULL(Price, 0),
         IFNULL(Amount, 0), IFNULL(Tax, 0), IFNULL(TaxSalesH_CODE, ''), IFNULL(Status, ''), IFNULL(Note, ''), IFNULL(Reg_Employee, ''), NOW());
+    CALL sp_PB_SalesBillDetail_Post(Store_CODE, HDATE, HNO, INO, 1);
 END //
 
 DROP PROCEDURE IF EXISTS sp_PB_SalesBillDetail_Delete //
 CREATE PROCEDURE sp_PB_SalesBillDetail_Delete(IN Store_CODE VARCHAR(20), IN HDATE VARCHAR(8), IN HNO INT, IN INO INT)
 BEGIN
+    CALL sp_PB_SalesBillDetail_Post(Store_CODE, HDATE, HNO, INO, -1);
     DELETE d FROM PB_SalesBillDetail d WHERE d.Store_CODE = Store_CODE AND d.HDATE = HDATE AND d.HNO = HNO AND d.INO = INO;
 END //
 
@@ -1235,9 +1283,11 @@ BEGIN
      ORDER BY h.HDATE, h.HNO;
 END //
 
--- The lines of open POS orders ("18") with their receipt (table 0) and the totals of those receipts (table 1).
+-- The lines of open POS orders ("18") of a store, POS, period, customer and employee ('' or '%' any) with their receipt
+-- (table 0) and the totals of those receipts (table 1).
 DROP PROCEDURE IF EXISTS spView_PB_OrderListDetail //
-CREATE PROCEDURE spView_PB_OrderListDetail()
+CREATE PROCEDURE spView_PB_OrderListDetail(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN StartDate VARCHAR(8),
+    IN EndDate VARCHAR(8), IN Customer_CODE VARCHAR(20), IN Employee_CODE VARCHAR(20))
 BEGIN
     SELECT s.NAME AS StoreName, u.POSName, h.BillNumber,
            CONCAT(SUBSTRING(h.HDATE, 1, 4), '-', SUBSTRING(h.HDATE, 5, 2), '-', SUBSTRING(h.HDATE, 7, 2)) AS FirstDate,
@@ -1251,16 +1301,21 @@ BEGIN
       LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE
       LEFT JOIN PB_POSUnit u ON u.Store_CODE = h.Store_CODE AND u.POS_CODE = h.POS_CODE
       LEFT JOIN PB_Employee e ON e.Employee_CODE = h.Employee_CODE
-     WHERE h.BillType = '18' AND h.Status <> '9'
+     WHERE h.BillType = '18' AND h.Status <> '9' AND h.HDATE BETWEEN StartDate AND EndDate
+       AND (IFNULL(Store_CODE, '') IN ('', '%') OR h.Store_CODE = Store_CODE)
+       AND (IFNULL(POS_CODE, '') IN ('', '%') OR h.POS_CODE = POS_CODE)
+       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR h.Customer_CODE = Customer_CODE)
+       AND (IFNULL(Employee_CODE, '') IN ('', '%') OR h.Employee_CODE = Employee_CODE)
      ORDER BY h.HDATE, h.Store_CODE, h.POS_CODE, h.HNO, d.SNO;
 
-    CALL sp_PB_Sales_PaymentTotals('18', '', '', '', '');
+    CALL sp_PB_Sales_PaymentTotals('18', Store_CODE, POS_CODE, StartDate, EndDate, Customer_CODE, Employee_CODE);
 END //
 
--- Receipt totals and their tenders by payment column, for the receipts of a bill type ('' any store, customer or period).
+-- Receipt totals and their tenders by payment column, for the receipts of a bill type ('' any store, POS, customer, employee
+-- or period).
 DROP PROCEDURE IF EXISTS sp_PB_Sales_PaymentTotals //
-CREATE PROCEDURE sp_PB_Sales_PaymentTotals(IN BillType VARCHAR(2), IN Store_CODE VARCHAR(20), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
-                                           IN Customer_CODE VARCHAR(20))
+CREATE PROCEDURE sp_PB_Sales_PaymentTotals(IN BillType VARCHAR(2), IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN StartDate VARCHAR(8),
+                                           IN EndDate VARCHAR(8), IN Customer_CODE VARCHAR(20), IN Employee_CODE VARCHAR(20))
 BEGIN
     SELECT IFNULL(SUM(h.Total), 0) AS TotalAmt, IFNULL(SUM(h.ShipAmount), 0) AS ShipAmount, IFNULL(SUM(h.CreditAmount), 0) AS CreditAmount,
            IFNULL(SUM(h.VoucherAmount), 0) AS VoucherAmount, IFNULL(SUM(h.Deposit), 0) AS DEPOSIT,
@@ -1296,7 +1351,9 @@ BEGIN
        AND (IFNULL(Store_CODE, '') IN ('', '%') OR h.Store_CODE = Store_CODE)
        AND (IFNULL(StartDate, '') = '' OR h.HDATE >= StartDate)
        AND (IFNULL(EndDate, '') = '' OR h.HDATE <= EndDate)
-       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR h.Customer_CODE = Customer_CODE);
+       AND (IFNULL(POS_CODE, '') IN ('', '%') OR h.POS_CODE = POS_CODE)
+       AND (IFNULL(Customer_CODE, '') IN ('', '%') OR h.Customer_CODE = Customer_CODE)
+       AND (IFNULL(Employee_CODE, '') IN ('', '%') OR h.Employee_CODE = Employee_CODE);
 END //
 
 -- The lines of the receipts taken for delivery in a period, with where and by whom they go.

@@ -35,6 +35,9 @@ namespace Retail.Tests
         private static Item ItemOf(string code, string qty) =>
             new Item { Item_CODE = code, ItemName = code, Barcode = "TB000" + code.Substring(3), OutPrice = code == "TBI1" ? "10" : "7", InQty = qty };
 
+        private static decimal Stock(string store, string item) =>
+            Convert.ToDecimal(Db.Scalar("SELECT InventoryQty FROM PB_Inventory WHERE Store_CODE = @S AND Warehouse_CODE = '001' AND Item_CODE = @I", "@S", store, "@I", item));
+
         private static T Find<T>(Control parent, string name) where T : Control =>
             (T)App.AllControls(parent).First(c => c.Name == name);
 
@@ -45,6 +48,7 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_CustomerPrice (Store_CODE, Customer_CODE, Item_CODE, Price) VALUES ('1000', 'TBC1', 'TBI2', 6)");
             UForm list = App.Open<UForm>(App.MenuOf("frmSalesBill"));
             string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
+            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES (@S, '001', 'TBI1', 10), (@S, '001', 'TBI2', 10)", "@S", store);
             App.Dialogs.Clear();
             App.Run(() =>
             {
@@ -65,8 +69,12 @@ namespace Retail.Tests
                 }
                 App.Call(bill, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 Assert.True(((frmSalesBillDetail)bill).IsRefresh);
+                Assert.Equal(10m, Stock(store, "TBI1"));
+                App.Call(bill, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
                 bill.Close();
             });
+            Assert.Equal("C", Db.Scalar("SELECT Status FROM PB_SalesBill WHERE Customer_CODE = 'TBC1'"));
+            Assert.Equal(new[] { 7m, 8m }, new[] { Stock(store, "TBI1"), Stock(store, "TBI2") });
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("7186")));
             DataRow head = Db.Query("SELECT * FROM PB_SalesBill WHERE Customer_CODE = 'TBC1'").Rows.Cast<DataRow>().Single();
             Assert.Equal("20420304", head["HDATE"]);
@@ -162,17 +170,28 @@ namespace Retail.Tests
             Clean();
             Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Total, TenderAmount) VALUES ('1000', '01', '20420305', '18', 9801, 'TB9801', 'TBC1', 33, 33)");
             Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, Amount) VALUES ('1000', '01', '20420305', '18', 9801, 1, 'TBI1', 3, 11, 33)");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Total, TenderAmount) VALUES ('1000', '01', '20000101', '18', 9802, 'TB9802', 'TBC1', 5, 5)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, Amount) VALUES ('1000', '01', '20000101', '18', 9802, 1, 'TBI2', 1, 5, 5)");
             UForm screen = App.Open<UForm>(App.MenuOf("frmOrderListDetail"));
             App.Run(() =>
             {
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = dates.EndDate = "2042-03-05";
                 App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                 DataTable rows = (DataTable)((UGridControl)App.Field(screen, "gridDailySalesDetail")).DataSource;
                 DataRow row = rows.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["BillNumber"]) == "TB9801");
+                Assert.DoesNotContain(rows.Rows.Cast<DataRow>(), r => Convert.ToString(r["BillNumber"]) == "TB9802");
                 Assert.Equal("TB item one", row["ItemName"]);
                 Assert.Equal(3m, Convert.ToDecimal(row["Quantity"]));
                 Assert.Equal("TB customer", row["MemberName"]);
-                decimal total = Convert.ToDecimal(Db.Scalar("SELECT SUM(Total) FROM PB_POSH WHERE BillType = '18'"));
+                decimal total = Convert.ToDecimal(Db.Scalar("SELECT SUM(Total) FROM PB_POSH WHERE BillType = '18' AND HDATE = '20420305' AND Store_CODE = '1000'"));
                 Assert.Equal(total, Convert.ToDecimal(App.Field(screen, "m_TotalAmt")));
+
+                dates.StartDate = "2000-01-01";
+                dates.EndDate = "2000-01-02";
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                rows = (DataTable)((UGridControl)App.Field(screen, "gridDailySalesDetail")).DataSource;
+                Assert.Equal(new[] { "TB9802" }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["BillNumber"])).Where(b => b.StartsWith("TB")));
                 screen.Close();
             });
             Clean();

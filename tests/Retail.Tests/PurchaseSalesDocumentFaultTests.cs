@@ -1,0 +1,264 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Retail.Main.BackOffice;
+using Retail.Object;
+using Xunit;
+
+namespace Retail.Tests
+{
+    /// <summary>Purchase and sales documents as a new user makes them: a vendor with three items (one taxed 10 %), orders, bills and payments.</summary>
+    [Collection("App")]
+    public class PurchaseSalesDocumentFaultTests
+    {
+        private static readonly string Today = DateTime.Today.ToString("yyyyMMdd");
+
+        private static void Clean()
+        {
+            Db.Execute("DELETE d FROM PB_PurchaseOrderDetail d JOIN PB_PurchaseOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'T16V'");
+            Db.Execute("DELETE FROM PB_PurchaseOrder WHERE Customer_CODE = 'T16V'");
+            Db.Execute("DELETE d FROM PB_PurchaseBillDetail d JOIN PB_PurchaseBill h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'T16V'");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Customer_CODE = 'T16V'");
+            Db.Execute("DELETE FROM PB_SerialItemTransaction WHERE Item_CODE LIKE 'T16I%'");
+            Db.Execute("DELETE FROM PB_Inventory WHERE Item_CODE LIKE 'T16I%'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE LIKE 'T16I%'");
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T16V', 'V', 'T16 supplier')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, Customer_CODE, InPrice, OutPrice, InRateBracket, OutRateBracket) VALUES " +
+                "('T16I1', 'T16 taxed', 'T16001', 'T16V', 10, 15, '001', '001'), ('T16I2', 'T16 plain', 'T16002', 'T16V', 20, 30, '000', '000'), " +
+                "('T16I3', 'T16 small', 'T16003', 'T16V', 5, 8, '000', '000')");
+        }
+
+        private static Control Find(Control parent, string name) => App.AllControls(parent).First(c => c.Name == name);
+
+        /// <summary>Types a customer or vendor code into the search box and leaves it, as the user does.</summary>
+        private static void TypeCustomer(object search, string code)
+        {
+            Type type = typeof(ucCustomerSearchBase);
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            ((TextBox)type.GetField("m_txtCode", flags).GetValue(search)).Text = code;
+            type.GetMethod("ResolveTypedCode", flags).Invoke(search, null);
+        }
+
+        /// <summary>Answers the item help: ticks the items of the codes given with their quantities and presses OK.</summary>
+        private static Func<Form, DialogResult> PickItems(List<string> shown, params string[] codeQty)
+        {
+            return form =>
+            {
+                if (!(form is frmHelpItemSelect)) return DialogResult.Yes;
+                DataGridView grid = (DataGridView)Find(form, "gridItem");
+                shown.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["colItem_CODE"].Value));
+                foreach (string pick in codeQty)
+                {
+                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["colItem_CODE"].Value == pick.Split(':')[0]);
+                    row.Cells["colCheck"].Value = true;
+                    row.Cells["colQty"].Value = pick.Split(':')[1];
+                }
+                ((Button)Find(form, "btnOK")).PerformClick();
+                return form.DialogResult;
+            };
+        }
+
+
+        private static readonly HashSet<Form> s_Driven = new HashSet<Form>();
+
+        /// <summary>Lets a modal dialog stay open and runs the user's steps from its own message loop; the dialog closes itself.</summary>
+        private static DialogResult Drive(Form dialog, Action steps)
+        {
+            if (s_Driven.Add(dialog))
+            {
+                dialog.FormClosing += (s, e) =>
+                {
+                    if (dialog.DialogResult == DialogResult.OK) return;
+                    e.Cancel = true;
+                    dialog.DialogResult = DialogResult.None;
+                };
+                dialog.BeginInvoke(steps);
+            }
+            return DialogResult.None;
+        }
+
+        private static int FocusItem<T>(UGridView grid, Func<T, bool> match) where T : class
+        {
+            int handle = Enumerable.Range(0, grid.RowCount).Single(h => grid.GetRow(h) is T row && match(row));
+            grid.FocusedRowHandle = handle;
+            return handle;
+        }
+
+        [Fact]
+        public void PurchaseOrder_SearchLetsThePickedItemsBeChosen_WithTheirQuantityAmountAndTax_ConfirmedIsListedSo()
+        {
+            Clean();
+            List<string> shown = new List<string>();
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            string totals = null;
+            App.DialogAnswer = PickItems(shown, "T16I1:5", "T16I3:10");
+            try
+            {
+                App.Run(() =>
+                {
+                    PurchaseOrder order = new PurchaseOrder { Store_CODE = "1000", Status = "O", RowState = E_RowState.Insert };
+                    Form detail = new frmPurchaseOrderDetail(order, false);
+                    detail.Show();
+                    TypeCustomer(App.Field(detail, "ucVendor"), "T16V");
+                    App.Call(detail, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    totals = string.Join(" ", new[] { "nudAmount", "nudTax", "nudTotal" }.Select(n => ((Control)App.Field(detail, n)).Text));
+                    ((Control)App.Field(detail, "rtbMemo")).Text = "T16 order";
+                    App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    App.Call(detail, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
+                    detail.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            UForm list = App.Open<UForm>("101182");
+            string listed = App.Run(() =>
+            {
+                UGridView orders = (UGridView)App.Field(list, "gvPO");
+                App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                string text = orders.GetRowCellDisplayText(FocusItem<PurchaseOrder>(orders, o => o.Customer_CODE == "T16V"), "Status");
+                list.Close();
+                return text;
+            });
+            Assert.Equal("A", Db.Scalar("SELECT Status FROM PB_PurchaseOrder WHERE Customer_CODE = 'T16V'"));
+            Assert.Equal("Confirmed", listed);
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal(new[] { "T16I1", "T16I2", "T16I3" }, shown.Where(c => c.StartsWith("T16")));
+            Assert.Equal(new[] { 100m, 5m, 105m }, totals.Split(' ').Select(decimal.Parse));
+            DataTable saved = Db.Query("SELECT d.Item_CODE, d.OrderQuantity, d.Amount, d.Tax, h.Amount AS HAmount, h.Tax AS HTax FROM PB_PurchaseOrder h JOIN PB_PurchaseOrderDetail d " +
+                "ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16V' ORDER BY d.Item_CODE");
+            Assert.Equal(new[] { "T16I1 5 50 5 100 5", "T16I3 10 50 0 100 5" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["Item_CODE"],
+                Convert.ToDecimal(r["OrderQuantity"]).ToString("0.##"), Convert.ToDecimal(r["Amount"]).ToString("0.##"), Convert.ToDecimal(r["Tax"]).ToString("0.##"),
+                Convert.ToDecimal(r["HAmount"]).ToString("0.##"), Convert.ToDecimal(r["HTax"]).ToString("0.##"))));
+        }
+
+        /// <summary>Receiving: every item picked in the search becomes a line; the serials and the batch typed for lines are stored
+        /// with the bill; the list shows its amounts; opened again (or copied) from the list the bill has its lines.</summary>
+        [Fact]
+        public void Receiving_PickedItemsBecomeLines_SerialsAndBatchStored_BillReopensWithLines()
+        {
+            Clean();
+            Db.Execute("UPDATE PB_Item SET ItemType = 'I0101', SerialMultiSection = '1' WHERE Item_CODE = 'T16I3'");
+            Db.Execute("UPDATE PB_Item SET expiryAddReceiving = '1' WHERE Item_CODE = 'T16I2'");
+            List<string> shown = new List<string>();
+            Func<Form, DialogResult> pick = PickItems(shown, "T16I1:2", "T16I2:3", "T16I3:0");
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.DialogAnswer = f =>
+            {
+                if (f.GetType().Name == "frmSerailItemRegister")
+                    return Drive(f, () =>
+                    {
+                        foreach (string serial in new[] { "T16S1", "T16S2" })
+                        {
+                            ((Control)App.Field(f, "txtSN1")).Text = serial;
+                            App.Call(f, "btnInsert_Click", null, EventArgs.Empty);
+                        }
+                        App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    });
+                if (f.GetType().Name == "frmBatchItemRegsiter")
+                    return Drive(f, () =>
+                    {
+                        ((Control)App.Field(f, "uTextBoxbatchDetails")).Text = "LOT-77";
+                        ((DevExpress.XtraEditors.DateEdit)App.Field(f, "uTextBoxProduction")).DateTime = DateTime.Today.AddDays(-10);
+                        ((DevExpress.XtraEditors.DateEdit)App.Field(f, "uTextBoxExpiration")).DateTime = DateTime.Today.AddDays(300);
+                        App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    });
+                return pick(f);
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    Form register = new frmReceivingRegister(new PurchaseBill { Store_CODE = "1000" }, false);
+                    register.Show();
+                    TypeCustomer(App.Field(register, "ucCustomerSearch1"), "T16V");
+                    App.Call(register, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    UGridView lines = (UGridView)App.Field(register, "gvReceiveItem");
+                    Assert.Equal(3, lines.RowCount);
+                    FocusItem<PurchaseBillDetail>(lines, d => d.Item_CODE == "T16I3");
+                    App.Call(register, "gvReceiveItem_DoubleClick", null, EventArgs.Empty);
+                    FocusItem<PurchaseBillDetail>(lines, d => d.Item_CODE == "T16I2");
+                    App.Call(register, "gvReceiveItem_DoubleClick", null, EventArgs.Empty);
+                    ((Control)App.Field(register, "txtInvNo")).Text = "T16-INV";
+                    App.Call(register, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    register.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            DataTable saved = Db.Query("SELECT d.Item_CODE, d.InQty, d.BatchNo, CONCAT(d.Store_CODE, d.HDATE, d.HNO, d.INO) AS BillNumber FROM PB_PurchaseBill h JOIN PB_PurchaseBillDetail d " +
+                "ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16V' ORDER BY d.Item_CODE");
+            Assert.Equal(new[] { "T16I1 2 ", "T16I2 3 LOT-77", "T16I3 2 " }, saved.Rows.Cast<DataRow>().Select(r => r["Item_CODE"] + " " + Convert.ToDecimal(r["InQty"]).ToString("0") + " " + r["BatchNo"]));
+            Assert.Equal(new[] { "T16S1", "T16S2" }, Db.Query("SELECT SerialNo1 FROM PB_SerialItemTransaction WHERE Item_CODE = 'T16I3' AND BillNumber = @B ORDER BY SerialNo1",
+                "@B", saved.Rows[2]["BillNumber"]).Rows.Cast<DataRow>().Select(r => (string)r["SerialNo1"]));
+
+            UForm list = App.Open<UForm>("101184");
+            App.Run(() =>
+            {
+                UGridView bills = (UGridView)App.Field(list, "gvReceiving");
+                App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                int row = FocusItem<PurchaseBill>(bills, b => b.Customer_CODE == "T16V");
+                Assert.Equal(new[] { 90m, 2m, 92m }, new[] { "Amountdecimal", "Taxdecimal", "TotalAmountdecimal" }.Select(c => Convert.ToDecimal(bills.GetRowCellValue(row, c))));
+                PurchaseBill listed = (PurchaseBill)bills.GetRow(row);
+                foreach (bool copy in new[] { false, true })
+                {
+                    Form reopened = new frmReceivingRegister(listed, copy);
+                    reopened.Show();
+                    Assert.Equal(3, ((UGridView)App.Field(reopened, "gvReceiveItem")).RowCount);
+                    reopened.Close();
+                }
+                list.Close();
+            });
+        }
+
+        /// <summary>Sale order: the search asks which items, and the quantities given there make the amounts and tax.</summary>
+        [Fact]
+        public void SaleOrder_SearchLetsThePickedItemsBeChosen_WithTheirQuantityAmountAndTax()
+        {
+            Clean();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T16C', 'C', 'T16 customer')");
+            Db.Execute("DELETE d FROM PB_SaleOrderDetail d JOIN PB_SaleOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'T16C'");
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE Customer_CODE = 'T16C'");
+            List<string> shown = new List<string>();
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.DialogAnswer = PickItems(shown, "T16I1:5", "T16I3:10");
+            try
+            {
+                App.Run(() =>
+                {
+                    Form detail = new frmSaleOrderDetail(new SaleOrder { Store_CODE = "1000", Status = "O", RowState = E_RowState.Insert }, false);
+                    detail.Show();
+                    ((ucCustomerSearchBase)App.Field(detail, "ucVendor")).SetObjectValue("T16C", "T16 customer");
+                    App.Call(detail, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                    App.Call(detail, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    detail.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Contains("T16I2", shown);
+            DataTable saved = Db.Query("SELECT d.Item_CODE, d.OrderQuantity, d.Amount, d.Tax, h.Amount AS HAmount, h.Tax AS HTax FROM PB_SaleOrder h JOIN PB_SaleOrderDetail d " +
+                "ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16C' ORDER BY d.Item_CODE");
+            Assert.Equal(new[] { "T16I1 5 75 7.5 155 7.5", "T16I3 10 80 0 155 7.5" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["Item_CODE"],
+                Convert.ToDecimal(r["OrderQuantity"]).ToString("0.##"), Convert.ToDecimal(r["Amount"]).ToString("0.##"), Convert.ToDecimal(r["Tax"]).ToString("0.##"),
+                Convert.ToDecimal(r["HAmount"]).ToString("0.##"), Convert.ToDecimal(r["HTax"]).ToString("0.##"))));
+        }
+    }
+}
