@@ -1546,14 +1546,19 @@ BEGIN
      ORDER BY x.Store_CODE, x.FORMATHDATE;
 END //
 
--- The day sheet / month sheet of each POS: table 0 the POS units that sold (KeyCode = Store_CODE + POS_CODE), table 1 one
+-- The day sheet / month sheet of each POS: table 0 the POS units with figures (KeyCode = Store_CODE + POS_CODE), table 1 one
 -- row a POS and figure (RowNumber) with its quantity and amount, and the same for all of them under KeyCode '999999'
--- (Store_CODE '999999'). Figures: 1 sales before discount, 2 discount, 3 net sales, 4 tax, 5 shipping, 6 round-off,
--- 7 receipts (count, total), 8 returns, 9 cost (CostField: 0 purchase, 1 average, 2 last), 10 profit, 11 vouchers,
--- 12 deposits, 13 credit sales, 14 store credit used, 15 member receipts; the payments: 23 cash, 24 card, 25 cheque, 26 debit,
--- 27 house account, 28 store credit, 29 points, 30 gift card, 31 EBT, 32 bank, 33 extra, 34 offline credit, 35 other, 36 all cards.
--- Table 0 ends with an entry '999999' for the totals. A figure's SortNumber is the one the screens save in PB_BASD (A0214
--- Field1-20 for figures 1-20, A0215 Field1-16 for 21-36), else its RowNumber.
+-- (Store_CODE '999999'). The figures, in the screens' captions: 1 customers (receipts that sold an item: count, total),
+-- 2 receipts (count, total), 3 average sale (row 1's total a customer), 4 gross sales, 5 discount, 6 net sales (items and
+-- amounts of the lines), 7 cost (CostField: 0 purchase, 1 average, 2 last), 8 tax, 9 returns, 10 shipping, 11 house account
+-- collection, 12 store credit collection, 13 deposits, 14 vouchers sold, 15 and 16 net sales to members and to others,
+-- 17 voided receipts, 18 tips, 19 change given, 20 cash in and 21 cash out of the drawer, 22 round-off; the payments: 23 cash,
+-- 24 card, 25 cheque, 26 debit, 27 house account, 28 store credit, 29 points, 30 gift card, 31 EBT, 32 bank, 33 extra,
+-- 34 offline credit, 35 other, 36 all cards. The collections of rows 11 and 12 by the payment that paid them are rows
+-- n * 10 + 1 and n * 10 + 2 of payment n (231 the house account collected in cash, ..., 342 the store credit collected by
+-- offline credit card), their SortNumber the collection's row (11, 12), which the screens join them to. Table 0 ends with an
+-- entry '999999' for the totals. A figure's SortNumber is the one the screens save in PB_BASD (A0214 Field1-20 for
+-- figures 1-20, A0215 Field1-16 for 21-36), else its RowNumber.
 DROP PROCEDURE IF EXISTS sp_PB_RptPOSSheet //
 CREATE PROCEDURE sp_PB_RptPOSSheet(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8), IN CostField INT)
 BEGIN
@@ -1561,37 +1566,83 @@ BEGIN
     CREATE TEMPORARY TABLE tmpRptSheet (Store_CODE VARCHAR(20), POS_CODE VARCHAR(10), RowNumber INT, Quantity DECIMAL(18,4), Amount DECIMAL(18,4));
     INSERT INTO tmpRptSheet
     SELECT l.Store_CODE, l.POS_CODE, k.n,
-           CASE k.n WHEN 8 THEN -SUM(CASE WHEN l.Direction = -1 THEN l.Quantity ELSE 0 END) ELSE SUM(l.Quantity) END,
-           CASE k.n WHEN 1 THEN SUM(l.TotalSales) WHEN 2 THEN SUM(l.DiscountAmount) WHEN 3 THEN SUM(l.NetSales)
-                    WHEN 8 THEN -SUM(CASE WHEN l.Direction = -1 THEN l.TotalAmt ELSE 0 END)
-                    WHEN 9 THEN SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END)
-                    ELSE SUM(l.NetSales) - SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) END
+           CASE k.n WHEN 5 THEN SUM(IF(l.DiscountAmount <> 0, l.Quantity, 0)) WHEN 9 THEN -SUM(IF(l.Direction = -1, l.Quantity, 0))
+                    WHEN 15 THEN SUM(IF(l.Member_CODE <> '', l.Quantity, 0)) WHEN 16 THEN SUM(IF(l.Member_CODE = '', l.Quantity, 0))
+                    ELSE SUM(l.Quantity) END,
+           CASE k.n WHEN 4 THEN SUM(l.TotalSales) WHEN 5 THEN SUM(l.DiscountAmount) WHEN 6 THEN SUM(l.NetSales)
+                    WHEN 7 THEN SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END)
+                    WHEN 9 THEN -SUM(IF(l.Direction = -1, l.TotalAmt, 0))
+                    WHEN 15 THEN SUM(IF(l.Member_CODE <> '', l.NetSales, 0)) ELSE SUM(IF(l.Member_CODE = '', l.NetSales, 0)) END
       FROM PB_vwRptSalesLine l
-      JOIN (SELECT 1 n UNION SELECT 2 UNION SELECT 3 UNION SELECT 8 UNION SELECT 9 UNION SELECT 10) k
+      JOIN (SELECT 4 n UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 9 UNION SELECT 15 UNION SELECT 16) k
      WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
      GROUP BY l.Store_CODE, l.POS_CODE, k.n;
     INSERT INTO tmpRptSheet
-    SELECT r.Store_CODE, r.POS_CODE, k.n,
-           CASE k.n WHEN 7 THEN COUNT(*) WHEN 15 THEN SUM(r.Customer_CODE <> '') ELSE 0 END,
-           CASE k.n WHEN 4 THEN SUM(r.Tax) WHEN 5 THEN SUM(r.ShipAmount) WHEN 6 THEN SUM(r.RoundOff) WHEN 7 THEN SUM(r.Total)
-                    WHEN 11 THEN SUM(r.VoucherAmount) WHEN 12 THEN SUM(r.Deposit) WHEN 13 THEN SUM(r.CreditAmount)
-                    WHEN 14 THEN SUM(r.StoreCreditPayment) WHEN 15 THEN SUM(IF(r.Customer_CODE <> '', r.Total, 0))
-                    WHEN 23 THEN SUM(r.PaymentCash) WHEN 24 THEN SUM(r.PaymentCard) WHEN 25 THEN SUM(r.PaymentCheck)
-                    WHEN 26 THEN SUM(r.PaymentDebit) WHEN 27 THEN SUM(r.PaymentHouseAcct) WHEN 28 THEN SUM(r.PaymentStoreCredit)
-                    WHEN 29 THEN SUM(r.PaymentPoint) WHEN 30 THEN SUM(r.PaymentGift) WHEN 31 THEN SUM(r.PaymentEBT)
-                    WHEN 32 THEN SUM(r.PaymentBank) WHEN 33 THEN SUM(r.PaymentExtra) WHEN 34 THEN SUM(r.PaymentOfflineCredit)
-                    WHEN 35 THEN SUM(r.PaymentETC) ELSE SUM(r.PaymentCardTotal) END
-      FROM PB_vwRptReceipt r
-      JOIN (SELECT 4 n UNION SELECT 5 UNION SELECT 6 UNION SELECT 7 UNION SELECT 11 UNION SELECT 12 UNION SELECT 13 UNION SELECT 14
-            UNION SELECT 15 UNION SELECT 23 UNION SELECT 24 UNION SELECT 25 UNION SELECT 26 UNION SELECT 27 UNION SELECT 28
-            UNION SELECT 29 UNION SELECT 30 UNION SELECT 31 UNION SELECT 32 UNION SELECT 33 UNION SELECT 34 UNION SELECT 35
-            UNION SELECT 36) k
-     WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate
-     GROUP BY r.Store_CODE, r.POS_CODE, k.n;
+    SELECT x.Store_CODE, x.POS_CODE, x.n, CASE x.n WHEN 1 THEN SUM(x.Sold) WHEN 2 THEN COUNT(*) ELSE SUM(x.v <> 0) END,
+           SUM(IF(x.n = 1 AND x.Sold = 0, 0, x.v))
+      FROM (SELECT r.Store_CODE, r.POS_CODE, k.n,
+                   EXISTS (SELECT 1 FROM PB_POSD d
+                            WHERE d.Store_CODE = r.Store_CODE AND d.POS_CODE = r.POS_CODE AND d.HDATE = r.HDATE
+                              AND d.BillType = r.BillType AND d.HNO = r.HNO AND d.Direction = 1 AND d.Status = '1') AS Sold,
+                   CASE k.n WHEN 1 THEN r.Total WHEN 2 THEN r.Total WHEN 8 THEN r.Tax WHEN 10 THEN r.ShipAmount
+                            WHEN 11 THEN r.CreditAmount WHEN 12 THEN r.StoreCreditPayment WHEN 13 THEN r.Deposit
+                            WHEN 14 THEN r.VoucherAmount WHEN 19 THEN r.ChangeAmount WHEN 22 THEN r.RoundOff
+                            WHEN 23 THEN r.PaymentCash WHEN 24 THEN r.PaymentCard WHEN 25 THEN r.PaymentCheck
+                            WHEN 26 THEN r.PaymentDebit WHEN 27 THEN r.PaymentHouseAcct WHEN 28 THEN r.PaymentStoreCredit
+                            WHEN 29 THEN r.PaymentPoint WHEN 30 THEN r.PaymentGift WHEN 31 THEN r.PaymentEBT
+                            WHEN 32 THEN r.PaymentBank WHEN 33 THEN r.PaymentExtra WHEN 34 THEN r.PaymentOfflineCredit
+                            WHEN 35 THEN r.PaymentETC ELSE r.PaymentCardTotal END AS v
+              FROM PB_vwRptReceipt r
+              JOIN (SELECT 1 n UNION SELECT 2 UNION SELECT 8 UNION SELECT 10 UNION SELECT 11 UNION SELECT 12 UNION SELECT 13
+                    UNION SELECT 14 UNION SELECT 19 UNION SELECT 22 UNION SELECT 23 UNION SELECT 24 UNION SELECT 25 UNION SELECT 26
+                    UNION SELECT 27 UNION SELECT 28 UNION SELECT 29 UNION SELECT 30 UNION SELECT 31 UNION SELECT 32 UNION SELECT 33
+                    UNION SELECT 34 UNION SELECT 35 UNION SELECT 36) k
+             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate) x
+     GROUP BY x.Store_CODE, x.POS_CODE, x.n;
+    INSERT INTO tmpRptSheet
+    SELECT x.Store_CODE, x.POS_CODE, x.n * 10 + x.c, SUM(x.v <> 0), SUM(x.v)
+      FROM (SELECT r.Store_CODE, r.POS_CODE, k.n, c.c,
+                   ROUND(CASE k.n WHEN 23 THEN r.PaymentCash WHEN 24 THEN r.PaymentCard WHEN 25 THEN r.PaymentCheck
+                                  WHEN 26 THEN r.PaymentDebit WHEN 27 THEN r.PaymentHouseAcct WHEN 28 THEN r.PaymentStoreCredit
+                                  WHEN 29 THEN r.PaymentPoint WHEN 30 THEN r.PaymentGift WHEN 31 THEN r.PaymentEBT
+                                  WHEN 32 THEN r.PaymentBank WHEN 33 THEN r.PaymentExtra ELSE r.PaymentOfflineCredit END
+                         * IF(c.c = 1, r.CreditAmount, r.StoreCreditPayment)
+                         / NULLIF(r.PaymentCash + r.PaymentCard + r.PaymentCheck + r.PaymentDebit + r.PaymentHouseAcct
+                                  + r.PaymentStoreCredit + r.PaymentPoint + r.PaymentGift + r.PaymentEBT + r.PaymentBank
+                                  + r.PaymentExtra + r.PaymentOfflineCredit + r.PaymentETC, 0), 4) AS v
+              FROM PB_vwRptReceipt r
+              JOIN (SELECT 23 n UNION SELECT 24 UNION SELECT 25 UNION SELECT 26 UNION SELECT 27 UNION SELECT 28 UNION SELECT 29
+                    UNION SELECT 30 UNION SELECT 31 UNION SELECT 32 UNION SELECT 33 UNION SELECT 34) k
+              JOIN (SELECT 1 c UNION SELECT 2) c
+             WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN StartDate AND EndDate
+               AND IF(c.c = 1, r.CreditAmount, r.StoreCreditPayment) <> 0) x
+     WHERE x.v <> 0
+     GROUP BY x.Store_CODE, x.POS_CODE, x.n, x.c;
+    INSERT INTO tmpRptSheet
+    SELECT h.Store_CODE, h.POS_CODE, 17, COUNT(*), SUM(h.Total)
+      FROM PB_POSH h
+     WHERE h.Status <> '1' AND PB_fnRptIn(h.Store_CODE, Store_CODE) = 1 AND h.HDATE BETWEEN StartDate AND EndDate
+     GROUP BY h.Store_CODE, h.POS_CODE;
+    INSERT INTO tmpRptSheet
+    SELECT a.Store_CODE, a.POS_CODE, 18, SUM(a.TipAmount <> 0), SUM(a.TipAmount)
+      FROM PB_POSAC a
+      JOIN PB_POSH h ON h.Store_CODE = a.Store_CODE AND h.POS_CODE = a.POS_CODE AND h.HDATE = a.HDATE
+                    AND h.BillType = a.BillType AND h.HNO = a.HNO AND h.Status = '1'
+     WHERE a.Status = '1' AND a.TipAmount <> 0 AND PB_fnRptIn(a.Store_CODE, Store_CODE) = 1 AND a.HDATE BETWEEN StartDate AND EndDate
+     GROUP BY a.Store_CODE, a.POS_CODE;
+    INSERT INTO tmpRptSheet
+    SELECT p.Store_CODE, p.POS_CODE, IF(p.DCSection = 'D', 20, 21), COUNT(*), SUM(p.CurrencyAmount)
+      FROM PB_POSAcount p
+     WHERE p.Status = '1' AND p.HIDE = '0' AND PB_fnRptIn(p.Store_CODE, Store_CODE) = 1 AND p.HDATE BETWEEN StartDate AND EndDate
+     GROUP BY p.Store_CODE, p.POS_CODE, IF(p.DCSection = 'D', 20, 21);
+    INSERT INTO tmpRptSheet
+    SELECT '999999', '', t.RowNumber, SUM(t.Quantity), SUM(t.Amount) FROM tmpRptSheet t GROUP BY t.RowNumber;
+    INSERT INTO tmpRptSheet
+    SELECT t.Store_CODE, t.POS_CODE, 3, 0, IF(t.Quantity = 0, 0, ROUND(t.Amount / t.Quantity, 4)) FROM tmpRptSheet t WHERE t.RowNumber = 1;
 
     SELECT CONCAT(p.Store_CODE, p.POS_CODE) AS KeyCode, p.Store_CODE, IFNULL(s.NAME, '') AS StoreName, p.POS_CODE,
            IFNULL(u.POSName, '') AS POSName
-      FROM (SELECT DISTINCT t.Store_CODE, t.POS_CODE FROM tmpRptSheet t) p
+      FROM (SELECT DISTINCT t.Store_CODE, t.POS_CODE FROM tmpRptSheet t WHERE t.Store_CODE <> '999999') p
       LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = p.Store_CODE
       LEFT JOIN PB_POSUnit u ON u.Store_CODE = p.Store_CODE AND u.POS_CODE = p.POS_CODE
     UNION ALL
@@ -1601,15 +1652,13 @@ BEGIN
      ORDER BY KeyCode = '999999', Store_CODE, POS_CODE;
 
     SELECT t.Store_CODE, IFNULL(s.NAME, '') AS StoreName, t.POS_CODE, IFNULL(u.POSName, '') AS POSName, t.RowNumber,
-           IFNULL(NULLIF(IF(t.RowNumber <= 20,
+           IF(t.RowNumber > 36, IF(t.RowNumber MOD 10 = 1, 11, 12), IFNULL(NULLIF(IF(t.RowNumber <= 20,
                ELT(t.RowNumber, a.Field1, a.Field2, a.Field3, a.Field4, a.Field5, a.Field6, a.Field7, a.Field8, a.Field9, a.Field10,
                    a.Field11, a.Field12, a.Field13, a.Field14, a.Field15, a.Field16, a.Field17, a.Field18, a.Field19, a.Field20),
                ELT(t.RowNumber - 20, b.Field1, b.Field2, b.Field3, b.Field4, b.Field5, b.Field6, b.Field7, b.Field8, b.Field9,
-                   b.Field10, b.Field11, b.Field12, b.Field13, b.Field14, b.Field15, b.Field16)), ''), t.RowNumber) AS SortNumber,
+                   b.Field10, b.Field11, b.Field12, b.Field13, b.Field14, b.Field15, b.Field16)), ''), t.RowNumber)) AS SortNumber,
            t.Quantity, t.Amount, '' AS Note
-      FROM (SELECT x.Store_CODE, x.POS_CODE, x.RowNumber, x.Quantity, x.Amount FROM tmpRptSheet x
-            UNION ALL
-            SELECT '999999', '', y.RowNumber, SUM(y.Quantity), SUM(y.Amount) FROM tmpRptSheet y GROUP BY y.RowNumber) t
+      FROM tmpRptSheet t
       LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = t.Store_CODE AND t.Store_CODE <> '999999'
       LEFT JOIN PB_POSUnit u ON u.Store_CODE = t.Store_CODE AND u.POS_CODE = t.POS_CODE
       LEFT JOIN PB_BASD a ON a.BAS_CODE = 'A0214'

@@ -280,21 +280,55 @@ namespace Retail.Tests
             });
         }
 
+        // A figure row of the day or month sheet: its caption, and its amounts (or quantities) at the first and second POS and in
+        // all (null where the POS has none).
+        private static void SheetRow(DataRow[] rows, int number, string caption, decimal? first, decimal? second, decimal total, string figure = "Amount")
+        {
+            DataRow row = rows.Single(r => Convert.ToInt32(r["RowNumber"]) == number);
+            Func<string, decimal?> value = column => row[column] is DBNull ? (decimal?)null : Convert.ToDecimal(row[column]);
+            Assert.Equal(caption, row["CategoryName"]);
+            Assert.Equal(new[] { first, second, total }, new[] { value(figure + "1"), value(figure + "2"), value(figure == "Amount" ? "TotalAmount" : "TotalQty") });
+        }
+
         [Fact]
         public void DailySales_TheDaysFiguresOfEachPOSAndTheirTotal_InTheSavedOrder()
         {
             Db.Execute("UPDATE PB_BASD SET Field3 = '1' WHERE BAS_CODE = 'A0214'");
             try
             {
-                Search("frmDailySales", "RefreshData", screen => SetMonth(screen, "uMonthCalender1", Day1), screen =>
+                Search("frmDailySales", "RefreshData", screen =>
+                {
+                    // On the 5th beside 9701 at POS 01: 9711 at POS 02, one TG01 for 50 to no member, paid in cash; 9712 at POS 02, a
+                    // deposit of 40 by TGC1, 30 in cash and 10 by VISA; 9713 at POS 01, a voided receipt of 20.
+                    Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, ItemAmount, Amount, Total, " +
+                               "TenderAmount, Deposit, Status) VALUES ('1000', '02', '20470305', '1', 9711, '', 50, 50, 50, 50, 0, '1'), " +
+                               "('1000', '02', '20470305', '1', 9712, 'TGC1', 0, 0, 40, 40, 40, '1'), ('1000', '01', '20470305', '1', 9713, '', 20, 20, 20, 20, 0, '0')");
+                    Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, DiscountBeforeAmount, " +
+                               "Amount, Total, Cost, AvgCost) VALUES ('1000', '02', '20470305', '1', 9711, 1, 'TG01', 1, 50, 50, 50, 50, 20, 30)");
+                    Db.Execute("INSERT INTO PB_POSAC (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PaymentType, CardName, PayAmount) VALUES " +
+                               "('1000', '02', '20470305', '1', 9711, 1, 'PF100', '', 50), ('1000', '02', '20470305', '1', 9712, 1, 'PF100', '', 30), " +
+                               "('1000', '02', '20470305', '1', 9712, 2, 'PF102', 'VISA', 10)");
+                    SetMonth(screen, "uMonthCalender1", Day1);
+                }, screen =>
                 {
                     DataRow[] rows = Rows(screen, "gridList");
-                    DataRow net = rows.Single(r => Convert.ToInt32(r["RowNumber"]) == 3), cash = rows.Single(r => Convert.ToInt32(r["RowNumber"]) == 23);
-                    Assert.Equal(90m, Dec(net, "Amount1"));
-                    Assert.Equal(90m, Dec(net, "TotalAmount"));
-                    Assert.Equal(1, Convert.ToInt32(net["SortNumber"]));
-                    Assert.Equal(60m, Dec(cash, "Amount1"));
-                    Assert.Equal(23, Convert.ToInt32(cash["SortNumber"]));
+                    SheetRow(rows, 1, "Customer Count", 1, 1, 2, "Quantity");
+                    SheetRow(rows, 1, "Customer Count", 99, 50, 149);
+                    SheetRow(rows, 2, "Receipt Count", 1, 2, 3, "Quantity");
+                    SheetRow(rows, 2, "Receipt Count", 99, 90, 189);
+                    SheetRow(rows, 3, "Average Sale", 99, 50, 74.5m);
+                    SheetRow(rows, 4, "Gross", 100, 50, 150);
+                    SheetRow(rows, 6, "Net", 90, 50, 140);
+                    SheetRow(rows, 7, "Total Cost", 44, 20, 64);
+                    SheetRow(rows, 11, "House Account Collection", 0, 0, 0);
+                    SheetRow(rows, 13, "Deposit", 0, 40, 40);
+                    SheetRow(rows, 15, "Member Sales", 90, 0, 90);
+                    SheetRow(rows, 16, "Non-member Sales", 0, 50, 50);
+                    SheetRow(rows, 17, "Void", 20, null, 20);
+                    SheetRow(rows, 23, "Cash", 60, 80, 140);
+                    SheetRow(rows, 36, "Total Cards", 39, 10, 49);
+                    Assert.Equal(1, Convert.ToInt32(rows.Single(r => Convert.ToInt32(r["RowNumber"]) == 3)["SortNumber"]));
+                    Assert.Equal(23, Convert.ToInt32(rows.Single(r => Convert.ToInt32(r["RowNumber"]) == 23)["SortNumber"]));
                 });
             }
             finally { Db.Execute("UPDATE PB_BASD SET Field3 = NULL WHERE BAS_CODE = 'A0214'"); }
@@ -305,10 +339,13 @@ namespace Retail.Tests
         {
             Search("frmMonthlySales", "RefreshData", screen => SetMonth(screen, "uMonthCalender1", Day1), screen =>
             {
-                DataRow net = Rows(screen, "gridList").Single(r => Convert.ToInt32(r["RowNumber"]) == 3);
-                Assert.Equal(50m, Dec(net, "Amount1"));
-                Assert.Equal(240m, Dec(net, "Amount2"));
-                Assert.Equal(290m, Dec(net, "TotalAmount"));
+                DataRow[] rows = Rows(screen, "gridList");
+                SheetRow(rows, 1, "Customer Count", 1, 2, 3, "Quantity");
+                SheetRow(rows, 3, "Average Sale", 50, 124.5m, 99.6667m);
+                SheetRow(rows, 6, "Net", 50, 240, 290);
+                SheetRow(rows, 7, "Total Cost", 20, 104, 124);
+                SheetRow(rows, 34, "Offline Credit Card", 50, 0, 50);
+                SheetRow(rows, 36, "Total Cards", 50, 39, 89);
             });
         }
 
