@@ -194,10 +194,20 @@ namespace Retail.Component.Base
             {
                 this.Properties.Items.EndUpdate();
             }
+            this.SelectFirstWhenNone();
         }
 
         /// <summary>
-        /// Selects the item with this value; when there is none, the first item (isFirstWhenNone) or nothing.
+        /// After a fill: the first item when none is selected.
+        /// </summary>
+        private void SelectFirstWhenNone()
+        {
+            if (this.SelectedIndex < 0 && this.Properties.Items.Count > 0) this.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Selects the item with this value; when there is none, the first item (isFirstWhenNone), else the value is
+        /// kept as the EditValue with no item selected.
         /// </summary>
         public void MovebyValue(object value)
         {
@@ -215,11 +225,12 @@ namespace Retail.Component.Base
                     return;
                 }
             }
-            this.SelectedIndex = isFirstWhenNone && this.Properties.Items.Count > 0 ? 0 : -1;
+            if (isFirstWhenNone && this.Properties.Items.Count > 0) this.SelectedIndex = 0;
+            else this.EditValue = value;
         }
 
         /// <summary>
-        /// Selects the item with this text; when there is none, nothing.
+        /// Selects the item with this text; when there is none, the first item.
         /// </summary>
         public void MovebyText(string text)
         {
@@ -231,7 +242,7 @@ namespace Retail.Component.Base
                     return;
                 }
             }
-            this.SelectedIndex = -1;
+            this.SelectedIndex = this.Properties.Items.Count > 0 ? 0 : -1;
         }
 
         /// <summary>
@@ -257,12 +268,13 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Adds the code values a class declares as its static fields or properties (each with Code and Value):
-        /// text the language text of Code, value Value; isAll puts an "All" item first.
+        /// Fills the list, in place of the items there, with the code values a class declares as its static fields or
+        /// properties (each with Code and Value): text the language text of Code, value Value; isAll puts an "All"
+        /// item ("%") first.
         /// </summary>
         public void AddItems<T>(bool isAll)
         {
-            this.AddUnitItems(typeof(T), null, isAll, false);
+            this.AddUnitItems(typeof(T), null, isAll, true);
         }
 
         /// <summary>
@@ -287,7 +299,7 @@ namespace Retail.Component.Base
             try
             {
                 if (isClear) this.ClearItems();
-                if (isAll) this.Properties.Items.Add(new ImageComboBoxItem(LoginLanguage.Instance.GetValue("All", "All"), string.Empty));
+                if (isAll) this.Properties.Items.Add(new ImageComboBoxItem(LoginLanguage.Instance.GetValue("All", "All"), "%"));
 
                 List<object> units = new List<object>(StaticValues(type));
                 if (values != null)
@@ -306,6 +318,7 @@ namespace Retail.Component.Base
             {
                 this.Properties.Items.EndUpdate();
             }
+            this.SelectFirstWhenNone();
         }
 
         private static IEnumerable<object> StaticValues(Type type)

@@ -348,9 +348,9 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Shows a saved object without reading the list again: a new one (RowState Insert) is added to the bound list,
-        /// any other takes the place of the row it was copied from (the object itself, else the focused row). Its row is
-        /// focused and its RowState becomes None.
+        /// Shows a saved object without reading the list again: one copied from the focused row (RowState not Insert,
+        /// the same keys) takes that row's place, any other is added to the bound list. Its row is focused and its
+        /// RowState becomes None.
         /// </summary>
         public void ReLoadData(object item)
         {
@@ -374,7 +374,7 @@ namespace Retail.Component.Base
             if (index < 0)
             {
                 object focused = Equals(GetMember(item, "RowState"), E_RowState.Insert) ? null : this.GetFocusedRow();
-                if (focused != null && focused.GetType() == item.GetType() && list.IndexOf(focused) >= 0)
+                if (focused != null && focused.GetType() == item.GetType() && list.IndexOf(focused) >= 0 && SameKeys(item, focused))
                 {
                     Retail.Util.ObjectUtil.Instance.CopyObjectValue(item, focused);
                     row = focused;
@@ -390,6 +390,22 @@ namespace Retail.Component.Base
             this.RefreshData();
             int handle = this.GetRowHandle(index);
             if (handle != GridControl.InvalidRowHandle) this.FocusedRowHandle = handle;
+        }
+
+        /// <summary>
+        /// True when the two rows hold the same keys: the codes and ids (names ending in CODE, Code or ID) and the
+        /// document date and numbers (HDATE, HNO, SNO).
+        /// </summary>
+        private static bool SameKeys(object item, object row)
+        {
+            foreach (System.Reflection.PropertyInfo property in item.GetType().GetProperties())
+            {
+                string name = property.Name;
+                if (!property.CanRead || property.GetIndexParameters().Length > 0) continue;
+                if (!(name.EndsWith("CODE") || name.EndsWith("Code") || name.EndsWith("ID") || name == "HDATE" || name == "HNO" || name == "SNO")) continue;
+                if (!Equals(property.GetValue(item, null), property.GetValue(row, null))) return false;
+            }
+            return true;
         }
 
         private static object GetMember(object target, string name)
@@ -584,7 +600,7 @@ namespace Retail.Component.Base
         {
             if (column == null) return;
             column.SummaryItem.FieldName = column.FieldName;
-            column.SummaryItem.SummaryType = SummaryItemType.Custom;
+            column.SummaryItem.SummaryType = m_GroupCondition.Count > 0 ? SummaryItemType.Custom : summaryType;
             column.SummaryItem.Tag = summaryType;
             column.SummaryItem.DisplayFormat = displayFormat;
             this.OptionsView.ShowFooter = true;
@@ -620,7 +636,7 @@ namespace Retail.Component.Base
         public void ShowSubTotal(GridColumn column, SummaryItemType summaryType, string displayFormat)
         {
             if (column == null) return;
-            GridGroupSummaryItem item = new GridGroupSummaryItem(SummaryItemType.Custom, column.FieldName, column, displayFormat);
+            GridGroupSummaryItem item = new GridGroupSummaryItem(m_GroupCondition.Count > 0 ? SummaryItemType.Custom : summaryType, column.FieldName, column, displayFormat);
             item.Tag = summaryType;
             this.GroupSummary.Add(item);
             if (this.OptionsView.GroupFooterShowMode == GroupFooterShowMode.Hidden)
@@ -629,12 +645,18 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Leaves the rows whose column holds this value out of the totals and subtotals (opening balances, subtotal rows).
+        /// Leaves the rows whose column holds this value out of the totals and subtotals (opening balances, subtotal rows):
+        /// the grid then works those totals out itself (as custom totals).
         /// </summary>
         public void AddGroupCondition(GridColumn column, string value)
         {
             if (column == null) return;
             m_GroupCondition.Add(column, value);
+            foreach (GridColumn each in this.Columns)
+                foreach (GridColumnSummaryItem item in each.Summary)
+                    if (item.Tag is SummaryItemType) item.SummaryType = SummaryItemType.Custom;
+            foreach (GridGroupSummaryItem item in this.GroupSummary)
+                if (item.Tag is SummaryItemType) item.SummaryType = SummaryItemType.Custom;
             this.UpdateTotalSummary();
         }
 

@@ -204,6 +204,22 @@ namespace Retail.Component.Extend
             }
         }
 
+        /// <summary>
+        /// Shown with no currency chosen: the default currency at its exchange rate.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            try
+            {
+                base.OnLoad(e);
+                if (!this.DesignMode && m_cboCurrency.SelectedIndex < 0) this.Default();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);

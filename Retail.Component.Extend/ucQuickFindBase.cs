@@ -191,12 +191,14 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Reloads the codes of the store, keeping the choice when it is still there.
+        /// Reloads the codes of the store, keeping the choice made (by the user or in code) when it is still there;
+        /// else the first entry.
         /// </summary>
         protected void FillCodes()
         {
             m_Filling = true;
             string before = this.SelectedCode;
+            string chosen = m_SelectedCode;
             try
             {
                 m_cboCode.Items.Clear();
@@ -212,7 +214,7 @@ namespace Retail.Component.Extend
                     }
                 }
 
-                CodeItem item = m_cboCode.Items.OfType<CodeItem>().FirstOrDefault(p => p.Code == before);
+                CodeItem item = string.IsNullOrEmpty(chosen) ? null : m_cboCode.Items.OfType<CodeItem>().FirstOrDefault(p => p.Code == chosen);
                 if (item != null) m_cboCode.SelectedItem = item;
                 else if (m_cboCode.Items.Count > 0) m_cboCode.SelectedIndex = 0;
             }

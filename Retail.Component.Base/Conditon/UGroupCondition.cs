@@ -21,6 +21,11 @@ namespace Retail.Component.Base.Conditon
             m_View = view;
         }
 
+        public int Count
+        {
+            get { return m_Conditions.Count; }
+        }
+
         public void Add(GridColumn column, string value)
         {
             m_Conditions.Add(new KeyValuePair<GridColumn, string>(column, value));

@@ -302,6 +302,9 @@ namespace Retail.Tests
                 {
                     SetDates(screen);
                     UGridView view = (UGridView)App.Field(screen, "gvDeleteData");
+                    // By default every register and process type is listed.
+                    App.Call(screen, "ucCmdBar_onSearchEvent", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "1|TK shirt|2|0|TK clerk", "2|TK shirt|0|1|TK clerk" }, Rows(view, "ProcessType", "ItemName", "OriginalQuantity", "ModifyQuantity", "Reg_EmployeeName"));
                     ((ucQuickFindPOS)App.Field(screen, "ucQuickFindPOS1")).POSUnitCode = "TK1";
                     App.Call(screen, "ucCmdBar_onSearchEvent", null, EventArgs.Empty);
                     Assert.Equal(new[] { "1|TK shirt|2|0|TK clerk", "2|TK shirt|0|1|TK clerk" }, Rows(view, "ProcessType", "ItemName", "OriginalQuantity", "ModifyQuantity", "Reg_EmployeeName"));
@@ -372,7 +375,6 @@ namespace Retail.Tests
                     UGridView view = (UGridView)App.Field(screen, "gvReceiptTransaction");
                     UComboBox approve = (UComboBox)App.Field(screen, "cboApprove");
                     ((Control)App.Field(screen, "txtReceipt")).Text = "TK-RT";
-                    approve.SelectedIndex = 0;
                     App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                     Assert.Equal(new[] { "TK-RT1|TKAPP1|50", "TK-RT1|TKAPP2|-50" }, Rows(view, "BillNumber", "AppNo", "AppAmount"));
                     approve.SelectedIndex = 2;
@@ -619,6 +621,9 @@ namespace Retail.Tests
                     ucCurrency currency = (ucCurrency)App.Field(update, "ucCurrency1");
                     ComboBox choice = (ComboBox)App.Field(currency, "m_cboCurrency");
                     UGridView cash = (UGridView)App.Field(update, "gvCash");
+                    // It opens on the default currency, with that currency's notes.
+                    Assert.Equal("CA100", currency.CurrencyCode);
+                    Assert.Equal(new[] { "1", "10", "20", "5" }, Rows(cash, "CurrencyCodeName").OrderBy(n => n));
                     choice.SelectedItem = choice.Items.Cast<BASD>().Single(b => b.BAS_CODE == "CA100");
                     Assert.Equal(1m, currency.ExchangeRate);
                     Assert.Equal(new[] { "1", "10", "20", "5" }, Rows(cash, "CurrencyCodeName").OrderBy(n => n));

@@ -237,9 +237,16 @@ namespace Retail.Tests
                 Assert.Same(focused, App.Field(screen, "m_BASD"));
 
                 groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).Single(h => ((BASH)groups.GetRow(h)).BASH_CODE == "M0");
+                UGridView codes = (UGridView)App.Field(screen, "GridviewBASD");
+                Func<string[]> names = () => Enumerable.Range(0, codes.RowCount).Select(h => ((BASD)codes.GetRow(h)).BAS_CODE + ":" + ((BASD)codes.GetRow(h)).Name).ToArray();
+                string[] before = names();
                 App.Call(screen, "BtnAdd_Click", null, EventArgs.Empty);
                 ((Control)App.Field(editor, "m_txtName")).Text = "Test notice type";
                 App.Call(screen, "BtnSave_Click", null, EventArgs.Empty);
+                // The new code is added as a row of its own; the row that had the focus keeps its code.
+                string added = Convert.ToString(Db.Scalar("SELECT BAS_CODE FROM PB_BASD WHERE BASH_CODE = 'M0' AND Name = 'Test notice type'"));
+                Assert.Equal(before.Concat(new[] { added + ":Test notice type" }).OrderBy(n => n), names().OrderBy(n => n));
+                Assert.Contains(VarObject.g_BasInfo.GetBASDList("M0"), b => before.Contains(b.BAS_CODE + ":" + b.Name));
                 App.Call(screen, "BtnDelete_Click", null, EventArgs.Empty);
                 screen.Close();
             });

@@ -110,9 +110,12 @@ namespace Retail.Tests
                     ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
                     dates.StartDate = "2025-03-01";
                     dates.EndDate = "2025-03-31";
+                    UGridView grid = (UGridView)App.Field(screen, "gvInvenReport");
+                    // The default choice, All, lists the slips of every section.
+                    App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                    Assert.Contains(Enumerable.Range(0, grid.RowCount).Select(h => (InventoryTrans)grid.GetRow(h)), r => r.HNO == "9901" && r.BillSection == "81");
                     ((UComboBox)App.Field(screen, "cboBillSection")).EditValue = "81";
                     App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
-                    UGridView grid = (UGridView)App.Field(screen, "gvInvenReport");
                     List<InventoryTrans> rows = Enumerable.Range(0, grid.RowCount).Select(h => (InventoryTrans)grid.GetRow(h)).ToList();
                     Assert.Equal(Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_InventoryTrans WHERE Store_CODE = @S AND BillSection = '81' AND HDATE LIKE '202503%'", "@S", store)), rows.Count);
                     Assert.All(rows, r => Assert.Equal("81", r.BillSection));

@@ -257,10 +257,12 @@ namespace Retail.Tests
         public void PromotionManager_EventPromotionSavedWithItsPrice_AndNamelessRefused()
         {
             DeletePromotions();
-            UForm screen = App.Open<UForm>("101167");
             App.Dialogs.Clear();
+            UForm screen = App.Open<UForm>("101167");
             try
             {
+                // It opens without an error.
+                Assert.DoesNotContain(App.Dialogs, d => d.Contains("Object reference"));
                 App.Run(() =>
                 {
                     App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);

@@ -183,7 +183,11 @@ namespace Retail.Tests
                     Assert.Same(screen, ((Control)App.Field(screen, "ucStoreCloseFileInfo1")).FindForm());
                     App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
                     store.WareHouseList.Add(new WareHouse { Warehouse_CODE = "001", WareHouseName = "Test main", BasicWareHouse = "1", RowState = E_RowState.Insert });
+                    UGridView stores = (UGridView)App.Field(screen, "gvStore");
+                    string[] before = Enumerable.Range(0, stores.RowCount).Select(h => ((Store)stores.GetRow(h)).Store_CODE).ToArray();
                     App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    // The saved store is a row of its own; the store rows already listed keep their codes.
+                    Assert.Equal(before.Concat(new[] { store.Store_CODE }).OrderBy(c => c), Enumerable.Range(0, stores.RowCount).Select(h => ((Store)stores.GetRow(h)).Store_CODE).OrderBy(c => c));
                     screen.Close();
                     return store.Store_CODE;
                 });

@@ -600,6 +600,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private bool IsListRowVisible(int listIndex)
         {
+            if (m_AddingRowKey != null && Equals(RowKey(m_List[listIndex]), m_AddingRowKey)) return true;
             bool visible = true;
             if (ActiveFilterEnabled && m_ActiveFilterString.Trim().Length > 0)
             {
@@ -1004,12 +1005,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private object m_NewRow;
         private bool m_RowModified;
+        private object m_AddingRowKey;
 
         public void AddNewRow()
         {
             if (!CloseEditor() || !ValidateFocusedRow()) return;
             object item = CreateListItem();
             if (item == null) return;
+            m_AddingRowKey = RowKey(item);
             RebuildRows();
             int h = FindHandleByKey(RowKey(item));
             int prev = m_FocusedRowHandle;
@@ -1069,6 +1072,7 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { m_SuppressListChanged--; }
             m_Selected.Remove(RowKey(item));
             m_RowModified = false;
+            m_AddingRowKey = null;
             int prev = m_FocusedRowHandle;
             RebuildRows();
             if (prev == rowHandle)
@@ -1098,6 +1102,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 else drv.Row.RejectChanges();
             }
             m_RowModified = false;
+            m_AddingRowKey = null;
             RebuildRows();
         }
 
@@ -1106,7 +1111,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!m_RowModified) return true;
             int h = m_FocusedRowHandle;
             object row = GetRow(h);
-            if (row == null) { m_RowModified = false; return true; }
+            if (row == null) { m_RowModified = false; m_AddingRowKey = null; return true; }
             ValidateRowEventArgs e = new ValidateRowEventArgs(h, row);
             ValidateRow?.Invoke(this, e);
             if (!e.Valid)
@@ -1122,6 +1127,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return false;
             }
             m_RowModified = false;
+            m_AddingRowKey = null;
             RowUpdated?.Invoke(this, new RowObjectEventArgs(h, row));
             return true;
         }
@@ -1178,6 +1184,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 object item = CreateListItem();
                 if (item == null) return true;
+                m_AddingRowKey = RowKey(item);
                 RebuildRows();
                 h = FindHandleByKey(RowKey(item));
                 m_FocusedRowHandle = h;
