@@ -565,6 +565,8 @@ namespace Retail.Tests
                 ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH10";
                 App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
                 DataRow row = Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Single();
+                // The grid shows the batch columns its designer lays out.
+                Assert.Contains("batchDetails", ((UGridView)App.Field(screen, "gvList")).VisibleColumnsList().Select(c => c.FieldName));
                 Assert.Equal(new[] { "TFLOT1", "20471231", "10", "4", "6" }, new[] { (string)row["batchDetails"], (string)row["ExpiryDate"], Amount(row["InQty"]),
                     Amount(row["OutQty"]), Amount(row["Residual"]) });
                 screen.Close();

@@ -40,6 +40,77 @@ namespace Retail.Tests
             }
         }
 
+        // Store 1000, receipt 9841 on 2049-06-10: T9F1 (vendor T9FV1) 2 at 50, 10 off: net 90, tax 9, cost 20 apiece;
+        // T9F2 (vendor T9FV2) 1 at 30: net 30, cost 10. Both in categories T9FL/T9FM/T9FS and group T9FG.
+        private static void WriteFooterReceipt()
+        {
+            ClearFooterReceipt();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('T9FV1', 'T9 vendor one'), ('T9FV2', 'T9 vendor two')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Customer_CODE, LargeCategoryCode, MiddleCategoryCode, SmallCategoryCode, ItemGroup) VALUES " +
+                       "('T9F1', 'T9 footer one', 'T9FV1', 'T9FL', 'T9FM', 'T9FS', 'T9FG'), ('T9F2', 'T9 footer two', 'T9FV2', 'T9FL', 'T9FM', 'T9FS', 'T9FG')");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, ItemAmount, DiscountAmount, Amount, Tax, Total, TenderAmount) " +
+                       "VALUES ('1000', '01', '20490610', '10', 9841, 130, 10, 120, 9, 129, 129)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Direction, Quantity, SalesPrice, Amount, " +
+                       "DiscountAmount, Tax, Total, Cost, AvgCost, StandardCost, Memo) VALUES " +
+                       "('1000', '01', '20490610', '10', 9841, 1, 'T9F1', 1, 2, 50, 90, 10, 9, 99, 20, 20, 20, ''), " +
+                       "('1000', '01', '20490610', '10', 9841, 2, 'T9F2', 1, 1, 30, 30, 0, 0, 30, 10, 10, 10, '')");
+        }
+
+        private static void ClearFooterReceipt()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9841 AND HDATE = '20490610'");
+            Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9841 AND HDATE = '20490610'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('T9F1', 'T9F2')");
+        }
+
+        [Theory]
+        [InlineData("frmSalesProfitByCategory")]
+        [InlineData("frmSalesProfitByItem")]
+        [InlineData("frmSalesProfitByItemGroup")]
+        [InlineData("frmSalesProfitByVendor")]
+        [InlineData("frmSalesDayByVendor")]
+        [InlineData("frmSalesMonthByVendor")]
+        public void ProfitReports_FooterTotals_AreTheSumsOfTheRows(string form)
+        {
+            WriteFooterReceipt();
+            UForm screen = App.Open<UForm>(App.MenuOf(form));
+            try
+            {
+                List<string> footers = App.Run(() =>
+                {
+                    object dates = screen.GetType().GetField("ucDateBetween1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)?.GetValue(screen);
+                    if (dates is ucDateBetween between)
+                    {
+                        between.mcStart.DateTime = new DateTime(2049, 6, 1);
+                        between.mcEnd.DateTime = new DateTime(2049, 6, 30);
+                    }
+                    else ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2049, 6, 10);
+                    App.Call(screen, "RefreshData");
+                    List<string> shown = new List<string>();
+                    foreach (UGridView view in screen.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                 .Select(f => f.GetValue(screen)).OfType<UGridView>().Where(v => v.RowCount > 0))
+                    {
+                        foreach (DevExpress.XtraGrid.Columns.GridColumn column in view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>()
+                                     .Where(c => Equals(c.SummaryItem.Tag, DevExpress.Data.SummaryItemType.Sum)))
+                        {
+                            decimal sum = Enumerable.Range(0, view.RowCount).Sum(h => Convert.ToDecimal(view.GetRowCellValue(h, column) is DBNull ? 0 : view.GetRowCellValue(h, column) ?? 0));
+                            shown.Add(column.FieldName + " " + Convert.ToDecimal(column.SummaryItem.SummaryValue).ToString("0.###") + " / " + sum.ToString("0.###"));
+                        }
+                        shown.Add("NetSales " + Enumerable.Range(0, view.RowCount).Sum(h => Convert.ToDecimal(view.GetRowCellValue(h, "NetSales"))).ToString("0.###"));
+                    }
+                    return shown;
+                });
+                Assert.Contains("Quantity 3 / 3", footers);
+                Assert.Contains("NetSales 120", footers);
+                Assert.All(footers.Where(f => f.Contains("/")), f => Assert.Equal(f.Split(' ')[3], f.Split(' ')[1]));
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                ClearFooterReceipt();
+            }
+        }
+
         [Fact]
         public void LockerD_NewRowUnderTheStoreFilter_StaysShownAndFocused()
         {
