@@ -138,6 +138,9 @@ namespace Retail.Tests
             Search("frmDailySalesSummary", "RefreshData", Day1, Day1.AddDays(1), screen =>
             {
                 DataRow row = Rows(screen, "gridDailySalesDetail").Single();
+                // The grid, whose first columns are fixed, draws the row.
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(1, App.AllControls((System.Windows.Forms.Control)App.Field(screen, "gridDailySalesDetail")).OfType<System.Windows.Forms.DataGridView>().First().RowCount);
                 Assert.Equal(90m, Dec(row, "SalesPrice"));
                 Assert.Equal(99m, Dec(row, "TotalAmt"));
                 Assert.Equal(39m, Dec(row, "PaymentCardTotal"));

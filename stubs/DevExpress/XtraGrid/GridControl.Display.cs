@@ -284,6 +284,7 @@ namespace DevExpress.XtraGrid
                 {
                     GridColumn c = m_DisplayColumns[i];
                     DataGridViewColumn dc = m_Grid.Columns[i];
+                    dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.NotSet;
                     dc.Frozen = false;
                     dc.HeaderText = c.OptionsColumn.ShowCaption ? c.GetCaption() : string.Empty;
                     dc.Name = c.Name;
@@ -297,8 +298,11 @@ namespace DevExpress.XtraGrid
                     ApplyAppearance(hs, c.AppearanceHeader, true);
                     if (!frozenRun || ColumnFixed(c) != FixedStyle.Left) frozenRun = false;
                 }
-                for (int i = 0; i < m_DisplayColumns.Count && ColumnFixed(m_DisplayColumns[i]) == FixedStyle.Left; i++) m_Grid.Columns[i].Frozen = true;
-                if (autoWidth && m_DisplayColumns.Count > 0) m_Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                int frozen = 0;
+                for (; frozen < m_DisplayColumns.Count && ColumnFixed(m_DisplayColumns[frozen]) == FixedStyle.Left; frozen++) m_Grid.Columns[frozen].Frozen = true;
+                // A DataGridView refuses to fill its width while a column is frozen: then only the columns after the fixed ones fill it.
+                if (autoWidth && frozen == 0 && m_DisplayColumns.Count > 0) m_Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                else if (autoWidth) for (int i = frozen; i < m_DisplayColumns.Count; i++) m_Grid.Columns[i].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 int header = gv != null && gv.ColumnPanelRowHeight > 0 ? gv.ColumnPanelRowHeight : Math.Max(m_DefaultHeader.Height, Font.Height + 8);
                 BandedGridView bv = view as BandedGridView;
                 int levels = bv != null && bv.OptionsView.ShowBands ? bv.BandLevelCount() : 0;
