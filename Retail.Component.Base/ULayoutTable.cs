@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -59,6 +61,67 @@ namespace Retail.Component.Base
         {
             base.OnControlAdded(e);
             if (this.IsDock && e.Control.Dock == DockStyle.None) e.Control.Dock = DockStyle.Fill;
+            m_CellsPlaced = false;
+        }
+
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            m_CellsPlaced = false;
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            if (!m_CellsPlaced)
+            {
+                m_CellsPlaced = true;
+                this.PlaceCells();
+            }
+            base.OnLayout(levent);
+        }
+
+        private bool m_CellsPlaced;
+
+        /// <summary>
+        /// Puts the controls in their cells as Windows Forms does (Mono's table grows instead and stacks controls):
+        /// a control asking for a cell inside the columns and rows takes it, the one added last when two ask for the
+        /// same cell; every other control (none asked for, one outside the table, one taken) goes, in its order, to
+        /// the next free cell.
+        /// </summary>
+        private void PlaceCells()
+        {
+            int columns = Math.Max(1, this.ColumnCount);
+            List<Control> controls = this.Controls.Cast<Control>().ToList();
+            HashSet<Point> taken = new HashSet<Point>();
+            List<Control> flow = new List<Control>();
+            for (int i = controls.Count - 1; i >= 0; i--)
+            {
+                Control control = controls[i];
+                TableLayoutPanelCellPosition cell = this.GetCellPosition(control);
+                Size span = new Size(Math.Min(this.GetColumnSpan(control), columns), this.GetRowSpan(control));
+                if (cell.Column >= 0 && cell.Row >= 0 && cell.Column + span.Width <= columns && cell.Row + span.Height <= this.RowCount
+                    && Reserve(taken, cell.Column, cell.Row, span))
+                    continue;
+                flow.Insert(0, control);
+            }
+            int next = 0;
+            foreach (Control control in flow)
+            {
+                Size span = new Size(Math.Min(this.GetColumnSpan(control), columns), this.GetRowSpan(control));
+                while (next % columns + span.Width > columns || !Reserve(taken, next % columns, next / columns, span)) next++;
+                this.SetCellPosition(control, new TableLayoutPanelCellPosition(next % columns, next / columns));
+            }
+        }
+
+        private static bool Reserve(HashSet<Point> taken, int column, int row, Size span)
+        {
+            for (int c = column; c < column + span.Width; c++)
+                for (int r = row; r < row + span.Height; r++)
+                    if (taken.Contains(new Point(c, r))) return false;
+            for (int c = column; c < column + span.Width; c++)
+                for (int r = row; r < row + span.Height; r++)
+                    taken.Add(new Point(c, r));
+            return true;
         }
     }
 }

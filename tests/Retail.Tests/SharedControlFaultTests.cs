@@ -111,6 +111,33 @@ namespace Retail.Tests
             }
         }
 
+        // A control asking for a cell outside its table, or for one another control takes, goes to the next free cell.
+        [Theory]
+        [InlineData("101253", "uLayoutSplit1", "uLayoutTable1", 0, 1)]
+        [InlineData("101197", "gridItemInventoryAsset", "uLayoutTable2", 0, 1)]
+        [InlineData("101295", "ucDateBetween1", "uLayoutTable2", 0, 0)]
+        public void LayoutTable_PutsEveryControlInACellOfItsOwn(string menu, string control, string table, int column, int row)
+        {
+            UForm screen = App.Open<UForm>(menu);
+            try
+            {
+                App.Run(() =>
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    ULayoutTable layout = (ULayoutTable)App.Field(screen, table);
+                    System.Windows.Forms.Control placed = (System.Windows.Forms.Control)App.Field(screen, control);
+                    Assert.Equal(new System.Windows.Forms.TableLayoutPanelCellPosition(column, row), layout.GetPositionFromControl(placed));
+                    Assert.Equal(layout.ColumnCount, layout.GetColumnWidths().Length);
+                    Assert.DoesNotContain(layout.Controls.Cast<System.Windows.Forms.Control>(),
+                        c => c != placed && layout.GetPositionFromControl(c).Equals(layout.GetPositionFromControl(placed)));
+                });
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+            }
+        }
+
         [Fact]
         public void LockerD_NewRowUnderTheStoreFilter_StaysShownAndFocused()
         {
