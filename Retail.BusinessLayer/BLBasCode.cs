@@ -37,10 +37,7 @@ namespace Retail.BusinessLayer
         {
             try
             {
-                int next = VarObject.g_BasInfo.GetBASDList(bash.BASH_CODE)
-                    .Select(p => int.TryParse(p.BASD_CODE, out int number) ? number : 0)
-                    .DefaultIfEmpty(99).Max() + 1;
-                if (next < 100) next = 100;
+                int next = NextCode(bash.BASH_CODE, new List<BASD>());
 
                 return new BASD()
                 {
@@ -50,6 +47,22 @@ namespace Retail.BusinessLayer
                     HIDE = "0",
                     RowState = E_RowState.Insert
                 };
+            }
+            catch
+            {
+                throw;
+            }
+        }
+
+        /// <summary>The next free number of the group (100, 101, ...), past the cache's codes and those given in this save.</summary>
+        private int NextCode(string bashCode, List<BASD> given)
+        {
+            try
+            {
+                int next = VarObject.g_BasInfo.GetBASDList(bashCode).Concat(given.Where(p => p.BASH_CODE == bashCode))
+                    .Select(p => int.TryParse(p.BASD_CODE, out int number) ? number : 0)
+                    .DefaultIfEmpty(99).Max() + 1;
+                return next < 100 ? 100 : next;
             }
             catch
             {
@@ -103,6 +116,12 @@ namespace Retail.BusinessLayer
             try
             {
                 if (changed.Count == 0) return;
+
+                foreach (BASD basd in changed.Where(p => string.IsNullOrEmpty(p.BAS_CODE)))
+                {
+                    basd.BASD_CODE = NextCode(basd.BASH_CODE, changed).ToString();
+                    basd.BAS_CODE = basd.BASH_CODE + basd.BASD_CODE;
+                }
 
                 DLBASD dlBasd = new DLBASD();
                 List<CommandParameter> paramList = changed.Select(p => dlBasd.GetSaveParam(p)).ToList();
