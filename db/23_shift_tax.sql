@@ -77,4 +77,30 @@ BEGIN
     UPDATE PB_TMHeader h SET h.HIDE = '1' WHERE h.HNumber = HNumber;
 END //
 
+-- Rewrites a tax invoice's date, parties, kinds and amounts (its lines are written again apart).
+DROP PROCEDURE IF EXISTS sp_PB_TMHeader_Update //
+CREATE PROCEDURE sp_PB_TMHeader_Update(IN HNumber VARCHAR(40), IN HDate VARCHAR(8), IN TaxCHK VARCHAR(2), IN DMCK VARCHAR(2),
+    IN PAccountNo VARCHAR(50), IN PName VARCHAR(200), IN PCEOName VARCHAR(100), IN PAddress VARCHAR(500),
+    IN PBusinessStatus VARCHAR(100), IN PBusinessItem VARCHAR(100), IN RAccountNo VARCHAR(50), IN RName VARCHAR(200),
+    IN RCEOName VARCHAR(100), IN RAddress VARCHAR(500), IN RBusinessStatus VARCHAR(100), IN RBusinessItem VARCHAR(100),
+    IN Amount DECIMAL(18,4), IN Tax DECIMAL(18,4), IN Total DECIMAL(18,4), IN Reg_Employee VARCHAR(20))
+BEGIN
+    UPDATE PB_TMHeader h
+       SET h.HDate = IFNULL(NULLIF(HDate, ''), h.HDate), h.TaxCHK = IFNULL(TaxCHK, ''), h.DMCK = IFNULL(DMCK, ''),
+           h.PAccountNo = IFNULL(PAccountNo, ''), h.PName = IFNULL(PName, ''), h.PCEOName = IFNULL(PCEOName, ''),
+           h.PAddress = IFNULL(PAddress, ''), h.PBusinessStatus = IFNULL(PBusinessStatus, ''),
+           h.PBusinessItem = IFNULL(PBusinessItem, ''), h.RAccountNo = IFNULL(RAccountNo, ''), h.RName = IFNULL(RName, ''),
+           h.RCEOName = IFNULL(RCEOName, ''), h.RAddress = IFNULL(RAddress, ''), h.RBusinessStatus = IFNULL(RBusinessStatus, ''),
+           h.RBusinessItem = IFNULL(RBusinessItem, ''), h.Amount = IFNULL(Amount, 0), h.Tax = IFNULL(Tax, 0),
+           h.Total = IFNULL(Total, 0), h.Reg_Employee = IFNULL(Reg_Employee, ''), h.REG_DATE = NOW()
+     WHERE h.HNumber = HNumber;
+END //
+
+-- Removes a tax invoice's lines before they are written again.
+DROP PROCEDURE IF EXISTS sp_PB_TMItem_Delete //
+CREATE PROCEDURE sp_PB_TMItem_Delete(IN HNumber VARCHAR(40))
+BEGIN
+    DELETE i FROM PB_TMItem i WHERE i.HNumber = HNumber;
+END //
+
 DELIMITER ;

@@ -85,8 +85,8 @@ namespace Retail.DataLayer
 
         /// <summary>
         /// Saves an invoice: a new one (RowState Insert) with its shown lines under a new number (HNumber), and the sale lines
-        /// it declares (POSDList) linked to it; a changed one's
-        /// e-filing state (EDI_YN, EDI_Code, EDI_State, EDI_Employee) by its number.
+        /// it declares (POSDList) linked to it; a changed one's e-filing state (EDI_YN, EDI_Code, EDI_State, EDI_Employee) by
+        /// its number, and when it is a whole invoice of a store (as listed), its header and shown lines too.
         /// </summary>
         public void SaveData(TMHeader header)
         {
@@ -131,19 +131,7 @@ namespace Retail.DataLayer
                 param.AddParameter("@Reg_Employee", string.IsNullOrEmpty(header.Reg_Employee) ? LoginEmployee.Instance.Employee_CODE : header.Reg_Employee);
                 paramList.Add(param);
 
-                int ino = 0;
-                foreach (TMItem item in items)
-                {
-                    CommandParameter line = new CommandParameter("sp_PB_TMItem_Insert");
-                    line.AddParameter("@HNumber", header.HNumber);
-                    line.AddParameter("@INO", ++ino);
-                    AddParameters(line, item, "ItemName", "Standard");
-                    line.AddParameter("@Quantity", DLPurchaseOrder.Number(item.Quantity));
-                    line.AddParameter("@Price", DLPurchaseOrder.Number(item.Price));
-                    line.AddParameter("@Amount", DLPurchaseOrder.Number(item.Amount));
-                    line.AddParameter("@Tax", DLPurchaseOrder.Number(item.Tax));
-                    paramList.Add(line);
-                }
+                AddLineParams(header.HNumber, items, paramList);
 
                 foreach (POSD posd in header.POSDList)
                 {
@@ -158,6 +146,39 @@ namespace Retail.DataLayer
                 CommandParameter param = new CommandParameter("sp_PB_TMHeader_UpdateEDI");
                 AddParameters(param, header, "HNumber", "EDI_YN", "EDI_Code", "EDI_State", "EDI_Employee");
                 paramList.Add(param);
+                if (string.IsNullOrEmpty(header.Store_Code)) return;
+
+                CommandParameter update = new CommandParameter("sp_PB_TMHeader_Update");
+                AddParameters(update, header, "HNumber", "HDate", "TaxCHK", "DMCK", "PAccountNo", "PName", "PCEOName", "PAddress",
+                    "PBusinessStatus", "PBusinessItem", "RAccountNo", "RName", "RCEOName", "RAddress", "RBusinessStatus", "RBusinessItem");
+                update.AddParameter("@Amount", DLPurchaseOrder.Number(header.Amount));
+                update.AddParameter("@Tax", DLPurchaseOrder.Number(header.Tax));
+                update.AddParameter("@Total", DLPurchaseOrder.Number(header.Total));
+                update.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
+                paramList.Add(update);
+                AddLineParams(header.HNumber, header.TMItemList.Where(p => p.RowState != E_RowState.Delete && p.HIDE != "1" && p.ItemName != "").ToList(), paramList);
+            }
+        }
+
+        /// <summary>The invoice's lines, numbered from 1, in place of those it had.</summary>
+        private static void AddLineParams(string hNumber, List<TMItem> items, List<CommandParameter> paramList)
+        {
+            CommandParameter clear = new CommandParameter("sp_PB_TMItem_Delete");
+            clear.AddParameter("@HNumber", hNumber);
+            paramList.Add(clear);
+
+            int ino = 0;
+            foreach (TMItem item in items)
+            {
+                CommandParameter line = new CommandParameter("sp_PB_TMItem_Insert");
+                line.AddParameter("@HNumber", hNumber);
+                line.AddParameter("@INO", ++ino);
+                AddParameters(line, item, "ItemName", "Standard");
+                line.AddParameter("@Quantity", DLPurchaseOrder.Number(item.Quantity));
+                line.AddParameter("@Price", DLPurchaseOrder.Number(item.Price));
+                line.AddParameter("@Amount", DLPurchaseOrder.Number(item.Amount));
+                line.AddParameter("@Tax", DLPurchaseOrder.Number(item.Tax));
+                paramList.Add(line);
             }
         }
 

@@ -186,17 +186,20 @@ namespace Retail.Object
 
     public partial class TMHeader
     {
-        /// <summary>What the tax invoice form is opened for.</summary>
+        /// <summary>
+        /// What the tax invoice form is opened for: a new invoice written by hand (New), one found on the tax invoice list to
+        /// delete or cancel its e-issue (Find), a hand-written one to change (Modify), one of picked sale lines (Sales).
+        /// </summary>
         public enum E_TaxFormType
         {
             New,
+            REGIST = New,
             Find,
+            EDIT = Find,
             Modify,
-            EDIT,
-            REGIST,
             Sales,
+            SALE_RETURN = Sales,
             SALE_REGIST,
-            SALE_RETURN,
         }
 
         /// <summary>Whether the invoice is a tax invoice or a bill without tax.</summary>

@@ -492,6 +492,13 @@ namespace Retail.Tests
             {
                 if (form is frmTaxForm)
                     shown.Add((Retail.Object.TMHeader)form.GetType().GetProperty("TMHeader", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form));
+                if (form is frmTaxForm && shown.Count == 1)
+                {
+                    // the invoice opened to change: its line renamed and saved
+                    App.AllControls(form).Single(c => c.Name == "txtItemName1").Text = "TG renamed line";
+                    App.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    return form.DialogResult;
+                }
                 return DialogResult.Cancel;
             };
             UForm screen = App.Open<UForm>(App.MenuOf("frmDeclareTaxManually"));
@@ -511,6 +518,8 @@ namespace Retail.Tests
                 });
                 Assert.Equal(2, shown.Count);
                 Assert.Equal("TG97001", shown[0].HNumber);
+                Assert.Equal("TG renamed line|2", string.Join("|", Db.Query("SELECT ItemName, Quantity FROM PB_TMItem WHERE HNumber = 'TG97001'").Rows.Cast<DataRow>()
+                    .Select(r => r["ItemName"] + "|" + Dec(r, "Quantity").ToString("0"))));
                 Assert.Equal("T", shown[1].HType);
                 Assert.Equal(4, shown[1].TMItemList.Count);
             }
@@ -561,6 +570,48 @@ namespace Retail.Tests
                     }
                 });
                 Assert.Contains(App.Dialogs, d => d.Contains("The e-tax service (Powerbill) can't be reached."));
+
+                // The invoice opened from the list: once issued electronically its delete is refused and it offers the
+                // cancel of the e-issue (Yes to the list, which calls the service only when signed in); when not issued
+                // it is deleted.
+                Db.Execute("UPDATE PB_TMHeader SET EDI_YN = '1' WHERE HNumber = 'TG97001'");
+                bool cancelOffered = false;
+                DialogResult answered = DialogResult.None;
+                App.Dialogs.Clear();
+                App.DialogAnswer = form => !(form is frmTaxForm) ? DialogResult.Yes : SetupTaxSystemFaultTests.Drive(form, () =>
+                {
+                    cancelOffered = ((Control)App.Field(form, "btnCancelETax")).Visible;
+                    App.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    App.Call(form, "btnCancelETax_Click", null, EventArgs.Empty);
+                    answered = form.DialogResult;
+                });
+                App.Run(() =>
+                {
+                    ((UComboBox)App.Field(screen, "cboHType")).EditValue = "%";
+                    App.Call(screen, "RefreshData");
+                    ((UGridView)App.Field(screen, "gvTMHeader")).FocusedRowHandle = 0;
+                    App.Call(screen, "gvTMHeader_DoubleClick", null, EventArgs.Empty);
+                });
+                Assert.True(cancelOffered);
+                Assert.Equal(DialogResult.Yes, answered);
+                Assert.Contains(App.Dialogs, d => d.Contains("전자발행이 된 상태입니다"));
+                Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_TMHeader WHERE HNumber = 'TG97001'"));
+
+                Db.Execute("UPDATE PB_TMHeader SET EDI_YN = '0' WHERE HNumber = 'TG97001'");
+                App.DialogAnswer = form => !(form is frmTaxForm) ? DialogResult.Yes : SetupTaxSystemFaultTests.Drive(form, () =>
+                {
+                    cancelOffered = ((Control)App.Field(form, "btnCancelETax")).Visible;
+                    App.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                });
+                App.Run(() =>
+                {
+                    App.Call(screen, "RefreshData");
+                    ((UGridView)App.Field(screen, "gvTMHeader")).FocusedRowHandle = 0;
+                    App.Call(screen, "gvTMHeader_DoubleClick", null, EventArgs.Empty);
+                    Assert.Empty(Items(screen, "gridTMHeader"));
+                });
+                Assert.False(cancelOffered);
+                Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_TMHeader WHERE HNumber = 'TG97001'"));
             }
             finally
             {

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Object;
 using Xunit;
@@ -36,6 +38,25 @@ namespace Retail.Tests
                 CleanCurrencies();
                 App.Run(() => new Retail.BusinessLayer.BLSplash().Load_InitData());
             }
+        }
+
+        private static readonly HashSet<Form> s_Driven = new HashSet<Form>();
+
+        /// <summary>Keeps a modal dialog open and runs the user's steps from its own message loop (where the message boxes they
+        /// raise are answered); the dialog closes when they end it with OK or Yes.</summary>
+        internal static DialogResult Drive(Form dialog, Action steps)
+        {
+            if (s_Driven.Add(dialog))
+            {
+                dialog.FormClosing += (s, e) =>
+                {
+                    if (dialog.DialogResult == DialogResult.OK || dialog.DialogResult == DialogResult.Yes) return;
+                    e.Cancel = true;
+                    dialog.DialogResult = DialogResult.None;
+                };
+                dialog.BeginInvoke(steps);
+            }
+            return DialogResult.None;
         }
 
         private static void AddNote(UForm screen, string currency, string note)
