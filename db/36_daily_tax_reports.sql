@@ -138,7 +138,7 @@ BEGIN
            h.VoucherAmount, h.StoreCreditPayment, h.CreditAmount, h.ItemCost, h.StandardCost, h.AvgCost, h.Status, k.TMStatus,
            h.SaleDate, h.Note, h.Reg_Employee, '0' AS CheckBool, r.StoreName, r.POSName,
            PB_fnRptDate(h.HDATE) AS FORMAT_HDATE, PB_fnRptDate(h.HDATE) AS FormatHDATE, h.BillType AS BillTypeName,
-           IFNULL(c.NAME, '') AS CustomerName, r.MemberName, h.ItemAmount - h.DiscountAmount AS NetSales, r.PaymentCash,
+           IFNULL(c.NAME, '') AS CustomerName, r.MemberName, h.ItemAmount - h.DiscountAmount AS NetSales, h.ItemAmount AS TotalSales, r.PaymentCash,
            r.PaymentCard, r.PaymentCardTotal, r.PaymentETC, r.PaymentHouseAcct, IFNULL(e.Name, '') AS Reg_EmployeeName,
            h.REG_DATE AS Reg_Date
       FROM tmp_TM_Key k

@@ -49,6 +49,9 @@ namespace Retail.Object
         public decimal StandardCost { get; set; }
         public decimal AvgCost { get; set; }
         public string FORMAT_HDATE { get; set; } = string.Empty;
+        public string FormatHDATE { get; set; } = string.Empty;
+        public string NetSales { get; set; } = string.Empty;
+        public string TotalSales { get; set; } = string.Empty;
         public string OrderLeftAmount { get; set; } = string.Empty;
         public string SaleDate { get; set; } = string.Empty;
         public string BillTypeName { get; set; } = string.Empty;

@@ -447,6 +447,8 @@ namespace Retail.Tests
                     Assert.Equal(new[] { 2, 1 }, receipts.Select(r => r.POSDList.Count));
 
                     UGridView sales = (UGridView)App.Field(screen, "gvSales");
+                    Assert.Equal("2047-03-05|90|100", string.Join("|", new[] { "FormatHDATE", "NetSales", "TotalSales" }
+                        .Select(c => Convert.ToString(sales.GetRowCellValue(0, c)).Replace(".0000", ""))));
                     foreach (int row in new[] { 0, 1 })
                     {
                         sales.FocusedRowHandle = row;
