@@ -32,16 +32,11 @@ namespace Retail.Object
 
     public partial class POSAC
     {
-        /// <summary>The kinds of tender of a sale.</summary>
+        /// <summary>The kinds of card approval (PB_POSApproval.AppType): an approval or its cancellation.</summary>
         public class UnitCodeAppType : UnitCode<UnitCodeAppType>
         {
-            public static readonly UnitCodeValue Cash = new UnitCodeValue(1, "Cash", "0");
-            public static readonly UnitCodeValue Card = new UnitCodeValue(2, "Card", "1");
-            public static readonly UnitCodeValue Check = new UnitCodeValue(3, "Check", "2");
-            public static readonly UnitCodeValue Voucher = new UnitCodeValue(4, "Voucher", "3");
-            public static readonly UnitCodeValue Point = new UnitCodeValue(5, "Point", "4");
-            public static readonly UnitCodeValue StoreCredit = new UnitCodeValue(6, "Store Credit", "5");
-            public static readonly UnitCodeValue Account = new UnitCodeValue(7, "House Account", "6");
+            public static readonly UnitCodeValue Approval = new UnitCodeValue(1, "Approved", "1");
+            public static readonly UnitCodeValue Cancel = new UnitCodeValue(2, "Cancelled", "2");
         }
     }
 

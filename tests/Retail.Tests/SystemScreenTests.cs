@@ -37,6 +37,8 @@ namespace Retail.Tests
 
                     UGridView grid = (UGridView)App.Field(screen, "gvList");
                     Assert.True(grid.RowCount >= 2);
+                    Assert.Equal(new[] { "Approved", "Cancelled" }, Enumerable.Range(0, grid.RowCount).Where(i => Convert.ToString(grid.GetRowCellValue(i, "CardName")) == "T9 Card")
+                        .Select(i => grid.GetRowCellDisplayText(i, "AppType")).OrderBy(t => t));
                     App.Call(screen, "ucCmdBar_OnStoreChanged", null, EventArgs.Empty);
                     Assert.Equal(0, grid.RowCount);
                     screen.Close();
