@@ -120,11 +120,17 @@ BEGIN
 END //
 
 -- Manual backup of this database to the folder BackupPath: the file name (database name and time, '.sql') is added and the
--- whole path handed back.
+-- whole path handed back. A path that names an earlier backup file (as handed back) means the folder it is in.
 DROP PROCEDURE IF EXISTS sp_PB_Database_BackUp //
 CREATE PROCEDURE sp_PB_Database_BackUp(INOUT BackupPath VARCHAR(512), IN DayCheck VARCHAR(1))
 BEGIN
-    SET BackupPath = CONCAT(IFNULL(BackupPath, ''), DATABASE(), '_', DATE_FORMAT(NOW(), '%Y%m%d%H%i%s'), '.sql');
+    DECLARE v_Folder VARCHAR(512) DEFAULT IFNULL(BackupPath, '');
+    DECLARE v_Sep VARCHAR(1) DEFAULT IF(LOCATE('/', v_Folder) = 0 AND LOCATE(CHAR(92), v_Folder) > 0, CHAR(92), '/');
+    IF v_Folder LIKE '%.sql' AND LOCATE(v_Sep, v_Folder) > 0 THEN
+        SET v_Folder = LEFT(v_Folder, LENGTH(v_Folder) - LOCATE(v_Sep, REVERSE(v_Folder)) + 1);
+    END IF;
+    IF v_Folder <> '' AND RIGHT(v_Folder, 1) <> v_Sep THEN SET v_Folder = CONCAT(v_Folder, v_Sep); END IF;
+    SET BackupPath = CONCAT(v_Folder, DATABASE(), '_', DATE_FORMAT(NOW(), '%Y%m%d%H%i%s'), '.sql');
     CALL sp_PB_Database_BackUpFile(DATABASE(), BackupPath);
 END //
 

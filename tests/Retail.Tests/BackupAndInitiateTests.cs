@@ -112,7 +112,7 @@ namespace Retail.Tests
                 Assert.Single(App.Dialogs);
                 Assert.Empty(Directory.GetFiles(folder));
 
-                string file = backup(folder);
+                string file = backup(folder.TrimEnd('/'));
                 Assert.Equal(new[] { file }, Directory.GetFiles(folder));
                 Assert.Contains("Database BackUp Complete!", App.Dialogs.Last());
 
@@ -120,6 +120,11 @@ namespace Retail.Tests
                 foreach (string line in File.ReadAllLines(file).Where(l => l.StartsWith("INSERT INTO `pb_log`", StringComparison.OrdinalIgnoreCase) && l.Contains("'TJ'")))
                     Db.Execute(line);
                 Assert.Equal("TJ backup mark", Db.Scalar("SELECT LOG_NOTE FROM PB_LOG WHERE Store_CODE = 'TJ'"));
+
+                // the box (and the ini) keep the path of the file: the next backup goes beside it
+                System.Threading.Thread.Sleep(1100);
+                string next = backup(file);
+                Assert.Equal(new[] { file, next }, Directory.GetFiles(folder).OrderBy(f => f));
                 Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
             }
             finally
