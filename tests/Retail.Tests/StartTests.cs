@@ -142,11 +142,37 @@ namespace Retail.Tests
         {
             frmMain main = App.Main;
             Db.Execute("UPDATE PB_BASD SET Field1 = '1' WHERE BAS_CODE = 'A0222'");
+            System.Data.DataTable before = Db.Query("SELECT BAS_CODE, Field3, Field14 FROM PB_BASD WHERE BAS_CODE IN ('A0101', 'CF100')");
+            System.Data.DataTable displays = Db.Query("SELECT Employee_CODE, DisplayCode FROM PB_Employee");
+            string firstCountry = null;
             App.Dialogs.Clear();
-            App.Run(() => App.CallProgram("Program_Start"));
-
-            Assert.Contains(App.Dialogs, d => d.Contains(VarObject.g_StoreInfo.m_LoginStore.Name));
-            Assert.Equal(DBNull.Value, Db.Scalar("SELECT Field1 FROM PB_BASD WHERE BAS_CODE = 'A0222'"));
+            // the country box starts at Bahrain; Kuwait chosen and the settings finished
+            App.DialogAnswer = f =>
+            {
+                if (!(f is frmInitialSettings)) return DialogResult.Yes;
+                UComboBox country = (UComboBox)App.Field(f, "cboCountry");
+                firstCountry = country.Text;
+                country.MovebyValue("Kuwait");
+                App.Call(f, "uWizardControl1_FinishClick", null, new System.ComponentModel.CancelEventArgs());
+                return f.DialogResult;
+            };
+            try
+            {
+                App.Run(() => App.CallProgram("Program_Start"));
+                Assert.Contains(App.Dialogs, d => d.Contains(VarObject.g_StoreInfo.m_LoginStore.Name));
+                Assert.Equal(DBNull.Value, Db.Scalar("SELECT Field1 FROM PB_BASD WHERE BAS_CODE = 'A0222'"));
+                Assert.Equal("Bahrain", firstCountry);
+                Assert.Equal("Kuwait", Db.Scalar("SELECT Field14 FROM PB_BASD WHERE BAS_CODE = 'CF100'"));
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                foreach (System.Data.DataRow row in before.Rows)
+                    Db.Execute("UPDATE PB_BASD SET Field3 = @F3, Field14 = @F14 WHERE BAS_CODE = @C", "@F3", row["Field3"], "@F14", row["Field14"], "@C", row["BAS_CODE"]);
+                foreach (System.Data.DataRow row in displays.Rows)
+                    Db.Execute("UPDATE PB_Employee SET DisplayCode = @D WHERE Employee_CODE = @C", "@D", row["DisplayCode"], "@C", row["Employee_CODE"]);
+                App.Run(() => new Retail.BusinessLayer.BLSplash().Load_InitData());
+            }
         }
 
         [Fact]
