@@ -18,6 +18,8 @@ namespace Retail.Object
         public string UIClass { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
         public E_RowState RowState { get; set; }
+        /// <summary>The menu's caption in the signed-in employee's language.</summary>
+        public string TitleName => m_LanguagePack[LoginEmployee.Instance.UseLanguageField];
 
         public MenuFormManager m_MenuFormManager { get; set; } = new MenuFormManager();
         public LanguagePack m_LanguagePack { get; set; } = new LanguagePack();

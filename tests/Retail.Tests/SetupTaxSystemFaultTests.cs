@@ -40,6 +40,28 @@ namespace Retail.Tests
             }
         }
 
+        [Fact]
+        public void PageLayout_ListsTheMenusByTheirNames()
+        {
+            UForm screen = App.Open<UForm>(App.MenuOf("frmPageLayout"));
+            try
+            {
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBar_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView menus = (UGridView)App.Field(screen, "gvStore");
+                    int vendor = Enumerable.Range(0, menus.RowCount).Single(r => ((MenuManager)menus.GetRow(r)).MenuID == "100040");
+                    Assert.Equal(Db.Scalar("SELECT p.English FROM PB_MenuManager m JOIN PB_LanguagePack p ON p.ID = m.LangID WHERE m.MenuID = '100040'"),
+                        menus.GetRowCellDisplayText(vendor, "TitleName"));
+                    Assert.All(Enumerable.Range(0, menus.RowCount), r => Assert.NotEqual("", menus.GetRowCellDisplayText(r, "TitleName")));
+                });
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+            }
+        }
+
         private static readonly HashSet<Form> s_Driven = new HashSet<Form>();
 
         /// <summary>Keeps a modal dialog open and runs the user's steps from its own message loop (where the message boxes they
