@@ -191,7 +191,7 @@ namespace Retail.Tests
         [Fact]
         public void ReasonCode_AddToGroupUpdatesCount_ThenHide()
         {
-            Db.Execute("DELETE FROM PB_ReasonCodeManage WHERE CodeName = 'Test reason'");
+            Db.Execute("DELETE FROM PB_ReasonCodeManage WHERE CodeName IN ('Test reason', '')");
             UForm screen = App.Open<UForm>("101106");
             App.Run(() =>
             {
@@ -204,7 +204,13 @@ namespace Retail.Tests
                 App.Call(screen, "FillReasonCode", "E");
 
                 UGridView codes = (UGridView)App.Field(screen, "gvReasonCodeManage");
+                int rows = codes.RowCount;
+                // a new row left without a name is refused, and not corrected: it goes
                 codes.AddNewRow();
+                App.DialogAnswer = f => f.Text == "Error" ? DialogResult.No : DialogResult.Yes;
+                codes.AddNewRow();
+                App.DialogAnswer = f => DialogResult.Yes;
+                Assert.Equal(rows + 1, codes.RowCount);
                 ReasonCodeManage reason = (ReasonCodeManage)codes.GetFocusedRow();
                 Assert.Equal("E", reason.CodeGroup);
                 reason.CodeName = "Test reason";
@@ -217,6 +223,7 @@ namespace Retail.Tests
                 screen.Close();
             });
             Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_ReasonCodeManage WHERE CodeGroup = 'E' AND CodeName = 'Test reason'"));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_ReasonCodeManage WHERE CodeName = ''")));
         }
     
 
