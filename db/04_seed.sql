@@ -146,7 +146,6 @@ INSERT INTO PB_MenuManager (MenuID, ParentsID, LEVEL, SNO, UseManage, UIClass, L
     ('101117', '101001', '1', 190, '0', 'Retail.Main.BackOffice.frmStoreInformation', '101117', NOW()),
     ('101118', '101001', '1', 200, '0', 'Retail.Main.BackOffice.frmMothlyCloseData', '101118', NOW()),
     ('101119', '101001', '1', 210, '0', 'Retail.Main.BackOffice.frmMonthlyDataClose', '101119', NOW()),
-    ('101120', '101001', '1', 220, '0', 'Retail.Main.BackOffice.Main._3.Operating_Management.POSConfig.Display.frmDisplayQueryGenerator', '101120', NOW()),
     ('100680', '101001', '1', 230, '0', '', '100680', NOW()),
     ('100679', '101001', '1', 240, '0', '', '100679', NOW()),
     ('101002', '101002', '0', 250, '0', '', '101002', NOW()),
@@ -305,7 +304,6 @@ INSERT INTO PB_MenuManager (MenuID, ParentsID, LEVEL, SNO, UseManage, UIClass, L
     ('101257', '101011', '1', 1780, '0', 'Retail.Main.BackOffice.frmOurItemConsumption', '101257', NOW()),
     ('101258', '101011', '1', 1790, '0', 'Retail.Main.BackOffice.frmCompanyConsumeDetail', '101258', NOW()),
     ('101259', '101011', '1', 1800, '0', 'Retail.Main.BackOffice.frmItemSalesForFree', '101259', NOW()),
-    ('100669', '101011', '1', 1810, '0', 'Retail.Main.BackOffice.frmDetailSalesReportByReceitDetail', '100669', NOW()),
     ('101012', '101012', '0', 1820, '0', '', '101012', NOW()),
     ('101260', '101012', '1', 1830, '0', 'Retail.Main.BackOffice.frmSalesTotalByCategory', '101260', NOW()),
     ('101261', '101012', '1', 1840, '0', 'Retail.Main.BackOffice.frmSalesTotalByDayOfTheWeek', '101261', NOW()),
@@ -313,7 +311,6 @@ INSERT INTO PB_MenuManager (MenuID, ParentsID, LEVEL, SNO, UseManage, UIClass, L
     ('101263', '101012', '1', 1860, '0', 'Retail.Main.BackOffice.frmSalesTotalBySeason', '101263', NOW()),
     ('101264', '101012', '1', 1870, '0', 'Retail.Main.BackOffice.frmSalesTotalBySeasonItem', '101264', NOW()),
     ('101265', '101012', '1', 1880, '0', 'Retail.Main.BackOffice.frmSalesTotalBySeasonSupplier', '101265', NOW()),
-    ('101266', '101012', '1', 1890, '0', 'Retail.Main.BackOffice.frmSalesTotalByStore', '101266', NOW()),
     ('101267', '101012', '1', 1900, '0', 'Retail.Main.BackOffice.frmSalesTotalByVendor', '101267', NOW()),
     ('101268', '101012', '1', 1910, '0', 'Retail.Main.BackOffice.frmSalesProfit', '101268', NOW()),
     ('101269', '101012', '1', 1920, '0', 'Retail.Main.BackOffice.frmSalesProfitByCategory', '101269', NOW()),
@@ -348,12 +345,14 @@ INSERT INTO PB_MenuManager (MenuID, ParentsID, LEVEL, SNO, UseManage, UIClass, L
     ('101296', '101013', '1', 2210, '0', 'Retail.Main.BackOffice.frmItemCategoryFeeSalesAmount', '101296', NOW()),
     ('101297', '101013', '1', 2220, '0', 'Retail.Main.BackOffice.frmItemCategorySalesFeeTotal', '101297', NOW());
 
--- Screens whose optional panels the page-layout settings choose (codes CF101..CF104); they are not in the menu bar.
+-- Screens whose optional panels the page-layout settings choose (codes CF101..CF104), and 100669, a receipt's detail that the
+-- sales reports open with their dates (MDISubMenuExcute); they are not in the menu bar.
 INSERT INTO PB_MenuManager (MenuID, ParentsID, LEVEL, SNO, UseManage, UIClass, LangID, REG_DATE) VALUES
     ('100035', '', '1', 9000, '1', '', '100035', NOW()),
     ('100040', '', '1', 9001, '1', '', '100040', NOW()),
     ('100045', '', '1', 9002, '1', '', '100045', NOW()),
-    ('100197', '', '1', 9003, '1', '', '100197', NOW());
+    ('100197', '', '1', 9003, '1', '', '100197', NOW()),
+    ('100669', '', '1', 9004, '1', 'Retail.Main.BackOffice.frmDetailSalesReportByReceitDetail', '100669', NOW());
 
 INSERT INTO PB_MenuFormManager (MenuID, MenuSection, MultiFormSection, FormSection, FormParameter) VALUES
     ('101001', '0', '0', '0', ''),
@@ -377,7 +376,6 @@ INSERT INTO PB_MenuFormManager (MenuID, MenuSection, MultiFormSection, FormSecti
     ('101117', '2', '0', '0', ''),
     ('101118', '2', '0', '0', ''),
     ('101119', '2', '0', '0', ''),
-    ('101120', '2', '0', '0', ''),
     ('100680', '2', '0', '0', ''),
     ('100679', '2', '0', '0', ''),
     ('101002', '0', '0', '0', ''),
@@ -544,7 +542,6 @@ INSERT INTO PB_MenuFormManager (MenuID, MenuSection, MultiFormSection, FormSecti
     ('101263', '2', '0', '0', ''),
     ('101264', '2', '0', '0', ''),
     ('101265', '2', '0', '0', ''),
-    ('101266', '2', '0', '0', ''),
     ('101267', '2', '0', '0', ''),
     ('101268', '2', '0', '0', ''),
     ('101269', '2', '0', '0', ''),

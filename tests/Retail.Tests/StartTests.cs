@@ -134,6 +134,11 @@ namespace Retail.Tests
                 Assert.Equal("Retail.Main.BackOffice." + pair.Item2, menu.UIClass);
             }
             Assert.Equal(13L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_MenuManager WHERE LEVEL = '0' AND UseManage = '0'")));
+
+            // on the main menu only what the program opens from there: not the display query generator (no form), nor a
+            // receipt's detail (100669, opened by the sales reports with their dates), nor an item's totals by store (opened by
+            // the item screens with the item)
+            App.Run(() => Assert.Empty(main.MainBar.Items.Cast<BarItem>().Select(p => p.Name).Intersect(new[] { "101120", "100669", "101266" })));
         }
     
 
