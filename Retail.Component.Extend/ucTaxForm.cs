@@ -226,7 +226,7 @@ namespace Retail.Component.Extend
 
         /// <summary>
         /// Saves the invoice the form shows: a new one (no number yet) needs its buyer and at least one item line and is
-        /// registered under a new number; for one already registered its e-filing state is saved. False when the form
+        /// registered under a new number; for one already registered its header and lines are stored with its e-filing state. False when the form
         /// holds nothing to save or the user was told what is missing.
         /// </summary>
         public bool SaveTMData()

@@ -91,7 +91,10 @@ namespace Retail.Tests
             DateTime? start = null, DateTime? end = null, Action<UForm> after = null)
         {
             WriteReceipts();
-            UForm screen = App.Open<UForm>(App.MenuOf(form));
+            // an item's totals by store have no menu: the item screens open them with the item
+            UForm screen = form == "frmSalesTotalByStore"
+                ? App.Run(() => { UForm f = new Retail.Main.BackOffice.frmSalesTotalByStore("", "", "TH01", "") { MdiParent = App.Main }; f.Show(); return f; })
+                : App.Open<UForm>(App.MenuOf(form));
             return App.Run(() =>
             {
                 try
