@@ -90,6 +90,17 @@ namespace Retail.Tests
             return handle;
         }
 
+        /// <summary>Types a quantity into the order line of an item: the grid hands the value typed to the screen's check.</summary>
+        private static void TypeQuantity(object screen, string itemCode, decimal quantity)
+        {
+            UGridView lines = (UGridView)App.Field(screen, "gvPOItem");
+            lines.FocusedRowHandle = Enumerable.Range(0, lines.RowCount).Single(h => Convert.ToString(lines.GetRowCellValue(h, "Item_CODE")) == itemCode);
+            lines.FocusedColumn = lines.Columns["OrderQuantity"];
+            lines.ShowEditor();
+            lines.EditingValue = quantity;
+            App.Call(screen, "gvPOItem_ValidatingEditor", lines, new BaseContainerValidateEditorEventArgs(quantity));
+        }
+
         [Fact]
         public void PurchaseOrder_SearchLetsThePickedItemsBeChosen_WithTheirQuantityAmountAndTax_ConfirmedIsListedSo()
         {
@@ -109,6 +120,12 @@ namespace Retail.Tests
                     TypeCustomer(App.Field(detail, "ucVendor"), "T16V");
                     App.Call(detail, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                     totals = string.Join(" ", new[] { "nudAmount", "nudTax", "nudTotal" }.Select(n => ((Control)App.Field(detail, n)).Text));
+                    // A quantity typed into a line on the grid makes its amount and tax; a search that picks one item adds its line.
+                    TypeQuantity(detail, "T16I1", 10);
+                    App.DialogAnswer = PickItems(shown, "T16I2:2");
+                    App.Call(detail, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    ((UGridView)App.Field(detail, "gvPOItem")).FocusedRowHandle = 0;
+                    totals += " " + string.Join(" ", new[] { "nudAmount", "nudTax", "nudTotal" }.Select(n => ((Control)App.Field(detail, n)).Text));
                     ((Control)App.Field(detail, "rtbMemo")).Text = "T16 order";
                     App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                     App.Call(detail, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
@@ -131,11 +148,11 @@ namespace Retail.Tests
             Assert.Equal("A", Db.Scalar("SELECT Status FROM PB_PurchaseOrder WHERE Customer_CODE = 'T16V'"));
             Assert.Equal("Confirmed", listed);
             Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
-            Assert.Equal(new[] { "T16I1", "T16I2", "T16I3" }, shown.Where(c => c.StartsWith("T16")));
-            Assert.Equal(new[] { 100m, 5m, 105m }, totals.Split(' ').Select(decimal.Parse));
+            Assert.Equal(new[] { "T16I1", "T16I2", "T16I3" }, shown.Where(c => c.StartsWith("T16")).Take(3));
+            Assert.Equal(new[] { 100m, 5m, 105m, 190m, 10m, 200m }, totals.Split(' ').Select(decimal.Parse));
             DataTable saved = Db.Query("SELECT d.Item_CODE, d.OrderQuantity, d.Amount, d.Tax, h.Amount AS HAmount, h.Tax AS HTax FROM PB_PurchaseOrder h JOIN PB_PurchaseOrderDetail d " +
                 "ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16V' ORDER BY d.Item_CODE");
-            Assert.Equal(new[] { "T16I1 5 50 5 100 5", "T16I3 10 50 0 100 5" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["Item_CODE"],
+            Assert.Equal(new[] { "T16I1 10 100 10 190 10", "T16I2 2 40 0 190 10", "T16I3 10 50 0 190 10" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["Item_CODE"],
                 Convert.ToDecimal(r["OrderQuantity"]).ToString("0.##"), Convert.ToDecimal(r["Amount"]).ToString("0.##"), Convert.ToDecimal(r["Tax"]).ToString("0.##"),
                 Convert.ToDecimal(r["HAmount"]).ToString("0.##"), Convert.ToDecimal(r["HTax"]).ToString("0.##"))));
         }
@@ -244,6 +261,10 @@ namespace Retail.Tests
                     ((ucCustomerSearchBase)App.Field(detail, "ucVendor")).SetObjectValue("T16C", "T16 customer");
                     App.Call(detail, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
                     App.Call(detail, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    TypeQuantity(detail, "T16I1", 10);
+                    App.DialogAnswer = PickItems(shown, "T16I2:2");
+                    App.Call(detail, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    ((UGridView)App.Field(detail, "gvPOItem")).FocusedRowHandle = 0;
                     App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                     detail.Close();
                 });
@@ -256,7 +277,7 @@ namespace Retail.Tests
             Assert.Contains("T16I2", shown);
             DataTable saved = Db.Query("SELECT d.Item_CODE, d.OrderQuantity, d.Amount, d.Tax, h.Amount AS HAmount, h.Tax AS HTax FROM PB_SaleOrder h JOIN PB_SaleOrderDetail d " +
                 "ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16C' ORDER BY d.Item_CODE");
-            Assert.Equal(new[] { "T16I1 5 75 7.5 155 7.5", "T16I3 10 80 0 155 7.5" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["Item_CODE"],
+            Assert.Equal(new[] { "T16I1 10 150 15 290 15", "T16I2 2 60 0 290 15", "T16I3 10 80 0 290 15" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["Item_CODE"],
                 Convert.ToDecimal(r["OrderQuantity"]).ToString("0.##"), Convert.ToDecimal(r["Amount"]).ToString("0.##"), Convert.ToDecimal(r["Tax"]).ToString("0.##"),
                 Convert.ToDecimal(r["HAmount"]).ToString("0.##"), Convert.ToDecimal(r["HTax"]).ToString("0.##"))));
         }

@@ -304,6 +304,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
         internal void OnBandsChanged() { LayoutChanged(); }
 
+        // Populated columns without a band go into the first band (one is added when there is none).
+        internal protected override void OnColumnsPopulated()
+        {
+            GridBand band = Bands.Count > 0 ? Bands[0] : Bands.Add();
+            while (band.Children.Count > 0) band = band.Children[0];
+            foreach (BandedGridColumn c in Columns) if (c.OwnerBand == null) c.OwnerBand = band;
+        }
+
         public override List<GridColumn> VisibleColumnsList()
         {
             List<GridColumn> list = new List<GridColumn>();

@@ -214,10 +214,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     c.Caption = p.DisplayName;
                     c.Visible = true;
                 }
+                OnColumnsPopulated();
             }
             finally { EndUpdate(); }
             RefreshData();
         }
+        internal protected virtual void OnColumnsPopulated() { }
 
         #endregion
 
@@ -317,9 +319,16 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { m_Rebuilding = false; }
             ComputeSummaries();
             LayoutChanged();
-            if (m_LastRowCount != m_Rows.Count)
+            OnRowCountChanged();
+        }
+
+        // The row being added is counted once it is posted, as the real grid keeps it in its new item row until then.
+        private void OnRowCountChanged()
+        {
+            int rowCount = m_Rows.Count - (m_AddingRowKey != null && FindHandleByKey(m_AddingRowKey) >= 0 ? 1 : 0);
+            if (m_LastRowCount != rowCount)
             {
-                m_LastRowCount = m_Rows.Count;
+                m_LastRowCount = rowCount;
                 RowCountChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -352,8 +361,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public object GetRow(int rowHandle)
         {
+            // While the rows are rebuilt (a CustomRowFilter handler) the handle is the data source row.
+            if (m_Rebuilding) return m_List != null && rowHandle >= 0 && rowHandle < m_List.Count ? m_List[rowHandle] : null;
             if (IsDataRow(rowHandle)) return m_List[m_Rows[rowHandle]];
             if (rowHandle == GridControl.NewItemRowHandle && m_NewRow != null) return m_NewRow;
+            if (rowHandle == GridControl.NewItemRowHandle && m_AddingRowKey != null && FindHandleByKey(m_AddingRowKey) >= 0) return m_List[m_Rows[FindHandleByKey(m_AddingRowKey)]];
             return null;
         }
         public DataRow GetDataRow(int rowHandle)
@@ -1129,6 +1141,7 @@ namespace DevExpress.XtraGrid.Views.Base
             m_RowModified = false;
             m_AddingRowKey = null;
             RowUpdated?.Invoke(this, new RowObjectEventArgs(h, row));
+            OnRowCountChanged();
             return true;
         }
 
