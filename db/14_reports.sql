@@ -87,7 +87,8 @@ SELECT h.Store_CODE, IFNULL(st.NAME, '') AS StoreName, h.POS_CODE, IFNULL(u.POSN
        h.Employee_CODE, IFNULL(e.Name, '') AS EmployeeName,
        h.ItemAmount, h.DiscountAmount, h.Tax, h.ShipAmount + h.ShipTax AS ShipAmount, h.Total, h.TenderAmount, h.ChangeAmount,
        h.Deposit, h.VoucherAmount, h.StoreCreditPayment, h.CreditAmount,
-       h.Total - (h.ItemAmount - h.DiscountAmount + h.Tax + h.ShipAmount + h.ShipTax) AS RoundOff,
+       h.Total - (h.ItemAmount - h.DiscountAmount + h.Tax + h.ShipAmount + h.ShipTax + h.CreditAmount + h.StoreCreditPayment
+                  + h.Deposit + h.VoucherAmount) AS RoundOff,
        IFNULL(p.PaymentCash, 0) AS PaymentCash, IFNULL(p.PaymentCard, 0) AS PaymentCard, IFNULL(p.PaymentCheck, 0) AS PaymentCheck,
        IFNULL(p.PaymentDebit, 0) AS PaymentDebit, IFNULL(p.PaymentHouseAcct, 0) AS PaymentHouseAcct,
        IFNULL(p.PaymentStoreCredit, 0) AS PaymentStoreCredit, IFNULL(p.PaymentPoint, 0) AS PaymentPoint,

@@ -212,12 +212,28 @@ namespace Retail.Tests
         [Fact]
         public void DetailSalesTotalReportByPaymentType_EachDayWithItsOfflineCreditCards()
         {
-            Search("frmDetailSalesTotalReportByPaymentType", "RefreshData", Day1, Day1.AddDays(1), screen =>
+            Search("frmDetailSalesTotalReportByPaymentType", "RefreshData", screen =>
+            {
+                // 9714 on the 5th at POS 01: 40 paid by offline credit card, 25 by VISA and 15 by MasterCard.
+                Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, ItemAmount, Amount, Total, TenderAmount) " +
+                           "VALUES ('1000', '01', '20470305', '1', 9714, 40, 40, 40, 40)");
+                Db.Execute("INSERT INTO PB_POSAC (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PaymentType, CardName, PayAmount) VALUES " +
+                           "('1000', '01', '20470305', '1', 9714, 1, 'PF120', 'VISA', 25), ('1000', '01', '20470305', '1', 9714, 2, 'PF120', 'MasterCard', 15)");
+                SetDates(screen, Day1, Day1.AddDays(1));
+            }, screen =>
             {
                 DataRow[] rows = Rows(screen, "gridList");
                 Assert.Equal(2, rows.Length);
                 Assert.Equal(60m, Dec(rows[0], "PaymentCash"));
+                Assert.Equal(40m, Dec(rows[0], "PaymentOfflineCredit"));
                 Assert.Equal(50m, Dec(rows[1], "TG Offline"));
+
+                // Segregate payments adds a column for each card brand, which shows what was paid by that card each day.
+                ((UButton)App.Field(screen, "btn_SegregatePayments")).PerformClick();
+                UGridView list = (UGridView)App.Field(screen, "gvList");
+                int day1 = Enumerable.Range(0, list.RowCount).Single(h => (string)list.GetRowCellValue(h, "HDATE") == "20470305");
+                Assert.Equal(new decimal?[] { 25, 15, null }, new[] { "VISA", "MasterCard", "AMEX" }.Select(brand =>
+                    list.GetRowCellValue(day1, list.Columns.ColumnByFieldName(brand)) is object v && !(v is DBNull) ? Convert.ToDecimal(v) : (decimal?)null));
             });
         }
 
@@ -302,9 +318,9 @@ namespace Retail.Tests
                 Search("frmDailySales", "RefreshData", screen =>
                 {
                     // On the 5th beside 9701 at POS 01: 9711 at POS 02, one TG01 for 50 to no member, paid in cash; 9712 at POS 02, a
-                    // deposit of 40 by TGC1, 30 in cash and 10 by VISA; 9713 at POS 01, a voided receipt of 20.
+                    // house account collection of 40 from TGC1, 30 in cash and 10 by VISA; 9713 at POS 01, a voided receipt of 20.
                     Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, ItemAmount, Amount, Total, " +
-                               "TenderAmount, Deposit, Status) VALUES ('1000', '02', '20470305', '1', 9711, '', 50, 50, 50, 50, 0, '1'), " +
+                               "TenderAmount, CreditAmount, Status) VALUES ('1000', '02', '20470305', '1', 9711, '', 50, 50, 50, 50, 0, '1'), " +
                                "('1000', '02', '20470305', '1', 9712, 'TGC1', 0, 0, 40, 40, 40, '1'), ('1000', '01', '20470305', '1', 9713, '', 20, 20, 20, 20, 0, '0')");
                     Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, DiscountBeforeAmount, " +
                                "Amount, Total, Cost, AvgCost) VALUES ('1000', '02', '20470305', '1', 9711, 1, 'TG01', 1, 50, 50, 50, 50, 20, 30)");
@@ -323,13 +339,17 @@ namespace Retail.Tests
                     SheetRow(rows, 4, "Gross", 100, 50, 150);
                     SheetRow(rows, 6, "Net", 90, 50, 140);
                     SheetRow(rows, 7, "Total Cost", 44, 20, 64);
-                    SheetRow(rows, 11, "House Account Collection", 0, 0, 0);
-                    SheetRow(rows, 13, "Deposit", 0, 40, 40);
+                    SheetRow(rows, 11, "House Account Collection", 0, 40, 40);
                     SheetRow(rows, 15, "Member Sales", 90, 0, 90);
                     SheetRow(rows, 16, "Non-member Sales", 0, 50, 50);
                     SheetRow(rows, 17, "Void", 20, null, 20);
+                    SheetRow(rows, 22, "Round Off", 0, 0, 0);
                     SheetRow(rows, 23, "Cash", 60, 80, 140);
                     SheetRow(rows, 36, "Total Cards", 39, 10, 49);
+                    // The collection opens to the payments that paid it.
+                    Assert.NotNull(rows[0].Table.DataSet.Relations["PrentChiledRows1"]);
+                    Assert.Equal(new[] { "Cash 30 11", "Card 10 11" }, rows[0].Table.DataSet.Tables[1].Rows.Cast<DataRow>().Select(r =>
+                        r["CategoryName"] + " " + Dec(r, "TotalAmount").ToString("0.##") + " " + r["SortNumber"]));
                     Assert.Equal(1, Convert.ToInt32(rows.Single(r => Convert.ToInt32(r["RowNumber"]) == 3)["SortNumber"]));
                     Assert.Equal(23, Convert.ToInt32(rows.Single(r => Convert.ToInt32(r["RowNumber"]) == 23)["SortNumber"]));
                 });
