@@ -351,7 +351,8 @@ BEGIN
 END //
 
 -- Each day and store of a period: receipt count, amounts and payments; one row more a day for each offline credit card
--- name (CardCompanyName), its amount in PaymentOfflineCredit. Rows come ordered by day.
+-- name (CardCompanyName: the card brand, a "CD" code's name, which the screen's segregated columns are named after), its
+-- amount in PaymentOfflineCredit. Rows come ordered by day.
 DROP PROCEDURE IF EXISTS sp_PB_DetailSalesReportByPaymenType_Get //
 CREATE PROCEDURE sp_PB_DetailSalesReportByPaymenType_Get(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8))
 BEGIN
