@@ -45,7 +45,7 @@ INSERT INTO PB_BASH (BASH_CODE, CodeType, Title_Name, REG_DATE) VALUES
     ('AH', '0', 'Display user groups', NOW()),
     ('C5', '0', 'Customer groups', NOW()),
     ('CA', '0', 'Currencies', NOW()),
-    ('CB', '0', 'Card brands', NOW()),
+    ('CB', '0', 'Currency denominations', NOW()),
     ('CD', '0', 'Card brands', NOW()),
     ('CF', '0', 'Store information', NOW()),
     ('LG', '0', 'Languages', NOW()),

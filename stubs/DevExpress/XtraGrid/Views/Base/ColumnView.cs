@@ -1107,6 +1107,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public void CancelUpdateCurrentRow()
         {
             CancelEditor();
+            object added = GetFocusedRow();
+            if (m_AddingRowKey != null && added != null && !(added is DataRowView) && Equals(RowKey(added), m_AddingRowKey))
+            {
+                DeleteRow(m_FocusedRowHandle);
+                return;
+            }
             DataRowView drv = GetFocusedRow() as DataRowView;
             if (drv != null && drv.Row.RowState != DataRowState.Unchanged && drv.Row.RowState != DataRowState.Detached)
             {
