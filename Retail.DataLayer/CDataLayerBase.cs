@@ -79,6 +79,13 @@ namespace Retail.DataLayer
         {
             try
             {
+                // A command that names no procedure reads nothing (frmPayment's sales-payment view sets none).
+                if (string.IsNullOrEmpty(param.CommandText))
+                {
+                    DataSet none = new DataSet();
+                    none.Tables.Add();
+                    return none;
+                }
                 return this.AccessLayer.GetProc(ref param);
             }
             catch { throw; }

@@ -1077,14 +1077,18 @@ BEGIN
 END //
 
 -- Each large category's sales, fees (the lines' commission) and what is left to pay its suppliers, in a period; Permission
--- classes the category as a fee category ('Fee', it earned fees) or not ('Direct'). FeeCheck (setting A0122 Field11) '0': the
--- shop takes no fees, so no line earns one.
+-- classes the category as a fee category (it earned fees: text 3963) or not (direct sales: 7123), in the pack's column
+-- FeeLanguageFiled. FeeCheck (setting A0122 Field11) '0': the shop takes no fees, so no line earns one.
 DROP PROCEDURE IF EXISTS spView_PB_CategoryFeeTotal //
 CREATE PROCEDURE spView_PB_CategoryFeeTotal(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8),
     IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000), IN SmallCategory VARCHAR(4000), IN FeeCheck VARCHAR(10),
     IN LanguageFiled VARCHAR(20), IN FeeLanguageFiled VARCHAR(20))
 BEGIN
-    SELECT x.*, x.TotalSales - x.CommissionAmount AS PaymentAmount, IF(x.CommissionAmount <> 0, 'Fee', 'Direct') AS Permission
+    SELECT x.*, x.TotalSales - x.CommissionAmount AS PaymentAmount,
+           (SELECT CASE FeeLanguageFiled WHEN 'Korean' THEN p.Korean WHEN 'Arabic' THEN p.Arabic WHEN 'German' THEN p.German
+                       WHEN 'Spanish' THEN p.Spanish WHEN 'French' THEN p.French WHEN 'Italian' THEN p.Italian
+                       WHEN 'Japanese' THEN p.Japanese WHEN 'Chinese' THEN p.Chinese WHEN 'Thai' THEN p.Thai ELSE p.English END
+              FROM PB_LanguagePack p WHERE p.ID = IF(x.CommissionAmount <> 0, '3963', '7123')) AS Permission
       FROM (SELECT l.LargeCategory, MAX(l.LargeCategoryName) AS LargeCategoryName, SUM(l.TotalAmt) AS TotalSales,
                    SUM(IF(IFNULL(FeeCheck, '') = '0', 0, l.CommissionAmount)) AS CommissionAmount
               FROM PB_vwRptSalesLine l

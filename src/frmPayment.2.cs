@@ -93,7 +93,7 @@ namespace Retail.Main.BackOffice
 
                 //Retrieving account payment 합포문제로 수금시에 추가 조회 되는 부분
                 //Otherwise = view payments
-                if (isDetachPayment && !isInvoiceForm)
+                if (isDetachPayment && !isInvoiceForm && !isSalesPayment)
                 {
                     prama = new CommandParameter("sp_PB_SalesPaymentDeatils_GetBillPayments");
                     prama.AddParameter("@BillNumber", m_PurchaseOrder.BillNumber);

@@ -503,7 +503,7 @@ namespace Retail.Tests
             Assert.Equal(129m, Dec(row, "TotalSales"));
             Assert.Equal(5m, Dec(row, "CommissionAmount"));
             Assert.Equal(124m, Dec(row, "PaymentAmount"));
-            Assert.Equal("Fee", row["Permission"]);
+            Assert.Equal("Fees", row["Permission"]);
 
             // Setting A0122 Field11 "0": the shop takes no fees.
             Retail.Object.BASD setting = Retail.Object.VarObject.g_BasInfo.GetBASD("A0122");
@@ -513,7 +513,7 @@ namespace Retail.Tests
             finally { setting.Field11 = kept; }
             Assert.Equal(0m, Dec(row, "CommissionAmount"));
             Assert.Equal(129m, Dec(row, "PaymentAmount"));
-            Assert.Equal("Direct", row["Permission"]);
+            Assert.Equal("Direct Sales", row["Permission"]);
         }
 
         [Fact]
