@@ -24,8 +24,6 @@ namespace Retail.Component.Extend
                 m_Rows.Columns.Add("CODE");
                 m_Rows.Columns.Add("Name");
                 m_Grid = this.AddListGrid("gridList");
-                m_Grid.AllowUserToAddRows = false;
-                m_Grid.AllowUserToDeleteRows = false;
                 m_Grid.DataSource = m_Rows;
                 m_Grid.DataBindingComplete += (s, e) =>
                 {

@@ -94,7 +94,7 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// An editable list of the rows the record holds, shown instead of the record's fields.
+        /// An editable list of the rows the record holds (none added or deleted in it), shown instead of the record's fields.
         /// </summary>
         protected DataGridView AddListGrid(string name)
         {
@@ -102,6 +102,8 @@ namespace Retail.Component.Extend
             {
                 Name = name,
                 Dock = DockStyle.Fill,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
                 RowHeadersVisible = false,
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells
             };

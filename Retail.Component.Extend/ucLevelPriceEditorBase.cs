@@ -25,8 +25,6 @@ namespace Retail.Component.Extend
                 m_Levels.Columns.Add("Level");
                 m_Levels.Columns.Add("Price", typeof(decimal));
                 m_Grid = this.AddListGrid("gridLevelPrice");
-                m_Grid.AllowUserToAddRows = false;
-                m_Grid.AllowUserToDeleteRows = false;
                 m_Grid.DataSource = m_Levels;
                 m_Grid.DataBindingComplete += (s, e) =>
                 {

@@ -31,8 +31,6 @@ namespace Retail.Component.Extend
                 foreach (string field in PORT_FIELDS) m_Devices.Columns.Add(field);
 
                 m_Grid = this.AddListGrid("gridDevices");
-                m_Grid.AllowUserToAddRows = false;
-                m_Grid.AllowUserToDeleteRows = false;
                 m_Grid.DataSource = m_Devices;
                 m_Grid.DataBindingComplete += (s, e) =>
                 {
