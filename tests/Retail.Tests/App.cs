@@ -107,13 +107,54 @@ namespace Retail.Tests
                         {
                             if (login.DialogResult != DialogResult.OK) throw new InvalidOperationException("sign-in failed");
                         }
-                        CallProgram("Program_Start");
+                        StartProgram();
                         s_Main = new frmMain();
                         s_Main.Show();
                     });
                 }
                 return s_Main;
             }
+        }
+
+        /// <summary>
+        /// Runs Program_Start. Its splash runs on a thread of its own, and under Mono the splash's handle can be
+        /// replaced just as Program_Start posts the splash's close to it, which throws; the splash is then closed
+        /// again and the start repeated.
+        /// </summary>
+        public static void StartProgram()
+        {
+            for (int tries = 1; ; tries++)
+            {
+                try
+                {
+                    CallProgram("Program_Start");
+                    return;
+                }
+                catch (InvalidOperationException) when (tries < 3)
+                {
+                    Thread.Sleep(500);
+                    try { frmSplash.SplashClose(); } catch (InvalidOperationException) { }
+                }
+            }
+        }
+
+        private static readonly HashSet<Form> s_Driven = new HashSet<Form>();
+
+        /// <summary>Keeps a modal dialog open and runs the user's steps from its own message loop (where the message boxes they
+        /// raise are answered); the dialog closes when they end it with OK or Yes.</summary>
+        public static DialogResult Drive(Form dialog, Action steps)
+        {
+            if (s_Driven.Add(dialog))
+            {
+                dialog.FormClosing += (s, e) =>
+                {
+                    if (dialog.DialogResult == DialogResult.OK || dialog.DialogResult == DialogResult.Yes) return;
+                    e.Cancel = true;
+                    dialog.DialogResult = DialogResult.None;
+                };
+                dialog.BeginInvoke(steps);
+            }
+            return DialogResult.None;
         }
 
         /// <summary>Opens a screen the way the main menu does.</summary>

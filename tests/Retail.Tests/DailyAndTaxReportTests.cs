@@ -648,7 +648,7 @@ namespace Retail.Tests
                 bool cancelOffered = false;
                 DialogResult answered = DialogResult.None;
                 App.Dialogs.Clear();
-                App.DialogAnswer = form => !(form is frmTaxForm) ? DialogResult.Yes : SetupTaxSystemFaultTests.Drive(form, () =>
+                App.DialogAnswer = form => !(form is frmTaxForm) ? DialogResult.Yes : App.Drive(form, () =>
                 {
                     cancelOffered = ((Control)App.Field(form, "btnCancelETax")).Visible;
                     App.Call(form, "btnSave_Click", null, EventArgs.Empty);
@@ -668,7 +668,7 @@ namespace Retail.Tests
                 Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_TMHeader WHERE HNumber = 'TG97001'"));
 
                 Db.Execute("UPDATE PB_TMHeader SET EDI_YN = '0' WHERE HNumber = 'TG97001'");
-                App.DialogAnswer = form => !(form is frmTaxForm) ? DialogResult.Yes : SetupTaxSystemFaultTests.Drive(form, () =>
+                App.DialogAnswer = form => !(form is frmTaxForm) ? DialogResult.Yes : App.Drive(form, () =>
                 {
                     cancelOffered = ((Control)App.Field(form, "btnCancelETax")).Visible;
                     App.Call(form, "btnSave_Click", null, EventArgs.Empty);

@@ -64,25 +64,6 @@ namespace Retail.Tests
             };
         }
 
-
-        private static readonly HashSet<Form> s_Driven = new HashSet<Form>();
-
-        /// <summary>Lets a modal dialog stay open and runs the user's steps from its own message loop; the dialog closes itself.</summary>
-        private static DialogResult Drive(Form dialog, Action steps)
-        {
-            if (s_Driven.Add(dialog))
-            {
-                dialog.FormClosing += (s, e) =>
-                {
-                    if (dialog.DialogResult == DialogResult.OK) return;
-                    e.Cancel = true;
-                    dialog.DialogResult = DialogResult.None;
-                };
-                dialog.BeginInvoke(steps);
-            }
-            return DialogResult.None;
-        }
-
         private static int FocusItem<T>(UGridView grid, Func<T, bool> match) where T : class
         {
             int handle = Enumerable.Range(0, grid.RowCount).Single(h => grid.GetRow(h) is T row && match(row));
@@ -172,7 +153,7 @@ namespace Retail.Tests
             App.DialogAnswer = f =>
             {
                 if (f.GetType().Name == "frmSerailItemRegister")
-                    return Drive(f, () =>
+                    return App.Drive(f, () =>
                     {
                         foreach (string serial in new[] { "T16S1", "T16S2" })
                         {
@@ -182,7 +163,7 @@ namespace Retail.Tests
                         App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                     });
                 if (f.GetType().Name == "frmBatchItemRegsiter")
-                    return Drive(f, () =>
+                    return App.Drive(f, () =>
                     {
                         ((Control)App.Field(f, "uTextBoxbatchDetails")).Text = "LOT-77";
                         ((DevExpress.XtraEditors.DateEdit)App.Field(f, "uTextBoxProduction")).DateTime = DateTime.Today.AddDays(-10);

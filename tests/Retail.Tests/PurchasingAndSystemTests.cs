@@ -67,25 +67,6 @@ namespace Retail.Tests
             return DialogResult.OK;
         }
 
-        private static readonly HashSet<Form> s_Driven = new HashSet<Form>();
-
-        /// <summary>Lets a modal dialog stay open and runs the user's steps from its own message loop (where the message boxes they
-        /// raise are answered); the dialog closes itself.</summary>
-        private static DialogResult Drive(Form dialog, Action steps)
-        {
-            if (s_Driven.Add(dialog))
-            {
-                dialog.FormClosing += (s, e) =>
-                {
-                    if (dialog.DialogResult == DialogResult.OK) return;
-                    e.Cancel = true;
-                    dialog.DialogResult = DialogResult.None;
-                };
-                dialog.BeginInvoke(steps);
-            }
-            return DialogResult.None;
-        }
-
         private static Func<Form, DialogResult> Answer(Func<Form, DialogResult> wizard, Func<Form, DialogResult> help = null)
         {
             return f =>
@@ -154,7 +135,7 @@ namespace Retail.Tests
             UForm screen = App.Open<UForm>(App.MenuOf("frmAutoPurchaseOrder"));
             App.Dialogs.Clear();
             List<string> helpMessages = new List<string>();
-            App.DialogAnswer = Answer(w => DriveWizard(w, 1, 0, "TEI1"), h => Drive(h, () =>
+            App.DialogAnswer = Answer(w => DriveWizard(w, 1, 0, "TEI1"), h => App.Drive(h, () =>
             {
                 List<AutoPurchaseOrder> rows = (List<AutoPurchaseOrder>)App.Field(h, "m_AutoOrderByStoreList");
                 rows[0].OrderQty = 13;
@@ -510,7 +491,7 @@ namespace Retail.Tests
         public void SerialDialog_OfReceiving_SetsSerialsAndQuantity()
         {
             App.Dialogs.Clear();
-            App.DialogAnswer = f => f.GetType().Name != "frmSerailItemRegister" ? DialogResult.Yes : Drive(f, () =>
+            App.DialogAnswer = f => f.GetType().Name != "frmSerailItemRegister" ? DialogResult.Yes : App.Drive(f, () =>
             {
                 foreach (string serial in new[] { "TES001", "TES001", "TES002" })
                 {
@@ -548,13 +529,13 @@ namespace Retail.Tests
             App.DialogAnswer = f =>
             {
                 if (f.GetType().Name == "frmBatchItemRegsiter")
-                    return Drive(f, () =>
+                    return App.Drive(f, () =>
                     {
                         ((Control)App.Field(f, "uTextBoxbatchDetails")).Text = "TEB1";
                         App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                     });
                 if (f.GetType().Name == "frmBatchItemReturnRegsiter")
-                    return Drive(f, () =>
+                    return App.Drive(f, () =>
                     {
                         ((UComboBox)App.Field(f, "uComboBoxBatch")).EditValue = 1;
                         App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);

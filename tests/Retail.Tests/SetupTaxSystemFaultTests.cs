@@ -62,25 +62,6 @@ namespace Retail.Tests
             }
         }
 
-        private static readonly HashSet<Form> s_Driven = new HashSet<Form>();
-
-        /// <summary>Keeps a modal dialog open and runs the user's steps from its own message loop (where the message boxes they
-        /// raise are answered); the dialog closes when they end it with OK or Yes.</summary>
-        internal static DialogResult Drive(Form dialog, Action steps)
-        {
-            if (s_Driven.Add(dialog))
-            {
-                dialog.FormClosing += (s, e) =>
-                {
-                    if (dialog.DialogResult == DialogResult.OK || dialog.DialogResult == DialogResult.Yes) return;
-                    e.Cancel = true;
-                    dialog.DialogResult = DialogResult.None;
-                };
-                dialog.BeginInvoke(steps);
-            }
-            return DialogResult.None;
-        }
-
         private static void AddNote(UForm screen, string currency, string note)
         {
             UGridView headers = (UGridView)App.Field(screen, "gvCurrencyHeader");

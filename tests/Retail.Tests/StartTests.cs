@@ -163,7 +163,7 @@ namespace Retail.Tests
             };
             try
             {
-                App.Run(() => App.CallProgram("Program_Start"));
+                App.Run(App.StartProgram);
                 Assert.Contains(App.Dialogs, d => d.Contains(VarObject.g_StoreInfo.m_LoginStore.Name));
                 Assert.Equal(DBNull.Value, Db.Scalar("SELECT Field1 FROM PB_BASD WHERE BAS_CODE = 'A0222'"));
                 Assert.Equal("Bahrain", firstCountry);
