@@ -441,7 +441,8 @@ BEGIN
 END //
 
 -- Company consumption (SalesType 'C') of a period: table 0 by customer and line, table 1 by category; InOutPrice 2 (the
--- screen's sale price item) values at the sale price, else (1, purchase price) at cost.
+-- screen's sale price item) values at the sale price, else (1, purchase price) at cost. Scale1-3, the weighing-scale
+-- departments (A0142 Field2-4), have no effect: nothing says what they change here.
 DROP PROCEDURE IF EXISTS spView_PB_CompanyConsumDetail //
 CREATE PROCEDURE spView_PB_CompanyConsumDetail(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN InOutPrice VARCHAR(10), IN Scale1 VARCHAR(20), IN Scale2 VARCHAR(20), IN Scale3 VARCHAR(20), IN Language VARCHAR(20))
