@@ -354,6 +354,7 @@ namespace Retail.Component.Base
 
         public void ApplyLanguage()
         {
+            UControlUtil.ApplyLanguage(this.Properties.Items);
         }
 
         public void InitiateValue()

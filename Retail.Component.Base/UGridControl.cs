@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Retail.Component.Base.Common;
@@ -154,6 +155,11 @@ namespace Retail.Component.Base
         {
             foreach (UGridView view in this.UGridViews())
                 view.ApplyLanguage();
+            foreach (object item in this.RepositoryItems)
+            {
+                RepositoryItemImageComboBox combo = item as RepositoryItemImageComboBox;
+                if (combo != null) UControlUtil.ApplyLanguage(combo.Items);
+            }
         }
 
         /// <summary>

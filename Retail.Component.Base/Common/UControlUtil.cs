@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
 using Retail.Component.Base.Interface;
 using Retail.Object;
@@ -32,6 +33,17 @@ namespace Retail.Component.Base.Common
         {
             if (code <= 0) return defaultText;
             return LoginLanguage.Instance.GetValue(code.ToString(), defaultText);
+        }
+
+        /// <summary>
+        /// Gives image combo items whose ImageIndex holds a language code their texts (0 and 1 are images, not codes).
+        /// </summary>
+        public static void ApplyLanguage(ImageComboBoxItemCollection items)
+        {
+            foreach (ImageComboBoxItem item in items)
+                if (item.ImageIndex > 1) item.Description = GetText(item.ImageIndex, item.Description);
+            items.BeginUpdate();
+            items.EndUpdate();
         }
 
         public static void ApplyLanguage(Control root)

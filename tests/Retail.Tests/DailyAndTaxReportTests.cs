@@ -269,6 +269,7 @@ namespace Retail.Tests
                 Assert.Equal(60m, Dec(Rows(screen, "gridCompanyConsumeByCategory").Single(), "TotAmts"));
 
                 ((UComboBox)App.Field(screen, "chkPrice")).SelectedIndex = 1;
+                Assert.Equal("Out Price", ((UComboBox)App.Field(screen, "chkPrice")).Text);
                 App.Call(screen, "RefrashData");
                 Assert.Equal(150m, Dec(Rows(screen, "gridCompanyConsumeByCustomer").Single(), "TotAmt"));
             });

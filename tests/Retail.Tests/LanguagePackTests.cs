@@ -14,13 +14,14 @@ namespace Retail.Tests
     public class LanguagePackTests
     {
         // Language-code properties and variables, language lookups and message boxes by code, grid columns, bands and tab
-        // pages whose ImageIndex holds a code, code lists' UnitCodeValue codes.
+        // pages and combo items whose ImageIndex holds a code, code lists' UnitCodeValue codes.
         private static readonly Regex[] s_CodePatterns =
         {
             new Regex(@"(?i)\w*lang\w*\s*=\s*""(\d{3,})"""),
             new Regex(@"\b(?:GetValue|ErrorMessage|WarningMessage|InformationMessage|OKInfomationMessage|QuestionMessage|ShowsCode|ErrorMessageAndException)\(\s*""(\d+)""(?:\s*,\s*""(\d+)"")?"),
             new Regex(@"\.ImageIndex = (\d{4,});"),
             new Regex(@"UnitCodeValue\b.*\bCode = ""(\d+)"""),
+            new Regex(@"ImageComboBoxItem\("".*"", .+, (\d{4,})\)"),
         };
 
         [Fact]

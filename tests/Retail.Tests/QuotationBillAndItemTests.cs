@@ -325,7 +325,11 @@ namespace Retail.Tests
                     App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
                     UGridView grid = (UGridView)App.Field(screen, "gvItemTaxList");
                     if (form == "frmItemTax") Edit(grid, screen, "StoreOutRateBracket", RowOf(grid, "TBI1"), tax, "gvItemTaxList_ValidatingEditor");
-                    else Edit(grid, screen, "SaleInBackOfficeOnly", RowOf(grid, "TBI1"), "1", "gvItemTaxList_ValidatingEditor");
+                    else
+                    {
+                        Edit(grid, screen, "SaleInBackOfficeOnly", RowOf(grid, "TBI1"), "1", "gvItemTaxList_ValidatingEditor");
+                        Assert.Equal("Back Office Only", grid.GetRowCellDisplayText(RowOf(grid, "TBI1"), "SaleInBackOfficeOnly"));
+                    }
                     App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                     screen.Close();
                 });
