@@ -75,16 +75,16 @@ namespace Retail.Component.Extend
                     Padding = new Padding(0, 3, 3, 0)
                 };
 
-                m_New = this.AddButton("btnNew", "신규(&N)", 1, true, (s, e) => onNewEvent?.Invoke(this, e));
-                m_Search = this.AddButton("btnSearch", "검색(&F)", 2, false, (s, e) => onSearchEvent?.Invoke(this, e));
-                m_Refresh = this.AddButton("btnRefresh", "새로고침(&R)", 3, false, (s, e) => onRefreshEvent?.Invoke(this, e));
-                m_Save = this.AddButton("btnSave", "저장(&S)", 4, true, (s, e) => onSaveEvent?.Invoke(this, e));
-                m_Delete = this.AddButton("btnDelete", "삭제(&D)", 5, true, (s, e) => onDeleteEvent?.Invoke(this, e));
-                m_Print = this.AddButton("btnPrint", "인쇄(&P)", 6, false, (s, e) => onPrintEvent?.Invoke(this, e));
-                m_User1 = this.AddButton("btnUser1", "uButton1", 7, false, (s, e) => onbtnUser1Event?.Invoke(this, e));
-                m_User2 = this.AddButton("btnUser2", "uButton2", 8, false, (s, e) => onbtnUser2Event?.Invoke(this, e));
-                m_User3 = this.AddButton("btnUser3", "uButton3", 9, false, (s, e) => onbtnUser3Event?.Invoke(this, e));
-                m_User4 = this.AddButton("btnUser4", "uButton4", 10, false, (s, e) => onbtnUser4Event?.Invoke(this, e));
+                m_New = this.AddButton("btnNew", "신규(&N)", "2153", 1, true, (s, e) => onNewEvent?.Invoke(this, e));
+                m_Search = this.AddButton("btnSearch", "검색(&F)", "2607", 2, false, (s, e) => onSearchEvent?.Invoke(this, e));
+                m_Refresh = this.AddButton("btnRefresh", "새로고침(&R)", "5114", 3, false, (s, e) => onRefreshEvent?.Invoke(this, e));
+                m_Save = this.AddButton("btnSave", "저장(&S)", "2155", 4, true, (s, e) => onSaveEvent?.Invoke(this, e));
+                m_Delete = this.AddButton("btnDelete", "삭제(&D)", "2154", 5, true, (s, e) => onDeleteEvent?.Invoke(this, e));
+                m_Print = this.AddButton("btnPrint", "인쇄(&P)", "2152", 6, false, (s, e) => onPrintEvent?.Invoke(this, e));
+                m_User1 = this.AddButton("btnUser1", "uButton1", null, 7, false, (s, e) => onbtnUser1Event?.Invoke(this, e));
+                m_User2 = this.AddButton("btnUser2", "uButton2", null, 8, false, (s, e) => onbtnUser2Event?.Invoke(this, e));
+                m_User3 = this.AddButton("btnUser3", "uButton3", null, 9, false, (s, e) => onbtnUser3Event?.Invoke(this, e));
+                m_User4 = this.AddButton("btnUser4", "uButton4", null, 10, false, (s, e) => onbtnUser4Event?.Invoke(this, e));
                 m_User1.Visible = m_User2.Visible = m_User3.Visible = m_User4.Visible = false;
 
                 this.ArrangeButtons();
@@ -194,7 +194,7 @@ namespace Retail.Component.Extend
 
         #region '버튼'
 
-        private BarButton AddButton(string name, string text, int order, bool needsFullLevel, EventHandler click)
+        private BarButton AddButton(string name, string text, string languageCode, int order, bool needsFullLevel, EventHandler click)
         {
             Button button = new Button
             {
@@ -209,7 +209,7 @@ namespace Retail.Component.Extend
                 UseMnemonic = true
             };
             button.Click += click;
-            BarButton barButton = new BarButton { Button = button, Text = text, Position = order, Order = order, NeedsFullLevel = needsFullLevel };
+            BarButton barButton = new BarButton { Button = button, Text = text, LanguageCode = languageCode, Position = order, Order = order, NeedsFullLevel = needsFullLevel };
             m_Buttons.Add(barButton);
             return barButton;
         }

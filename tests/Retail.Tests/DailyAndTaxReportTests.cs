@@ -257,6 +257,9 @@ namespace Retail.Tests
                 Assert.Equal("TG01", row["Item_CODE"]);
                 Assert.Equal(3m, Dec(row, "ApplyQty"));
                 Assert.Equal(60m, Dec(row, "Amount"));
+                // The designer names no button codes: the bar's own codes give the texts.
+                Retail.Component.Extend.ucCommandBarExt bar = (Retail.Component.Extend.ucCommandBarExt)App.Field(screen, "ucCommandBarExt1");
+                Assert.Equal(new[] { "Refresh(&R)", "Print(&P)" }, new[] { bar.RefreshButton.Text, bar.PrintButton.Text });
             });
         }
 
