@@ -509,6 +509,7 @@ namespace Retail.Tests
                 return DialogResult.Cancel;
             };
             UForm screen = App.Open<UForm>(App.MenuOf("frmDeclareTaxSales"));
+            App.Dialogs.Clear();
             try
             {
                 App.Run(() =>
@@ -517,6 +518,7 @@ namespace Retail.Tests
                     App.Call(screen, "RefreshData");
                     List<Retail.Object.POSH> receipts = (List<Retail.Object.POSH>)App.Field(screen, "m_POSHList");
                     Assert.Equal(new[] { 2, 1 }, receipts.Select(r => r.POSDList.Count));
+                    Assert.Equal("Not Issued", receipts[0].TMStatus);
 
                     UGridView sales = (UGridView)App.Field(screen, "gvSales");
                     Assert.Equal("2047-03-05|90|100", string.Join("|", new[] { "FormatHDATE", "NetSales", "TotalSales" }
@@ -537,10 +539,11 @@ namespace Retail.Tests
 
                     // Reloaded after the invoice: 9701 is partly issued, its first line declared by the invoice.
                     Retail.Object.POSH issued = ((List<Retail.Object.POSH>)App.Field(screen, "m_POSHList"))[0];
-                    Assert.Equal(Retail.Object.LoginLanguage.Instance.GetValue("6964"), issued.TMStatus);
+                    Assert.Equal("Partly Issued", issued.TMStatus);
                     Assert.Equal(new[] { true, false }, issued.POSDList.Select(d => d.POSD_TMID.Length > 1));
                 });
                 Assert.Equal(new[] { "frmDeclareItem", "frmDeclareItem", "frmTaxForm" }, opened.Where(n => n.StartsWith("frm")));
+                Assert.Contains(App.Dialogs, d => d.Contains("is not the customer of the receipts already chosen."));
                 DataRow invoice = Db.Query("SELECT HNumber, HType, RName, Amount, Tax, Total FROM PB_TMHeader WHERE RCustomer_CODE = 'TGC1' AND SaleDate = '20470305'").Rows.Cast<DataRow>().Single();
                 Assert.Equal("S", invoice["HType"]);
                 Assert.Equal("TG consumer", invoice["RName"]);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -46,10 +47,11 @@ namespace Retail.Tests
         [Fact]
         public void PurchaseOrder_ListPrintPdf_AndConfirmedOrderNotDeleted()
         {
-            Db.Execute("DELETE FROM PB_PurchaseOrderDetail WHERE HNO IN ('T901', 'T902')");
-            Db.Execute("DELETE FROM PB_PurchaseOrder WHERE HNO IN ('T901', 'T902')");
+            Db.Execute("DELETE FROM PB_PurchaseOrderDetail WHERE HNO IN ('T901', 'T902', 'T903')");
+            Db.Execute("DELETE FROM PB_PurchaseOrder WHERE HNO IN ('T901', 'T902', 'T903')");
             Db.Execute("INSERT INTO PB_PurchaseOrder (Store_CODE, HDATE, HNO, PONumber, Customer_CODE, Status, PurchaseDate, Amount, Tax, TotalAmount, Note) VALUES " +
-                "('1000', @D, 'T901', 'PO-T901', '1000', 'O', @D, 20, 2, 22, 'Deliver by noon'), ('1000', @D, 'T902', 'PO-T902', '1000', 'C', @D, 5, 0, 5, '')", "@D", Today);
+                "('1000', @D, 'T901', 'PO-T901', '1000', 'O', @D, 20, 2, 22, 'Deliver by noon'), ('1000', @D, 'T902', 'PO-T902', '1000', 'C', @D, 5, 0, 5, ''), " +
+                "('1000', @D, 'T903', 'PO-T903', '1000', 'P', @D, 5, 0, 5, '')", "@D", Today);
             Db.Execute("INSERT INTO PB_PurchaseOrderDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, VendorItemName, OrderQuantity, Price, TaxSalesH_CODE, Amount, Tax, TotalAmt) " +
                 "VALUES ('1000', @D, 'T901', 1, 'T9ITEM', 'Test bolts', 4, 5, '001', 20, 2, 22)", "@D", Today);
             UseLayout("PU", "T901", "\\Reports\\po\\en\\PurchaseOrder.rdlc", "T901 Purchase Order");
@@ -57,10 +59,23 @@ namespace Retail.Tests
 
             UForm screen = App.Open<UForm>("101182");
             App.Dialogs.Clear();
+            List<string> statuses = new List<string>();
+            App.DialogAnswer = f =>
+            {
+                if (!(f is Retail.Main.BackOffice.frmPurchaseOrderDetail)) return DialogResult.Yes;
+                statuses.Add(((Control)App.Field(f, "grbStatus")).Text);
+                return DialogResult.Cancel;
+            };
             App.Run(() =>
             {
                 UGridView grid = (UGridView)App.Field(screen, "gvPO");
                 App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                foreach (string hno in new[] { "T903", "T902" })
+                {
+                    FocusRow<PurchaseOrder>(grid, p => p.HNO == hno);
+                    App.Call(screen, "gvPO_DoubleClick", null, EventArgs.Empty);
+                }
+                App.DialogAnswer = f => DialogResult.Yes;
                 FocusRow<PurchaseOrder>(grid, p => p.HNO == "T901");
                 App.Call(screen, "UcCommandBarExt1_onPrintEvent", null, EventArgs.Empty);
                 App.Call(screen, "UcCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
@@ -76,6 +91,7 @@ namespace Retail.Tests
             Assert.Contains(App.Dialogs, d => d.Contains(pdf));
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("5202", "Confirmed Data cannot be deleted")));
             Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_PurchaseOrder WHERE HNO = 'T902'"));
+            Assert.Equal(new[] { "In Process", "Closed" }, statuses);
             DropLayout("T901");
         }
 
