@@ -1,4 +1,8 @@
+using System;
 using System.ComponentModel;
+using System.Windows.Forms;
+
+using Retail.Object;
 
 namespace Retail.Component.Extend
 {
@@ -11,6 +15,24 @@ namespace Retail.Component.Extend
         public ucOptions()
         {
             this.Grid.ReadOnly = false;
+            this.Grid.CellValueChanged += new DataGridViewCellEventHandler(Grid_CellValueChanged);
+        }
+
+        /// <summary>
+        /// Marks an edited option as changed, so that Save writes it.
+        /// </summary>
+        private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (e.RowIndex < 0) return;
+                BASD basd = this.Grid.Rows[e.RowIndex].DataBoundItem as BASD;
+                if (basd != null && basd.RowState != E_RowState.Insert) basd.RowState = E_RowState.Update;
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
         }
 
         protected override string ProcedureName

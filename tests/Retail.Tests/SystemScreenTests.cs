@@ -153,13 +153,19 @@ namespace Retail.Tests
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                     App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
                     Assert.Equal("T9", Option(screen).Field9);
+                    // A second Save on the open screen writes what was edited in the options grid.
+                    App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    App.AllControls((Control)App.Field(screen, "ucOption1")).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>()
+                        .Single(r => ((BASD)r.DataBoundItem).BAS_CODE == "A0110").Cells["Field9"].Value = "T8";
+                    App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                 });
-                Assert.Equal("T9", Db.Scalar("SELECT Field9 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
+                Assert.Equal("T8", Db.Scalar("SELECT Field9 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
             }
             finally
             {
                 App.Run(() =>
                 {
+                    App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
                     Option(screen).Field9 = string.Empty;
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                     screen.Close();
