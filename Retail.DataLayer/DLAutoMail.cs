@@ -47,7 +47,7 @@ namespace Retail.DataLayer
                 CommandParameter param = new CommandParameter("sp_PB_AutoMailExportOptionsGroup_Update");
                 param.AddParameter("@OptionsGroup_Code", group.OptionsGroup_Code);
                 param.AddParameter("@GName", group.GName);
-                param.AddParameter("@AutoMailSendSchedual", group.AutoMailSendSchedual);
+                param.AddParameter("@AutoMailSendSchedual", (int?)group.AutoMailSendSchedual);
                 param.AddParameter("@ExportOptions_Type", group.ExportOptions_Type);
                 param.AddParameter("@ExportOptions", ToXml(group.ExportOptionsBase));
                 param.AddParameter("@HIDE", string.IsNullOrEmpty(group.HIDE) ? "0" : group.HIDE);

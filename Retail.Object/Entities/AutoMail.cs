@@ -36,7 +36,7 @@ namespace Retail.Object
     {
         public string OptionsGroup_Code { get; set; } = string.Empty;
         public string GName { get; set; } = string.Empty;
-        public string AutoMailSendSchedual { get; set; } = string.Empty;
+        public E_AutoMailSendSchedual? AutoMailSendSchedual { get; set; }
         public string ExportOptions_Type { get; set; } = string.Empty;
         public object ExportOptionsBase { get; set; }
         public string HIDE { get; set; } = "0";

@@ -141,16 +141,31 @@ namespace Retail.Tests
         {
             Db.Execute("DELETE FROM PB_AutoMailLayoutOptionsGroup WHERE OptionsGroup_Code = 'TJG1'");
             Db.Execute("DELETE FROM PB_AutoMailExportOptionsGroup WHERE OptionsGroup_Code = 'TJG1'");
-            Db.Execute("INSERT INTO PB_AutoMailExportOptionsGroup (OptionsGroup_Code, GName, HIDE) VALUES ('TJG1', 'TJ group', '0')");
+            Db.Execute("INSERT INTO PB_AutoMailExportOptionsGroup (OptionsGroup_Code, GName, AutoMailSendSchedual, HIDE) VALUES ('TJG1', 'TJ group', '2', '0')");
             object field20 = Db.Scalar("SELECT Field20 FROM PB_BASD WHERE BAS_CODE = 'A0197'");
             UForm screen = App.Open<UForm>(App.MenuOf("frmAutoMailManagment"));
             App.Dialogs.Clear();
+            // The group's send schedule is changed in its dialog to Monthly.
+            App.DialogAnswer = form =>
+            {
+                if (!(form is frmUserControl)) return DialogResult.Yes;
+                object group = App.AllControls(form).OfType<ucAutoMailExportOptionsGroup>().Single().GetData();
+                System.ComponentModel.PropertyDescriptor schedule = System.ComponentModel.TypeDescriptor.GetProperties(group)["AutoMailSendSchedual"];
+                schedule.SetValue(group, schedule.Converter.ConvertFromString("Monthly"));
+                App.AllControls(form).OfType<Button>().Single(b => b.Name == "btnOK").PerformClick();
+                return DialogResult.OK;
+            };
             try
             {
                 string employee = App.Run(() =>
                 {
                     UGridView groups = (UGridView)App.Field(screen, "gvExportOptonsGroup");
                     groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).Single(r => ((AutoMailExportOptionsGroup)groups.GetRow(r)).OptionsGroup_Code == "TJG1");
+                    // The schedule shows as the combo's Weekly item.
+                    DevExpress.XtraEditors.Controls.ImageComboBoxItem weekly = ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)App.Field(screen, "repositoryItemImageComboBox1")).Items[1];
+                    Assert.Equal(weekly.Value, groups.GetFocusedRowCellValue("AutoMailSendSchedual"));
+                    Assert.Equal(weekly.Description, groups.GetFocusedRowCellDisplayText("AutoMailSendSchedual"));
+                    App.Call(screen, "gvExportOptonsGroup_mnuModify_Click", null, EventArgs.Empty);
                     App.Call(screen, "ucBar1_onNewEvent", null, EventArgs.Empty);
                     AutoMailLayoutOptionsGroup layout = (AutoMailLayoutOptionsGroup)App.Field(screen, "m_AutoMailLayoutOptionsGroup");
                     layout.GName = "TJ layout";
@@ -164,6 +179,7 @@ namespace Retail.Tests
                 Assert.Equal("TJ layout 3 0", row["GName"] + " " + row["DaysBefore"] + " " + row["HIDE"]);
                 Assert.Equal(LoginEmployee.Instance.Employee_CODE, employee);
                 Assert.Equal(employee, Db.Scalar("SELECT Field20 FROM PB_BASD WHERE BAS_CODE = 'A0197' AND Field20 <> ''"));
+                Assert.Equal("3", Db.Scalar("SELECT AutoMailSendSchedual FROM PB_AutoMailExportOptionsGroup WHERE OptionsGroup_Code = 'TJG1'"));
 
                 App.Run(() => App.Call(screen, "ucBar1_onDeleteEvent", null, EventArgs.Empty));
                 Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_AutoMailLayoutOptionsGroup WHERE OptionsGroup_Code = 'TJG1'"));
@@ -171,6 +187,7 @@ namespace Retail.Tests
             }
             finally
             {
+                App.DialogAnswer = f => DialogResult.Yes;
                 App.Run(() => screen.Close());
                 Db.Execute("UPDATE PB_BASD SET Field20 = @F WHERE BAS_CODE = 'A0197'", "F", field20);
                 VarObject.g_BasInfo.GetBASD("A0197").Field20 = Convert.ToString(field20);
