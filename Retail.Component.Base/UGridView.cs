@@ -193,19 +193,14 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Focuses a row and always raises OnFocusedRowChangedEvent, also when that row was focused already.
+        /// Focuses a row and always raises OnFocusedRowChangedEvent, also when that row was focused already or there is no row.
         /// </summary>
         [Browsable(false)]
         public int SetFocusedRow
         {
             set
             {
-                if (this.RowCount == 0)
-                {
-                    this.FocusedRowHandle = GridControl.InvalidRowHandle;
-                    return;
-                }
-                int handle = Math.Max(0, Math.Min(value, this.RowCount - 1));
+                int handle = this.RowCount == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(value, this.RowCount - 1));
                 int previous = this.FocusedRowHandle;
                 this.FocusedRowHandle = handle;
                 if (previous == handle) this.RaiseOnFocusedRowChanged(previous, handle);

@@ -92,7 +92,7 @@ namespace Retail.BusinessLayer
             }
         }
 
-        /// <summary>Saves the layout; a new one gets the next code of its store.</summary>
+        /// <summary>Saves the layout; a new one gets the next code of its store. GetData's list takes the saved layout.</summary>
         public void SaveData(ReceiptFormat receiptFormat)
         {
             try
@@ -111,6 +111,11 @@ namespace Retail.BusinessLayer
 
                 receiptFormat.ReceiptCode = Convert.ToString(param.GetParameterValue("@ReceiptCode"));
                 receiptFormat.RowState = E_RowState.None;
+
+                ReceiptFormat saved = (ReceiptFormat)ObjectUtil.Instance.CopyObject(receiptFormat);
+                int index = m_ReceiptFormatList.FindIndex(p => p.Store_CODE == saved.Store_CODE && p.ReceiptCode == saved.ReceiptCode);
+                if (index >= 0) ObjectUtil.Instance.CopyObjectValue(saved, m_ReceiptFormatList[index]);
+                else m_ReceiptFormatList.Add(saved);
             }
             catch
             {

@@ -245,6 +245,9 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_POSUnit WHERE POS_CODE = 'TD44'");
             Db.Execute("INSERT INTO PB_POSUnit (Store_CODE, POS_CODE, POSName, POSType, HIDE, REG_DATE) VALUES ('1000', 'TD44', 'TD till', 'P', '0', NOW())");
             Db.Execute("INSERT INTO PB_POSDevice (Store_CODE, POS_CODE, SettingType, ModelCode, ModelName, Port, PortProperty) VALUES ('1000', 'TD44', '01', '', '', 'COM1', '')");
+            // A store with no POS units.
+            Store empty = new Store { Store_CODE = "TD45", Customer_CODE = "TD45", Name = "TD empty store", UserGroup = VarObject.g_StoreInfo.GetStore("1000").UserGroup };
+            VarObject.g_StoreInfo.m_StoreList.Add(empty);
             try
             {
                 UForm screen = App.Open<UForm>(App.MenuOf("frmPOSDevice"));
@@ -256,16 +259,24 @@ namespace Retail.Tests
                         if (((POSUnit)units.GetRow(i)).POS_CODE == "TD44") units.SetFocusedRow = i;
                     POSUnit unit = (POSUnit)App.Field(screen, "m_POSUnit");
                     Assert.Equal("TD till", unit.POSName);
-                    App.AllControls((Control)App.Field(screen, "ucPOSUnitDevices1")).OfType<DataGridView>().Single(g => g.Visible).Rows.Cast<DataGridViewRow>()
-                        .Single(r => (string)r.Cells["SettingType"].Value == POSDevice.UnitCodeSettingType.ThermalPrinter.Value).Cells["Port"].Value = "COM9";
+                    Func<DataGridViewCell> port = () => App.AllControls((Control)App.Field(screen, "ucPOSUnitDevices1")).OfType<DataGridView>().Single(g => g.Visible).Rows
+                        .Cast<DataGridViewRow>().Single(r => (string)r.Cells["SettingType"].Value == POSDevice.UnitCodeSettingType.ThermalPrinter.Value).Cells["Port"];
+                    port().Value = "COM9";
                     App.Call(screen, "ucCommandBar_onSaveEvent", null, EventArgs.Empty);
+                    // The panel shows the saved device, and a second Save keeps it.
+                    Assert.Equal("COM9", port().Value);
+                    App.Call(screen, "ucCommandBar_onSaveEvent", null, EventArgs.Empty);
+                    UGridView stores = (UGridView)App.Field(screen, "gvStore");
+                    stores.SetFocusedRow = Enumerable.Range(0, stores.RowCount).Single(r => ((Store)stores.GetRow(r)).Store_CODE == "TD45");
+                    Assert.Null(App.Field(screen, "m_POSUnit"));
                     screen.Close();
                 });
-                Assert.Single(App.Dialogs);
+                Assert.Equal(2, App.Dialogs.Count);
                 Assert.Equal("COM9", Db.Scalar("SELECT Port FROM PB_POSDevice WHERE POS_CODE = 'TD44' AND SettingType = '01'"));
             }
             finally
             {
+                VarObject.g_StoreInfo.m_StoreList.Remove(empty);
                 Db.Execute("DELETE FROM PB_POSDevice WHERE POS_CODE = 'TD44'");
                 Db.Execute("DELETE FROM PB_POSUnit WHERE POS_CODE = 'TD44'");
             }
