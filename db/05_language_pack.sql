@@ -3,6 +3,9 @@
 -- in English; 04_seed.sql holds the start's texts and the menu captions. Every other language column repeats the
 -- English text until it is translated in frmLanguage.
 INSERT INTO PB_LanguagePack (ID, English) VALUES
+('1','Daily'),
+('2','Weekly'),
+('3','Monthly'),
 ('1004','Name'),
 ('1020','Transportation'),
 ('1075','The payment could not be cancelled.'),

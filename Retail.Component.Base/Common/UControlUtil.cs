@@ -65,18 +65,14 @@ namespace Retail.Component.Base.Common
         #region Initiate
 
         /// <summary>
-        /// Resets every control whose IsInitiate is set; a container whose IsInitiate is off keeps its children as they are.
+        /// Resets every control whose IsInitiate is set, also inside a container whose own IsInitiate is off.
         /// </summary>
         public static void Initiate(Control root)
         {
             if (root == null) return;
 
             IUControl uControl = root as IUControl;
-            if (uControl != null)
-            {
-                if (!uControl.IsInitiate) return;
-                uControl.InitiateValue();
-            }
+            if (uControl != null && uControl.IsInitiate) uControl.InitiateValue();
 
             foreach (Control child in root.Controls)
                 Initiate(child);

@@ -161,10 +161,10 @@ namespace Retail.Tests
                 {
                     UGridView groups = (UGridView)App.Field(screen, "gvExportOptonsGroup");
                     groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).Single(r => ((AutoMailExportOptionsGroup)groups.GetRow(r)).OptionsGroup_Code == "TJG1");
-                    // The schedule shows as the combo's Weekly item.
+                    // The schedule shows as the combo's Weekly item, with its pack text.
                     DevExpress.XtraEditors.Controls.ImageComboBoxItem weekly = ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)App.Field(screen, "repositoryItemImageComboBox1")).Items[1];
                     Assert.Equal(weekly.Value, groups.GetFocusedRowCellValue("AutoMailSendSchedual"));
-                    Assert.Equal(weekly.Description, groups.GetFocusedRowCellDisplayText("AutoMailSendSchedual"));
+                    Assert.Equal("Weekly", groups.GetFocusedRowCellDisplayText("AutoMailSendSchedual"));
                     App.Call(screen, "gvExportOptonsGroup_mnuModify_Click", null, EventArgs.Empty);
                     App.Call(screen, "ucBar1_onNewEvent", null, EventArgs.Empty);
                     AutoMailLayoutOptionsGroup layout = (AutoMailLayoutOptionsGroup)App.Field(screen, "m_AutoMailLayoutOptionsGroup");

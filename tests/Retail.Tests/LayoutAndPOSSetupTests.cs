@@ -269,6 +269,7 @@ namespace Retail.Tests
                     UGridView stores = (UGridView)App.Field(screen, "gvStore");
                     stores.SetFocusedRow = Enumerable.Range(0, stores.RowCount).Single(r => ((Store)stores.GetRow(r)).Store_CODE == "TD45");
                     Assert.Null(App.Field(screen, "m_POSUnit"));
+                    Assert.Equal("", ((Control)App.Field(screen, "txtPOSUnitName")).Text);
                     screen.Close();
                 });
                 Assert.Equal(2, App.Dialogs.Count);
