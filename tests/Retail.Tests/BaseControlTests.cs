@@ -105,6 +105,31 @@ namespace Retail.Tests
             Assert.Equal(new[] { "1", "2", "" }, numbers);
         }
 
+        // A box set to a top caption keeps its children where the designer saved them: beside a left strip when saved at
+        // (21, 2) in a box as high as the child (the month to pick stays whole), under the strip when saved at (2, 21).
+        [Theory]
+        [InlineData("frmSalesMonthByVendor", "uGroupBox1", "uMonthCalender1", true)]
+        [InlineData("frmItemCategoryMove", "uGroupBox1", "ucItemCategory1", false)]
+        public void GroupBox_TopCaption_LaysTheChildrenOutAsTheDesignerSavedThem(string form, string box, string editor, bool besideCaption)
+        {
+            UForm screen = App.Open<UForm>(App.MenuOf(form));
+            try
+            {
+                App.Run(() =>
+                {
+                    Application.DoEvents();
+                    Control group = (Control)App.Field(screen, box), child = group.Controls[0];
+                    Assert.Equal(besideCaption, child.Left > 15 && child.Top < 5);
+                    Assert.Equal(besideCaption, child.Top < 15 && child.Height > group.Height - 5);
+                    Assert.True(((Control)App.Field(screen, editor)).Height >= 20);
+                });
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+            }
+        }
+
         private static decimal SaveFixAmount(string typed)
         {
             UForm screen = App.Open<UForm>("101141");

@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -65,6 +66,7 @@ namespace DevExpress.XtraEditors
         private readonly AppearanceObject m_AppearanceCaption = new AppearanceObject();
         private bool m_ShowCaption = true;
         private Locations m_CaptionLocation = Locations.Default;
+        private bool m_SavedBesideLeftCaption;
 
         public GroupControl()
         {
@@ -86,6 +88,17 @@ namespace DevExpress.XtraEditors
             set { m_CaptionLocation = value; PerformLayout(); Invalidate(); }
         }
 
+        /// <summary>Where the caption is drawn: at the left where the designer saved the children beside a left strip with no room
+        /// above them (e.g. a 26 px table at (21, 2) in a 30 px box), whatever CaptionLocation says.</summary>
+        private Locations ShownLocation { get { return m_SavedBesideLeftCaption ? Locations.Left : m_CaptionLocation; } }
+
+        public override void EndInit()
+        {
+            m_SavedBesideLeftCaption = m_CaptionLocation == Locations.Top && m_ShowCaption && Controls.Count > 0
+                && Controls.Cast<Control>().All(c => c.Top < CaptionSize && c.Left > c.Top);
+            base.EndInit();
+        }
+
         private Font CaptionFont { get { return m_AppearanceCaption.Options.UseFont ? m_AppearanceCaption.Font : Font; } }
 
         private int CaptionSize { get { return m_ShowCaption ? CaptionFont.Height + 6 : 0; } }
@@ -97,7 +110,7 @@ namespace DevExpress.XtraEditors
             {
                 Rectangle r = ClientRectangle;
                 int size = CaptionSize;
-                switch (m_CaptionLocation)
+                switch (ShownLocation)
                 {
                     case Locations.Left: return new Rectangle(r.X, r.Y, size, r.Height);
                     case Locations.Right: return new Rectangle(r.Right - size, r.Y, size, r.Height);
@@ -113,7 +126,7 @@ namespace DevExpress.XtraEditors
             {
                 Rectangle r = base.DisplayRectangle;
                 int size = CaptionSize;
-                switch (m_CaptionLocation)
+                switch (ShownLocation)
                 {
                     case Locations.Left: return Rectangle.FromLTRB(r.Left + size, r.Top, Math.Max(r.Left + size, r.Right), r.Bottom);
                     case Locations.Right: return Rectangle.FromLTRB(r.Left, r.Top, Math.Max(r.Left, r.Right - size), r.Bottom);
@@ -142,11 +155,11 @@ namespace DevExpress.XtraEditors
             using (StringFormat format = m_AppearanceCaption.TextOptions.GetStringFormat())
             using (Brush brush = new SolidBrush(color))
             {
-                if (m_CaptionLocation == Locations.Left || m_CaptionLocation == Locations.Right)
+                if (ShownLocation == Locations.Left || ShownLocation == Locations.Right)
                 {
                     var state = e.Graphics.Save();
                     e.Graphics.TranslateTransform(caption.X + caption.Width / 2f, caption.Y + caption.Height / 2f);
-                    e.Graphics.RotateTransform(m_CaptionLocation == Locations.Left ? -90 : 90);
+                    e.Graphics.RotateTransform(ShownLocation == Locations.Left ? -90 : 90);
                     RectangleF rotated = new RectangleF(-caption.Height / 2f + 4, -caption.Width / 2f, caption.Height - 8, caption.Width);
                     e.Graphics.DrawString(Text, CaptionFont, brush, rotated, format);
                     e.Graphics.Restore(state);
