@@ -83,34 +83,40 @@ namespace Retail.Component.Base
         private bool m_CellsPlaced;
 
         /// <summary>
-        /// Puts the controls in their cells as Windows Forms does (Mono's table grows instead and stacks controls):
-        /// a control asking for a cell inside the columns and rows takes it, the one added last when two ask for the
-        /// same cell; every other control (none asked for, one outside the table, one taken) goes, in its order, to
-        /// the next free cell.
+        /// Puts the controls in their cells as Windows Forms does (Mono's table grows instead and stacks controls), as the
+        /// designers' saved locations show: the controls asking for a cell inside the columns and rows go by row and column
+        /// (the one added last first where several ask for one cell), each to its cell or, where that is taken or passed by
+        /// the one before, to the next free cell after it; every other control (none asked for, one outside the table)
+        /// goes, in its order, to the next free cell.
         /// </summary>
         private void PlaceCells()
         {
             int columns = Math.Max(1, this.ColumnCount);
             List<Control> controls = this.Controls.Cast<Control>().ToList();
             HashSet<Point> taken = new HashSet<Point>();
-            List<Control> flow = new List<Control>();
-            for (int i = controls.Count - 1; i >= 0; i--)
+            List<Control> asking = controls.Where(control =>
             {
-                Control control = controls[i];
                 TableLayoutPanelCellPosition cell = this.GetCellPosition(control);
-                Size span = new Size(Math.Min(this.GetColumnSpan(control), columns), this.GetRowSpan(control));
-                if (cell.Column >= 0 && cell.Row >= 0 && cell.Column + span.Width <= columns && cell.Row + span.Height <= this.RowCount
-                    && Reserve(taken, cell.Column, cell.Row, span))
-                    continue;
-                flow.Insert(0, control);
-            }
+                return cell.Column >= 0 && cell.Row >= 0 && cell.Column + Math.Min(this.GetColumnSpan(control), columns) <= columns
+                    && cell.Row + this.GetRowSpan(control) <= this.RowCount;
+            }).OrderBy(c => this.GetCellPosition(c).Row).ThenBy(c => this.GetCellPosition(c).Column).ThenByDescending(controls.IndexOf).ToList();
             int next = 0;
-            foreach (Control control in flow)
+            foreach (Control control in asking)
             {
-                Size span = new Size(Math.Min(this.GetColumnSpan(control), columns), this.GetRowSpan(control));
-                while (next % columns + span.Width > columns || !Reserve(taken, next % columns, next / columns, span)) next++;
-                this.SetCellPosition(control, new TableLayoutPanelCellPosition(next % columns, next / columns));
+                TableLayoutPanelCellPosition cell = this.GetCellPosition(control);
+                next = Math.Max(next, cell.Row * columns + cell.Column);
+                this.PlaceNext(control, columns, taken, ref next);
             }
+            next = 0;
+            foreach (Control control in controls.Except(asking))
+                this.PlaceNext(control, columns, taken, ref next);
+        }
+
+        private void PlaceNext(Control control, int columns, HashSet<Point> taken, ref int next)
+        {
+            Size span = new Size(Math.Min(this.GetColumnSpan(control), columns), this.GetRowSpan(control));
+            while (next % columns + span.Width > columns || !Reserve(taken, next % columns, next / columns, span)) next++;
+            this.SetCellPosition(control, new TableLayoutPanelCellPosition(next % columns, next / columns));
         }
 
         private static bool Reserve(HashSet<Point> taken, int column, int row, Size span)

@@ -111,11 +111,13 @@ namespace Retail.Tests
             }
         }
 
-        // A control asking for a cell outside its table, or for one another control takes, goes to the next free cell.
+        // A control asking for a cell outside its table, or for one another control takes, goes to the next free cell;
+        // of three boxes asking for one cell, the last added keeps it and the others follow it, the last added first.
         [Theory]
         [InlineData("101253", "uLayoutSplit1", "uLayoutTable1", 0, 1)]
         [InlineData("101197", "gridItemInventoryAsset", "uLayoutTable2", 0, 1)]
         [InlineData("101295", "ucDateBetween1", "uLayoutTable2", 0, 0)]
+        [InlineData("101135", "uGroupBox2", "uLayoutTable1", 1, 0)]
         public void LayoutTable_PutsEveryControlInACellOfItsOwn(string menu, string control, string table, int column, int row)
         {
             UForm screen = App.Open<UForm>(menu);
