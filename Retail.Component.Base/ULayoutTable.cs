@@ -38,6 +38,22 @@ namespace Retail.Component.Base
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public new ULayoutStyleCollection<RowStyle> RowStyles { get; private set; }
+
+        /// <summary>
+        /// The column and row styles a localized designer applies from its .resx (Mono's table refuses settings read from text).
+        /// </summary>
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public new TableLayoutSettings LayoutSettings
+        {
+            get { return base.LayoutSettings; }
+            set
+            {
+                this.ColumnStyles.Clear();
+                this.RowStyles.Clear();
+                foreach (ColumnStyle style in value.ColumnStyles) this.ColumnStyles.Add(new ColumnStyle(style.SizeType, style.Width));
+                foreach (RowStyle style in value.RowStyles) this.RowStyles.Add(new RowStyle(style.SizeType, style.Height));
+            }
+        }
         #endregion
 
         /// <summary>

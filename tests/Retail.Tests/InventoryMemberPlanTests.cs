@@ -561,6 +561,17 @@ namespace Retail.Tests
             UForm screen = App.Open<UForm>(App.MenuOf("frmBatchNoDetails"));
             App.Run(() =>
             {
+                // The command bar (store, search), the dates and the type filter are in view, above the grid.
+                Application.DoEvents();
+                Func<string, System.Drawing.Rectangle> placed = name =>
+                {
+                    Control control = (Control)App.Field(screen, name);
+                    System.Drawing.Rectangle bounds = control.Bounds;
+                    for (Control parent = control.Parent; parent != screen; parent = parent.Parent) bounds.Offset(parent.Location);
+                    return bounds;
+                };
+                Assert.All(new[] { "ucCmdBar", "ucDateBetween1", "uCombotype" }, name =>
+                    Assert.True(screen.ClientRectangle.Contains(placed(name)) && placed(name).Height >= 20 && placed(name).Bottom <= placed("gridList").Top, name));
                 ((ucCommandBarExt)App.Field(screen, "ucCmdBar")).StoreCode = "1000";
                 ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
                 dates.StartDate = "2046-10-01";
