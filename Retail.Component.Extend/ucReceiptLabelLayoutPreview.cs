@@ -36,11 +36,24 @@ namespace Retail.Component.Extend
 
         public event EventHandler OnRefreshClick;
 
+        /// <summary>
+        /// The receipt's text: Mono gives a multi-line box back the height it was last asked for when its handle is made,
+        /// after the control laid it out (a 22 px strip in a docked panel); the control lays it out again then.
+        /// </summary>
+        private class ReceiptTextBox : TextBox
+        {
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                base.OnHandleCreated(e);
+                this.Parent?.PerformLayout();
+            }
+        }
+
         public ucReceiptLabelLayoutPreview()
         {
             try
             {
-                m_txtReceipt = new TextBox
+                m_txtReceipt = new ReceiptTextBox
                 {
                     Name = "txtReceipt",
                     Multiline = true,

@@ -121,8 +121,13 @@ namespace Retail.Tests
 
                     view.FocusedRowHandle = 0;
                     App.Call(screen, "gvWorkClose_DoubleClick", view, EventArgs.Empty);
-                    string receipt = ((TextBox)App.Field(App.Field(screen, "ucReceiptLabelLayoutPreview1"), "m_txtReceipt")).Text;
-                    Assert.Contains("TK closing", receipt);
+                    Control preview = (Control)App.Field(screen, "ucReceiptLabelLayoutPreview1");
+                    TextBox text = (TextBox)App.Field(preview, "m_txtReceipt");
+                    Assert.Contains("TK closing", text.Text);
+                    // The receipt fills its panel and shows over the layout table the designer adds into it.
+                    Application.DoEvents();
+                    Assert.True(text.Height > preview.Height - 40, text.Height + " of " + preview.Height);
+                    Assert.Same(text, preview.GetChildAtPoint(new System.Drawing.Point(10, preview.Height / 2)));
 
                     // The grid's print preview takes the screen's setting: a landscape page.
                     System.Drawing.Size page = System.Drawing.Size.Empty;
