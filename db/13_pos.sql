@@ -302,7 +302,8 @@ BEGIN
     CALL sp_PB_WorkChange_List('1', Store_CODE, POS_CODE, StartDate, EndDate, Reg_Employee);
 END //
 
--- One shift with its details: table 0 the shift, 1 its tender totals, 2 its cash count, 3 its foreign currency totals.
+-- One shift with its details: table 0 the shift (with the sales the POS rang up in it by cash, card and other tenders),
+-- 1 its tender totals, 2 its cash count, 3 its foreign currency totals.
 DROP PROCEDURE IF EXISTS sp_PB_WorkChange_Detail //
 CREATE PROCEDURE sp_PB_WorkChange_Detail(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8), IN INO INT)
 BEGIN
@@ -317,12 +318,22 @@ BEGIN
                AND (w.StartTime IS NULL OR h.REG_DATE >= w.StartTime) AND (w.EndTime IS NULL OR h.REG_DATE <= w.EndTime)) AS SalesTotalCount,
            (SELECT IFNULL(SUM(h.Total), 0) FROM PB_POSH h
              WHERE h.Store_CODE = w.Store_CODE AND h.POS_CODE = w.POS_CODE AND h.HDATE = w.HDATE AND h.Status = '1'
-               AND (w.StartTime IS NULL OR h.REG_DATE >= w.StartTime) AND (w.EndTime IS NULL OR h.REG_DATE <= w.EndTime)) AS SalesTotalAmount
+               AND (w.StartTime IS NULL OR h.REG_DATE >= w.StartTime) AND (w.EndTime IS NULL OR h.REG_DATE <= w.EndTime)) AS SalesTotalAmount,
+           IFNULL(p.Cash, 0) AS Cash, IFNULL(p.Credit, 0) AS Credit, IFNULL(p.Etc, 0) AS Etc
       FROM PB_WorkChange w
       LEFT JOIN PB_Customer s ON s.CUSTOMER_CODE = w.Store_CODE
       LEFT JOIN PB_POSUnit u ON u.Store_CODE = w.Store_CODE AND u.POS_CODE = w.POS_CODE
       LEFT JOIN PB_Employee b ON b.Employee_CODE = w.SaveEmployee
       LEFT JOIN PB_Employee a ON a.Employee_CODE = w.Reg_Employee
+      LEFT JOIN (SELECT SUM(CASE WHEN PB_fnRptPayKind(c.PaymentType) = 'Cash' THEN c.PayAmount ELSE 0 END) AS Cash,
+                        SUM(CASE WHEN PB_fnRptPayKind(c.PaymentType) IN ('Card', 'Debit') THEN c.PayAmount ELSE 0 END) AS Credit,
+                        SUM(CASE WHEN PB_fnRptPayKind(c.PaymentType) IN ('Cash', 'Card', 'Debit') THEN 0 ELSE c.PayAmount END) AS Etc
+                   FROM PB_WorkChange x
+                   JOIN PB_POSH h ON h.Store_CODE = x.Store_CODE AND h.POS_CODE = x.POS_CODE AND h.HDATE = x.HDATE AND h.Status = '1'
+                                 AND (x.StartTime IS NULL OR h.REG_DATE >= x.StartTime) AND (x.EndTime IS NULL OR h.REG_DATE <= x.EndTime)
+                   JOIN PB_POSAC c ON c.Store_CODE = h.Store_CODE AND c.POS_CODE = h.POS_CODE AND c.HDATE = h.HDATE
+                                  AND c.BillType = h.BillType AND c.HNO = h.HNO
+                  WHERE x.Store_CODE = Store_CODE AND x.POS_CODE = POS_CODE AND x.HDATE = HDATE AND x.INO = INO) p ON 1 = 1
      WHERE w.Store_CODE = Store_CODE AND w.POS_CODE = POS_CODE AND w.HDATE = HDATE AND w.INO = INO;
 
     SELECT d.Store_CODE, d.POS_CODE, d.HDATE, d.INO, d.BAS_CODE, d.InputCount, d.InputAmount

@@ -110,7 +110,7 @@ namespace Retail.BusinessLayer
         /// <summary>
         /// The program's own layout of a receipt type: the store's name and phone, the type's name, then the document's
         /// fields and lines (a sale: number, date, customer, items, total and tax; a work end or Z report: the shift,
-        /// the counted cash, the totals and the memo).
+        /// the sales it rang up by cash, card and other tenders, the counted notes, the totals and the memo).
         /// </summary>
         public static ReceiptLabelLayout DefaultReceiptLabelLayout(string receiptType)
         {
@@ -125,7 +125,7 @@ namespace Retail.BusinessLayer
                 AddLabel(layout, ++row, ReceiptFormat.LabelType.LINE, "", "", "", 0, ReceiptColumns, ReceiptFormat.LabelHAlign.Left);
 
                 string header, lines;
-                string[][] fields, totals;
+                string[][] fields, payments, totals;
                 string[] lineFields;
                 int[] lineWidths = { 22, 8, 12 };
                 if (CheckReceiptType(receiptType) == ReceiptFormat.ReceiptValueObjectType.SALES)
@@ -134,6 +134,7 @@ namespace Retail.BusinessLayer
                     lines = ReceiptFormat.DataTables.RECEIPT_DATA_POSD.ToString();
                     fields = new[] { new[] { "BillNumber", "No" }, new[] { "HDATE", "Date" }, new[] { "CustomerName", "Customer" } };
                     lineFields = new[] { "Description", "Qty", "Amount" };
+                    payments = new string[0][];
                     totals = new[] { new[] { "Tax", "Tax" }, new[] { "Total", "Total" } };
                 }
                 else
@@ -141,13 +142,19 @@ namespace Retail.BusinessLayer
                     header = ReceiptFormat.UnitCodeReceiptPOSCashDataTables.WorkChange.Value;
                     lines = ReceiptFormat.UnitCodeReceiptPOSCashDataTables.CashierCash.Value;
                     fields = new[] { new[] { "HDATE", "Date" }, new[] { "POS_CODE", "POS" }, new[] { "StartTime", "Start" }, new[] { "EndTime", "End" } };
-                    lineFields = new[] { "CurrencyNational", "InputQuantity", "Amount" };
-                    totals = new[] { new[] { "CasherCashTotal", "Cash" }, new[] { "SystemAmount", "System" }, new[] { "DiffAmount", "Difference" }, new[] { "Memo", "" } };
+                    lineFields = new[] { "CurrencyCodeName", "InputQuantity", "Amount" };
+                    payments = new[] { new[] { "Cash", "Cash" }, new[] { "Credit", "Card" }, new[] { "Etc", "Other" } };
+                    totals = new[] { new[] { "CasherCashTotal", "Cash Total" }, new[] { "SystemAmount", "System" }, new[] { "DiffAmount", "Difference" }, new[] { "Memo", "" } };
                 }
 
                 foreach (string[] field in fields)
                     AddLabel(layout, ++row, ReceiptFormat.LabelType.DATA, header, field[0], field[1] + ": ", 0, ReceiptColumns, ReceiptFormat.LabelHAlign.Left);
                 AddLabel(layout, ++row, ReceiptFormat.LabelType.LINE, "", "", "", 0, ReceiptColumns, ReceiptFormat.LabelHAlign.Left);
+                if (payments.Length > 0)
+                {
+                    foreach (string[] field in payments) AddAmount(layout, ++row, header, field);
+                    AddLabel(layout, ++row, ReceiptFormat.LabelType.LINE, "", "", "", 0, ReceiptColumns, ReceiptFormat.LabelHAlign.Left);
+                }
                 int left = 0;
                 ++row;
                 for (int i = 0; i < lineFields.Length; i++)
@@ -157,12 +164,7 @@ namespace Retail.BusinessLayer
                 }
                 layout.ReceiptLabelGroupList.Add(new ReceiptLabelGroup { GroupCode = lines, GroupTableName = lines, FromRow = row, ToRow = row });
                 AddLabel(layout, ++row, ReceiptFormat.LabelType.LINE, "", "", "", 0, ReceiptColumns, ReceiptFormat.LabelHAlign.Left);
-                foreach (string[] field in totals)
-                {
-                    ++row;
-                    if (field[1].Length > 0) AddLabel(layout, row, ReceiptFormat.LabelType.TEXT, "", "", field[1], 0, 20, ReceiptFormat.LabelHAlign.Left);
-                    AddLabel(layout, row, ReceiptFormat.LabelType.DATA, header, field[0], "", field[1].Length > 0 ? 20 : 0, field[1].Length > 0 ? ReceiptColumns - 20 : ReceiptColumns, field[1].Length > 0 ? ReceiptFormat.LabelHAlign.Right : ReceiptFormat.LabelHAlign.Left);
-                }
+                foreach (string[] field in totals) AddAmount(layout, ++row, header, field);
                 layout.RowLayout = row;
                 return layout;
             }
@@ -218,6 +220,13 @@ namespace Retail.BusinessLayer
         }
 
         #region Private
+
+        /// <summary>A row of the header's field (field[0]) after its title (field[1]), or the field alone where it has none.</summary>
+        private static void AddAmount(ReceiptLabelLayout layout, int row, string header, string[] field)
+        {
+            if (field[1].Length > 0) AddLabel(layout, row, ReceiptFormat.LabelType.TEXT, "", "", field[1], 0, 20, ReceiptFormat.LabelHAlign.Left);
+            AddLabel(layout, row, ReceiptFormat.LabelType.DATA, header, field[0], "", field[1].Length > 0 ? 20 : 0, field[1].Length > 0 ? ReceiptColumns - 20 : ReceiptColumns, field[1].Length > 0 ? ReceiptFormat.LabelHAlign.Right : ReceiptFormat.LabelHAlign.Left);
+        }
 
         private static void AddLabel(ReceiptLabelLayout layout, int row, ReceiptFormat.LabelType type, string table, string field, string text, int left, int width, ReceiptFormat.LabelHAlign align)
         {

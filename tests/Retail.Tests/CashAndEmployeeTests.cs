@@ -21,7 +21,7 @@ namespace Retail.Tests
 
         private static void Clear()
         {
-            foreach (string table in new[] { "PB_WorkChange", "PB_POSH", "PB_POSD", "PB_POSAC", "PB_POSAcount", "PB_POSCheckAccount", "PB_LOGCashDraw", "PB_LOGMODIFY", "PB_POSApproval" })
+            foreach (string table in new[] { "PB_WorkChange", "PB_CasherCash", "PB_POSH", "PB_POSD", "PB_POSAC", "PB_POSAcount", "PB_POSCheckAccount", "PB_LOGCashDraw", "PB_LOGMODIFY", "PB_POSApproval" })
                 Db.Execute("DELETE FROM " + table + " WHERE POS_CODE = 'TK1' AND HDATE LIKE '2041%'");
             Db.Execute("DELETE FROM PB_POSDiscount WHERE POS_CODE = 'TK1' AND HDATE LIKE '2041%'");
             Db.Execute("DELETE FROM PB_Employee WHERE Employee_CODE = 'TK01'");
@@ -107,6 +107,8 @@ namespace Retail.Tests
             Setup();
             Db.Execute("INSERT INTO PB_WorkChange (Store_CODE, POS_CODE, HDATE, INO, BatchNumber, BussinessSection, ProcessType, StartTime, EndTime, CasherCashTotal, SystemAmount, Memo, Reg_Employee) " +
                        "VALUES ('1000', 'TK1', @D, 1, 'TKB1', '1', '1', '2041-03-01 08:00', '2041-03-01 12:00', 80, 90, 'TK closing', 'TK01')", "@D", D);
+            Db.Execute("INSERT INTO PB_CasherCash (Store_CODE, POS_CODE, HDATE, INO, CurrencyCode, SNO, CurrencyNational, SetAmount, InputQuantity, Amount) " +
+                       "VALUES ('1000', 'TK1', @D, 1, 'CB103', 4, 'CA100', 20, 4, 80)", "@D", D);
             Receipt(9501, "TK-WC1", "10:00", payments: new[] { "PF100 60", "PF102 30" });
             Receipt(9502, "TK-WC2", "13:00", payments: new[] { "PF100 50" });
             UForm screen = Open<UForm>("frmWorkClose");
@@ -124,6 +126,10 @@ namespace Retail.Tests
                     Control preview = (Control)App.Field(screen, "ucReceiptLabelLayoutPreview1");
                     TextBox text = (TextBox)App.Field(preview, "m_txtReceipt");
                     Assert.Contains("TK closing", text.Text);
+                    // The program's own work-end layout: the shift's sales by tender and the counted notes by their names.
+                    Assert.Matches(@"(?m)^\s*Cash\s+60(\.0+)?\s*$", text.Text);
+                    Assert.Matches(@"(?m)^\s*Card\s+30(\.0+)?\s*$", text.Text);
+                    Assert.Matches(@"(?m)^20\s+4(\.0+)?\s+80(\.0+)?\s*$", text.Text);
                     // The receipt fills its panel and shows over the layout table the designer adds into it.
                     Application.DoEvents();
                     Assert.True(text.Height > preview.Height - 40, text.Height + " of " + preview.Height);

@@ -26,7 +26,7 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_WorkChange (Store_CODE, POS_CODE, HDATE, INO, BatchNumber, BussinessSection, ProcessType, StartTime, EndTime, " +
                        "CasherCashTotal, SystemAmount, Memo) VALUES ('1000', '01', @D, 1, 'T9B1', '0', '1', '2031-04-10 08:00', '2031-04-10 12:00', 80, 90, 'T9 shift')", "@D", Day);
             Db.Execute("INSERT INTO PB_CasherCash (Store_CODE, POS_CODE, HDATE, INO, CurrencyCode, SNO, CurrencyNational, SetAmount, InputQuantity, Amount) " +
-                       "VALUES ('1000', '01', @D, 1, 'T9C', 1, 'T9CUR', 10, 8, 80)", "@D", Day);
+                       "VALUES ('1000', '01', @D, 1, 'CB102', 3, 'CA100', 10, 8, 80)", "@D", Day);
             Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Total, Status, REG_DATE) VALUES " +
                        "('1000', '01', @D, '1', 9201, 90, '1', '2031-04-10 10:00'), ('1000', '01', @D, '1', 9202, 50, '1', '2031-04-10 13:00')", "@D", Day);
             Db.Execute("INSERT INTO PB_POSAC (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PaymentType, PayAmount) VALUES " +
@@ -86,13 +86,17 @@ namespace Retail.Tests
                     App.Call(screen, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
                 });
                 Assert.Equal(3, reports.Count);
-                // the shift's receipt in the program's own Z report layout (no format chosen): the shift, its counted cash and totals
+                // the shift's receipt in the program's own Z report layout (no format chosen): the shift, its sales by tender (the card
+                // sale after it left out), its counted notes by their names, and totals
                 string[] receipt = reports[0].Split(new[] { Environment.NewLine }, StringSplitOptions.None).Select(l => l.Trim()).ToArray();
                 Assert.Contains(LoginStore.Instance.Name, receipt);
                 Assert.Contains("POS: 01", receipt);
                 Assert.Contains(receipt, l => l.StartsWith("Start: 2031-04-10 08:00"));
-                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^T9CUR\s+8(\.0+)?\s+80(\.0+)?$"));
-                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^Cash\s+80(\.0+)?$"));
+                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^Cash\s+90(\.0+)?$"));
+                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^Card\s+0(\.0+)?$"));
+                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^10\s+8(\.0+)?\s+80(\.0+)?$"));
+                Assert.DoesNotContain(receipt, l => l.StartsWith("CA100"));
+                Assert.Contains(receipt, l => Regex.IsMatch(l, @"^Cash Total\s+80(\.0+)?$"));
                 Assert.Contains(receipt, l => Regex.IsMatch(l, @"^System\s+90(\.0+)?$"));
                 Assert.Contains(receipt, l => Regex.IsMatch(l, @"^Difference\s+-10(\.0+)?$"));
                 Assert.Contains("T9 shift", receipt);
