@@ -56,12 +56,14 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
-        /// <summary>Like GetData(order, billType), in the store and POS of the list the row comes from.</summary>
+        /// <summary>Like GetData(order, billType), in the store and POS of the list the row comes from; it keeps the row's payment receipt number.</summary>
         public QuotationPurchaseOrder GetData(QuotationPurchaseOrder order, string storeCode, string posCode, string startDate, string endDate, string billType)
         {
             try
             {
-                return this.Read(string.IsNullOrEmpty(storeCode) ? order.Store_CODE : storeCode, posCode, order.HDATE, billType, order.HNO);
+                QuotationPurchaseOrder read = this.Read(string.IsNullOrEmpty(storeCode) ? order.Store_CODE : storeCode, posCode, order.HDATE, billType, order.HNO);
+                if (read != null) read.PaymentReceiptNumber = order.PaymentReceiptNumber;
+                return read;
             }
             catch { throw; }
         }

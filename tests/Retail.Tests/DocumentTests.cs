@@ -15,7 +15,7 @@ namespace Retail.Tests
         private static readonly string Today = DateTime.Today.ToString("yyyyMMdd");
 
         /// <summary>A layout of the document type that prints once at the store, titled as given.</summary>
-        private static void UseLayout(string billType, string code, string path, string title)
+        internal static void UseLayout(string billType, string code, string path, string title)
         {
             Db.Execute("DELETE FROM PB_ReportPrintSetting WHERE ReceiptCode = @Code OR (Store_CODE = '1000' AND BillType = @Type)", "@Code", code, "@Type", billType);
             Db.Execute("DELETE FROM PB_ReportFormat WHERE ReceiptCode = @Code", "@Code", code);
@@ -24,7 +24,7 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_ReportPrintSetting (Store_CODE, BillType, INO, ReceiptCode, PrintCount) VALUES ('1000', @Type, 1, @Code, 1)", "@Type", billType, "@Code", code);
         }
 
-        private static void DropLayout(string code)
+        internal static void DropLayout(string code)
         {
             Db.Execute("DELETE FROM PB_ReportPrintSetting WHERE ReceiptCode = @Code", "@Code", code);
             Db.Execute("DELETE FROM PB_ReportFormat WHERE ReceiptCode = @Code", "@Code", code);

@@ -189,7 +189,15 @@ namespace Retail.Tests
                 Assert.Equal(invoice.BillNumber, listed.BillNumber);
                 Assert.Equal(30m, Convert.ToDecimal(listed.Amount));
                 ((UGridView)App.Field(payments, "gvPO")).FocusedRowHandle = 0;
-                App.Call(payments, "UcCommandBarExt1_onPrintEvent", null, EventArgs.Empty);
+                // the payment's print: its receipt number, its amount and its line
+                DocumentTests.UseLayout("SP", "TC3P", "\\Reports\\payment\\en\\Payment.rdlc", "TC3 Payment");
+                Retail.Printing.Object.ReportContent printed = null;
+                App.DialogAnswer = f => { if (f is Retail.Printing.Common.frmReportPreview) printed = (Retail.Printing.Object.ReportContent)App.Field(App.Field(f, "m_ReportPreview"), "m_Content"); return DialogResult.OK; };
+                try { App.Call(payments, "UcCommandBarExt1_onPrintEvent", null, EventArgs.Empty); }
+                finally { App.DialogAnswer = f => DialogResult.Yes; }
+                Assert.Equal(listed.PaymentReceiptNumber, printed.Parameters.Single(p => p.Key == "No").Value);
+                Assert.Equal("30.00", printed.Parameters.Single(p => p.Key == "TotalAmount").Value);
+                Assert.Single(printed.Tables.Single(t => t.Name == "Lines").Rows);
                 App.Call(payments, "UcCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
                 App.Call(payments, "gvPO_DoubleClick", null, EventArgs.Empty);
                 payments.Close();
@@ -201,6 +209,7 @@ namespace Retail.Tests
                 ofInvoice.Close();
             });
             Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            DocumentTests.DropLayout("TC3P");
             Clean();
         }
         [Fact]
