@@ -1197,7 +1197,7 @@ BEGIN
 
     SELECT h.HNumber, h.Store_Code, h.HDate,
            CONCAT(SUBSTRING(h.HDate, 1, 4), '-', SUBSTRING(h.HDate, 5, 2), '-', SUBSTRING(h.HDate, 7, 2)) AS HDateFormat,
-           h.HType, IF(h.HType = 'T', 'Tax invoice', h.HType) AS HTypeName, h.ProcessType, h.TaxCHK, h.DMCK, h.SaleDate, h.SC,
+           h.HType, CASE h.HType WHEN 'T' THEN 'Tax invoice' WHEN 'S' THEN 'Sales' ELSE h.HType END AS HTypeName, h.ProcessType, h.TaxCHK, h.DMCK, h.SaleDate, h.SC,
            h.PAccountNo, h.PName, h.PCEOName, h.PAddress, h.PBusinessStatus, h.PBusinessItem, h.RCustomer_CODE, h.RAccountNo,
            h.RName, h.RCEOName, h.RAddress, h.RBusinessStatus, h.RBusinessItem, h.ReceiveType,
            h.Amount, h.Tax, h.Total, h.EDI_YN, IF(h.EDI_YN = '1', 'Y', 'N') AS EDI_YNName, h.EDI_Code, h.EDI_State,

@@ -616,9 +616,12 @@ namespace Retail.Tests
                     SetDates(screen, Day1, Day1);
                     App.Call(screen, "RefreshData");
                     Assert.Equal("TG97001", Items(screen, "gridTMHeader").Cast<Retail.Object.TMHeader>().Single().HNumber);
+                    // a sales tax invoice (type S) is listed under that type, named as the type list names it
+                    Db.Execute("INSERT INTO PB_TMHeader (HNumber, Store_Code, HDate, HType, SaleDate, RCustomer_CODE, HIDE) VALUES ('TG97002', '1000', '20470305', 'S', '20470305', 'TGC1', '0')");
                     ((UComboBox)App.Field(screen, "cboHType")).EditValue = "S";
                     App.Call(screen, "RefreshData");
-                    Assert.Empty(Items(screen, "gridTMHeader"));
+                    Assert.Equal("Sales", Items(screen, "gridTMHeader").Cast<Retail.Object.TMHeader>().Single().HTypeName);
+                    Db.Execute("DELETE FROM PB_TMHeader WHERE HNumber = 'TG97002'");
 
                     App.Call(screen, "btnKey_Click", null, EventArgs.Empty);
                 });
