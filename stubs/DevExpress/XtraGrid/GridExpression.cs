@@ -1,4 +1,5 @@
 // Stand-in for DevExpress: evaluates the grid's unbound column expressions and filter strings ([Field] or Field, arithmetic, comparisons, Like, And/Or/Not, Iif).
+// A date less a date is the calendar days between them, whatever their times.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -241,7 +242,7 @@ namespace DevExpress.XtraGrid
         private static object Arith(char op, object l, object r)
         {
             if (l == null || r == null) return null;
-            if (l is DateTime && r is DateTime && op == '-') return (DateTime)l - (DateTime)r;
+            if (l is DateTime && r is DateTime && op == '-') return ((DateTime)l).Date - ((DateTime)r).Date;
             if (l is DateTime && op == '+' && r is TimeSpan) return (DateTime)l + (TimeSpan)r;
             if (l is DateTime && op == '-' && r is TimeSpan) return (DateTime)l - (TimeSpan)r;
             if (op == '+' && (l is string || r is string)) return Convert.ToString(l) + Convert.ToString(r);
