@@ -73,8 +73,9 @@ namespace Retail.DataLayer
 
         #region 저장
         /// <summary>
-        /// Writes the order as its row states say (a new one gets the next number of its store and day, its new lines the
-        /// next line numbers) and returns it read again.
+        /// Writes the order as its row states say (a new one gets the next number of its store and day and its order number
+        /// 'SO' + store + day + number, its new lines the next line numbers) and returns it read again. An order never stored
+        /// (no number) is written only as new.
         /// </summary>
         public SaleOrder SaveData(SaleOrder order)
         {
@@ -87,6 +88,11 @@ namespace Retail.DataLayer
                     next.AddParameter("@Store_CODE", order.Store_CODE);
                     next.AddParameter("@HDATE", order.HDATE);
                     order.HNO = Convert.ToString(this.GetProc(ref next).Tables[0].Rows[0]["HNO"]);
+                    order.PONumber = "SO" + order.Store_CODE + order.HDATE + order.HNO.PadLeft(6, '0');
+                }
+                else if (string.IsNullOrEmpty(order.HNO))
+                {
+                    return order;
                 }
 
                 if (order.RowState == E_RowState.Insert || order.RowState == E_RowState.Update)

@@ -393,8 +393,15 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_SaleOrder WHERE Customer_CODE LIKE 'TB%'");
             UForm list = App.Open<UForm>(App.MenuOf("frmSaleOrder"));
             string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE HDATE = ''");
             App.Run(() =>
             {
+                // a new order saved empty is dropped: nothing is written
+                var empty = new frmSaleOrderDetail(new SaleOrder { Store_CODE = store, Status = "0", RowState = E_RowState.Insert }, false);
+                empty.Show();
+                App.Call(empty, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_SaleOrder WHERE HDATE = ''")));
+
                 var order = new SaleOrder { Store_CODE = store, Status = "0", RowState = E_RowState.Insert };
                 var detail = new frmSaleOrderDetail(order, false);
                 detail.Show();
@@ -419,6 +426,10 @@ namespace Retail.Tests
                 App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
                 UGridView grid = (UGridView)App.Field(list, "gvPO");
                 Assert.Equal(1, grid.RowCount);
+                // the saved order is listed with its own number
+                DataRow saved = Db.Query("SELECT HNO, PONumber FROM PB_SaleOrder WHERE Customer_CODE = 'TBC1' AND HDATE = '20420402'").Rows[0];
+                Assert.Equal("SO" + store + "20420402" + Convert.ToString(saved["HNO"]).PadLeft(6, '0'), saved["PONumber"]);
+                Assert.Equal(saved["PONumber"], ((SaleOrder)grid.GetRow(0)).PONumber);
                 list.Close();
             });
             Assert.Equal(new[] { "TBI1:3", "TBI2:2" }, Db.Query("SELECT d.Item_CODE, d.OrderQuantity FROM PB_SaleOrderDetail d JOIN PB_SaleOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'TBC1' AND h.HDATE = '20420402' ORDER BY d.INO")
