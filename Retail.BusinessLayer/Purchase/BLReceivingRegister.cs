@@ -276,7 +276,8 @@ namespace Retail.BusinessLayer
             catch { throw; }
         }
 
-        /// <summary>A new line of the bill for an item: its cost, selling price and tax group, the quantity it was found with (else 1).</summary>
+        /// <summary>A new line of the bill for an item: its cost, selling price and tax group, the quantity it was found with (else 1);
+        /// for a batch item the batches of the store that still have stock.</summary>
         public PurchaseBillDetail GetPurchaseBillDetail(Item item)
         {
             try
@@ -306,6 +307,7 @@ namespace Retail.BusinessLayer
                     Status = "O",
                     RowState = E_RowState.Insert
                 };
+                if (detail.ExpiryAddReceiving) detail.Batches.AddRange(new DLBatchExpiry().GetData(detail.Item_CODE, detail.Store_CODE));
                 decimal rate = Number(this.PurchaseBill.ApplyCurrencyRate);
                 detail.CurrencyAmt = this.PriceChange(detail, rate == 0 ? 1 : rate);
                 detail.OutPriceRate = this.GetOutPriceRate(detail.Price, detail.OutPrice);

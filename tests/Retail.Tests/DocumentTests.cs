@@ -168,6 +168,70 @@ namespace Retail.Tests
             DropLayout("T931");
         }
 
+        /// <summary>A new return of a batch item picked in the search: the batch dialog offers the batch received (LOT-77, 3 left)
+        /// and the return is saved with it.</summary>
+        [Fact]
+        public void ReturnReceiving_BatchItemReturnedFromItsBatch()
+        {
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE Item_CODE = 'T9BAT'");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Customer_CODE = 'T9BV'");
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T9BV', 'V', 'T9 batch supplier')");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Barcode, Customer_CODE, InPrice, expiryAddReceiving) VALUES ('T9BAT', 'T9 batch item', 'T9BAT', 'T9BV', 4, '1')");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, Status) VALUES ('1000', @D, 'T935', '0', 'T9BV', 'O')", "@D", Today);
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, Price, BatchNo, ProductionDate, ExpiryDate) " +
+                "VALUES ('1000', @D, 'T935', 1, 'T9BAT', 3, 4, 'LOT-77', '20260101', '20301231')", "@D", Today);
+            Func<Form, DialogResult> pick = PurchaseSalesDocumentFaultTests.PickItems(new System.Collections.Generic.List<string>(), "T9BAT:1");
+            UForm screen = App.Open<UForm>("101185");
+            App.Dialogs.Clear();
+            App.DialogAnswer = f =>
+            {
+                if (f.GetType().Name == "frmReturnReceivingRegister")
+                    return App.Drive(f, () =>
+                    {
+                        // an unsaved bill keeps the register open: it closes when the steps end, saved or not
+                        bool done = false;
+                        f.FormClosing += (s, e) => e.Cancel &= !done;
+                        try
+                        {
+                            PurchaseSalesDocumentFaultTests.TypeCustomer(App.Field(f, "ucCustomerSearch1"), "T9BV");
+                            App.Call(f, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                            ((UGridView)App.Field(f, "gvReceiveItem")).FocusedRowHandle = 0;
+                            App.Call(f, "BatchNoInput");
+                            App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                        }
+                        finally
+                        {
+                            done = true;
+                            f.Close();
+                        }
+                    });
+                if (f.GetType().Name == "frmBatchItemReturnRegsiter")
+                    return App.Drive(f, () =>
+                    {
+                        ((UComboBox)App.Field(f, "uComboBoxBatch")).EditValue = 1;
+                        App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    });
+                return pick(f);
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal("LOT-77", Db.Scalar("SELECT d.BatchNo FROM PB_PurchaseBill h JOIN PB_PurchaseBillDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO " +
+                "WHERE h.Customer_CODE = 'T9BV' AND h.Bill_Type = '1'"));
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE Item_CODE = 'T9BAT'");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Customer_CODE = 'T9BV'");
+        }
+
         [Fact]
         public void PurchaseOrderDetail_NewOrderSaved_AndEmptyOrderRefused()
         {

@@ -37,7 +37,7 @@ namespace Retail.Tests
         private static Control Find(Control parent, string name) => App.AllControls(parent).First(c => c.Name == name);
 
         /// <summary>Types a customer or vendor code into the search box and leaves it, as the user does.</summary>
-        private static void TypeCustomer(object search, string code)
+        internal static void TypeCustomer(object search, string code)
         {
             Type type = typeof(ucCustomerSearchBase);
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
@@ -46,7 +46,7 @@ namespace Retail.Tests
         }
 
         /// <summary>Answers the item help: ticks the items of the codes given with their quantities and presses OK.</summary>
-        private static Func<Form, DialogResult> PickItems(List<string> shown, params string[] codeQty)
+        internal static Func<Form, DialogResult> PickItems(List<string> shown, params string[] codeQty)
         {
             return form =>
             {
