@@ -293,7 +293,7 @@ CREATE TABLE IF NOT EXISTS PB_VoucherEntry (
 -- The back office's sales documents. Quotations ("21") and invoices ("22") are receipts of POS "00" (above).
 -- ---------------------------------------------------------------------------------------------------------------------
 
--- Sales orders (frmSaleOrder): header, lines, delivery terms. PONumber is 'SO' + Store_CODE + HDATE + HNO (six digits).
+-- Sales orders (frmSaleOrder): header, lines, delivery terms. PONumber is 'SO' + Store_CODE + HDATE + HNO (a purchase order's: 'PO' + the same).
 CREATE TABLE IF NOT EXISTS PB_SaleOrder (
     Store_CODE              VARCHAR(20)     NOT NULL,
     HDATE                   VARCHAR(8)      NOT NULL,

@@ -88,7 +88,7 @@ namespace Retail.DataLayer
                     next.AddParameter("@Store_CODE", order.Store_CODE);
                     next.AddParameter("@HDATE", order.HDATE);
                     order.HNO = Convert.ToString(this.GetProc(ref next).Tables[0].Rows[0]["HNO"]);
-                    order.PONumber = "SO" + order.Store_CODE + order.HDATE + order.HNO.PadLeft(6, '0');
+                    order.PONumber = "SO" + order.Store_CODE + order.HDATE + order.HNO;
                 }
                 else if (string.IsNullOrEmpty(order.HNO))
                 {

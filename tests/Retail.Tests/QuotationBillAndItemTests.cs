@@ -432,7 +432,7 @@ namespace Retail.Tests
                 Assert.Equal(1, grid.RowCount);
                 // the saved order is listed with its own number
                 DataRow saved = Db.Query("SELECT HNO, PONumber FROM PB_SaleOrder WHERE Customer_CODE = 'TBC1' AND HDATE = '20420402'").Rows[0];
-                Assert.Equal("SO" + store + "20420402" + Convert.ToString(saved["HNO"]).PadLeft(6, '0'), saved["PONumber"]);
+                Assert.Equal("SO" + store + "20420402" + saved["HNO"], saved["PONumber"]);
                 Assert.Equal(saved["PONumber"], ((SaleOrder)grid.GetRow(0)).PONumber);
                 list.Close();
             });
