@@ -501,10 +501,9 @@ namespace Retail.Main.BackOffice
                 List<BarcodePrinterData> printlist
                     = this.m_BindingDataList.FindAll(p => ConvertUtil.Instance.ToInt32(p.PrintCount) > 0 && p.CheckPrint == true);
 
-                // The built-in entry is added in OnLoad under language code 7622. It is matched by
-                // its translated caption, and every other selection is treated as a template name
-                // for ZPL printing.
-                if (this.uCbBarcodeSetting.EditValue.ToString().Equals(LoginLanguage.Instance.GetValue("7622"), StringComparison.InvariantCultureIgnoreCase))
+                // The built-in entry is added in OnLoad with the value 7622. It is matched by that
+                // value, and every other selection is treated as a template name for ZPL printing.
+                if (this.uCbBarcodeSetting.EditValue.ToString().Equals("7622", StringComparison.InvariantCultureIgnoreCase))
                 {
                     ucSelectBarcodePrinter1.BarcodePrint(printlist);
                 }

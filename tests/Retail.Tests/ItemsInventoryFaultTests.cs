@@ -81,9 +81,15 @@ namespace Retail.Tests
                 Assert.Equal(new[] { "TQ01 TQB01 TQ item one 1 kg EA TQ large TQ maker 10", "TQ02 TQB02 TQ item two 2 kg BOX TQ large  7" },
                     Enumerable.Range(0, grid.RowCount).Select(h => (BarcodePrinterData)grid.GetRow(h)).Select(p => string.Join(" ", p.Item_CODE, p.Barcode,
                         p.ItemName, p.Standard, p.UnitCodeName, p.LargeCategoryName, p.StoreManufactureName, Amount(p.OutPrice))));
+                // the built-in label the screen opens with prints drawn labels: to PDF they are previewed
+                Assert.Equal("7622", ((UComboBox)App.Field(printing, "uCbBarcodeSetting")).EditValue);
+                grid.SetRowCellValue(0, "CheckPrint", true);
+                grid.SetRowCellValue(0, "PrintCount", "1");
+                ((ucSelectBarcodePrinter)App.Field(printing, "ucSelectBarcodePrinter1")).cboBarcodePrinter.SelectedItem = "Print to PDF";
+                App.Call(printing, "CommandPrint");
                 printing.Close();
             });
-            Assert.Empty(App.Dialogs);
+            Assert.StartsWith("Print to PDF |", Assert.Single(App.Dialogs));
 
             List<BarcodePrinterData> handed = null;
             UForm list = App.Open<UForm>(App.MenuOf("frmInventoryList"));
