@@ -88,7 +88,7 @@ namespace Retail.Object
         public string Quantity { get; set; } = string.Empty;
         public string Tax_Code { get; set; } = string.Empty;
         public string DiscountAmount { get; set; } = string.Empty;
-        public string CheckBool { get; set; } = string.Empty;
+        public string CheckBool { get; set; } = "0";
         public string OutRateBracket { get; set; } = string.Empty;
         public bool OpenPrice { get; set; }
         public string StoreInPrice { get; set; } = string.Empty;

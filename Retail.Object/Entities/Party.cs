@@ -20,7 +20,7 @@ namespace Retail.Object
         public E_RowState RowStateCompare { get; set; }
         public CustomerPolicy CustomerPolicy { get; set; } = new CustomerPolicy();
         public string UserGroup { get; set; } = string.Empty;
-        public string CheckBool { get; set; } = string.Empty;
+        public string CheckBool { get; set; } = "0";
         public string TaxID { get; set; } = string.Empty;
         public string Fax { get; set; } = string.Empty;
         public string BankName { get; set; } = string.Empty;
@@ -59,7 +59,7 @@ namespace Retail.Object
         public E_RowState RowStateCompare { get; set; }
         public List<ShippingAddress> ShippingAddressList { get; set; } = new List<ShippingAddress>();
         public string UserGroup { get; set; } = string.Empty;
-        public string CheckBool { get; set; } = string.Empty;
+        public string CheckBool { get; set; } = "0";
         public string FirstName { get; set; } = string.Empty;
         public string LastName { get; set; } = string.Empty;
         public string Address { get; set; } = string.Empty;

@@ -381,21 +381,23 @@ namespace Retail.Tests
         }
         private static void CleanHidden()
         {
-            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TEI4'");
-            Db.Execute("DELETE FROM PB_Vendor WHERE Vendor_CODE = 'TEV4'");
-            Db.Execute("DELETE FROM PB_Member WHERE Member_CODE = 'TEM4'");
-            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE IN ('TEV4', 'TEM4')");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('TEI4', 'TEI5')");
+            Db.Execute("DELETE FROM PB_Vendor WHERE Vendor_CODE IN ('TEV4', 'TEV5')");
+            Db.Execute("DELETE FROM PB_Member WHERE Member_CODE IN ('TEM4', 'TEM5')");
+            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE IN ('TEV4', 'TEM4', 'TEV5', 'TEM5')");
         }
 
-        /// <summary>Each tab lists the hidden item, vendor or member; the ticked one is restored (shown again) and leaves the list.</summary>
+        /// <summary>Each tab lists the hidden items, vendors or members; the ticked one is restored (shown again) and leaves the list,
+        /// the unticked one stays hidden and listed.</summary>
         [Fact]
         public void DeleteDataRestore_ListsHidden_RestoresTicked()
         {
             CleanHidden();
-            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, HIDE) VALUES ('TEI4', 'TE hidden item', '1')");
-            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME, HIDE) VALUES ('TEV4', 'V', 'TE hidden vendor', '1'), ('TEM4', 'M', 'TE hidden member', '1')");
-            Db.Execute("INSERT INTO PB_Vendor (Vendor_CODE) VALUES ('TEV4')");
-            Db.Execute("INSERT INTO PB_Member (Member_CODE) VALUES ('TEM4')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, HIDE) VALUES ('TEI4', 'TE hidden item', '1'), ('TEI5', 'TE hidden item 5', '1')");
+            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME, HIDE) VALUES ('TEV4', 'V', 'TE hidden vendor', '1'), ('TEM4', 'M', 'TE hidden member', '1'), " +
+                       "('TEV5', 'V', 'TE hidden vendor 5', '1'), ('TEM5', 'M', 'TE hidden member 5', '1')");
+            Db.Execute("INSERT INTO PB_Vendor (Vendor_CODE) VALUES ('TEV4'), ('TEV5')");
+            Db.Execute("INSERT INTO PB_Member (Member_CODE) VALUES ('TEM4'), ('TEM5')");
             UForm screen = App.Open<UForm>(App.MenuOf("frmDeleteDataRestore"));
             App.Dialogs.Clear();
             try
@@ -409,20 +411,22 @@ namespace Retail.Tests
                     {
                         tabs.SelectedTabPageIndex = tab.Index;
                         App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                        Func<object, string> code = r => (string)(r.GetType().GetProperty("Item_CODE") ?? r.GetType().GetProperty("Vendor_CODE") ?? r.GetType().GetProperty("Member_CODE")).GetValue(r);
                         IEnumerable<object> rows = ((System.Collections.IEnumerable)App.Field(screen, tab.List)).Cast<object>();
-                        object row = rows.Single(r => (string)(r.GetType().GetProperty("Item_CODE") ?? r.GetType().GetProperty("Vendor_CODE") ?? r.GetType().GetProperty("Member_CODE")).GetValue(r) == tab.Code);
+                        object row = rows.Single(r => code(r) == tab.Code);
                         row.GetType().GetProperty("CheckBool").SetValue(row, "1");
                         App.Call(screen, "SaveButton_Click", null, EventArgs.Empty);
-                        counts.Add(((System.Collections.IEnumerable)App.Field(screen, tab.List)).Cast<object>().Count(r => r == row));
+                        rows = ((System.Collections.IEnumerable)App.Field(screen, tab.List)).Cast<object>();
+                        counts.Add(rows.Count(r => r == row));
+                        counts.Add(rows.Count(r => code(r) == tab.Code.Replace('4', '5')));
                     }
                     screen.Close();
                     return counts;
                 });
                 Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
-                Assert.Equal(new[] { 0, 0, 0 }, left);
-                Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_Item WHERE Item_CODE = 'TEI4'"));
-                Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_Customer WHERE CUSTOMER_CODE = 'TEV4'"));
-                Assert.Equal("0", Db.Scalar("SELECT HIDE FROM PB_Customer WHERE CUSTOMER_CODE = 'TEM4'"));
+                Assert.Equal(new[] { 0, 1, 0, 1, 0, 1 }, left);
+                Assert.Equal("0|1", Db.Scalar("SELECT GROUP_CONCAT(HIDE ORDER BY Item_CODE SEPARATOR '|') FROM PB_Item WHERE Item_CODE IN ('TEI4', 'TEI5')"));
+                Assert.Equal("0|1|0|1", Db.Scalar("SELECT GROUP_CONCAT(HIDE ORDER BY CUSTOMER_CODE SEPARATOR '|') FROM PB_Customer WHERE CUSTOMER_CODE IN ('TEM4', 'TEM5', 'TEV4', 'TEV5')"));
             }
             finally
             {
