@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 
 using Retail.DataAccess;
 using Retail.Object;
@@ -50,8 +49,9 @@ namespace Retail.DataLayer
         }
 
         /// <summary>
-        /// The save of the style and of its changed dimension values. A new style ("****") gets the next code from its save,
-        /// and its dimension values, saved after it in the same run, take that code.
+        /// The save of the style and of its dimension values (the screen marks no edited value: each is saved with its style).
+        /// A new style ("****") gets the next code from its save, and its dimension values, saved after it in the same run,
+        /// take that code.
         /// </summary>
         public List<CommandParameter> GetSaveParam(StyleItem styleItem)
         {
@@ -70,17 +70,14 @@ namespace Retail.DataLayer
 
                 bool isNew = styleItem.StyleCode == NewStyleCode || string.IsNullOrEmpty(styleItem.StyleCode);
                 m_NewBracketParams.Clear();
-                foreach (StyleCategoryBracket bracket in styleItem.StyleCategoryBracketList.Where(p => isNew || p.RowState != E_RowState.None))
+                foreach (StyleCategoryBracket bracket in styleItem.StyleCategoryBracketList)
                 {
                     CommandParameter param = new CommandParameter("sp_PB_StyleCategoryBracket_Update");
                     param.AddParameter("@StyleCode", isNew ? NewStyleCode : styleItem.StyleCode);
-                    if (bracket.RowState == E_RowState.Inserted)
-                    {
-                        // a new value's code is the screen's own key until its save gives it the next code of the style
-                        param.AddParameter("@DimensionCode", null, ParameterDirection.InputOutput, SqlDbType.VarChar, 50);
-                        m_NewBracketParams[bracket] = param;
-                    }
-                    else param.AddParameter("@DimensionCode", bracket.DimensionCode);
+                    // a new value's code is the screen's own key until its save gives it the next code of the style
+                    bool isNewValue = bracket.RowState == E_RowState.Inserted;
+                    param.AddParameter("@DimensionCode", isNewValue ? null : bracket.DimensionCode, ParameterDirection.InputOutput, SqlDbType.VarChar, 50);
+                    if (isNewValue) m_NewBracketParams[bracket] = param;
                     param.AddParameter("@DimensionName", bracket.DimensionName);
                     param.AddParameter("@Level", bracket.Level);
                     param.AddParameter("@SNO", bracket.SNO);

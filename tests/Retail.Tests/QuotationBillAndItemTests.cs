@@ -429,7 +429,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void StyleCode_NewStyleIsSavedWithItsMemoAndCodedValues_AndANamelessOneRefused()
+        public void StyleCode_NewStyleIsSavedWithItsMemoAndCodedValues_AValueRenamedLater_AndANamelessOneRefused()
         {
             Db.Execute("DELETE b FROM PB_StyleCategoryBracket b JOIN PB_StyleItem s ON s.StyleCode = b.StyleCode WHERE s.StyleName LIKE 'TB%'");
             Db.Execute("DELETE FROM PB_StyleItem WHERE StyleName LIKE 'TB%'");
@@ -448,11 +448,17 @@ namespace Retail.Tests
                     ((StyleCategoryBracket)values.GetFocusedRow()).DimensionName = name;
                 }
                 App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                // a value of the saved style is renamed
+                App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView styles = (UGridView)App.Field(screen, "gvStyleCodeList");
+                styles.FocusedRowHandle = Enumerable.Range(0, styles.RowCount).Single(h => ((StyleItem)styles.GetRow(h)).StyleName == "TB style");
+                values.SetRowCellValue(Enumerable.Range(0, values.RowCount).Single(h => (string)values.GetRowCellValue(h, "DimensionName") == "TB red"), "DimensionName", "TB green");
+                App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
                 screen.Close();
             });
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("1923")));
             Assert.Equal("TB memo", Db.Scalar("SELECT Memo FROM PB_StyleItem WHERE StyleName = 'TB style'"));
-            Assert.Equal(new[] { "001:TB red", "002:TB blue" }, Db.Query("SELECT b.DimensionCode, b.DimensionName FROM PB_StyleCategoryBracket b JOIN PB_StyleItem s ON s.StyleCode = b.StyleCode " +
+            Assert.Equal(new[] { "001:TB green", "002:TB blue" }, Db.Query("SELECT b.DimensionCode, b.DimensionName FROM PB_StyleCategoryBracket b JOIN PB_StyleItem s ON s.StyleCode = b.StyleCode " +
                 "WHERE s.StyleName = 'TB style' ORDER BY b.SNO").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]));
             Db.Execute("DELETE b FROM PB_StyleCategoryBracket b JOIN PB_StyleItem s ON s.StyleCode = b.StyleCode WHERE s.StyleName LIKE 'TB%'");
             Db.Execute("DELETE FROM PB_StyleItem WHERE StyleName LIKE 'TB%'");
