@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
+using Retail.Component.Base;
 using Retail.DataAccess;
 using Retail.DataLayer;
 using Retail.Object;
@@ -12,15 +14,18 @@ using Retail.Object;
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The editor of a coupon (voucher) with the items it applies to (sp_PB_CouponApplyItem_Get), and the choice
-    /// to generate several coupons with random codes.
+    /// The editor of a coupon (voucher) with the items it applies to (sp_PB_CouponApplyItem_Get; added from the item help),
+    /// and the choice to generate several coupons with random codes.
     /// </summary>
     [ToolboxItem(true)]
     public class ucCoupon : ucDataEditorBase
     {
         private readonly CheckBox m_chkAutoGenerate;
         private readonly NumericUpDown m_nudCount;
+        private readonly DataGridView m_gridApplyItem;
         private CommandParameter m_RefreshParam;
+        private List<CouponApplyItem> m_ReadItemList;
+        private string m_ReadVoucherCode;
 
         public ucCoupon()
         {
@@ -33,6 +38,24 @@ namespace Retail.Component.Extend
                 top.Controls.Add(m_nudCount);
                 top.Controls.Add(m_chkAutoGenerate);
                 this.Controls.Add(top);
+
+                m_gridApplyItem = new DataGridView
+                {
+                    Name = "gridApplyItem",
+                    Dock = DockStyle.Fill,
+                    AllowUserToAddRows = false,
+                    AutoGenerateColumns = false,
+                    RowHeadersVisible = false,
+                    AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
+                };
+                m_gridApplyItem.Columns.Add(new DataGridViewTextBoxColumn { Name = "colItem_CODE", DataPropertyName = "Item_CODE", HeaderText = "Item", ReadOnly = true });
+                m_gridApplyItem.Columns.Add(new DataGridViewTextBoxColumn { Name = "colItemName", DataPropertyName = "ItemName", HeaderText = "Name", ReadOnly = true });
+                Button addItem = new Button { Name = "btnApplyItem", Text = "Add items", Dock = DockStyle.Top };
+                addItem.Click += new EventHandler(btnApplyItem_Click);
+                Panel items = new Panel { Name = "pnlApplyItem", Dock = DockStyle.Bottom, Height = 160 };
+                items.Controls.Add(m_gridApplyItem);
+                items.Controls.Add(addItem);
+                this.Controls.Add(items);
             }
             catch
             {
@@ -49,6 +72,7 @@ namespace Retail.Component.Extend
             try
             {
                 base.SetData(data);
+                this.ShowApplyItems(data as Voucher);
                 m_chkAutoGenerate.Checked = false;
                 m_nudCount.Value = 1;
             }
@@ -90,21 +114,60 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Puts the items the batch read into the coupon shown.
+        /// Keeps the items the batch read for the coupon of their code, shown now or by the next SetData.
         /// </summary>
         public void SetParamRefresh()
         {
             try
             {
-                Voucher voucher = this.GetData() as Voucher;
                 DataSet data = m_RefreshParam?.DataSet;
-                if (voucher == null || data == null || data.Tables.Count == 0) return;
-                voucher.CouponApplyItemList = CDataLayerBase.FillList<CouponApplyItem>(data.Tables[0]);
-                this.RefreshFields();
+                if (data == null || data.Tables.Count == 0) return;
+                m_ReadItemList = CDataLayerBase.FillList<CouponApplyItem>(data.Tables[0]);
+                m_ReadVoucherCode = Convert.ToString(m_RefreshParam.GetParameterValue("@Voucher_CODE"));
+                this.ShowApplyItems(this.GetData() as Voucher);
             }
             catch
             {
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// Shows the items of the coupon, taking those read for its code.
+        /// </summary>
+        private void ShowApplyItems(Voucher voucher)
+        {
+            if (voucher != null && m_ReadItemList != null && voucher.Voucher_CODE == m_ReadVoucherCode)
+            {
+                voucher.CouponApplyItemList = m_ReadItemList;
+                m_ReadItemList = null;
+            }
+            m_gridApplyItem.DataSource = voucher == null ? null : new BindingList<CouponApplyItem>(voucher.CouponApplyItemList);
+        }
+
+        /// <summary>
+        /// Adds the items the user picks in the item help, each once, to the coupon shown.
+        /// </summary>
+        private void btnApplyItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Voucher voucher = this.GetData() as Voucher;
+                if (voucher == null) return;
+                List<Item> items;
+                using (frmHelpItemSelect help = new frmHelpItemSelect(false, false) { Owner = this.FindForm() })
+                {
+                    items = help.SearchObject(voucher.Store_CODE, true, 1, string.Empty, true, false, false);
+                }
+                BindingList<CouponApplyItem> list = (BindingList<CouponApplyItem>)m_gridApplyItem.DataSource;
+                foreach (Item item in items.Where(i => !list.Any(p => p.Item_CODE == i.Item_CODE)))
+                {
+                    list.Add(new CouponApplyItem { Voucher_CODE = voucher.Voucher_CODE, Item_CODE = item.Item_CODE, ItemName = item.ItemName, RowState = E_RowState.Insert });
+                }
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
             }
         }
     }

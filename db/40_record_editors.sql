@@ -72,6 +72,19 @@ BEGIN
      ORDER BY a.Item_CODE;
 END //
 
+-- Removes the items of a coupon before they are written again.
+DROP PROCEDURE IF EXISTS sp_PB_CouponApplyItem_Delete //
+CREATE PROCEDURE sp_PB_CouponApplyItem_Delete(IN Voucher_CODE VARCHAR(50))
+BEGIN
+    DELETE a FROM PB_CouponApplyItem a WHERE a.Voucher_CODE = Voucher_CODE;
+END //
+
+DROP PROCEDURE IF EXISTS sp_PB_CouponApplyItem_Insert //
+CREATE PROCEDURE sp_PB_CouponApplyItem_Insert(IN Voucher_CODE VARCHAR(50), IN Item_CODE VARCHAR(30))
+BEGIN
+    INSERT IGNORE INTO PB_CouponApplyItem (Voucher_CODE, Item_CODE) VALUES (Voucher_CODE, Item_CODE);
+END //
+
 -- The employees of the plans of a kind ('%': every plan), with their names.
 DROP PROCEDURE IF EXISTS sp_PB_PlanEmployee_Get //
 CREATE PROCEDURE sp_PB_PlanEmployee_Get(IN PlanType VARCHAR(1), IN Plan_CODE VARCHAR(30))

@@ -79,21 +79,34 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
-        /// <summary>The calls that write a new or changed voucher, or remove a deleted one; none for an unchanged one.</summary>
+        /// <summary>
+        /// The calls that remove a deleted voucher, or write any other changed one (new, changed or selected for editing) with
+        /// the items it applies to; none for an unchanged one.
+        /// </summary>
         public List<CommandParameter> GetSaveParam(Voucher voucher)
         {
             try
             {
                 List<CommandParameter> list = new List<CommandParameter>();
-                if (voucher.RowState == E_RowState.Insert || voucher.RowState == E_RowState.Update)
-                {
-                    list.Add(this.sp_Voucher_Update(voucher));
-                }
-                else if (voucher.RowState == E_RowState.Delete)
+                if (voucher.RowState == E_RowState.Delete)
                 {
                     CommandParameter param = new CommandParameter("sp_PB_Voucher_Delete");
                     param.AddParameter("@Voucher_CODE", voucher.Voucher_CODE);
                     list.Add(param);
+                }
+                else if (voucher.RowState != E_RowState.None)
+                {
+                    list.Add(this.sp_Voucher_Update(voucher));
+                    CommandParameter param = new CommandParameter("sp_PB_CouponApplyItem_Delete");
+                    param.AddParameter("@Voucher_CODE", voucher.Voucher_CODE);
+                    list.Add(param);
+                    foreach (CouponApplyItem item in voucher.CouponApplyItemList)
+                    {
+                        param = new CommandParameter("sp_PB_CouponApplyItem_Insert");
+                        param.AddParameter("@Voucher_CODE", voucher.Voucher_CODE);
+                        param.AddParameter("@Item_CODE", item.Item_CODE);
+                        list.Add(param);
+                    }
                 }
                 return list;
             }

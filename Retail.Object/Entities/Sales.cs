@@ -548,6 +548,8 @@ namespace Retail.Object
     public class CouponApplyItem
     {
         public string Voucher_CODE { get; set; } = string.Empty;
+        public string Item_CODE { get; set; } = string.Empty;
+        public string ItemName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
 

@@ -578,9 +578,12 @@ namespace Retail.Tests
             CleanParties();
         }
         [Fact]
-        public void Coupon_NewCouponIsSaved_ATakenCodeIsRefused_AndAutoGenerateIssuesTheNumberAsked()
+        public void Coupon_NewCouponIsSaved_ATakenCodeIsRefused_AutoGenerateIssuesTheNumberAsked_AndAPickedOneIsSavedWithItsItems()
         {
-            Db.Execute("DELETE FROM PB_Voucher WHERE Memo = 'TF coupon'");
+            Db.Execute("DELETE FROM PB_Voucher WHERE Memo LIKE 'TF coupon%'");
+            Db.Execute("DELETE FROM PB_CouponApplyItem WHERE Voucher_CODE = 'TFC9'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('TFQ1', 'TFQ2')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFQ1', 'TF coupon item 1'), ('TFQ2', 'TF coupon item 2')");
             UForm screen = App.Open<UForm>(App.MenuOf("frmCoupon"));
             App.Dialogs.Clear();
             Action<string, int> save = (code, generate) =>
@@ -603,19 +606,41 @@ namespace Retail.Tests
                 save("TFC1", 0);
                 save("", 2);
                 save("TFC9", 0);
+                // a picked coupon shows the items it applies to; its changed memo and the items added from the item help are saved
+                Db.Execute("INSERT INTO PB_CouponApplyItem (Voucher_CODE, Item_CODE) VALUES ('TFC9', 'TFQ1')");
                 UGridView list = (UGridView)App.Field(screen, "gvVoucherList");
-                list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(h => ((Voucher)list.GetRow(h)).Voucher_CODE == "TFC9");
-                Assert.Equal("TFC9", ((Voucher)App.Field(screen, "m_Voucher")).Voucher_CODE);
+                Func<string, int> row = code => Enumerable.Range(0, list.RowCount).First(h => ((Voucher)list.GetRow(h)).Voucher_CODE == code);
+                list.FocusedRowHandle = row("TFC1");
+                list.FocusedRowHandle = row("TFC9");
+                Voucher picked = (Voucher)App.Field(screen, "m_Voucher");
+                Assert.Equal("TFC9", picked.Voucher_CODE);
+                DataGridView items = (DataGridView)App.Field(App.Field(screen, "ucCoupon1"), "m_gridApplyItem");
+                Assert.Equal("TFQ1 TF coupon item 1", string.Join(" ", items.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colItem_CODE"].Value + " " + r.Cells["colItemName"].Value)));
+                picked.Memo = "TF coupon 9";
+                App.DialogAnswer = form =>
+                {
+                    if (!(form is frmHelpItemSelect)) return DialogResult.Yes;
+                    DataGridView found = App.AllControls(form).OfType<DataGridView>().Single();
+                    found.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colItem_CODE"].Value == "TFQ2").Cells["colCheck"].Value = true;
+                    App.AllControls(form).OfType<Button>().Single(b => b.Name == "btnOK").PerformClick();
+                    return form.DialogResult;
+                };
+                App.AllControls((Control)App.Field(screen, "ucCoupon1")).OfType<Button>().Single(b => b.Name == "btnApplyItem").PerformClick();
+                App.DialogAnswer = form => DialogResult.Yes;
+                App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 screen.Close();
             });
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("2487")));
             Assert.DoesNotContain(App.Dialogs, d => d.Contains("does not exist"));
-            DataTable saved = Db.Query("SELECT Voucher_CODE, VoucherType, IssueDate FROM PB_Voucher WHERE Memo = 'TF coupon' ORDER BY Voucher_CODE");
+            DataTable saved = Db.Query("SELECT Voucher_CODE, VoucherType, IssueDate, Memo FROM PB_Voucher WHERE Memo LIKE 'TF coupon%' ORDER BY Voucher_CODE");
             Assert.Equal(4, saved.Rows.Count);
-            Assert.Equal("TFC1|TFC9", saved.Rows[2]["Voucher_CODE"] + "|" + saved.Rows[3]["Voucher_CODE"]);
+            Assert.Equal("TFC1|TFC9|TF coupon 9", saved.Rows[2]["Voucher_CODE"] + "|" + saved.Rows[3]["Voucher_CODE"] + "|" + saved.Rows[3]["Memo"]);
             Assert.All(saved.Rows.Cast<DataRow>().Take(2), r => Assert.Matches("^[0-9]{6}$", (string)r["Voucher_CODE"]));
             Assert.All(saved.Rows.Cast<DataRow>(), r => Assert.Equal("C|20461101", r["VoucherType"] + "|" + r["IssueDate"]));
-            Db.Execute("DELETE FROM PB_Voucher WHERE Memo = 'TF coupon'");
+            Assert.Equal("TFQ1|TFQ2", Db.Scalar("SELECT GROUP_CONCAT(Item_CODE ORDER BY Item_CODE SEPARATOR '|') FROM PB_CouponApplyItem WHERE Voucher_CODE = 'TFC9'"));
+            Db.Execute("DELETE FROM PB_CouponApplyItem WHERE Voucher_CODE = 'TFC9'");
+            Db.Execute("DELETE FROM PB_Voucher WHERE Memo LIKE 'TF coupon%'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('TFQ1', 'TFQ2')");
         }
         [Fact]
         public void InventoryStockCostList_StockValuedAtStoreAndStandardCost_WithTransfersOnTheWay()
