@@ -276,7 +276,8 @@ namespace Retail.Object
                 group.Add(new BindingItem()
                 {
                     ItemCode = itemCode,
-                    ItemName = m_CategoryItemList.Find(p => p.CategoryItemCode == itemCode)?.CategoryItemName ?? itemCode
+                    ItemName = m_CategoryItemList.Find(p => p.CategoryItemCode == itemCode)?.CategoryItemName ?? itemCode,
+                    HIDE = branches.Where(p => code(p) == itemCode).All(p => p.HIDE == "1") ? "1" : "0"
                 });
             }
             return group;

@@ -848,10 +848,11 @@ BEGIN
      WHERE w.DisplayCode = DisplayCode;
 END //
 
--- Seasons by code and HIDE ('%' or empty: any).
+-- Seasons by code and HIDE ('%' or empty: any), with the name of their apply basis (the screen's texts 5975 date, 5976 week).
 CREATE PROCEDURE sp_PB_SeasonSetting_GetList(IN SeasonCode VARCHAR(10), IN HIDE VARCHAR(1))
 BEGIN
     SELECT t.SeasonCode, t.SeasonName, t.SettingOption, t.SettingValue1, t.SettingValue2, t.SettingValue3, t.SettingValue1Name,
+           IFNULL((SELECT p.English FROM PB_LanguagePack p WHERE p.ID = IF(t.SettingOption = '1', '5976', '5975')), '') AS SettingOptionName,
            t.BeforeAddValue, t.AfterAddValue, t.HIDE, t.Reg_Employee, t.REG_DATE AS Reg_Date
       FROM PB_SeasonSetting t
      WHERE t.SeasonCode LIKE IFNULL(NULLIF(SeasonCode, ''), '%')

@@ -975,7 +975,8 @@ BEGIN
      ORDER BY t.HDATE, t.SerialID;
 END //
 
--- Batches of a store's items first received over a date range, with what came in, went out and is left.
+-- Batches of a store's items first received over a date range, with what came in, went out and is left; Type '1' those with
+-- some left, '2' those used up, '3' those past their expiry date (else all).
 DROP PROCEDURE IF EXISTS sp_PB_BatchNoDetails_Get //
 CREATE PROCEDURE sp_PB_BatchNoDetails_Get(IN Date1 VARCHAR(8), IN Date2 VARCHAR(8), IN Store_Code VARCHAR(20),
     IN Type VARCHAR(10), IN Item_Code VARCHAR(200))
@@ -988,6 +989,9 @@ BEGIN
      WHERE b.ReceivedDate BETWEEN Date1 AND Date2
        AND (IFNULL(Item_Code, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', Item_Code, '%')
             OR i.ItemName LIKE CONCAT('%', Item_Code, '%') OR i.Barcode LIKE CONCAT('%', Item_Code, '%'))
+       AND (IFNULL(Type, '') NOT IN ('1', '2', '3')
+            OR (Type = '1' AND b.InQty - b.OutQty > 0) OR (Type = '2' AND b.InQty - b.OutQty <= 0)
+            OR (Type = '3' AND b.ExpiryDate <> '' AND b.ExpiryDate < DATE_FORMAT(CURDATE(), '%Y%m%d')))
      ORDER BY b.Item_CODE, b.ExpiryDate, b.BatchNo;
     DROP TEMPORARY TABLE IF EXISTS tmp_Batch;
 END //

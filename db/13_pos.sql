@@ -1164,7 +1164,7 @@ BEGIN
      WHERE p.Store_CODE = Store_CODE AND p.POS_CODE = POS_CODE AND p.HDATE = HDATE;
 END //
 
--- Writes one entry (a slip line); PurchaseBillNumber is kept as the entry's BillNumber.
+-- Writes one entry (a slip line), confirmed (Status 'O'); PurchaseBillNumber is kept as the entry's BillNumber.
 DROP PROCEDURE IF EXISTS sp_PB_POSAcount_Update //
 CREATE PROCEDURE sp_PB_POSAcount_Update(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8), IN HNO VARCHAR(10),
     IN SNO VARCHAR(10), IN BillType VARCHAR(2), IN ACCOUNT_CODE VARCHAR(5), IN Customer_CODE VARCHAR(20), IN DCSection VARCHAR(1),
@@ -1178,7 +1178,7 @@ BEGIN
     VALUES (Store_CODE, POS_CODE, HDATE, CAST(HNO AS UNSIGNED), CAST(IFNULL(NULLIF(SNO, ''), '1') AS UNSIGNED), BillType,
             IFNULL(PurchaseBillNumber, ''), IFNULL(ACCOUNT_CODE, ''), IFNULL(Customer_CODE, ''), IFNULL(NULLIF(DCSection, ''), 'C'),
             IFNULL(InvoiceNo, ''), IFNULL(CurrencyUnit, ''), IFNULL(ApplyCurrencyRate, 1), IFNULL(CurrencyAmt, 0),
-            IFNULL(CurrencyAmount, 0), '1', IFNULL(CommonMemo, ''), IFNULL(NULLIF(HIDE, ''), '0'), IFNULL(Reg_Employee, ''), NOW());
+            IFNULL(CurrencyAmount, 0), 'O', IFNULL(CommonMemo, ''), IFNULL(NULLIF(HIDE, ''), '0'), IFNULL(Reg_Employee, ''), NOW());
 END //
 
 -- Removes a slip's entries (before they are written again).

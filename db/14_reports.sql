@@ -608,14 +608,13 @@ BEGIN
      ORDER BY s.CUSTOMER_CODE;
 END //
 
--- Each vendor's sales in a month (yyyyMM) against the month before; SupplyAmount is the cost the CostField names
--- (0 purchase, 1 average, 2 last cost).
+-- Each vendor's sales in a month (yyyyMM) against all its sales up to the end of that month ("Before" columns); SupplyAmount
+-- is the cost the CostField names (0 purchase, 1 average, 2 last cost).
 DROP PROCEDURE IF EXISTS sp_PB_SalesTotalByVendor_Get //
 CREATE PROCEDURE sp_PB_SalesTotalByVendor_Get(IN Store_CODE VARCHAR(4000), IN Vendor_CODE VARCHAR(4000), IN YYYYMM VARCHAR(10),
     IN CostField INT)
 BEGIN
     DECLARE m VARCHAR(6) DEFAULT LEFT(REPLACE(YYYYMM, '-', ''), 6);
-    DECLARE pm VARCHAR(6) DEFAULT DATE_FORMAT(STR_TO_DATE(CONCAT(m, '01'), '%Y%m%d') - INTERVAL 1 MONTH, '%Y%m');
     SELECT l.Vendor_CODE AS VendorCODE, MAX(l.VendorName) AS VendorName, MAX(l.VendorPhone) AS Phone,
            MAX(l.VendorAddress) AS Address, MAX(l.VendorUserGroupName) AS UserGroupName,
            SUM(CASE WHEN LEFT(l.HDATE, 6) = m THEN l.TotalAmt ELSE 0 END) AS TotalSales,
@@ -623,15 +622,14 @@ BEGIN
            SUM(CASE WHEN LEFT(l.HDATE, 6) = m THEN l.Tax ELSE 0 END) AS Tax,
            SUM(CASE WHEN LEFT(l.HDATE, 6) = m THEN CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost
                                                     ELSE l.PurchaseCost END ELSE 0 END) AS SupplyAmount,
-           SUM(CASE WHEN LEFT(l.HDATE, 6) = pm THEN l.TotalAmt ELSE 0 END) AS TotalSalesBefore,
-           SUM(CASE WHEN LEFT(l.HDATE, 6) = pm THEN l.NetSales ELSE 0 END) AS NetSalesBefore,
-           SUM(CASE WHEN LEFT(l.HDATE, 6) = pm THEN l.Tax ELSE 0 END) AS TaxBefore,
-           SUM(CASE WHEN LEFT(l.HDATE, 6) = pm THEN CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost
-                                                     ELSE l.PurchaseCost END ELSE 0 END) AS SupplyAmountBefore,
+           SUM(l.TotalAmt) AS TotalSalesBefore,
+           SUM(l.NetSales) AS NetSalesBefore,
+           SUM(l.Tax) AS TaxBefore,
+           SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) AS SupplyAmountBefore,
            '0' AS RowState
       FROM PB_vwRptSalesLine l
      WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND PB_fnRptIn(l.Vendor_CODE, Vendor_CODE) = 1
-       AND l.HDATE BETWEEN CONCAT(pm, '01') AND CONCAT(m, '31')
+       AND l.HDATE <= CONCAT(m, '31')
      GROUP BY l.Vendor_CODE
      ORDER BY l.Vendor_CODE;
 END //

@@ -234,9 +234,11 @@ namespace Retail.DataLayer
             param.AddParameter("@Bill_Type", bill.Bill_Type);
             param.AddParameter("@Warehouse_CODE", string.IsNullOrEmpty(detail.Warehouse_CODE) ? bill.Warehouse_CODE : detail.Warehouse_CODE);
             AddParameters(param, detail, "Item_CODE", "TaxSalesH_CODE", "POINO", "Note");
+            // a return line names its batch by number: it is stored with that batch's dates
+            BatchExpiry batch = detail.Batches.Find(b => b.BatchNo == detail.BatchNo && b.batchDetails == detail.batchDetails);
             param.AddParameter("@BatchNo", detail.batchDetails);
-            param.AddParameter("@ExpiryDate", detail.ExpiryDate?.ToString("yyyyMMdd") ?? "");
-            param.AddParameter("@ProductionDate", detail.ProductionDate?.ToString("yyyyMMdd") ?? "");
+            param.AddParameter("@ExpiryDate", (detail.ExpiryDate ?? batch?.ExpiryDate)?.ToString("yyyyMMdd") ?? "");
+            param.AddParameter("@ProductionDate", (detail.ProductionDate ?? batch?.ProductionDate)?.ToString("yyyyMMdd") ?? "");
             param.AddParameter("@PONumber", bill.PONumber);
             param.AddParameter("@InQty", DLPurchaseOrder.Number(detail.InQty));
             param.AddParameter("@OrderQuantity", DLPurchaseOrder.Number(detail.OrderQuantity));

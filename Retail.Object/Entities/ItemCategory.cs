@@ -37,12 +37,13 @@ namespace Retail.Object
     /// A code and its name, as lists and combos bind them.
     /// </summary>
     [Serializable]
-    public class BindingItem
+    public class BindingItem : IHideField
     {
         public string ItemCode { get; set; } = string.Empty;
         public string ItemName { get; set; } = string.Empty;
         public string ItemCategoryCode { get; set; } = string.Empty;
         public string ViewSection { get; set; } = string.Empty;
         public string HIDE { get; set; } = "0";
+        public E_RowState RowState { get; set; }
     }
 }

@@ -185,7 +185,7 @@ namespace Retail.Tests
         }
 
         /// <summary>A new return of a batch item picked in the search: the batch dialog offers the batch received (LOT-77, 3 left)
-        /// and the return is saved with it.</summary>
+        /// and the return is saved with it; the next return finds 2 left in it.</summary>
         [Fact]
         public void ReturnReceiving_BatchItemReturnedFromItsBatch()
         {
@@ -197,6 +197,7 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, Price, BatchNo, ProductionDate, ExpiryDate) " +
                 "VALUES ('1000', @D, 'T935', 1, 'T9BAT', 3, 4, 'LOT-77', '20260101', '20301231')", "@D", Today);
             Func<Form, DialogResult> pick = PurchaseSalesDocumentFaultTests.PickItems(new System.Collections.Generic.List<string>(), "T9BAT:1");
+            List<string> remaining = new List<string>();
             UForm screen = App.Open<UForm>("101185");
             App.Dialogs.Clear();
             App.DialogAnswer = f =>
@@ -225,6 +226,7 @@ namespace Retail.Tests
                     return App.Drive(f, () =>
                     {
                         ((UComboBox)App.Field(f, "uComboBoxBatch")).EditValue = 1;
+                        remaining.Add(((Control)App.Field(f, "uTextBoxRemaining")).Text);
                         App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                     });
                 return pick(f);
@@ -234,6 +236,8 @@ namespace Retail.Tests
                 App.Run(() =>
                 {
                     App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
                     screen.Close();
                 });
             }
@@ -242,6 +246,7 @@ namespace Retail.Tests
                 App.DialogAnswer = f => DialogResult.Yes;
             }
             Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal(new[] { "3", "2" }, remaining.Select(r => decimal.Parse(r).ToString("0")));
             Assert.Equal("LOT-77", Db.Scalar("SELECT d.BatchNo FROM PB_PurchaseBill h JOIN PB_PurchaseBillDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO " +
                 "WHERE h.Customer_CODE = 'T9BV' AND h.Bill_Type = '1'"));
             Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE Item_CODE = 'T9BAT'");

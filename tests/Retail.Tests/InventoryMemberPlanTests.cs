@@ -548,16 +548,19 @@ namespace Retail.Tests
             CleanItems();
         }
         [Fact]
-        public void BatchNoDetails_BatchesReceivedInTheDays_WithWhatIsLeftAfterMovesOut()
+        public void BatchNoDetails_BatchesReceivedInTheDays_WithWhatIsLeftAfterMovesOut_ByType()
         {
             CleanItems();
             CleanParties();
-            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH10', 'TF batch')");
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE HNO = 'TF5'");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFH10', 'TF batch'), ('TFH11', 'TF batch used up'), ('TFH12', 'TF batch expired')");
             Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Customer_CODE, Bill_Type) VALUES ('1000', '20461005', 'TF5', 'TFV2', '0')");
             Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, BatchNo, ExpiryDate) VALUES " +
-                       "('1000', '20461005', 'TF5', 1, 'TFH10', 10, 'TFLOT1', '20471231')");
+                       "('1000', '20461005', 'TF5', 1, 'TFH10', 10, 'TFLOT1', '20471231'), ('1000', '20461005', 'TF5', 2, 'TFH11', 5, 'TFLOTU', '20471231'), " +
+                       "('1000', '20461005', 'TF5', 3, 'TFH12', 3, 'TFLOTX', @X)", "@X", DateTime.Today.AddDays(-1).ToString("yyyyMMdd"));
             Db.Execute("INSERT INTO PB_InventoryTrans (Store_CODE, HDATE, HNO, BillSection) VALUES ('1000', '20461006', 'TF6', '82')");
-            Db.Execute("INSERT INTO PB_InventoryTransDetail (Store_CODE, HDATE, HNO, SNO, Item_CODE, ApplyQty, BatchNo) VALUES ('1000', '20461006', 'TF6', 1, 'TFH10', 4, 1)");
+            Db.Execute("INSERT INTO PB_InventoryTransDetail (Store_CODE, HDATE, HNO, SNO, Item_CODE, ApplyQty, BatchNo) VALUES ('1000', '20461006', 'TF6', 1, 'TFH10', 4, 1), " +
+                       "('1000', '20461006', 'TF6', 2, 'TFH11', 5, 1)");
             UForm screen = App.Open<UForm>(App.MenuOf("frmBatchNoDetails"));
             App.Run(() =>
             {
@@ -576,9 +579,18 @@ namespace Retail.Tests
                 ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
                 dates.StartDate = "2046-10-01";
                 dates.EndDate = "2046-10-31";
-                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH10";
-                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
-                DataRow row = Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Single();
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TFH1";
+                UComboBox type = (UComboBox)App.Field(screen, "uCombotype");
+                Func<string, string> listed = value =>
+                {
+                    type.EditValue = value;
+                    App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                    return string.Join(",", Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().Select(r => (string)r["batchDetails"]));
+                };
+                // remaining, used up, expired
+                Assert.Equal(new[] { "TFLOT1,TFLOTX", "TFLOTU", "TFLOTX" }, new[] { "1", "2", "3" }.Select(listed));
+                Assert.Equal("TFLOT1,TFLOTU,TFLOTX", listed("0"));
+                DataRow row = Table(App.Field(screen, "gridList")).Rows.Cast<DataRow>().First();
                 // The grid shows the batch columns its designer lays out.
                 Assert.Contains("batchDetails", ((UGridView)App.Field(screen, "gvList")).VisibleColumnsList().Select(c => c.FieldName));
                 Assert.Equal(new[] { "TFLOT1", "20471231", "10", "4", "6" }, new[] { (string)row["batchDetails"], (string)row["ExpiryDate"], Amount(row["InQty"]),

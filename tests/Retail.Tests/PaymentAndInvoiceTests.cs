@@ -190,17 +190,30 @@ namespace Retail.Tests
                 Assert.Equal(25m, Convert.ToDecimal(saved.Rows[0]["CurrencyAmount"]));
 
                 UForm screen = App.Open<UForm>("101188");
+                string state = null;
+                App.DialogAnswer = f =>
+                {
+                    if (f.GetType().Name == "frmPurchasePaymentRegister") state = ((Control)App.Field(f, "lblstate")).Text;
+                    return DialogResult.Cancel;
+                };
                 List<POSAcountHeader> listed = App.Run(() =>
                 {
                     App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
                     List<POSAcountHeader> headers = ((IEnumerable<POSAcountHeader>)App.Field(screen, "POSAccountHeaders")).ToList();
+                    FocusRow<POSAcountHeader>((UGridView)App.Field(screen, "gvPurchasePaymentList"), h => h.HDATE == Today && h.HNO == Convert.ToString(saved.Rows[0]["HNO"]));
+                    App.Call(screen, "gvPurchasePaymentList_DoubleClick", null, EventArgs.Empty);
                     screen.Close();
                     return headers;
                 });
-                Assert.Contains(listed, h => h.HDATE == Today && h.HNO == Convert.ToString(saved.Rows[0]["HNO"]) && h.CurrencyAmountSum == 25m);
+                POSAcountHeader slip = listed.Single(h => h.HDATE == Today && h.HNO == Convert.ToString(saved.Rows[0]["HNO"]));
+                Assert.Equal(25m, slip.CurrencyAmountSum);
+                // a payment saved is confirmed: the list's state "O", the slip opened again labelled so
+                Assert.Equal("O", slip.Status);
+                Assert.Equal(LoginLanguage.Instance.GetValue("3719"), state);
             }
             finally
             {
+                App.DialogAnswer = f => DialogResult.Yes;
                 Db.Execute("DELETE FROM PB_POSAcount WHERE BillNumber = @B", "@B", bill);
                 Db.Execute("DELETE FROM PB_BillWisePOPayment WHERE PurchaseBillNumber = @B", "@B", bill);
                 DeleteBills("T991");

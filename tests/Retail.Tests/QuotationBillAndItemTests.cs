@@ -480,23 +480,34 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void SeasonList_FixedDateSeasonMakesEachYearsDates_AndIsSaved()
+        public void SeasonList_FixedDateSeasonMakesEachYearsDates_AndIsSaved_AndListedWithItsApplyBasis()
         {
             Db.Execute("DELETE s FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName LIKE 'TB%'");
             Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonName LIKE 'TB%'");
             UForm screen = App.Open<UForm>(App.MenuOf("frmSeasonList"));
-            App.Run(() =>
+            string basis = App.Run(() =>
             {
                 App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
                 ((Control)App.Field(screen, "txtSeasonName")).Text = "TB season";
                 ((UComboBox)App.Field(screen, "cboApplyDate")).SelectedIndex = 0;
+                string chosen = ((UComboBox)App.Field(screen, "cboApplyDate")).Text;
                 ((UMonthCalender)App.Field(screen, "dtcSpecifiedDate")).DateTime = new DateTime(2042, 5, 5);
                 ((UMonthCalender)App.Field(screen, "dtcStarYear")).DateTime = new DateTime(2042, 1, 1);
                 ((UMonthCalender)App.Field(screen, "dtcEndYear")).DateTime = new DateTime(2043, 1, 1);
                 App.Call(screen, "btnNew_Click", null, EventArgs.Empty);
                 App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                 screen.Close();
+                return chosen;
             });
+            Assert.NotEqual("", basis);
+            screen = App.Open<UForm>(App.MenuOf("frmSeasonList"));
+            Assert.Equal(basis, App.Run(() =>
+            {
+                UGridView list = (UGridView)App.Field(screen, "gvList");
+                SeasonSetting listed = Enumerable.Range(0, list.RowCount).Select(h => list.GetRow(h) as SeasonSetting).Single(r => r?.SeasonName == "TB season");
+                screen.Close();
+                return listed.SettingOptionName;
+            }));
             Assert.Equal(new[] { "2042:20420505", "2043:20430505" }, Db.Query("SELECT s.YYYY, s.BasicDate FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName = 'TB season' ORDER BY s.YYYY")
                 .Rows.Cast<DataRow>().Select(r => r["YYYY"] + ":" + r["BasicDate"]).ToArray());
             Db.Execute("DELETE s FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName LIKE 'TB%'");
@@ -531,7 +542,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void ItemCategory_NewLargeCategoryIsSavedAsNameAndPath()
+        public void ItemCategory_NewLargeCategoryIsSavedAsNameAndPath_ADeletedOneIsListedHidden()
         {
             Db.Execute("DELETE c FROM PB_ItemCategory c JOIN PB_CategoryItem n ON n.CategoryItemCode = c.LargeCategory WHERE n.CategoryItemName = 'TB category'");
             Db.Execute("DELETE FROM PB_CategoryItem WHERE CategoryItemName = 'TB category'");
@@ -548,6 +559,25 @@ namespace Retail.Tests
             string code = Convert.ToString(Db.Scalar("SELECT CategoryItemCode FROM PB_CategoryItem WHERE CategoryItemName = 'TB category'"));
             Assert.NotEqual("", code);
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_ItemCategory WHERE LargeCategory = @C AND HIDE = '0'", "@C", code)));
+
+            // deleted and saved, it is left out of the list; opened again the screen lists it hidden
+            Func<UGridView, BindingItem> listed = grid => Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRow(h) as BindingItem).SingleOrDefault(b => b?.ItemCode == code);
+            BindingItem deleted = App.Run(() =>
+            {
+                UGridView large = (UGridView)App.Field(screen, "gvLargeCategory");
+                large.FocusedRowHandle = Enumerable.Range(0, large.RowCount).Single(h => ((BindingItem)large.GetRow(h)).ItemCode == code);
+                ((Control)App.Field(screen, "GridLargeCategory")).Focus();
+                App.Call(screen, "gvCategory_OnDeleteClick", null, EventArgs.Empty);
+                App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                BindingItem shown = listed(large);
+                screen.Close();
+                return shown;
+            });
+            Assert.Null(deleted);
+            Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_ItemCategory WHERE LargeCategory = @C", "@C", code));
+            screen = App.Open<UForm>(App.MenuOf("frmItemCategory"));
+            Assert.Equal("1", App.Run(() => listed((UGridView)App.Field(screen, "gvLargeCategory"))?.HIDE));
+
             Db.Execute("DELETE FROM PB_ItemCategory WHERE LargeCategory = @C", "@C", code);
             Db.Execute("DELETE FROM PB_CategoryItem WHERE CategoryItemCode = @C", "@C", code);
             App.Run(() =>

@@ -168,13 +168,14 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void SalesTotalByVendor_TheMonthAgainstTheMonthBefore()
+        public void SalesTotalByVendor_TheMonthAgainstAllSalesToItsEnd()
         {
             DataRow row = Row(Search("frmSalesTotalByVendor", "gridList",
                 s => ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 10)), "VendorCODE", "THV1");
             Assert.Equal(-45m, Dec(row, "NetSales"));
-            Assert.Equal(90m, Dec(row, "NetSalesBefore"));
-            Assert.Equal(40m, Dec(row, "SupplyAmountBefore"));
+            // March's sale (90, cost 40) with April's return (-45, cost -20)
+            Assert.Equal(45m, Dec(row, "NetSalesBefore"));
+            Assert.Equal(20m, Dec(row, "SupplyAmountBefore"));
         }
 
         [Fact]
