@@ -68,6 +68,7 @@ namespace Retail.DataLayer
                 param.AddParameter("@SettingValue2", setting.SettingValue2);
                 param.AddParameter("@SettingValue3", setting.SettingValue3);
                 param.AddParameter("@SettingValue1Name", setting.SettingValue1Name);
+                param.AddParameter("@SettingOptionName", setting.SettingOptionName);
                 param.AddParameter("@BeforeAddValue", ToInt(setting.BeforeAddValue));
                 param.AddParameter("@AfterAddValue", ToInt(setting.AfterAddValue));
                 param.AddParameter("@HIDE", setting is IHideField hide && !string.IsNullOrEmpty(hide.HIDE) ? hide.HIDE : "0");

@@ -848,11 +848,11 @@ BEGIN
      WHERE w.DisplayCode = DisplayCode;
 END //
 
--- Seasons by code and HIDE ('%' or empty: any), with the name of their apply basis (the screen's texts 5975 date, 5976 week).
+-- Seasons by code and HIDE ('%' or empty: any).
 CREATE PROCEDURE sp_PB_SeasonSetting_GetList(IN SeasonCode VARCHAR(10), IN HIDE VARCHAR(1))
 BEGIN
     SELECT t.SeasonCode, t.SeasonName, t.SettingOption, t.SettingValue1, t.SettingValue2, t.SettingValue3, t.SettingValue1Name,
-           IFNULL((SELECT p.English FROM PB_LanguagePack p WHERE p.ID = IF(t.SettingOption = '1', '5976', '5975')), '') AS SettingOptionName,
+           t.SettingOptionName,
            t.BeforeAddValue, t.AfterAddValue, t.HIDE, t.Reg_Employee, t.REG_DATE AS Reg_Date
       FROM PB_SeasonSetting t
      WHERE t.SeasonCode LIKE IFNULL(NULLIF(SeasonCode, ''), '%')
@@ -884,7 +884,7 @@ END //
 -- Saves a season's rule; its dates are written again by sp_PB_Season_Update.
 CREATE PROCEDURE sp_PB_SeasonSetting_Update(IN SeasonCode VARCHAR(10), IN SeasonName VARCHAR(200), IN SettingOption VARCHAR(1),
     IN SettingValue1 VARCHAR(20), IN SettingValue2 VARCHAR(20), IN SettingValue3 VARCHAR(20), IN SettingValue1Name VARCHAR(50),
-    IN BeforeAddValue INT, IN AfterAddValue INT, IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+    IN SettingOptionName VARCHAR(50), IN BeforeAddValue INT, IN AfterAddValue INT, IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
 BEGIN
     IF NOT EXISTS (SELECT 1 FROM PB_SeasonSetting x WHERE x.SeasonCode = SeasonCode) THEN
         INSERT INTO PB_SeasonSetting (SeasonCode, REG_DATE) VALUES (SeasonCode, NOW());
@@ -893,6 +893,7 @@ BEGIN
        SET t.SeasonName = IFNULL(SeasonName, ''), t.SettingOption = IFNULL(SettingOption, '0'),
            t.SettingValue1 = IFNULL(SettingValue1, ''), t.SettingValue2 = IFNULL(SettingValue2, ''),
            t.SettingValue3 = IFNULL(SettingValue3, ''), t.SettingValue1Name = IFNULL(SettingValue1Name, ''),
+           t.SettingOptionName = IFNULL(SettingOptionName, ''),
            t.BeforeAddValue = IFNULL(BeforeAddValue, 0), t.AfterAddValue = IFNULL(AfterAddValue, 0), t.HIDE = IFNULL(HIDE, '0'),
            t.Reg_Employee = IFNULL(Reg_Employee, ''), t.REG_DATE = NOW()
      WHERE t.SeasonCode = SeasonCode;
