@@ -331,12 +331,23 @@ namespace Retail.Component.Extend
 
         #endregion
 
+        /// <summary>
+        /// Gives the label its width, less what the two dates need to show in full where the control is narrower.
+        /// </summary>
         private void SizeLabel()
         {
             float width;
             if (!float.TryParse(m_LabelWidth, NumberStyles.Float, CultureInfo.InvariantCulture, out width)) width = 100F;
-            m_Layout.ColumnStyles[0].Width = m_IsShowLabel ? width : 0F;
+            int date = TextRenderer.MeasureText(m_dtpStart.ConvertDate(), m_dtpStart.Font).Width + 5 + m_dtpStart.Margin.Horizontal;
+            float room = this.ClientSize.Width - 2 * date - m_Layout.ColumnStyles[2].Width - m_Layout.ColumnStyles[4].Width;
+            m_Layout.ColumnStyles[0].Width = m_IsShowLabel ? Math.Max(0F, Math.Min(width, room)) : 0F;
             m_lblCaption.Visible = m_IsShowLabel;
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            this.SizeLabel();
+            base.OnLayout(e);
         }
 
         protected override void OnControlAdded(ControlEventArgs e)

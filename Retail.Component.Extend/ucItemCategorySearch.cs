@@ -105,8 +105,9 @@ namespace Retail.Component.Extend
 
                 m_chkExcept = new CheckBox { Name = "chkExcept", Text = "Except", AutoSize = true, Visible = false, Margin = new Padding(3, 6, 0, 0) };
 
-                m_Flow = new FlowLayoutPanel { Name = "pnlCategorySearch", Dock = DockStyle.Fill, WrapContents = true, Margin = new Padding(0) };
+                m_Flow = new FlowLayoutPanel { Name = "pnlCategorySearch", Dock = DockStyle.Fill, WrapContents = false, Margin = new Padding(0) };
                 m_Flow.Controls.AddRange(new Control[] { m_lblCaption, m_cboLarge, m_cboMiddle, m_cboSmall, m_pnlGroup, m_pnlVendor, m_pnlQuick, m_pnlItem, m_chkExcept });
+                m_Flow.Layout += (s, e) => this.SizeParts();
                 this.Controls.Add(m_Flow);
 
                 m_cboLarge.SelectedIndexChanged += new EventHandler(cboLarge_SelectedIndexChanged);
@@ -436,12 +437,27 @@ namespace Retail.Component.Extend
             return float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out width) ? width : fallback;
         }
 
+        /// <summary>
+        /// Gives the parts their widths, all shrunk alike where the shown parts are wider together than the row.
+        /// </summary>
         private void SizeParts()
         {
-            m_lblCaption.Width = (int)ToWidth(m_LabelWidth, 100F);
             int textWidth = (int)ToWidth(m_TextWidth, 120F);
-            m_cboLarge.Width = m_cboMiddle.Width = m_cboSmall.Width = textWidth;
-            m_pnlGroup.Width = textWidth;
+            Control[] parts = { m_lblCaption, m_cboLarge, m_cboMiddle, m_cboSmall, m_pnlGroup, m_pnlVendor, m_pnlQuick, m_pnlItem };
+            int[] widths = { (int)ToWidth(m_LabelWidth, 100F), textWidth, textWidth, textWidth, textWidth, 240, 220, 260 };
+            int wanted = 0, room = m_Flow.ClientSize.Width - (m_chkExcept.Visible ? m_chkExcept.Width + m_chkExcept.Margin.Horizontal : 0);
+            for (int i = 0; i < parts.Length; i++)
+            {
+                if (!parts[i].Visible) continue;
+                wanted += widths[i];
+                room -= parts[i].Margin.Horizontal;
+            }
+            float scale = wanted > room ? Math.Max(0, room) / (float)wanted : 1F;
+            for (int i = 0; i < parts.Length; i++) parts[i].Width = (int)(widths[i] * scale);
+            m_txtVendor.Width = (int)(80 * scale);
+            m_cboQuickField.Width = (int)(90 * scale);
+            m_txtItem.Width = (int)(100 * scale);
+            m_cboLarge.DropDownWidth = m_cboMiddle.DropDownWidth = m_cboSmall.DropDownWidth = m_cboGroup.DropDownWidth = textWidth;
         }
 
         private static string SelectedCode(ComboBox combo)
@@ -654,6 +670,18 @@ namespace Retail.Component.Extend
         {
             base.OnControlAdded(e);
             if (m_Flow != null && e.Control != m_Flow) m_Flow.BringToFront();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            m_Flow.PerformLayout();
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (this.Visible) m_Flow.PerformLayout();
         }
 
         #endregion

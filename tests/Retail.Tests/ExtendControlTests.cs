@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Retail.Component.Base;
@@ -113,6 +114,31 @@ namespace Retail.Tests
                 App.Run(() => screen.Close());
                 Db.Execute("DELETE FROM PB_POSH WHERE BillNumber LIKE 'T9EX-%'");
             }
+        }
+
+        [Fact]
+        public void DateBetween_GivenLessRoomThanItsLabelWidth_ShowsBothDatesInFull()
+        {
+            UForm screen = App.Open<UForm>(PeriodSales);
+            App.Run(() =>
+            {
+                try
+                {
+                    Application.DoEvents();
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.StartDate = "20490601";
+                    dates.EndDate = "20490630";
+                    Rectangle shown = dates.RectangleToScreen(dates.ClientRectangle);
+                    foreach (UMonthCalender box in new[] { dates.mcStart, dates.mcEnd })
+                    {
+                        TextBox text = box.Controls.OfType<TextBox>().Single();
+                        Assert.Contains("2049", text.Text);
+                        Assert.True(text.Width >= TextRenderer.MeasureText(text.Text, text.Font, Size.Empty, TextFormatFlags.NoPadding).Width, text.Text + " in " + text.Width + " px");
+                        Assert.True(shown.Contains(text.RectangleToScreen(text.ClientRectangle)));
+                    }
+                }
+                finally { screen.Close(); }
+            });
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -140,6 +141,32 @@ namespace Retail.Tests
             finally
             {
                 DropCategories();
+            }
+        }
+
+        // frmReportItemDiscount's row is narrower than its label and parts together; frmStoreItemPromotion's adds the quick search.
+        [Fact]
+        public void ItemCategorySearch_EveryShownPartLiesInTheRowTheScreenGivesIt()
+        {
+            foreach (string[] screenParts in new[] { new[] { "101256", "cboSmallCategory", "cboItemGroup", "txtVendor" }, new[] { "101147", "cboItemGroup", "txtVendor", "txtQuickSearch" } })
+            {
+                UForm screen = App.Open<UForm>(screenParts[0]);
+                App.Run(() =>
+                {
+                    try
+                    {
+                        Application.DoEvents();
+                        ucItemCategorySearch search = (ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1");
+                        Rectangle row = search.RectangleToScreen(search.ClientRectangle);
+                        for (Control parent = search.Parent; parent != screen; parent = parent.Parent)
+                            row.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
+                        Control[] parts = App.AllControls(search).Where(c => c.Visible && !(c is FlowLayoutPanel)).ToArray();
+                        Assert.Empty(screenParts.Skip(1).Except(parts.Select(c => c.Name)));
+                        Assert.All(parts, c => Assert.True(c.Width > 0 && row.Contains(c.Parent.RectangleToScreen(c.Bounds)),
+                            screenParts[0] + " " + c.Name + " at " + c.Parent.RectangleToScreen(c.Bounds) + ", row " + row));
+                    }
+                    finally { screen.Close(); }
+                });
             }
         }
 
