@@ -107,6 +107,8 @@ namespace Retail.Tests
             Assert.Contains(LoginLanguage.Instance.GetValue("5876"), App.Dialogs[1]);
         }
 
+        /// <summary>New, Delete and Save show in their strip under the list; a layout made with New and Save is kept, and a label is
+        /// printed with it.</summary>
         [Fact]
         public void BarcodeSlip_LabelLayoutSaved_AndALabelPrintedWithIt()
         {
@@ -115,13 +117,21 @@ namespace Retail.Tests
             App.Dialogs.Clear();
             App.Run(() =>
             {
-                App.Call(screen, "btnNew_Click", null, EventArgs.Empty);
+                Control strip = (Control)App.Field(screen, "uPanel2");
+                Assert.All(new[] { "btnNew", "btnDelete", "btnSave" }, name =>
+                {
+                    Control button = (Control)App.Field(screen, name);
+                    Rectangle bounds = button.Bounds;
+                    for (Control parent = button.Parent; parent != strip; parent = parent.Parent) bounds.Offset(parent.Location);
+                    Assert.True(button.Visible && strip.ClientRectangle.Contains(bounds), name + " " + bounds);
+                });
+                ((UButton)App.Field(screen, "btnNew")).PerformClick();
                 ((UTextBox)App.Field(screen, "utxtBarcodeSlipName")).Text = "TD label 44";
                 ((UCheckBox)App.Field(screen, "uCboItemBarcode")).Checked = true;
                 ((UCheckBox)App.Field(screen, "uCboItemPrice")).Checked = true;
                 ((UNumericUpDown)App.Field(screen, "uItemPriceX")).EditValue = 20;
                 ((UNumericUpDown)App.Field(screen, "uItemPriceY")).EditValue = 60;
-                App.Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                ((UButton)App.Field(screen, "btnSave")).PerformClick();
                 screen.Close();
             });
             Assert.Single(App.Dialogs);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -85,15 +86,32 @@ namespace Retail.Tests
             };
         }
 
-        /// <summary>For the supplier chosen, the wizard proposes 7 (sales 10 less stock 3), rounded up to the pack of 6: 12 at 2.5 = 30;
-        /// Save writes the order.</summary>
+        /// <summary>Where a control lies in the client area of the form that holds it.</summary>
+        private static System.Drawing.Rectangle Placed(Control control, Form form)
+        {
+            System.Drawing.Rectangle bounds = control.Bounds;
+            for (Control parent = control.Parent; parent != form; parent = parent.Parent) bounds.Offset(parent.Location);
+            return bounds;
+        }
+
+        /// <summary>The wizard fills the room under its title, with Back, Next and Cancel in view. For the supplier chosen, it proposes 7
+        /// (sales 10 less stock 3), rounded up to the pack of 6: 12 at 2.5 = 30; Save writes the order.</summary>
         [Fact]
         public void AutoPurchaseOrder_ProposedFromStock_SavedAsPurchaseOrder()
         {
             MakeAutoOrderData();
             UForm screen = App.Open<UForm>(App.MenuOf("frmAutoPurchaseOrder"));
             App.Dialogs.Clear();
-            App.DialogAnswer = Answer(w => DriveWizard(w, 0, 2, "TEV1"));
+            App.DialogAnswer = Answer(w =>
+            {
+                Control wizard = (Control)App.Field(w, "wizardPurchase");
+                Assert.Equal(wizard.Parent.ClientSize - wizard.Margin.Size, wizard.Size);
+                Assert.True(w.ClientRectangle.Contains(Placed(wizard, w)), "wizard " + wizard.Bounds);
+                Button[] buttons = wizard.Controls.OfType<Button>().ToArray();
+                Assert.Equal(3, buttons.Length);
+                Assert.All(buttons, b => Assert.True(b.Visible && wizard.ClientRectangle.Contains(b.Bounds), b.Text + " " + b.Bounds));
+                return DriveWizard(w, 0, 2, "TEV1");
+            });
             try
             {
                 List<PurchaseOrder> orders = App.Run(() =>
@@ -565,12 +583,15 @@ namespace Retail.Tests
                 CleanBills();
             }
         }
-        /// <summary>The automatic backup options (files kept, folder, compression) are saved to their settings row.</summary>
+        /// <summary>The automatic backup options (files kept, folder, compression, time) are saved to their settings row; the time box
+        /// shows a time of day, also the one saved when the screen is opened again.</summary>
         [Fact]
         public void BackofficeBackup_SavesAutoBackupOptions()
         {
             UForm screen = App.Open<UForm>(App.MenuOf("frmBackofficeBackup"));
             App.Dialogs.Clear();
+            string pattern = CultureInfo.CurrentCulture.DateTimeFormat.ShortTimePattern;
+            Func<Control> timeBox = () => (Control)App.Field(screen, "tiemEditAutoBacuupTime");
             Func<string, string, bool, string> save = (count, folder, compress) => App.Run(() =>
             {
                 ((Control)App.Field(screen, "numericMaxFileCount")).Text = count;
@@ -583,8 +604,14 @@ namespace Retail.Tests
             DataRow before = Db.Query("SELECT Field1, Field3, Field6 FROM PB_BASD WHERE BAS_CODE = 'A0216'").Rows[0];
             try
             {
+                string shown = App.Run(() => timeBox().Text);
+                Assert.True(DateTime.TryParseExact(shown, pattern, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime _), shown);
+                App.Run(() => timeBox().Text = "02:30");
                 Assert.Equal("5 /tmp/TEbackup/ 1", save("5", "/tmp/TEbackup/", true));
                 Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+                App.Run(() => screen.Close());
+                screen = App.Open<UForm>(App.MenuOf("frmBackofficeBackup"));
+                Assert.Equal(new DateTime(2000, 1, 1, 2, 30, 0).ToString(pattern), App.Run(() => timeBox().Text));
             }
             finally
             {

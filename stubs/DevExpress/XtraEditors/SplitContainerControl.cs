@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors
         public bool Horizontal
         {
             get { return m_Horizontal; }
-            set { m_Horizontal = value; PerformLayout(); Invalidate(); }
+            set { m_Horizontal = value; LayoutPanels(); Invalidate(); }
         }
 
         /// <summary>The size of the fixed panel.</summary>
@@ -48,7 +48,7 @@ namespace DevExpress.XtraEditors
             {
                 if (m_SplitterPosition == value) return;
                 m_SplitterPosition = value;
-                PerformLayout();
+                LayoutPanels();
                 SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
             }
         }
@@ -56,7 +56,7 @@ namespace DevExpress.XtraEditors
         public SplitFixedPanel FixedPanel
         {
             get { return m_FixedPanel; }
-            set { m_FixedPanel = value; PerformLayout(); }
+            set { m_FixedPanel = value; LayoutPanels(); }
         }
 
         private int Extent { get { return m_Horizontal ? ClientSize.Width : ClientSize.Height; } }
@@ -87,6 +87,12 @@ namespace DevExpress.XtraEditors
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+            LayoutPanels();
+        }
+
+        /// <summary>Sizes the panels at once, also while layout is suspended, so that their children are placed in the panels' own size.</summary>
+        private void LayoutPanels()
+        {
             Rectangle r = ClientRectangle;
             int size1 = Panel1Size;
             if (m_Horizontal)
@@ -99,6 +105,12 @@ namespace DevExpress.XtraEditors
                 m_Panel1.Bounds = new Rectangle(r.X, r.Y, r.Width, size1);
                 m_Panel2.Bounds = Rectangle.FromLTRB(r.X, r.Y + size1 + SplitterSize, r.Right, Math.Max(r.Y + size1 + SplitterSize, r.Bottom));
             }
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            LayoutPanels();
+            base.OnResize(e);
         }
 
         protected override void OnMouseMove(MouseEventArgs e)

@@ -162,6 +162,7 @@ namespace DevExpress.XtraWizard
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
             Pages = new WizardPageCollection(this);
             LookAndFeel = new UserLookAndFeel(this);
+            Dock = DockStyle.Fill;
             foreach (Button button in new[] { m_PrevButton, m_NextButton, m_CancelButton })
             {
                 button.Size = new Size(80, 25);

@@ -18,6 +18,12 @@ namespace DevExpress.XtraEditors.Repository
         protected override MaskType DefaultMaskType { get { return MaskType.DateTime; } }
 
         protected override BaseEdit CreateEditorInstance() { return new TimeEdit(); }
+
+        /// <summary>A display format with no format string shows the time as the mask does.</summary>
+        public override string GetDisplayText(FormatInfo format, object editValue)
+        {
+            return base.GetDisplayText(format != null && format.FormatString.Length == 0 ? null : format, editValue);
+        }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
