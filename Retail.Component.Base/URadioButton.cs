@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using Retail.Object;
 using Retail.Component.Base.Common;
 using Retail.Component.Base.Interface;
@@ -44,6 +45,10 @@ namespace Retail.Component.Base
 
         public void ApplyLanguage()
         {
+            foreach (RadioGroupItem item in this.Properties.Items)
+                if (item.Value is string code) item.Description = UControlUtil.GetText(code, item.Description);
+            this.Properties.Items.BeginUpdate();
+            this.Properties.Items.EndUpdate();
         }
 
         public void InitiateValue()

@@ -218,6 +218,11 @@ namespace Retail.Component.Extend
             }
         }
 
+        public override void ApplyLanguage()
+        {
+            m_lblCaption.Text = ExtendText.Get(this.LanguageCode, m_LabelText);
+        }
+
         private void SizeLabel()
         {
             m_Layout.ColumnStyles[0].Width = m_IsLabelShow ? m_LabelWidth : 0F;

@@ -131,7 +131,20 @@ namespace Retail.Component.Extend
             set
             {
                 m_LabelText = value ?? string.Empty;
-                m_lblCaption.Text = ExtendText.Get(m_LabelLanguage, m_LabelText);
+                this.ApplyLanguage();
+            }
+        }
+
+        /// <summary>
+        /// A language code the screen gives the caption; it names the caption instead of LabelLanguage.
+        /// </summary>
+        public new string LanguageCode
+        {
+            get { return base.LanguageCode; }
+            set
+            {
+                base.LanguageCode = value;
+                this.ApplyLanguage();
             }
         }
 
@@ -141,7 +154,7 @@ namespace Retail.Component.Extend
             set
             {
                 m_LabelLanguage = value;
-                m_lblCaption.Text = ExtendText.Get(value, m_LabelText);
+                this.ApplyLanguage();
             }
         }
 
@@ -205,6 +218,11 @@ namespace Retail.Component.Extend
             {
                 throw;
             }
+        }
+
+        public override void ApplyLanguage()
+        {
+            m_lblCaption.Text = ExtendText.Get(string.IsNullOrEmpty(this.LanguageCode) ? m_LabelLanguage : this.LanguageCode, m_LabelText);
         }
 
         /// <summary>

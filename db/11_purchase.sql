@@ -1180,7 +1180,7 @@ CREATE TABLE IF NOT EXISTS PB_TMItem (
 DELIMITER //
 
 -- The invoices of a store and period (DayCondition '0' by SaleDate, else by HDate), of a receiver, type and e-filing
--- state ('%' all): table 0 the invoices, table 1 their lines.
+-- state ('%' all): table 0 the invoices, each type named by the text of frmTaxManagement's type list, table 1 their lines.
 DROP PROCEDURE IF EXISTS sp_PB_TMHeader_GetList //
 CREATE PROCEDURE sp_PB_TMHeader_GetList(IN Store_Code VARCHAR(20), IN Customer_CODE VARCHAR(20), IN StartDate VARCHAR(8),
     IN EndDate VARCHAR(8), IN HType VARCHAR(2), IN EDI_YN VARCHAR(1), IN DayCondition VARCHAR(1))
@@ -1197,7 +1197,9 @@ BEGIN
 
     SELECT h.HNumber, h.Store_Code, h.HDate,
            CONCAT(SUBSTRING(h.HDate, 1, 4), '-', SUBSTRING(h.HDate, 5, 2), '-', SUBSTRING(h.HDate, 7, 2)) AS HDateFormat,
-           h.HType, CASE h.HType WHEN 'T' THEN 'Tax invoice' WHEN 'S' THEN 'Sales' ELSE h.HType END AS HTypeName, h.ProcessType, h.TaxCHK, h.DMCK, h.SaleDate, h.SC,
+           h.HType, IFNULL((SELECT NULLIF(p.English, '') FROM PB_LanguagePack p
+                             WHERE p.ID = CASE h.HType WHEN 'S' THEN '4033' WHEN 'T' THEN '6928' WHEN 'P' THEN '6929' END), h.HType) AS HTypeName,
+           h.ProcessType, h.TaxCHK, h.DMCK, h.SaleDate, h.SC,
            h.PAccountNo, h.PName, h.PCEOName, h.PAddress, h.PBusinessStatus, h.PBusinessItem, h.RCustomer_CODE, h.RAccountNo,
            h.RName, h.RCEOName, h.RAddress, h.RBusinessStatus, h.RBusinessItem, h.ReceiveType,
            h.Amount, h.Tax, h.Total, h.EDI_YN, IF(h.EDI_YN = '1', 'Y', 'N') AS EDI_YNName, h.EDI_Code, h.EDI_State,

@@ -550,6 +550,19 @@ namespace Retail.Tests
                 DataRow line = Db.Query("SELECT ItemName, Quantity FROM PB_TMItem WHERE HNumber = @H", "@H", invoice["HNumber"]).Rows.Cast<DataRow>().Single();
                 Assert.Equal("TG item", line["ItemName"]);
                 Assert.Equal(2m, Dec(line, "Quantity"));
+
+                // 9701's other line declared too, the receipt is issued: ticking it again is refused, naming the receipt
+                App.Run(() =>
+                {
+                    UGridView sales = (UGridView)App.Field(screen, "gvSales");
+                    sales.FocusedRowHandle = 0;
+                    App.Call(screen, "gvSales_DoubleClick", sales, EventArgs.Empty);
+                    App.Call(screen, "ucCmdBar_onbtnUser2Event", null, EventArgs.Empty);
+                    Assert.Equal("Issued", ((List<Retail.Object.POSH>)App.Field(screen, "m_POSHList"))[0].TMStatus);
+                    sales.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colCheckBool");
+                    App.Call(screen, "gvSales_CellValueChanging", sales, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(0, sales.FocusedColumn, "1"));
+                });
+                Assert.Contains(App.Dialogs, d => d.Contains("A tax invoice has already been issued for receipt TG9701."));
             }
             finally
             {
@@ -622,7 +635,11 @@ namespace Retail.Tests
                 {
                     SetDates(screen, Day1, Day1);
                     App.Call(screen, "RefreshData");
-                    Assert.Equal("TG97001", Items(screen, "gridTMHeader").Cast<Retail.Object.TMHeader>().Single().HNumber);
+                    Retail.Object.TMHeader manual = Items(screen, "gridTMHeader").Cast<Retail.Object.TMHeader>().Single();
+                    Assert.Equal("TG97001", manual.HNumber);
+                    // a type T invoice is named as the screen's type list names T
+                    UComboBox types = (UComboBox)App.Field(screen, "cboHType");
+                    Assert.Equal(types.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Single(i => Equals(i.Value, "T")).Description, manual.HTypeName);
                     // a sales tax invoice (type S) is listed under that type, named as the type list names it
                     Db.Execute("INSERT INTO PB_TMHeader (HNumber, Store_Code, HDate, HType, SaleDate, RCustomer_CODE, HIDE) VALUES ('TG97002', '1000', '20470305', 'S', '20470305', 'TGC1', '0')");
                     ((UComboBox)App.Field(screen, "cboHType")).EditValue = "S";

@@ -230,6 +230,8 @@ namespace Retail.Tests
             UForm screen = App.Open<UForm>(App.MenuOf("frmMemberPointReset"));
             App.Run(() =>
             {
+                // the member search is captioned by the language code the screen gives it (5412), worded for a search by name
+                Assert.Equal("Name Search", App.AllControls((Control)App.Field(screen, "ucCustomerSearch1")).Single(c => c.Name == "lblCaption").Text);
                 ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
                 ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).SetObjectValue("TFP1", "TFP1 member");
                 App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);

@@ -62,6 +62,32 @@ namespace Retail.Tests
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_SeasonSetting WHERE SeasonName = 'TL season'")));
         }
 
+        // Texts worded to serve every screen that shows them.
+        [Theory]
+        [InlineData("frmStore", "repositoryItemImageComboBox1", "General Warehouse|Default Warehouse")]
+        [InlineData("frmReceiptTransaction", "cboApprove", "All|Approved|Cancel")]
+        [InlineData("frmStoreItem", "repositoryItemImageComboBox2", "Use|Not Use")]
+        [InlineData("frmHoldCreditPointUseReport", "cboHoldCredit", "Held Bills|On Credit (by POS)|On Credit (by Cashier)|Paid with Points|Discount Type C")]
+        public void SharedTexts_NameWhatEachScreenDoes(string form, string choices, string shown)
+        {
+            UForm screen = App.Open<UForm>(App.MenuOf(form));
+            try
+            {
+                App.Run(() =>
+                {
+                    object owner = App.Field(screen, choices);
+                    var items = (owner as UComboBox)?.Properties.Items ?? ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)owner).Items;
+                    Assert.Equal(shown, string.Join("|", items.Select(i => i.Description)));
+                    // the store's POS units name their default warehouse as its type list does
+                    if (form == "frmStore") Assert.Equal("Default Warehouse", ((DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colWarehouse_CODE1")).Caption);
+                });
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+            }
+        }
+
         private static string RepoRoot()
         {
             DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);

@@ -269,6 +269,8 @@ namespace Retail.Tests
             App.Dialogs.Clear();
             App.Run(() =>
             {
+                // the kind radios read the pack's texts of their codes 4034, 4033, 4035
+                Assert.Equal(new[] { "Receive", "Sales", "Out" }, ((Control)App.Field(screen, "uRadioButton1")).Controls.Cast<Control>().Select(c => c.Text));
                 ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
                 dates.StartDate = "2042-03-01";
                 dates.EndDate = "2042-03-31";

@@ -236,15 +236,22 @@ namespace Retail.Tests
             // TH01 has 4 in stock at the store: listed under "In stock" (I1100), not under "None" (I1101).
             Db.Execute("REPLACE INTO PB_StoreItem (Store_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TH01', 4)");
             decimal days = 0;
+            string stateCaption = null;
             // sold at 14:30: the days are counted by calendar day, whatever the time
             DataRow row = Row(Search("frmSalesReportByLastSold", "gridList", s =>
                 {
                     Db.Execute("UPDATE PB_POSH SET REG_DATE = '2048-03-05 14:30' WHERE HNO = 9801 AND HDATE = '20480305'");
                     ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 30);
                 },
-                after: s => days = Shown(s, "gvList", "Item_CODE", "TH01", "colDifferentDate")), "Item_CODE", "TH01");
+                after: s =>
+                {
+                    days = Shown(s, "gvList", "Item_CODE", "TH01", "colDifferentDate");
+                    stateCaption = ((Control)App.Field(App.Field(s, "cboInventoryInfo"), "m_lblCaption")).Text;
+                }), "Item_CODE", "TH01");
             Assert.Equal(new DateTime(2048, 3, 5, 14, 30, 0), Convert.ToDateTime(row["Reg_Date"]));
             Assert.Equal(56m, days);
+            // the inventory-state choice is captioned in the pack's text of its language code 1972
+            Assert.Equal("Stock Status", stateCaption);
             foreach (var c in new[] { new { State = "I1100", Listed = true }, new { State = "I1101", Listed = false } })
             {
                 DataTable rows = Search("frmSalesReportByLastSold", "gridList", s =>
