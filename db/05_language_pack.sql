@@ -568,7 +568,7 @@ INSERT INTO PB_LanguagePack (ID, English) VALUES
 ('3994','The data has been initialized.'),
 ('3995','The data could not be initialized.'),
 ('3999','Purchase Order Detail'),
-('4000','Customer'),
+('4000','Trading Partner'),
 ('4001','Purchase Order Search'),
 ('4002','Regist Serial'),
 ('4003','Serial No1 or Prefix'),
