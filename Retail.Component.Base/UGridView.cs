@@ -46,6 +46,7 @@ namespace Retail.Component.Base
         private readonly UGroupCondition m_GroupCondition;
         private object m_SelectObject;
         private bool m_IsRowFilterOn;
+        private bool m_IsRowFocusRaised;
 
         public UGridView()
         {
@@ -193,7 +194,8 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Focuses a row and always raises OnFocusedRowChangedEvent, also when that row was focused already or there is no row.
+        /// Focuses a row and always raises OnFocusedRowChangedEvent, also when that row was focused already, or when there
+        /// is no row and the last event raised gave one (its row went away); not when there was no row before either.
         /// </summary>
         [Browsable(false)]
         public int SetFocusedRow
@@ -203,7 +205,7 @@ namespace Retail.Component.Base
                 int handle = this.RowCount == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(value, this.RowCount - 1));
                 int previous = this.FocusedRowHandle;
                 this.FocusedRowHandle = handle;
-                if (previous == handle) this.RaiseOnFocusedRowChanged(previous, handle);
+                if (previous == handle && (handle != GridControl.InvalidRowHandle || m_IsRowFocusRaised)) this.RaiseOnFocusedRowChanged(previous, handle);
             }
         }
 
@@ -259,6 +261,7 @@ namespace Retail.Component.Base
         private void RaiseOnFocusedRowChanged(int prev, int current)
         {
             if (this.IsRefreshRowStop) return;
+            m_IsRowFocusRaised = current != GridControl.InvalidRowHandle;
             FocusedRowChangedEventHandler handler = this.OnFocusedRowChangedEvent;
             if (handler != null) handler(this, new FocusedRowChangedEventArgs(prev, current));
         }
@@ -343,9 +346,9 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Shows a saved object without reading the list again: one copied from the focused row (RowState not Insert,
-        /// the same keys) takes that row's place, any other is added to the bound list. Its row is focused and its
-        /// RowState becomes None.
+        /// Shows a saved or edited object without reading the list again: one copied from the focused row (RowState not
+        /// Insert, the same keys) takes that row's place, any other is added to the bound list. Its row is focused; its
+        /// RowState stays as the caller set it.
         /// </summary>
         public void ReLoadData(object item)
         {
@@ -379,9 +382,6 @@ namespace Retail.Component.Base
                     index = list.Add(item);
             }
 
-            SetMember(row, "RowState", E_RowState.None);
-            if (!ReferenceEquals(row, item)) SetMember(item, "RowState", E_RowState.None);
-
             this.RefreshData();
             int handle = this.GetRowHandle(index);
             if (handle != GridControl.InvalidRowHandle) this.FocusedRowHandle = handle;
@@ -407,12 +407,6 @@ namespace Retail.Component.Base
         {
             System.Reflection.PropertyInfo property = target.GetType().GetProperty(name);
             return property == null || !property.CanRead ? null : property.GetValue(target, null);
-        }
-
-        private static void SetMember(object target, string name, object value)
-        {
-            System.Reflection.PropertyInfo property = target.GetType().GetProperty(name);
-            if (property != null && property.CanWrite && property.PropertyType == value.GetType()) property.SetValue(target, value, null);
         }
 
         /// <summary>

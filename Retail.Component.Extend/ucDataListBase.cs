@@ -77,14 +77,14 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Keeps the record the rows belong to; a list is shown as it is.
+        /// Keeps the record the rows belong to; a list is shown through a BindingSource, as Mono's grid edits no plain list.
         /// </summary>
         public virtual void SetData(object data)
         {
             try
             {
                 m_Data = data;
-                if (data is IList list) m_Grid.DataSource = list;
+                if (data is IList list) m_Grid.DataSource = new BindingSource(list, null);
             }
             catch
             {

@@ -41,7 +41,7 @@ namespace Retail.Component.Extend
                 DataSet result = new CDataLayerBase(this.IAccessLayer).GetProc(ref command);
                 m_EmployeeList = CDataLayerBase.FillList<Employee>(result != null && result.Tables.Count > 0 ? result.Tables[0] : null);
                 m_RoleIDList = m_EmployeeList.ConvertAll(p => p.RoleID);
-                this.Grid.DataSource = m_EmployeeList;
+                this.Grid.DataSource = new BindingList<Employee>(m_EmployeeList);
             }
             catch
             {

@@ -82,6 +82,15 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
+        /// Empties the list when the screen resets its controls.
+        /// </summary>
+        public override void Initiate()
+        {
+            base.Initiate();
+            this.ClearData();
+        }
+
+        /// <summary>
         /// The terminal with the devices as typed in.
         /// </summary>
         public override object GetData()

@@ -566,15 +566,16 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void EmployeeTimeClockList_ShowsTheChosenEmployeesDays_AndAddsADayThroughTheAdjustmentDialog()
+        public void EmployeeTimeClockList_ShowsTheChosenEmployeesDays_AndAddsADayThroughTheAdjustmentDialog_AndChangesOne()
         {
             Setup();
             WriteTimeClock();
+            DateTime start = new DateTime(2041, 3, 7, 8, 30, 0), end = new DateTime(2041, 3, 7, 17, 0, 0);
             App.DialogAnswer = form =>
             {
                 if (form.GetType().Name != "frmEmployeeTimeAdjustment") return DialogResult.Yes;
-                ((UMonthCalender)App.Field(form, "mcApplyEnd")).DateTime = new DateTime(2041, 3, 7, 17, 0, 0);
-                ((UMonthCalender)App.Field(form, "mcApplyStart")).DateTime = new DateTime(2041, 3, 7, 8, 30, 0);
+                ((UMonthCalender)App.Field(form, "mcApplyEnd")).DateTime = end;
+                ((UMonthCalender)App.Field(form, "mcApplyStart")).DateTime = start;
                 App.Call(form, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 return form.DialogResult;
             };
@@ -593,10 +594,18 @@ namespace Retail.Tests
 
                     App.Call(screen, "gvEmployeeTimeClock_OnNewClick", null, EventArgs.Empty);
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+
+                    // TKC1's end moved from 17:00 to 18:00 in the dialog is saved.
+                    start = new DateTime(2041, 3, 5, 9, 0, 0);
+                    end = new DateTime(2041, 3, 5, 18, 0, 0);
+                    clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC1");
+                    App.Call(screen, "gvEmployeeTimeClock_OnModifyClick", null, EventArgs.Empty);
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                 });
                 DataRow added = Db.Query("SELECT ApplyWorkingStartTime, ApplyWorkingEndTime FROM PB_EmployeeTimeClock WHERE Employee_CODE = 'TK01' AND BillSerialNo NOT LIKE 'TKC%'").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new DateTime(2041, 3, 7, 8, 30, 0), Convert.ToDateTime(added[0]));
                 Assert.Equal(new DateTime(2041, 3, 7, 17, 0, 0), Convert.ToDateTime(added[1]));
+                Assert.Equal(new DateTime(2041, 3, 5, 18, 0, 0), Convert.ToDateTime(Db.Scalar("SELECT ApplyWorkingEndTime FROM PB_EmployeeTimeClock WHERE BillSerialNo = 'TKC1'")));
             }
             finally
             {

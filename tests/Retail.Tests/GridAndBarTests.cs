@@ -56,5 +56,33 @@ namespace Retail.Tests
                 Db.Execute("DELETE FROM PB_FreeSetKey WHERE FreeSetKeyValue LIKE 'T9GB%'");
             }
         }
+
+        [Fact]
+        public void FreeSetKey_EmptyList_SaveAndNewSaveEachMakeAKey()
+        {
+            Db.Execute("DELETE FROM PB_FreeSetKey");
+            try
+            {
+                UForm screen = App.Open<UForm>("101129");
+                App.Dialogs.Clear();
+                App.Run(() =>
+                {
+                    Assert.Equal(0, ((UGridView)App.Field(screen, "gvFreeSetKeyMaster")).RowCount);
+                    ((Control)App.Field(screen, "txtFreeSetKeyValue")).Text = "T9GE1";
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                    ((Control)App.Field(screen, "txtFreeSetKeyValue")).Text = "T9GE2";
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Equal(2, App.Dialogs.Count(d => d.Contains(LoginLanguage.Instance.GetValue("9001", "Saved."))));
+                Assert.Equal(new[] { "0001|T9GE1", "0002|T9GE2" }, Db.Query("SELECT CONCAT(FreeSetCode, '|', FreeSetKeyValue) FROM PB_FreeSetKey ORDER BY FreeSetCode").Rows
+                    .Cast<System.Data.DataRow>().Select(r => (string)r[0]));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_FreeSetKey");
+            }
+        }
     }
 }

@@ -259,7 +259,8 @@ namespace Retail.Tests
                         if (((POSUnit)units.GetRow(i)).POS_CODE == "TD44") units.SetFocusedRow = i;
                     POSUnit unit = (POSUnit)App.Field(screen, "m_POSUnit");
                     Assert.Equal("TD till", unit.POSName);
-                    Func<DataGridViewCell> port = () => App.AllControls((Control)App.Field(screen, "ucPOSUnitDevices1")).OfType<DataGridView>().Single(g => g.Visible).Rows
+                    Func<DataGridView> devices = () => App.AllControls((Control)App.Field(screen, "ucPOSUnitDevices1")).OfType<DataGridView>().Single(g => g.Visible);
+                    Func<DataGridViewCell> port = () => devices().Rows
                         .Cast<DataGridViewRow>().Single(r => (string)r.Cells["SettingType"].Value == POSDevice.UnitCodeSettingType.ThermalPrinter.Value).Cells["Port"];
                     port().Value = "COM9";
                     App.Call(screen, "ucCommandBar_onSaveEvent", null, EventArgs.Empty);
@@ -270,6 +271,7 @@ namespace Retail.Tests
                     stores.SetFocusedRow = Enumerable.Range(0, stores.RowCount).Single(r => ((Store)stores.GetRow(r)).Store_CODE == "TD45");
                     Assert.Null(App.Field(screen, "m_POSUnit"));
                     Assert.Equal("", ((Control)App.Field(screen, "txtPOSUnitName")).Text);
+                    Assert.Equal(0, devices().Rows.Count);
                     screen.Close();
                 });
                 Assert.Equal(2, App.Dialogs.Count);

@@ -155,8 +155,8 @@ namespace Retail.Tests
                     Assert.Equal("T9", Option(screen).Field9);
                     // A second Save on the open screen writes what was edited in the options grid.
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
-                    App.AllControls((Control)App.Field(screen, "ucOption1")).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>()
-                        .Single(r => ((BASD)r.DataBoundItem).BAS_CODE == "A0110").Cells["Field9"].Value = "T8";
+                    DataGridView options = App.AllControls((Control)App.Field(screen, "ucOption1")).OfType<DataGridView>().Single();
+                    TypeInto(options, options.Rows.Cast<DataGridViewRow>().Single(r => ((BASD)r.DataBoundItem).BAS_CODE == "A0110").Cells["Field9"], "T8");
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                 });
                 Assert.Equal("T8", Db.Scalar("SELECT Field9 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
@@ -284,8 +284,17 @@ namespace Retail.Tests
 
         private static void SetRole(UForm screen, string employeeCode, string roleID)
         {
-            ucEmployeeRolePolicy employees = (ucEmployeeRolePolicy)App.Field(screen, "ucEmployeeRolePolicy1");
-            ((List<Employee>)employees.GetData()).Single(p => p.Employee_CODE == employeeCode).RoleID = roleID;
+            DataGridView employees = App.AllControls((Control)App.Field(screen, "ucEmployeeRolePolicy1")).OfType<DataGridView>().Single();
+            TypeInto(employees, employees.Rows.Cast<DataGridViewRow>().Single(r => ((Employee)r.DataBoundItem).Employee_CODE == employeeCode).Cells["RoleID"], roleID);
+        }
+
+        /// <summary>Types into a cell of a list grid as a user does.</summary>
+        private static void TypeInto(DataGridView grid, DataGridViewCell cell, string text)
+        {
+            grid.CurrentCell = cell;
+            Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
         }
 
         private static void CleanMonthlyData()
