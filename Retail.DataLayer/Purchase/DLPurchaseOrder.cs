@@ -50,7 +50,7 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
-        /// <summary>The order with its lines and terms; null when there is none.</summary>
+        /// <summary>The order with its lines and terms, null when there is none; a stored order is saved again as a change.</summary>
         public PurchaseOrder GetData(string storeCode, string hdate, string hno)
         {
             try
@@ -87,7 +87,7 @@ namespace Retail.DataLayer
                 order.PurchaseOrderDetailList = FillList<PurchaseOrderDetail>(param.DataSet.Tables[1]);
             if (param.DataSet.Tables.Count > 2 && param.DataSet.Tables[2].Rows.Count > 0)
                 FillObject(param.DataSet.Tables[2].Rows[0], order.PurchaseOrderExtend);
-            order.RowState = E_RowState.None;
+            order.RowState = E_RowState.Update;
             order.PurchaseOrderExtend.RowState = E_RowState.None;
             order.PurchaseOrderDetailList.ForEach(p => p.RowState = E_RowState.None);
             return order;

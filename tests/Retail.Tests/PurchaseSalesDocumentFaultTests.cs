@@ -138,6 +138,79 @@ namespace Retail.Tests
                 Convert.ToDecimal(r["HAmount"]).ToString("0.##"), Convert.ToDecimal(r["HTax"]).ToString("0.##"))));
         }
 
+        /// <summary>Opens the focused order of a list in its detail and runs the user's steps in it; the detail ends when they close it.</summary>
+        private static void OpenFromList(UForm list, Func<object, bool> match, Action<Form> steps)
+        {
+            App.DialogAnswer = f => f.GetType().Name.EndsWith("OrderDetail") ? App.Drive(f, () => { steps(f); f.Close(); }) : DialogResult.Yes;
+            App.Run(() =>
+            {
+                UGridView orders = (UGridView)App.Field(list, "gvPO");
+                App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                FocusItem<object>(orders, match);
+                App.Call(list, "gvPO_DoubleClick", null, EventArgs.Empty);
+            });
+        }
+
+        /// <summary>A purchase order opened again from its list: its edited note is saved, then it is approved, partly received and
+        /// force closed, each in the order opened anew.</summary>
+        [Fact]
+        public void PurchaseOrder_ReopenedFromTheList_NoteApprovalAndForceCloseAreStored()
+        {
+            Clean();
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            UForm list = App.Open<UForm>("101182");
+            Func<object, bool> t16 = o => ((PurchaseOrder)o).Customer_CODE == "T16V";
+            Func<string> stored = () => Convert.ToString(Db.Scalar("SELECT CONCAT(Status, '|', Note) FROM PB_PurchaseOrder WHERE Customer_CODE = 'T16V'"));
+            try
+            {
+                App.DialogAnswer = f => f is frmPurchaseOrderDetail ? App.Drive(f, () =>
+                {
+                    TypeCustomer(App.Field(f, "ucVendor"), "T16V");
+                    App.DialogAnswer = PickItems(new List<string>(), "T16I1:5", "T16I3:10");
+                    App.Call(f, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    App.DialogAnswer = g => DialogResult.Yes;
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    f.Close();
+                }) : DialogResult.Yes;
+                App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
+                Assert.Equal("O|", stored());
+
+                OpenFromList(list, t16, f =>
+                {
+                    ((Control)App.Field(f, "rtbMemo")).Text = "T16 reopened";
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                });
+                Assert.Equal("O|T16 reopened", stored());
+                OpenFromList(list, t16, f => App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty));
+                Assert.Equal("A|T16 reopened", stored());
+
+                // received in part: a receiving of the order that leaves out its second line
+                UForm receiving = App.Open<UForm>("101184");
+                Func<Form, DialogResult> pickOrder = h => { App.Call(h, "gridPurcahseOrder_DoubleClick", null, EventArgs.Empty); return h.DialogResult; };
+                App.DialogAnswer = g => g is frmReceivingRegister ? App.Drive(g, () =>
+                {
+                    TypeCustomer(App.Field(g, "ucCustomerSearch1"), "T16V");
+                    App.Call(g, "txtPONumber_ButtonClick", null, null);
+                    FocusItem<PurchaseBillDetail>((UGridView)App.Field(g, "gvReceiveItem"), d => d.Item_CODE == "T16I3");
+                    App.Call(g, "gvReceiveItem_OnDeleteClick", null, EventArgs.Empty);
+                    ((Control)App.Field(g, "txtInvNo")).Text = "T16-PART";
+                    App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    g.Close();
+                }) : g is frmHelpPurchaseOrder ? pickOrder(g) : DialogResult.Yes;
+                App.Run(() => { App.Call(receiving, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); receiving.Close(); });
+                Assert.Equal("P|T16 reopened", stored());
+                OpenFromList(list, t16, f => App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty));
+                Assert.Equal("T|T16 reopened", stored());
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => list.Close());
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+        }
+
         /// <summary>Receiving: every item picked in the search becomes a line; the serials and the batch typed for lines are stored
         /// with the bill; the list shows its amounts; opened again (or copied) from the list the bill has its lines.</summary>
         [Fact]
@@ -261,6 +334,52 @@ namespace Retail.Tests
             Assert.Equal(new[] { "T16I1 10 150 15 290 15", "T16I2 2 60 0 290 15", "T16I3 10 80 0 290 15" }, saved.Rows.Cast<DataRow>().Select(r => string.Join(" ", r["Item_CODE"],
                 Convert.ToDecimal(r["OrderQuantity"]).ToString("0.##"), Convert.ToDecimal(r["Amount"]).ToString("0.##"), Convert.ToDecimal(r["Tax"]).ToString("0.##"),
                 Convert.ToDecimal(r["HAmount"]).ToString("0.##"), Convert.ToDecimal(r["HTax"]).ToString("0.##"))));
+        }
+
+        /// <summary>A sale order opened again from its list: its edited note is saved, and approved its lines take its status.</summary>
+        [Fact]
+        public void SaleOrder_ReopenedFromTheList_NoteAndApprovalAreStored()
+        {
+            Clean();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T16C', 'C', 'T16 customer')");
+            Db.Execute("DELETE d FROM PB_SaleOrderDetail d JOIN PB_SaleOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'T16C'");
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE Customer_CODE = 'T16C'");
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            UForm list = App.Open<UForm>("101212");
+            Func<object, bool> t16 = o => ((SaleOrder)o).Customer_CODE == "T16C";
+            Func<string> stored = () => Convert.ToString(Db.Scalar("SELECT CONCAT(h.Status, '|', h.Note, '|', GROUP_CONCAT(d.Status ORDER BY d.INO)) FROM PB_SaleOrder h " +
+                "JOIN PB_SaleOrderDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16C' GROUP BY h.Status, h.Note"));
+            try
+            {
+                App.DialogAnswer = f => f is frmSaleOrderDetail ? App.Drive(f, () =>
+                {
+                    ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue("T16C", "T16 customer");
+                    App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                    App.DialogAnswer = PickItems(new List<string>(), "T16I1:5", "T16I3:10");
+                    App.Call(f, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    App.DialogAnswer = g => DialogResult.Yes;
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    f.Close();
+                }) : DialogResult.Yes;
+                App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
+                Assert.Equal("O||O,O", stored());
+
+                OpenFromList(list, t16, f =>
+                {
+                    ((Control)App.Field(f, "rtbMemo")).Text = "T16 reopened";
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                });
+                Assert.Equal("O|T16 reopened|O,O", stored());
+                OpenFromList(list, t16, f => App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty));
+                Assert.Equal("A|T16 reopened|A,A", stored());
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => list.Close());
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
         }
     }
 }
