@@ -44,6 +44,7 @@ namespace Retail.Component.Extend
                     Name = "gridApplyItem",
                     Dock = DockStyle.Fill,
                     AllowUserToAddRows = false,
+                    SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                     AutoGenerateColumns = false,
                     RowHeadersVisible = false,
                     AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
@@ -138,10 +139,7 @@ namespace Retail.Component.Extend
         private void ShowApplyItems(Voucher voucher)
         {
             if (voucher != null && m_ReadItemList != null && voucher.Voucher_CODE == m_ReadVoucherCode)
-            {
                 voucher.CouponApplyItemList = m_ReadItemList;
-                m_ReadItemList = null;
-            }
             m_gridApplyItem.DataSource = voucher == null ? null : new BindingList<CouponApplyItem>(voucher.CouponApplyItemList);
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Retail.Object
 {
@@ -517,8 +518,8 @@ namespace Retail.Object
         public string FirstDate { get; set; } = string.Empty;
         public string LastDate { get; set; } = string.Empty;
         public string CouponBackQty { get; set; } = string.Empty;
-        public string FORMAT_ExpiryDate { get; set; } = string.Empty;
-        public string FORMAT_IssueDate { get; set; } = string.Empty;
+        public string FORMAT_ExpiryDate { get { return ShortDate(this.ExpiryDate); } }
+        public string FORMAT_IssueDate { get { return ShortDate(this.IssueDate); } }
         public string GiftCardType { get; set; } = string.Empty;
         public string IssueAmount { get; set; } = string.Empty;
         public string AddAmount { get; set; } = string.Empty;
@@ -539,6 +540,13 @@ namespace Retail.Object
         public string Withdraw { get; set; } = string.Empty;
         public string LastEmployeeName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
+
+        /// <summary>A bill date (yyyyMMdd) as lists show it (yyyy-MM-dd); any other text as it is.</summary>
+        private static string ShortDate(string billDate)
+        {
+            DateTime date;
+            return DateTime.TryParseExact(billDate, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date.ToString("yyyy-MM-dd") : billDate;
+        }
     }
 
     /// <summary>

@@ -653,6 +653,74 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_Voucher WHERE Memo LIKE 'TF coupon%'");
             Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('TFQ1', 'TFQ2')");
         }
+        /// <summary>A coupon saved, found again by its code, its expiry changed and one of its items taken out of its item grid (the
+        /// row clicked, Delete pressed), then saved and disposed of: the item stays out and the disposal keeps the changed expiry.</summary>
+        [Fact]
+        public void Coupon_FoundAgain_ItsChangedExpiryAndAnItemTakenOut_AreKeptBySaveAndDispose()
+        {
+            Db.Execute("DELETE FROM PB_Voucher WHERE Voucher_CODE = 'TFC7'");
+            Db.Execute("DELETE FROM PB_CouponApplyItem WHERE Voucher_CODE = 'TFC7'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('TFQ7', 'TFQ8')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFQ7', 'TF coupon item 7'), ('TFQ8', 'TF coupon item 8')");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCoupon"));
+            App.Dialogs.Clear();
+            List<string> stored = new List<string>();
+            Action store = () => stored.Add(Db.Scalar("SELECT ExpiryDate FROM PB_Voucher WHERE Voucher_CODE = 'TFC7'") + "|" +
+                Db.Scalar("SELECT GROUP_CONCAT(Item_CODE ORDER BY Item_CODE) FROM PB_CouponApplyItem WHERE Voucher_CODE = 'TFC7'"));
+            App.DialogAnswer = form =>
+            {
+                if (form is frmHelpItemSelect)
+                {
+                    DataGridView found = App.AllControls(form).OfType<DataGridView>().Single();
+                    foreach (DataGridViewRow row in found.Rows.Cast<DataGridViewRow>())
+                        row.Cells["colCheck"].Value = new[] { "TFQ7", "TFQ8" }.Contains((string)row.Cells["colItem_CODE"].Value);
+                    App.AllControls(form).OfType<Button>().Single(b => b.Name == "btnOK").PerformClick();
+                    return form.DialogResult;
+                }
+                if (!(form is frmReason)) return DialogResult.Yes;
+                ((Control)App.Field(form, "rtbReason")).Text = "TF lost";
+                App.Call(form, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                return DialogResult.OK;
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    ucCoupon editor = (ucCoupon)App.Field(screen, "ucCoupon1");
+                    App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                    Voucher coupon = (Voucher)editor.GetData();
+                    coupon.Voucher_CODE = "TFC7";
+                    coupon.IssueDate = DateTime.Today.ToString("yyyyMMdd");
+                    coupon.ExpiryDate = "20450731";
+                    App.AllControls(editor).OfType<Button>().Single(b => b.Name == "btnApplyItem").PerformClick();
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    store();
+
+                    ((Control)App.Field(screen, "txtVoucherCode")).Text = "TFC7";
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    coupon = (Voucher)editor.GetData();
+                    coupon.ExpiryDate = "20450915";
+                    DataGridView items = (DataGridView)App.Field(editor, "m_gridApplyItem");
+                    items.CurrentCell = items.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colItem_CODE"].Value == "TFQ7").Cells[1];
+                    App.Call(items, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Delete));
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    store();
+                    App.Call(screen, "ucCommandBarExt1_onbtnUser3Event", null, EventArgs.Empty);
+                    store();
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal(new[] { "20450731|TFQ7,TFQ8", "20450915|TFQ8", "20450915|TFQ8" }, stored);
+            Assert.Equal("9", Db.Scalar("SELECT Status FROM PB_Voucher WHERE Voucher_CODE = 'TFC7'"));
+            Db.Execute("DELETE FROM PB_CouponApplyItem WHERE Voucher_CODE = 'TFC7'");
+            Db.Execute("DELETE FROM PB_Voucher WHERE Voucher_CODE = 'TFC7'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('TFQ7', 'TFQ8')");
+        }
         [Fact]
         public void InventoryStockCostList_StockValuedAtStoreAndStandardCost_WithTransfersOnTheWay()
         {
