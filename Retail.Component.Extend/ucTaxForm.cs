@@ -29,6 +29,7 @@ namespace Retail.Component.Extend
         private TMHeader.E_IsTax m_IsTax;
         private TMHeader.E_TaxType m_TaxType = TMHeader.E_TaxType.EXCLUDE;
         private bool m_IsLoading;
+        private readonly HashSet<TMItem> m_TypedLines = new HashSet<TMItem>();
 
         private readonly Dictionary<string, UTextBox> m_HeaderBoxes = new Dictionary<string, UTextBox>();
         private readonly UTextBox[,] m_ItemBoxes = new UTextBox[ITEM_ROWS, 6];
@@ -119,7 +120,8 @@ namespace Retail.Component.Extend
         #region 속성
 
         /// <summary>
-        /// A tax invoice or a bill without tax; without tax the lines carry no tax and the tax boxes stay empty.
+        /// A tax invoice or a bill without tax; without tax the invoice carries no tax and the tax boxes are closed. The lines
+        /// shown keep their own amount and tax: only a line whose quantity or price is typed is worked out again.
         /// </summary>
         public TMHeader.E_IsTax IsTax
         {
@@ -129,7 +131,7 @@ namespace Retail.Component.Extend
                 m_IsTax = value;
                 this.ucTaxAmount2.Visible = value != TMHeader.E_IsTax.NoTax;
                 for (int r = 0; r < ITEM_ROWS; r++) m_ItemBoxes[r, 5].Enabled = value != TMHeader.E_IsTax.NoTax;
-                if (m_TMHeader != null && !m_IsLoading) this.CalculateAll();
+                if (m_TMHeader != null && !m_IsLoading) this.ShowTotals();
             }
         }
 
@@ -449,6 +451,7 @@ namespace Retail.Component.Extend
 
                 typeof(TMItem).GetProperty(ITEM_FIELDS[cell.Y]).SetValue(item, text, null);
                 this.MarkModified(item);
+                if (cell.Y == 2 || cell.Y == 3) m_TypedLines.Add(item);
                 if (cell.Y >= 4) this.ShowTotals();
             }
             catch (Exception ex)
@@ -462,7 +465,7 @@ namespace Retail.Component.Extend
             try
             {
                 Point cell = (Point)((UTextBox)sender).Tag;
-                if (cell.Y != 2 && cell.Y != 3) return;
+                if (cell.Y != 2 && cell.Y != 3 || m_TMHeader == null || !m_TypedLines.Remove(this.LineItem(cell.X, false))) return;
                 this.CalculateLine(cell.X);
                 this.ShowTotals();
             }

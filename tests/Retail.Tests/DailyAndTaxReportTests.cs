@@ -559,6 +559,72 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Two receipts of one customer with a tax-free line between taxed ones (tax 12 + 0 + 4 on 190): the tax invoice
+        /// made of all their lines keeps each line's own tax.</summary>
+        [Fact]
+        public void DeclareTaxSales_TheInvoiceOfTheReceiptsKeepsEachLinesOwnTax()
+        {
+            WriteReceipts();
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, SalesType, Customer_CODE, Employee_CODE, " +
+                       "ItemAmount, DiscountAmount, Amount, Tax, Total, TenderAmount, REG_DATE) VALUES " +
+                       "('1000', '01', '20470310', '1', 9711, 'TG9711', '', 'TGC1', '0001', 150, 0, 150, 12, 162, 162, '2047-03-10 10:00'), " +
+                       "('1000', '01', '20470310', '1', 9712, 'TG9712', '', 'TGC1', '0001', 40, 0, 40, 4, 44, 44, '2047-03-10 11:00')");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, DiscountBeforeAmount, " +
+                       "DiscountAmount, Amount, Tax, Total, TaxSalesH_CODE, Cost, AvgCost) VALUES " +
+                       "('1000', '01', '20470310', '1', 9711, 1, 'TG01', 2, 60, 120, 0, 120, 12, 132, '001', 20, 30), " +
+                       "('1000', '01', '20470310', '1', 9711, 2, 'TG02', 3, 10, 30, 0, 30, 0, 30, '000', 4, 4), " +
+                       "('1000', '01', '20470310', '1', 9712, 1, 'TG01', 1, 40, 40, 0, 40, 4, 44, '001', 20, 30)");
+            App.DialogAnswer = form =>
+            {
+                if (form is frmDeclareItem)
+                {
+                    ((UGridView)App.Field(form, "gvItem")).SelectAll();
+                    App.Call(form, "btnSelect_Click", null, EventArgs.Empty);
+                    App.Call(form, "btnOK_Click", null, EventArgs.Empty);
+                    return form.DialogResult;
+                }
+                if (form is frmTaxForm)
+                {
+                    // the user passes through the quantity and price of the tax-free line without changing them
+                    ucTaxForm tax = (ucTaxForm)App.Field(form, "ucTaxForm1");
+                    foreach (string box in new[] { "txtQuantity2", "txtPrice2" })
+                        App.Call(tax, "Item_Leave", App.AllControls(tax).Single(c => c.Name == box), EventArgs.Empty);
+                    App.Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    return form.DialogResult;
+                }
+                return DialogResult.Yes;
+            };
+            UForm screen = App.Open<UForm>(App.MenuOf("frmDeclareTaxSales"));
+            App.Dialogs.Clear();
+            try
+            {
+                App.Run(() =>
+                {
+                    DateTime day = new DateTime(2047, 3, 10);
+                    SetDates(screen, day, day);
+                    App.Call(screen, "RefreshData");
+                    UGridView sales = (UGridView)App.Field(screen, "gvSales");
+                    foreach (int row in new[] { 0, 1 })
+                    {
+                        sales.FocusedRowHandle = row;
+                        App.Call(screen, "gvSales_DoubleClick", sales, EventArgs.Empty);
+                    }
+                    App.Call(screen, "ucCmdBar_onbtnUser2Event", null, EventArgs.Empty);
+                });
+                Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+                DataRow invoice = Db.Query("SELECT HNumber, Amount, Tax, Total FROM PB_TMHeader WHERE RCustomer_CODE = 'TGC1' AND SaleDate = '20470310'").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { 190m, 16m, 206m }, new[] { "Amount", "Tax", "Total" }.Select(c => Dec(invoice, c)));
+                Assert.Equal(new[] { "120|12", "30|0", "40|4" }, Db.Query("SELECT Amount, Tax FROM PB_TMItem WHERE HNumber = @H ORDER BY INO", "@H", invoice["HNumber"])
+                    .Rows.Cast<DataRow>().Select(r => Dec(r, "Amount").ToString("0") + "|" + Dec(r, "Tax").ToString("0")));
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => screen.Close());
+                ClearReceipts();
+            }
+        }
+
         [Fact]
         public void DeclareTaxManually_ListsTheHandWrittenInvoices_AndOpensANewOneWithFourBlankLines()
         {
@@ -575,6 +641,16 @@ namespace Retail.Tests
                     App.AllControls(form).Single(c => c.Name == "txtItemName1").Text = "TG renamed line";
                     App.Call(form, "btnSave_Click", null, EventArgs.Empty);
                     return form.DialogResult;
+                }
+                if (form is frmTaxForm)
+                {
+                    // a line typed by hand in the new invoice has its tax worked out
+                    foreach (string[] typed in new[] { new[] { "txtQuantity1", "3" }, new[] { "txtPrice1", "50" } })
+                    {
+                        Control box = App.AllControls(form).Single(c => c.Name == typed[0]);
+                        box.Text = typed[1];
+                        App.Call(App.Field(form, "ucTaxForm1"), "Item_Leave", box, EventArgs.Empty);
+                    }
                 }
                 return DialogResult.Cancel;
             };
@@ -599,6 +675,7 @@ namespace Retail.Tests
                     .Select(r => r["ItemName"] + "|" + Dec(r, "Quantity").ToString("0"))));
                 Assert.Equal("T", shown[1].HType);
                 Assert.Equal(4, shown[1].TMItemList.Count);
+                Assert.Equal(new[] { 150m, 15m, 165m }, new[] { shown[1].Amount, shown[1].Tax, shown[1].Total }.Select(decimal.Parse));
             }
             finally
             {
