@@ -151,8 +151,8 @@ namespace Retail.Tests
             });
         }
 
-        /// <summary>A purchase order opened again from its list: its edited note is saved, then it is approved, partly received and
-        /// force closed, each in the order opened anew.</summary>
+        /// <summary>A purchase order opened again from its list: its edited note is saved and, each time in the order opened anew, it
+        /// is approved and, once partly received on the receiving screen, force closed.</summary>
         [Fact]
         public void PurchaseOrder_ReopenedFromTheList_NoteApprovalAndForceCloseAreStored()
         {
