@@ -121,17 +121,22 @@ namespace Retail.Component.Extend
 
         /// <summary>
         /// A tax invoice or a bill without tax; without tax the invoice carries no tax and the tax boxes are closed. The lines
-        /// shown keep their own amount and tax: only a line whose quantity or price is typed is worked out again.
+        /// shown keep their own amount and tax until the invoice is switched between the two, or their quantity or price is typed.
         /// </summary>
         public TMHeader.E_IsTax IsTax
         {
             get { return m_IsTax; }
             set
             {
+                bool switched = m_IsTax != value;
                 m_IsTax = value;
                 this.ucTaxAmount2.Visible = value != TMHeader.E_IsTax.NoTax;
                 for (int r = 0; r < ITEM_ROWS; r++) m_ItemBoxes[r, 5].Enabled = value != TMHeader.E_IsTax.NoTax;
-                if (m_TMHeader != null && !m_IsLoading) this.ShowTotals();
+                if (m_TMHeader != null && !m_IsLoading)
+                {
+                    if (switched) this.CalculateAll();
+                    else this.ShowTotals();
+                }
             }
         }
 

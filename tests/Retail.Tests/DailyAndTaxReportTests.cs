@@ -650,8 +650,9 @@ namespace Retail.Tests
                     shown.Add((Retail.Object.TMHeader)form.GetType().GetProperty("TMHeader", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form));
                 if (form is frmTaxForm && shown.Count == 1)
                 {
-                    // the invoice opened to change: its line renamed and saved
+                    // the invoice opened to change: its line renamed, the invoice switched to tax-free, and saved
                     App.AllControls(form).Single(c => c.Name == "txtItemName1").Text = "TG renamed line";
+                    ((Retail.Component.Base.UComboBox)App.Field(form, "cboTaxCheck")).SelectedIndex = 1;
                     App.Call(form, "btnSave_Click", null, EventArgs.Empty);
                     return form.DialogResult;
                 }
@@ -684,8 +685,8 @@ namespace Retail.Tests
                 });
                 Assert.Equal(2, shown.Count);
                 Assert.Equal("TG97001", shown[0].HNumber);
-                Assert.Equal("TG renamed line|2", string.Join("|", Db.Query("SELECT ItemName, Quantity FROM PB_TMItem WHERE HNumber = 'TG97001'").Rows.Cast<DataRow>()
-                    .Select(r => r["ItemName"] + "|" + Dec(r, "Quantity").ToString("0"))));
+                Assert.Equal("TG renamed line|2|90|0", string.Join("|", Db.Query("SELECT ItemName, Quantity, Amount, Tax FROM PB_TMItem WHERE HNumber = 'TG97001'").Rows.Cast<DataRow>()
+                    .Select(r => r["ItemName"] + "|" + Dec(r, "Quantity").ToString("0") + "|" + Dec(r, "Amount").ToString("0") + "|" + Dec(r, "Tax").ToString("0"))));
                 Assert.Equal("T", shown[1].HType);
                 Assert.Equal(4, shown[1].TMItemList.Count);
                 Assert.Equal(new[] { 150m, 15m, 165m }, new[] { shown[1].Amount, shown[1].Tax, shown[1].Total }.Select(decimal.Parse));
