@@ -5,18 +5,19 @@ cd "$(dirname "$0")"
 bash db/setup.sh
 dotnet build Retail.Main.BackOffice.sln -v:q -nologo
 runner="tests/Retail.Tests/bin/Debug/xunit.console.exe"
+out=$(mktemp)
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$runner" tests/Retail.Tests/bin/Debug/Retail.Tests.dll -parallel none -noshadow -appdomains denied > /tmp/xunit.out 2>&1 &
+MONO_IOMAP=all xvfb-run -a mono "$runner" tests/Retail.Tests/bin/Debug/Retail.Tests.dll -parallel none -noshadow -appdomains denied > "$out" 2>&1 &
 run=$!
-tail -f --pid=$run /tmp/xunit.out &
+tail -f --pid=$run "$out" &
 # libgdiplus has been seen to crash while freeing a font as Mono exits, leaving the runner hanging after its summary:
 # a runner still there a minute after its summary is ended.
-until ! kill -0 $run 2>/dev/null || grep -q "=== TEST EXECUTION SUMMARY ===" /tmp/xunit.out; do sleep 5; done
+until ! kill -0 $run 2>/dev/null || grep -q "=== TEST EXECUTION SUMMARY ===" "$out"; do sleep 5; done
 for _ in $(seq 1 12); do kill -0 $run 2>/dev/null || break; sleep 5; done
 kill -0 $run 2>/dev/null && pkill -9 -P $run
 wait
 set -e
-summary=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" /tmp/xunit.out | tail -1)
+summary=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$out" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
 errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$summary")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
