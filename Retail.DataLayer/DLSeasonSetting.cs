@@ -69,6 +69,8 @@ namespace Retail.DataLayer
                 param.AddParameter("@SettingValue3", setting.SettingValue3);
                 param.AddParameter("@SettingValue1Name", setting.SettingValue1Name);
                 param.AddParameter("@SettingOptionName", setting.SettingOptionName);
+                param.AddParameter("@SettingValue2Name", setting.SettingValue2Name);
+                param.AddParameter("@SettingValue3Name", setting.SettingValue3Name);
                 param.AddParameter("@BeforeAddValue", ToInt(setting.BeforeAddValue));
                 param.AddParameter("@AfterAddValue", ToInt(setting.AfterAddValue));
                 param.AddParameter("@HIDE", setting is IHideField hide && !string.IsNullOrEmpty(hide.HIDE) ? hide.HIDE : "0");

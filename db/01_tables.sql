@@ -444,6 +444,8 @@ CREATE TABLE PB_SeasonSetting (
     SettingValue3       VARCHAR(20)     NOT NULL DEFAULT '',
     SettingValue1Name   VARCHAR(50)     NOT NULL DEFAULT '',
     SettingOptionName   VARCHAR(50)     NOT NULL DEFAULT '',
+    SettingValue2Name   VARCHAR(50)     NOT NULL DEFAULT '',
+    SettingValue3Name   VARCHAR(50)     NOT NULL DEFAULT '',
     BeforeAddValue      INT             NOT NULL DEFAULT 0,
     AfterAddValue       INT             NOT NULL DEFAULT 0,
     HIDE                VARCHAR(1)      NOT NULL DEFAULT '0',

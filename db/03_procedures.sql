@@ -852,7 +852,7 @@ END //
 CREATE PROCEDURE sp_PB_SeasonSetting_GetList(IN SeasonCode VARCHAR(10), IN HIDE VARCHAR(1))
 BEGIN
     SELECT t.SeasonCode, t.SeasonName, t.SettingOption, t.SettingValue1, t.SettingValue2, t.SettingValue3, t.SettingValue1Name,
-           t.SettingOptionName,
+           t.SettingOptionName, t.SettingValue2Name, t.SettingValue3Name,
            t.BeforeAddValue, t.AfterAddValue, t.HIDE, t.Reg_Employee, t.REG_DATE AS Reg_Date
       FROM PB_SeasonSetting t
      WHERE t.SeasonCode LIKE IFNULL(NULLIF(SeasonCode, ''), '%')
@@ -884,7 +884,8 @@ END //
 -- Saves a season's rule; its dates are written again by sp_PB_Season_Update.
 CREATE PROCEDURE sp_PB_SeasonSetting_Update(IN SeasonCode VARCHAR(10), IN SeasonName VARCHAR(200), IN SettingOption VARCHAR(1),
     IN SettingValue1 VARCHAR(20), IN SettingValue2 VARCHAR(20), IN SettingValue3 VARCHAR(20), IN SettingValue1Name VARCHAR(50),
-    IN SettingOptionName VARCHAR(50), IN BeforeAddValue INT, IN AfterAddValue INT, IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
+    IN SettingOptionName VARCHAR(50), IN SettingValue2Name VARCHAR(50), IN SettingValue3Name VARCHAR(50), IN BeforeAddValue INT,
+    IN AfterAddValue INT, IN HIDE VARCHAR(1), IN Reg_Employee VARCHAR(20))
 BEGIN
     IF NOT EXISTS (SELECT 1 FROM PB_SeasonSetting x WHERE x.SeasonCode = SeasonCode) THEN
         INSERT INTO PB_SeasonSetting (SeasonCode, REG_DATE) VALUES (SeasonCode, NOW());
@@ -893,7 +894,8 @@ BEGIN
        SET t.SeasonName = IFNULL(SeasonName, ''), t.SettingOption = IFNULL(SettingOption, '0'),
            t.SettingValue1 = IFNULL(SettingValue1, ''), t.SettingValue2 = IFNULL(SettingValue2, ''),
            t.SettingValue3 = IFNULL(SettingValue3, ''), t.SettingValue1Name = IFNULL(SettingValue1Name, ''),
-           t.SettingOptionName = IFNULL(SettingOptionName, ''),
+           t.SettingOptionName = IFNULL(SettingOptionName, ''), t.SettingValue2Name = IFNULL(SettingValue2Name, ''),
+           t.SettingValue3Name = IFNULL(SettingValue3Name, ''),
            t.BeforeAddValue = IFNULL(BeforeAddValue, 0), t.AfterAddValue = IFNULL(AfterAddValue, 0), t.HIDE = IFNULL(HIDE, '0'),
            t.Reg_Employee = IFNULL(Reg_Employee, ''), t.REG_DATE = NOW()
      WHERE t.SeasonCode = SeasonCode;

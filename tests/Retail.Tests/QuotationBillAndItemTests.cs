@@ -517,6 +517,36 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void SeasonList_WeekSeasonIsListedWithItsWeekAndDay()
+        {
+            Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonName LIKE 'TB%'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmSeasonList"));
+            string[] chosen = App.Run(() =>
+            {
+                App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
+                ((Control)App.Field(screen, "txtSeasonName")).Text = "TB week season";
+                ((UComboBox)App.Field(screen, "cboApplyDate")).SelectedIndex = 1;
+                ((UComboBox)App.Field(screen, "cboMonth")).MovebyValue("3");
+                ((UComboBox)App.Field(screen, "cboWeeks")).MovebyValue("2");
+                ((UComboBox)App.Field(screen, "cboOneWeek")).MovebyValue("2");
+                string[] names = new[] { "cboMonth", "cboWeeks", "cboOneWeek" }.Select(n => ((UComboBox)App.Field(screen, n)).Text).ToArray();
+                App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+                return names;
+            });
+            Assert.DoesNotContain("", chosen);
+            screen = App.Open<UForm>(App.MenuOf("frmSeasonList"));
+            Assert.Equal(chosen, App.Run(() =>
+            {
+                UGridView list = (UGridView)App.Field(screen, "gvList");
+                SeasonSetting listed = Enumerable.Range(0, list.RowCount).Select(h => list.GetRow(h) as SeasonSetting).Single(r => r?.SeasonName == "TB week season");
+                screen.Close();
+                return new[] { listed.SettingValue1Name, listed.SettingValue2Name, listed.SettingValue3Name };
+            }));
+            Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonName LIKE 'TB%'");
+        }
+
+        [Fact]
         public void ItemLocation_NewLocationIsSavedWithItsItems()
         {
             Clean();
