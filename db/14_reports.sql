@@ -1376,7 +1376,7 @@ BEGIN
       FROM (SELECT l.LargeCategory, MAX(l.LargeCategoryName) AS LargeCategoryName,
                    IF(IFNULL(FormType, '0') = '1', '', l.MiddleCategory) AS MiddleCategory, MAX(l.MiddleCategoryName) AS MiddleCategoryName,
                    IF(IFNULL(FormType, '0') = '1', '', l.SmallCategory) AS SmallCategory, MAX(l.SmallCategoryName) AS SmallCategoryName,
-                   SUM(l.Quantity) AS Quantity, SUM(l.TotalSales) AS Amount, SUM(l.DiscountAmount) AS DiscountAmount,
+                   SUM(l.Quantity) AS Quantity, SUM(l.NetSales) AS Amount, SUM(l.DiscountAmount) AS DiscountAmount,
                    SUM(l.NetSales) AS NetSales, SUM(l.Tax) AS Tax, SUM(l.TotalAmt) AS TotalSales,
                    SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) AS Cost
               FROM PB_vwRptSalesLine l

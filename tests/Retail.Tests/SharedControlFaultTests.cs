@@ -111,6 +111,32 @@ namespace Retail.Tests
             }
         }
 
+        [Fact]
+        public void SalesProfitByCategory_MarginIsTakenOnNetSales()
+        {
+            WriteFooterReceipt();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmSalesProfitByCategory"));
+            try
+            {
+                decimal[] shown = App.Run(() =>
+                {
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.mcStart.DateTime = new DateTime(2049, 6, 1);
+                    dates.mcEnd.DateTime = new DateTime(2049, 6, 30);
+                    App.Call(screen, "RefreshData");
+                    UGridView view = (UGridView)App.Field(screen, "gvSalesProfitByCategoryList");
+                    int row = Enumerable.Range(0, view.RowCount).Single(h => Convert.ToString(view.GetRowCellValue(h, "LargeCategory")) == "T9FL");
+                    return new[] { "Profit", "NetSales", "ProfitPercent" }.Select(f => Convert.ToDecimal(view.GetRowCellValue(row, f))).ToArray();
+                });
+                Assert.Equal(Math.Round(shown[0] / shown[1] * 100, 2), Math.Round(shown[2], 2));
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                ClearFooterReceipt();
+            }
+        }
+
         // A control asking for a cell outside its table, or for one another control takes, goes to the next free cell;
         // of three boxes asking for one cell, the last added keeps it and the others follow it, the last added first.
         [Theory]
