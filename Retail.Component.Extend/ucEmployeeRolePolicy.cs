@@ -21,6 +21,7 @@ namespace Retail.Component.Extend
         public ucEmployeeRolePolicy()
         {
             this.Grid.ReadOnly = false;
+            this.Grid.ColumnAdded += (sender, e) => e.Column.ReadOnly = e.Column.DataPropertyName != "RoleID";
         }
 
         protected override string ProcedureName

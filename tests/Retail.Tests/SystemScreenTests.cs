@@ -156,22 +156,56 @@ namespace Retail.Tests
                     // A second Save on the open screen writes what was edited in the options grid.
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                     DataGridView options = App.AllControls((Control)App.Field(screen, "ucOption1")).OfType<DataGridView>().Single();
-                    TypeInto(options, options.Rows.Cast<DataGridViewRow>().Single(r => ((BASD)r.DataBoundItem).BAS_CODE == "A0110").Cells["Field9"], "T8");
+                    TypeInto(options, options.Rows.Cast<DataGridViewRow>().Single(r => ((BASD)r.DataBoundItem).BAS_CODE == "A0110").Cells["Field1"], "T8");
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                 });
-                Assert.Equal("T8", Db.Scalar("SELECT Field9 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
+                Assert.Equal("T8", Db.Scalar("SELECT Field1 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
             }
             finally
             {
                 App.Run(() =>
                 {
                     App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
-                    Option(screen).Field9 = string.Empty;
+                    Option(screen).Field9 = Option(screen).Field1 = string.Empty;
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                     screen.Close();
                 });
             }
             Assert.Equal("", Db.Scalar("SELECT Field9 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
+        }
+
+        [Fact]
+        public void Options_AndRoleEmployees_TakeTypingInTheValueAndRoleOnly()
+        {
+            Db.Execute("REPLACE INTO PB_Employee (Employee_CODE, Store_CODE, Name, LoginID, RoleID) VALUES ('T902', '1000', 'Test employee', 't902', '')");
+            UForm options = App.Open<UForm>("101100"), roles = App.Open<UForm>("101102");
+            try
+            {
+                App.Run(() =>
+                {
+                    DataGridView grid = App.AllControls((Control)App.Field(options, "ucOption1")).OfType<DataGridView>().Single();
+                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((BASD)r.DataBoundItem).BAS_CODE == "A0124");
+                    Assert.Equal(new[] { true, false, false }, new[] { "Field1", "Name", "BAS_CODE" }.Select(c => Typable(grid, row.Cells[c])));
+                    App.Call(roles, "ucBar_onNewEvent", null, EventArgs.Empty);
+                    grid = App.AllControls((Control)App.Field(roles, "ucEmployeeRolePolicy1")).OfType<DataGridView>().Single();
+                    row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((Employee)r.DataBoundItem).Employee_CODE == "T902");
+                    Assert.Equal(new[] { true, false, false }, new[] { "RoleID", "Employee_CODE", "LoginID" }.Select(c => Typable(grid, row.Cells[c])));
+                });
+            }
+            finally
+            {
+                App.Run(() => { options.Close(); roles.Close(); });
+                Db.Execute("DELETE FROM PB_Employee WHERE Employee_CODE = 'T902'");
+            }
+        }
+
+        private static bool Typable(DataGridView grid, DataGridViewCell cell)
+        {
+            grid.CurrentCell = cell;
+            bool editing = grid.BeginEdit(true);
+            grid.CancelEdit();
+            grid.EndEdit();
+            return editing;
         }
 
         [Fact]
