@@ -15,7 +15,7 @@ namespace Retail.Component.Extend
         public ucOptions()
         {
             this.Grid.ReadOnly = false;
-            this.Grid.ColumnAdded += (sender, e) => e.Column.ReadOnly = e.Column.DataPropertyName != "Field1";
+            this.Grid.ColumnAdded += (sender, e) => e.Column.ReadOnly = !e.Column.DataPropertyName.StartsWith("Field");
             this.Grid.CellValueChanged += new DataGridViewCellEventHandler(Grid_CellValueChanged);
         }
 

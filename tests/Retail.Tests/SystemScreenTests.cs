@@ -156,17 +156,17 @@ namespace Retail.Tests
                     // A second Save on the open screen writes what was edited in the options grid.
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                     DataGridView options = App.AllControls((Control)App.Field(screen, "ucOption1")).OfType<DataGridView>().Single();
-                    TypeInto(options, options.Rows.Cast<DataGridViewRow>().Single(r => ((BASD)r.DataBoundItem).BAS_CODE == "A0110").Cells["Field1"], "T8");
+                    TypeInto(options, options.Rows.Cast<DataGridViewRow>().Single(r => ((BASD)r.DataBoundItem).BAS_CODE == "A0110").Cells["Field9"], "T8");
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                 });
-                Assert.Equal("T8", Db.Scalar("SELECT Field1 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
+                Assert.Equal("T8", Db.Scalar("SELECT Field9 FROM PB_BASD WHERE BAS_CODE = 'A0110'"));
             }
             finally
             {
                 App.Run(() =>
                 {
                     App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
-                    Option(screen).Field9 = Option(screen).Field1 = string.Empty;
+                    Option(screen).Field9 = string.Empty;
                     App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
                     screen.Close();
                 });
@@ -175,7 +175,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void Options_AndRoleEmployees_TakeTypingInTheValueAndRoleOnly()
+        public void Options_AndRoleEmployees_TakeTypingInTheValuesAndRoleOnly()
         {
             Db.Execute("REPLACE INTO PB_Employee (Employee_CODE, Store_CODE, Name, LoginID, RoleID) VALUES ('T902', '1000', 'Test employee', 't902', '')");
             UForm options = App.Open<UForm>("101100"), roles = App.Open<UForm>("101102");
