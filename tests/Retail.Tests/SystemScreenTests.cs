@@ -175,6 +175,40 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void Options_AndRoleEmployees_TakeTypingInTheValuesAndRoleOnly()
+        {
+            Db.Execute("REPLACE INTO PB_Employee (Employee_CODE, Store_CODE, Name, LoginID, RoleID) VALUES ('T902', '1000', 'Test employee', 't902', '')");
+            UForm options = App.Open<UForm>("101100"), roles = App.Open<UForm>("101102");
+            try
+            {
+                App.Run(() =>
+                {
+                    DataGridView grid = App.AllControls((Control)App.Field(options, "ucOption1")).OfType<DataGridView>().Single();
+                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((BASD)r.DataBoundItem).BAS_CODE == "A0124");
+                    Assert.Equal(new[] { true, false, false }, new[] { "Field1", "Name", "BAS_CODE" }.Select(c => Typable(grid, row.Cells[c])));
+                    App.Call(roles, "ucBar_onNewEvent", null, EventArgs.Empty);
+                    grid = App.AllControls((Control)App.Field(roles, "ucEmployeeRolePolicy1")).OfType<DataGridView>().Single();
+                    row = grid.Rows.Cast<DataGridViewRow>().Single(r => ((Employee)r.DataBoundItem).Employee_CODE == "T902");
+                    Assert.Equal(new[] { true, false, false }, new[] { "RoleID", "Employee_CODE", "LoginID" }.Select(c => Typable(grid, row.Cells[c])));
+                });
+            }
+            finally
+            {
+                App.Run(() => { options.Close(); roles.Close(); });
+                Db.Execute("DELETE FROM PB_Employee WHERE Employee_CODE = 'T902'");
+            }
+        }
+
+        private static bool Typable(DataGridView grid, DataGridViewCell cell)
+        {
+            grid.CurrentCell = cell;
+            bool editing = grid.BeginEdit(true);
+            grid.CancelEdit();
+            grid.EndEdit();
+            return editing;
+        }
+
+        [Fact]
         public void Store_NewSavedWithWarehouse_AndNoBasicWarehouseRefused()
         {
             CleanStore();
