@@ -23,6 +23,7 @@ namespace Retail.Component.Extend
 
         private const string ALL_CODE = "%";
         private const string ITEM_GROUP = "IG";
+        private const float LEAST_SCALE = 2 * 24F / (240 - 80);
 
         private readonly FlowLayoutPanel m_Flow;
         private readonly Label m_lblCaption;
@@ -54,6 +55,8 @@ namespace Retail.Component.Extend
         private string m_ItemGroup = string.Empty;
         private Item m_Item;
         private E_ItemSearchType m_SearchType;
+        private Size m_GivenSize;
+        private int m_LeastWidth;
 
         #endregion
 
@@ -452,6 +455,7 @@ namespace Retail.Component.Extend
                 wanted += widths[i];
                 room -= parts[i].Margin.Horizontal;
             }
+            m_LeastWidth = (int)Math.Ceiling(wanted * LEAST_SCALE) + m_Flow.ClientSize.Width - room;
             float scale = wanted > room ? Math.Max(0, room) / (float)wanted : 1F;
             for (int i = 0; i < parts.Length; i++) parts[i].Width = (int)(widths[i] * scale);
             m_txtVendor.Width = (int)(80 * scale);
@@ -670,6 +674,28 @@ namespace Retail.Component.Extend
         {
             base.OnControlAdded(e);
             if (m_Flow != null && e.Control != m_Flow) m_Flow.BringToFront();
+        }
+
+        /// <summary>
+        /// Docked to fill a table cell, the row asks for the size the screen gave it and takes less where the cell has less room,
+        /// down to the width at which the vendor and the item each show their code box, help button (24 px) and name.
+        /// </summary>
+        protected override void OnDockChanged(EventArgs e)
+        {
+            base.OnDockChanged(e);
+            this.AutoSize = this.Dock == DockStyle.Fill;
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return new Size(proposedSize.Width > 0 ? Math.Min(Math.Max(proposedSize.Width, m_LeastWidth), m_GivenSize.Width) : m_GivenSize.Width, m_GivenSize.Height);
+        }
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if ((specified & BoundsSpecified.Width) != 0) m_GivenSize.Width = width;
+            if ((specified & BoundsSpecified.Height) != 0) m_GivenSize.Height = height;
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         protected override void OnHandleCreated(EventArgs e)

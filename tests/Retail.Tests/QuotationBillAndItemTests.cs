@@ -312,6 +312,39 @@ namespace Retail.Tests
             Clean();
         }
 
+        // The search row fits the cell the screen docks it in: its quick search is in view in the program's smallest main window too.
+        [Fact]
+        public void ItemInformation_TheSearchRowsQuickSearchInView()
+        {
+            frmMain main = App.Main;
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemInformation"));
+            App.Run(() =>
+            {
+                System.Drawing.Size before = main.Size;
+                FormWindowState state = main.WindowState;
+                try
+                {
+                    main.WindowState = FormWindowState.Normal;
+                    foreach (System.Drawing.Size size in new[] { new System.Drawing.Size(1400, 900), new System.Drawing.Size(1024, 768) })
+                    {
+                        main.Size = size;
+                        Application.DoEvents();
+                        Control quick = Find<Control>(screen, "txtQuickSearch");
+                        System.Drawing.Rectangle shown = screen.RectangleToScreen(screen.ClientRectangle);
+                        for (Control parent = quick.Parent; parent != screen; parent = parent.Parent)
+                            shown.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
+                        Assert.True(quick.Width > 0 && shown.Contains(quick.RectangleToScreen(quick.ClientRectangle)), size + ": " + quick.RectangleToScreen(quick.ClientRectangle) + " in " + shown);
+                    }
+                }
+                finally
+                {
+                    main.WindowState = state;
+                    main.Size = before;
+                    screen.Close();
+                }
+            });
+        }
+
         [Fact]
         public void ItemTax_SetsTheSalesTaxCode_AndItemSaleIn_TheBackOfficeOnlyFlag()
         {
