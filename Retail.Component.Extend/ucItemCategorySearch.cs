@@ -89,7 +89,7 @@ namespace Retail.Component.Extend
                 m_pnlVendor.Visible = false;
 
                 m_cboQuickField = new ComboBox { Name = "cboQuickField", Dock = DockStyle.Left, Width = 90, DropDownStyle = ComboBoxStyle.DropDownList };
-                m_cboQuickField.Items.AddRange(new object[] { new FieldItem("ItemName", "Name"), new FieldItem("Barcode", "Barcode"), new FieldItem("Item_CODE", "Code") });
+                m_cboQuickField.Items.AddRange(new object[] { new FieldItem("1", "Name"), new FieldItem("2", "Barcode"), new FieldItem("3", "Standard") });
                 m_cboQuickField.SelectedIndex = 0;
                 m_txtQuick = new TextBox { Name = "txtQuickSearch", Dock = DockStyle.Fill };
                 m_pnlQuick = NewPanel("pnlQuickSearch", 220);

@@ -402,7 +402,7 @@ BEGIN
      WHERE PB_fnRptIn(c.Store_CODE, Store_CODE) = 1 AND c.HDATE BETWEEN StartDate AND EndDate
        AND PB_fnRptIn(l.Item_CODE, Item_CODE) = 1 AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1
        AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1 AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1
-       AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1 AND PB_fnRptIn(l.Manufacture, Manufacture) = 1
+       AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1 AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1
      GROUP BY c.PromotionCode
      ORDER BY c.PromotionCode;
 
@@ -418,7 +418,7 @@ BEGIN
      WHERE PB_fnRptIn(c.Store_CODE, Store_CODE) = 1 AND c.HDATE BETWEEN StartDate AND EndDate
        AND PB_fnRptIn(l.Item_CODE, Item_CODE) = 1 AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1
        AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1 AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1
-       AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1 AND PB_fnRptIn(l.Manufacture, Manufacture) = 1
+       AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1 AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1
      GROUP BY c.PromotionCode, c.HDATE, c.Store_CODE, c.POS_CODE, c.BillType, c.HNO, c.SNO
      ORDER BY c.PromotionCode, c.HDATE, l.BillNumber;
 END //
@@ -682,7 +682,7 @@ BEGIN
 END //
 
 -- Each vendor's items: quantity and amount sold (InQty, InAmount) and returned by customers (Quantity, ReturnAmount), all time.
--- SearchText is looked for in the item field SearchField names (ItemName, Barcode or Item_CODE; empty: in each).
+-- SearchText is looked for in the item field of SearchField ('0'/'1' name, '2' barcode, '3' standard; empty: in each).
 DROP PROCEDURE IF EXISTS spView_PB_SalesReturnByVendor_GetList //
 CREATE PROCEDURE spView_PB_SalesReturnByVendor_GetList(IN Store_CODE VARCHAR(4000), IN Item_CODE VARCHAR(4000),
     IN ItemGroup VARCHAR(4000), IN LargeCategory VARCHAR(4000), IN MiddleCategory VARCHAR(4000), IN SmallCategory VARCHAR(4000),
@@ -701,9 +701,10 @@ BEGIN
                AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1 AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
                AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1
                AND (IFNULL(SearchText, '') = ''
-                    OR (IFNULL(SearchField, '') IN ('', 'ItemName') AND l.ItemName LIKE CONCAT('%', SearchText, '%'))
-                    OR (IFNULL(SearchField, '') IN ('', 'Barcode') AND l.Barcode LIKE CONCAT('%', SearchText, '%'))
-                    OR (IFNULL(SearchField, '') IN ('', 'Item_CODE') AND l.Item_CODE LIKE CONCAT('%', SearchText, '%')))
+                    OR (IFNULL(SearchField, '') IN ('', '0', '1') AND l.ItemName LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') IN ('', '2') AND l.Barcode LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') = '3' AND l.Standard LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') = '' AND l.Item_CODE LIKE CONCAT('%', SearchText, '%')))
              GROUP BY l.Vendor_CODE) x
      ORDER BY x.Customer_CODE;
 END //
@@ -1209,10 +1210,10 @@ BEGIN
                AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1 AND PB_fnRptIn(l.SmallCategory, SmallCategory) = 1
                AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1 AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1
                AND (IFNULL(SearchText, '') = ''
-                    OR (IFNULL(SearchField, '') IN ('', 'ItemName') AND l.ItemName LIKE CONCAT('%', SearchText, '%'))
-                    OR (IFNULL(SearchField, '') IN ('', 'Barcode') AND l.Barcode LIKE CONCAT('%', SearchText, '%'))
-                    OR (IFNULL(SearchField, '') IN ('', 'Item_CODE') AND l.Item_CODE LIKE CONCAT('%', SearchText, '%'))
-                    OR (IFNULL(SearchField, '') = '' AND l.Standard LIKE CONCAT('%', SearchText, '%')))
+                    OR (IFNULL(SearchField, '') IN ('', '0', '1') AND l.ItemName LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') IN ('', '2') AND l.Barcode LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') = '' AND l.Item_CODE LIKE CONCAT('%', SearchText, '%'))
+                    OR (IFNULL(SearchField, '') IN ('', '3') AND l.Standard LIKE CONCAT('%', SearchText, '%')))
              GROUP BY l.Store_CODE, l.LargeCategoryName, l.Item_CODE) x
      ORDER BY x.StoreName, x.LargeCategoryName, x.Item_CODE;
 END //

@@ -253,7 +253,7 @@ END //
 DROP PROCEDURE IF EXISTS spView_PB_ItemInformation_GetList //
 CREATE PROCEDURE spView_PB_ItemInformation_GetList(IN Store_CODE VARCHAR(20), IN StartHDATE VARCHAR(8), IN EndHDATE VARCHAR(8),
     IN Item_CODE VARCHAR(30), IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10),
-    IN Manufacture VARCHAR(10), IN ItemGroup VARCHAR(10), IN SearchField VARCHAR(10), IN SearchText VARCHAR(200),
+    IN Manufacture VARCHAR(20), IN ItemGroup VARCHAR(10), IN SearchField VARCHAR(10), IN SearchText VARCHAR(200),
     IN LanguageField VARCHAR(50))
 BEGIN
     SELECT i.Item_CODE, i.ItemName, i.ItemType, IFNULL(t.Name, '') AS ItemTypeName, i.Barcode, i.UnitCodeName, i.Standard,
@@ -328,7 +328,7 @@ BEGIN
        AND (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode LIKE LargeCategory)
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode LIKE MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode LIKE SmallCategory)
-       AND (IFNULL(Manufacture, '') IN ('', '%') OR i.Manufacture LIKE Manufacture)
+       AND (IFNULL(Manufacture, '') IN ('', '%') OR i.Customer_CODE LIKE Manufacture)
        AND (IFNULL(ItemGroup, '') IN ('', '%') OR i.ItemGroup LIKE ItemGroup)
        AND (IFNULL(SearchText, '') = ''
             OR (SearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', SearchText, '%'))

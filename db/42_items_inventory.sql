@@ -35,7 +35,7 @@ END //
 -- Table 0 the items with their store price and tax group, table 1 the batches of those items that still have stock.
 DROP PROCEDURE IF EXISTS sp_PB_BarcodePrinting_GetList //
 CREATE PROCEDURE sp_PB_BarcodePrinting_GetList(IN Store_CODE VARCHAR(20), IN ItemCODE VARCHAR(30), IN ItemGroup VARCHAR(10),
-    IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10), IN Manufacture VARCHAR(10),
+    IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10), IN Manufacture VARCHAR(20),
     IN SearchField VARCHAR(10), IN SearchText VARCHAR(200), IN ItemCodeParam TEXT, IN LanguageField VARCHAR(50))
 BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmp_BarcodePrinting;
@@ -72,7 +72,7 @@ BEGIN
        AND (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode LIKE LargeCategory)
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode LIKE MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode LIKE SmallCategory)
-       AND (IFNULL(Manufacture, '') IN ('', '%') OR i.Manufacture LIKE Manufacture)
+       AND (IFNULL(Manufacture, '') IN ('', '%') OR i.Customer_CODE LIKE Manufacture)
        AND (IFNULL(SearchText, '') = ''
             OR (SearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', SearchText, '%'))
             OR (SearchField = '2' AND i.Barcode LIKE CONCAT('%', SearchText, '%'))

@@ -121,6 +121,40 @@ namespace Retail.Tests
             Clean();
         }
 
+        // The quick search looks in the field picked beside it; the supplier filter is the items' vendor (TQ02's TQV1), not their maker.
+        [Fact]
+        public void BarcodePrinting_QuickSearchByNameAndBarcode_AndTheSupplierFilter()
+        {
+            WriteItems();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('TQV1', 'V', 'TQ vendor')");
+            Db.Execute("UPDATE PB_Item SET Customer_CODE = 'TQV1' WHERE Item_CODE = 'TQ02'");
+            UForm printing = App.Open<UForm>(App.MenuOf("frmBarcodePrinting"));
+            string[] found = App.Run(() =>
+            {
+                try
+                {
+                    ((ucCommandBarExt)App.Field(printing, "ucCommandBarExt1")).StoreCode = "1000";
+                    Control search = (Control)App.Field(printing, "ucItemCategorySearch1");
+                    ComboBox field = (ComboBox)App.AllControls(search).First(c => c.Name == "cboQuickField");
+                    TextBox vendor = (TextBox)App.AllControls(search).First(c => c.Name == "txtVendor");
+                    UGridView grid = (UGridView)App.Field(printing, "gvList");
+                    return new[] { ("Name", "TQ item one", ""), ("Barcode", "TQB02", ""), ("Name", "TQ item", "TQV1") }.Select(c =>
+                    {
+                        field.SelectedIndex = field.Items.Cast<object>().ToList().FindIndex(o => field.GetItemText(o) == c.Item1);
+                        App.AllControls(search).First(t => t.Name == "txtQuickSearch").Text = c.Item2;
+                        vendor.Text = c.Item3;
+                        App.Call(vendor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                        ((ucCommandBarExt)App.Field(printing, "ucCommandBarExt1")).SearchButton.PerformClick();
+                        return string.Join(" ", Enumerable.Range(0, grid.RowCount).Select(h => ((BarcodePrinterData)grid.GetRow(h)).Item_CODE));
+                    }).ToArray();
+                }
+                finally { printing.Close(); }
+            });
+            Assert.Equal(new[] { "TQ01", "TQ02", "TQ02" }, found);
+            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE = 'TQV1'");
+            Clean();
+        }
+
         [Fact]
         public void ItemCategoryAndGroupMove_ListTheItemsNameBarcodeStandardAndUnit()
         {

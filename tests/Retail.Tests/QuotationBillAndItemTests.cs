@@ -312,6 +312,38 @@ namespace Retail.Tests
             Clean();
         }
 
+        // Searched from the row as a user does: the quick search in the field picked beside it, the supplier by the item's vendor.
+        [Fact]
+        public void ItemInformation_QuickSearchByNameAndBarcode_AndTheSupplierFilter()
+        {
+            Clean();
+            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('TBV1', 'V', 'TB vendor')");
+            Db.Execute("UPDATE PB_Item SET Customer_CODE = 'TBV1' WHERE Item_CODE = 'TBI2'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemInformation"));
+            string[] found = App.Run(() =>
+            {
+                try
+                {
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                    ComboBox field = Find<ComboBox>(screen, "cboQuickField");
+                    TextBox vendor = Find<TextBox>(screen, "txtVendor");
+                    UGridView grid = (UGridView)App.Field(screen, "gvItemInformationList");
+                    return new[] { ("Name", "TB item one", ""), ("Barcode", "TB0002", ""), ("Name", "TB item", "TBV1") }.Select(c =>
+                    {
+                        field.SelectedIndex = field.Items.Cast<object>().ToList().FindIndex(o => field.GetItemText(o) == c.Item1);
+                        Find<TextBox>(screen, "txtQuickSearch").Text = c.Item2;
+                        vendor.Text = c.Item3;
+                        App.Call(vendor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                        ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).RefreshButton.PerformClick();
+                        return string.Join(" ", Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRowCellValue(h, "Item_CODE")));
+                    }).ToArray();
+                }
+                finally { screen.Close(); }
+            });
+            Assert.Equal(new[] { "TBI1", "TBI2", "TBI2" }, found);
+            Clean();
+        }
+
         // The search row fits the cell the screen docks it in: its quick search is in view in the program's smallest main window too.
         [Fact]
         public void ItemInformation_TheSearchRowsQuickSearchInView()

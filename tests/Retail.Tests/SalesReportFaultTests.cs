@@ -61,6 +61,37 @@ namespace Retail.Tests
             });
         }
 
+        // The supplier typed in the search row is the sold item's vendor: TH18's T18V1 lists its promotion, T18V2 none.
+        [Fact]
+        public void ReportItemDiscount_TheSupplierFilter()
+        {
+            WriteReceipts();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T18V1', 'V', 'T18 vendor'), ('T18V2', 'V', 'T18 other vendor')");
+            Db.Execute("UPDATE PB_Item SET Customer_CODE = 'T18V1' WHERE Item_CODE = 'TH18'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmReportItemDiscount"));
+            bool[] listed = App.Run(() =>
+            {
+                try
+                {
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.mcStart.DateTime = new DateTime(2044, 5, 1);
+                    dates.mcEnd.DateTime = new DateTime(2044, 5, 31);
+                    TextBox vendor = (TextBox)App.AllControls(screen).First(c => c.Name == "txtVendor");
+                    UGridView promotions = (UGridView)App.Field(screen, "gvDiscountList");
+                    return new[] { "T18V1", "T18V2" }.Select(code =>
+                    {
+                        vendor.Text = code;
+                        App.Call(vendor, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                        ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).RefreshButton.PerformClick();
+                        return Enumerable.Range(0, promotions.RowCount).Any(h => Convert.ToString(promotions.GetRowCellValue(h, "PromotionCode")) == "9020");
+                    }).ToArray();
+                }
+                finally { screen.Close(); }
+            });
+            Assert.Equal(new[] { true, false }, listed);
+            Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE IN ('T18V1', 'T18V2')");
+        }
+
         [Fact]
         public void BalanceByMember_TheMembersLedgerWithItsBalanceOnAccount()
         {
