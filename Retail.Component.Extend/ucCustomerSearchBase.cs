@@ -127,7 +127,7 @@ namespace Retail.Component.Extend
 
         public string LabelText
         {
-            get { return m_LabelText; }
+            get { return m_lblCaption.Text; }
             set
             {
                 m_LabelText = value ?? string.Empty;

@@ -154,6 +154,29 @@ namespace Retail.Tests
             }
         }
 
+        // The work-end print's header names the employee filter by the caption the screen shows.
+        [Fact]
+        public void WorkClose_PrintHeader_NamesTheEmployeeFilterAsShown()
+        {
+            Setup();
+            UForm screen = Open<UForm>("frmWorkClose");
+            try
+            {
+                App.Run(() =>
+                {
+                    ucCustomerSearchBase clerk = (ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1");
+                    clerk.txtSearch.Text = "TK01";
+                    App.Call(clerk.txtSearch, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                    Assert.Equal("Name Search : TK clerk", screen.GetGridPrintSetting().HeaderLines.Last().Last().Msg);
+                });
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                Clear();
+            }
+        }
+
         [Fact]
         public void Expense_ListsCashOutsAndExpenseAccountEntries_WithAmountBeforeTax()
         {
