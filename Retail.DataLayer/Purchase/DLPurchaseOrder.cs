@@ -50,7 +50,7 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
-        /// <summary>The order with its lines and terms, null when there is none; a stored order is saved again as a change.</summary>
+        /// <summary>The order with its lines and terms, null when there is none; a stored order and its lines are saved again as a change.</summary>
         public PurchaseOrder GetData(string storeCode, string hdate, string hno)
         {
             try
@@ -89,7 +89,7 @@ namespace Retail.DataLayer
                 FillObject(param.DataSet.Tables[2].Rows[0], order.PurchaseOrderExtend);
             order.RowState = E_RowState.Update;
             order.PurchaseOrderExtend.RowState = E_RowState.None;
-            order.PurchaseOrderDetailList.ForEach(p => p.RowState = E_RowState.None);
+            order.PurchaseOrderDetailList.ForEach(p => p.RowState = E_RowState.Update);
             return order;
         }
         #endregion

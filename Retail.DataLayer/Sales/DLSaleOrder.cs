@@ -40,7 +40,7 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
-        /// <summary>An order with its lines and delivery terms (null when there is none); a stored order is saved again as a change.</summary>
+        /// <summary>An order with its lines and delivery terms (null when there is none); a stored order and its lines are saved again as a change.</summary>
         public SaleOrder GetData(string storeCode, string hdate, string hno)
         {
             try
@@ -57,6 +57,7 @@ namespace Retail.DataLayer
                 if (data.Tables.Count > 1) order.SaleOrderDetailList = FillList<SaleOrderDetail>(data.Tables[1]);
                 if (data.Tables.Count > 2 && data.Tables[2].Rows.Count > 0) FillObject(data.Tables[2].Rows[0], order.SaleOrderExtend);
                 order.RowState = E_RowState.Update;
+                order.SaleOrderDetailList.ForEach(d => d.RowState = E_RowState.Update);
                 return order;
             }
             catch { throw; }

@@ -113,12 +113,13 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
+        /// <summary>The calls for the vouchers of a list that were changed; one only selected for editing is left as stored.</summary>
         public List<CommandParameter> GetSaveParam(List<Voucher> voucherList)
         {
             try
             {
                 List<CommandParameter> list = new List<CommandParameter>();
-                voucherList.ForEach(v => list.AddRange(this.GetSaveParam(v)));
+                voucherList.FindAll(v => v.RowState != E_RowState.Select).ForEach(v => list.AddRange(this.GetSaveParam(v)));
                 return list;
             }
             catch { throw; }

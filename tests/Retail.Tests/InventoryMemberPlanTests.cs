@@ -735,6 +735,52 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_Voucher WHERE Voucher_CODE = 'TFC7'");
             Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('TFQ7', 'TFQ8')");
         }
+        /// <summary>Two coupons disposed of one after the other: each keeps its own dates.</summary>
+        [Fact]
+        public void Coupon_TwoDisposedOneAfterTheOther_EachKeepsItsDates()
+        {
+            Db.Execute("DELETE FROM PB_Voucher WHERE Voucher_CODE IN ('TFW1', 'TFW2')");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCoupon"));
+            App.Dialogs.Clear();
+            App.DialogAnswer = form =>
+            {
+                if (!(form is frmReason)) return DialogResult.Yes;
+                ((Control)App.Field(form, "rtbReason")).Text = "TF lost";
+                App.Call(form, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                return DialogResult.OK;
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    ucCoupon editor = (ucCoupon)App.Field(screen, "ucCoupon1");
+                    foreach (string code in new[] { "TFW1", "TFW2" })
+                    {
+                        App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                        Voucher coupon = (Voucher)editor.GetData();
+                        coupon.Voucher_CODE = code;
+                        coupon.IssueDate = "20450702";
+                        coupon.ExpiryDate = code == "TFW1" ? "20450721" : "20450722";
+                        App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    }
+                    UGridView list = (UGridView)App.Field(screen, "gvVoucherList");
+                    foreach (string code in new[] { "TFW2", "TFW1" })
+                    {
+                        list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(h => ((Voucher)list.GetRow(h)).Voucher_CODE == code);
+                        App.Call(screen, "ucCommandBarExt1_onbtnUser3Event", null, EventArgs.Empty);
+                    }
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal("TFW1 20450702 20450721 9,TFW2 20450702 20450722 9", Db.Scalar("SELECT GROUP_CONCAT(Voucher_CODE, ' ', IssueDate, ' ', ExpiryDate, ' ', Status " +
+                "ORDER BY Voucher_CODE) FROM PB_Voucher WHERE Voucher_CODE IN ('TFW1', 'TFW2')"));
+            Db.Execute("DELETE FROM PB_Voucher WHERE Voucher_CODE IN ('TFW1', 'TFW2')");
+        }
         [Fact]
         public void InventoryStockCostList_StockValuedAtStoreAndStandardCost_WithTransfersOnTheWay()
         {

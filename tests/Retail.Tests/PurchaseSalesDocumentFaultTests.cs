@@ -381,5 +381,92 @@ namespace Retail.Tests
             }
             Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
         }
+
+        /// <summary>Makes an order on the list's New: the vendor or customer given, the items picked in its search, then Save.</summary>
+        private static void NewOrder(UForm list, Action<Form> customer, params string[] picks)
+        {
+            App.DialogAnswer = f => f.GetType().Name.EndsWith("OrderDetail") ? App.Drive(f, () =>
+            {
+                customer(f);
+                App.DialogAnswer = PickItems(new List<string>(), picks);
+                App.Call(f, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                App.DialogAnswer = g => DialogResult.Yes;
+                App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                f.Close();
+            }) : DialogResult.Yes;
+            App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
+        }
+
+        /// <summary>The stored header amount of the customer's order, and its lines' items and quantities.</summary>
+        private static string StoredOrder(string table, string customer) => Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(h.Amount AS DOUBLE), '|', " +
+            "GROUP_CONCAT(d.Item_CODE, ' ', CAST(d.OrderQuantity AS DOUBLE) ORDER BY d.INO)) FROM " + table + " h JOIN " + table + "Detail d ON d.Store_CODE = h.Store_CODE " +
+            "AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = @C GROUP BY h.Amount", "@C", customer));
+
+        /// <summary>Reopened purchase and sale orders: a quantity typed over on a line is stored with the line, as the header is.</summary>
+        [Fact]
+        public void Orders_Reopened_ALineQuantityTypedOver_IsStoredWithItsHeader()
+        {
+            Clean();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T16C', 'C', 'T16 customer')");
+            Db.Execute("DELETE d FROM PB_SaleOrderDetail d JOIN PB_SaleOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'T16C'");
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE Customer_CODE = 'T16C'");
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            UForm purchases = App.Open<UForm>("101182");
+            UForm sales = App.Open<UForm>("101212");
+            Action<Form> retype = f =>
+            {
+                TypeQuantity(f, "T16I3", 4);
+                App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+            };
+            try
+            {
+                NewOrder(purchases, f => TypeCustomer(App.Field(f, "ucVendor"), "T16V"), "T16I1:5", "T16I3:10");
+                OpenFromList(purchases, o => ((PurchaseOrder)o).Customer_CODE == "T16V", retype);
+                NewOrder(sales, f =>
+                {
+                    ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue("T16C", "T16 customer");
+                    App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                }, "T16I1:5", "T16I3:10");
+                OpenFromList(sales, o => ((SaleOrder)o).Customer_CODE == "T16C", retype);
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => { purchases.Close(); sales.Close(); });
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal("70|T16I1 5,T16I3 4", StoredOrder("PB_PurchaseOrder", "T16V"));
+            Assert.Equal("107|T16I1 5,T16I3 4", StoredOrder("PB_SaleOrder", "T16C"));
+        }
+
+        /// <summary>One item picked in a purchase order's search makes the totals, in a new order and in one reopened.</summary>
+        [Fact]
+        public void PurchaseOrder_OneItemPicked_TotalsTakeItsLine_NewOrReopened()
+        {
+            Clean();
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            UForm list = App.Open<UForm>("101182");
+            try
+            {
+                NewOrder(list, f => TypeCustomer(App.Field(f, "ucVendor"), "T16V"), "T16I2:1");
+                Assert.Equal("20|T16I2 1", StoredOrder("PB_PurchaseOrder", "T16V"));
+                OpenFromList(list, o => ((PurchaseOrder)o).Customer_CODE == "T16V", f =>
+                {
+                    App.DialogAnswer = PickItems(new List<string>(), "T16I3:2");
+                    App.Call(f, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    App.DialogAnswer = g => DialogResult.Yes;
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => list.Close());
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal("30|T16I2 1,T16I3 2", StoredOrder("PB_PurchaseOrder", "T16V"));
+        }
     }
 }

@@ -322,10 +322,11 @@ namespace DevExpress.XtraGrid.Views.Base
             OnRowCountChanged();
         }
 
-        // The row being added is counted once it is posted, as the real grid keeps it in its new item row until then.
+        // The row being added is counted once it is posted, as the real grid keeps it in its new item row until then, or once the
+        // screen that took it to fill (GetRow(NewItemRow)) moves on in it.
         private void OnRowCountChanged()
         {
-            int rowCount = m_Rows.Count - (m_AddingRowKey != null && FindHandleByKey(m_AddingRowKey) >= 0 ? 1 : 0);
+            int rowCount = m_Rows.Count - (m_AddingRowKey != null && !Equals(m_AddingRowKey, m_FilledRowKey) && FindHandleByKey(m_AddingRowKey) >= 0 ? 1 : 0);
             if (m_LastRowCount != rowCount)
             {
                 m_LastRowCount = rowCount;
@@ -365,7 +366,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (m_Rebuilding) return m_List != null && rowHandle >= 0 && rowHandle < m_List.Count ? m_List[rowHandle] : null;
             if (IsDataRow(rowHandle)) return m_List[m_Rows[rowHandle]];
             if (rowHandle == GridControl.NewItemRowHandle && m_NewRow != null) return m_NewRow;
-            if (rowHandle == GridControl.NewItemRowHandle && m_AddingRowKey != null && FindHandleByKey(m_AddingRowKey) >= 0) return m_List[m_Rows[FindHandleByKey(m_AddingRowKey)]];
+            if (rowHandle == GridControl.NewItemRowHandle && m_AddingRowKey != null && FindHandleByKey(m_AddingRowKey) >= 0)
+            {
+                m_FilledRowKey = m_AddingRowKey;
+                return m_List[m_Rows[FindHandleByKey(m_AddingRowKey)]];
+            }
             return null;
         }
         public DataRow GetDataRow(int rowHandle)
@@ -933,6 +938,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 GridColumn prev = m_FocusedColumn;
                 m_FocusedColumn = value;
                 FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value));
+                OnRowCountChanged();
                 if (GridControl != null) GridControl.OnFocusedRowMoved(this);
             }
         }
@@ -1018,6 +1024,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private object m_NewRow;
         private bool m_RowModified;
         private object m_AddingRowKey;
+        private object m_FilledRowKey;
 
         public void AddNewRow()
         {
