@@ -149,14 +149,23 @@ namespace Retail.Tests
             Db.Execute("UPDATE PB_BASD SET Field1 = '1' WHERE BAS_CODE = 'A0222'");
             System.Data.DataTable before = Db.Query("SELECT BAS_CODE, Field3, Field14 FROM PB_BASD WHERE BAS_CODE IN ('A0101', 'CF100')");
             System.Data.DataTable displays = Db.Query("SELECT Employee_CODE, DisplayCode FROM PB_Employee");
-            string firstCountry = null;
+            string firstCountry = null, placed = null;
+            bool titled = false;
             App.Dialogs.Clear();
-            // the country box starts at Bahrain; Kuwait chosen and the settings finished
+            // the first page shows its title and Back, Next and Cancel; the country box starts at Bahrain; Kuwait chosen and the settings finished
             App.DialogAnswer = f =>
             {
                 if (!(f is frmInitialSettings)) return DialogResult.Yes;
                 UComboBox country = (UComboBox)App.Field(f, "cboCountry");
                 firstCountry = country.Text;
+                Control wizard = (Control)App.Field(f, "uWizardControl1");
+                placed = string.Join(" ", wizard.Controls.OfType<Button>().Where(b => !b.Visible || !wizard.ClientRectangle.Contains(b.Bounds)).Select(b => b.Text + b.Bounds));
+                using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(wizard.Width, 84))
+                {
+                    wizard.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, wizard.Width, wizard.Height));
+                    titled = Enumerable.Range(0, shot.Width).Any(x => Enumerable.Range(0, shot.Height).Any(y =>
+                        shot.GetPixel(x, y).ToArgb() == System.Drawing.Color.FromArgb(52, 74, 168).ToArgb() && wizard.GetChildAtPoint(new System.Drawing.Point(x, y), GetChildAtPointSkip.Invisible) == null));
+                }
                 country.MovebyValue("Kuwait");
                 App.Call(f, "uWizardControl1_FinishClick", null, new System.ComponentModel.CancelEventArgs());
                 return f.DialogResult;
@@ -167,6 +176,8 @@ namespace Retail.Tests
                 Assert.Contains(App.Dialogs, d => d.Contains(VarObject.g_StoreInfo.m_LoginStore.Name));
                 Assert.Equal(DBNull.Value, Db.Scalar("SELECT Field1 FROM PB_BASD WHERE BAS_CODE = 'A0222'"));
                 Assert.Equal("Bahrain", firstCountry);
+                Assert.Equal("", placed);
+                Assert.True(titled);
                 Assert.Equal("Kuwait", Db.Scalar("SELECT Field14 FROM PB_BASD WHERE BAS_CODE = 'CF100'"));
             }
             finally

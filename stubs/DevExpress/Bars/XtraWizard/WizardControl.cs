@@ -299,6 +299,18 @@ namespace DevExpress.XtraWizard
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
+            LayoutParts();
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            LayoutParts();
+            base.OnResize(e);
+        }
+
+        /// <summary>Places the page and the buttons at once, also while layout is suspended.</summary>
+        private void LayoutParts()
+        {
             if (m_SelectedPage != null) m_SelectedPage.Bounds = PageBounds;
             int y = ClientSize.Height - ButtonBarHeight + (ButtonBarHeight - 25) / 2;
             int x = ClientSize.Width - 12;
