@@ -381,5 +381,37 @@ namespace Retail.Tests
             }
             Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
         }
+
+        /// <summary>The purchase order help opened again from the receiving register shows its columns in the order it was closed with.</summary>
+        [Fact]
+        public void HelpPurchaseOrder_OpenedAgain_KeepsTheColumnOrderSaved()
+        {
+            App.Main.ToString();
+            System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "Layout", "frmHelpPurchaseOrder.gvPurchaseOrder.xml"));
+            List<string> orders = new List<string>();
+            App.DialogAnswer = f =>
+            {
+                if (!(f is frmHelpPurchaseOrder)) return DialogResult.Yes;
+                orders.Add(string.Join(" ", ((UGridView)App.Field(f, "gvPurchaseOrder")).VisibleColumnsList().Select(c => c.Name)));
+                return DialogResult.Cancel;
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    Form register = new frmReceivingRegister(new PurchaseBill { Store_CODE = "1000" }, false);
+                    register.Show();
+                    App.Call(register, "txtPONumber_ButtonClick", null, null);
+                    App.Call(register, "txtPONumber_ButtonClick", null, null);
+                    register.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.Equal(2, orders.Count);
+            Assert.Equal(orders[0], orders[1]);
+        }
     }
 }

@@ -82,6 +82,7 @@ namespace DevExpress.XtraGrid
                 }
                 List<KeyValuePair<int, GridColumnSortInfo>> sorts = new List<KeyValuePair<int, GridColumnSortInfo>>();
                 List<KeyValuePair<int, GridColumn>> visible = new List<KeyValuePair<int, GridColumn>>();
+                List<KeyValuePair<int, BandedGridColumn>> placed = new List<KeyValuePair<int, BandedGridColumn>>();
                 foreach (XmlElement e in root.SelectNodes("Column"))
                 {
                     GridColumn c = view.Columns.ColumnByName(e.GetAttribute("Name"));
@@ -93,7 +94,7 @@ namespace DevExpress.XtraGrid
                     {
                         GridBand b = banded.FindBand(e.GetAttribute("Band"));
                         if (b != null && bc.OwnerBand != b) bc.OwnerBand = b;
-                        bc.ColVIndex = Int(e, "ColVIndex", bc.ColVIndex);
+                        placed.Add(new KeyValuePair<int, BandedGridColumn>(Int(e, "ColVIndex", bc.ColVIndex), bc));
                     }
                     bool vis = e.GetAttribute("Visible") == "1";
                     c.Visible = vis;
@@ -103,6 +104,8 @@ namespace DevExpress.XtraGrid
                     if (Enum.TryParse(e.GetAttribute("SortOrder"), out so) && so != ColumnSortOrder.None)
                         sorts.Add(new KeyValuePair<int, GridColumnSortInfo>(Int(e, "SortIndex", 0), new GridColumnSortInfo(c, so)));
                 }
+                placed.Sort((a, b) => a.Key.CompareTo(b.Key));
+                foreach (KeyValuePair<int, BandedGridColumn> kv in placed) kv.Value.ColVIndex = kv.Key;
                 visible.Sort((a, b) => a.Key.CompareTo(b.Key));
                 foreach (KeyValuePair<int, GridColumn> kv in visible) kv.Value.VisibleIndex = kv.Key;
                 sorts.Sort((a, b) => a.Key.CompareTo(b.Key));
