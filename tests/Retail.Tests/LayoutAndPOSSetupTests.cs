@@ -161,6 +161,37 @@ namespace Retail.Tests
             DeleteSlip();
         }
 
+        /// <summary>In the smallest main window (1024 x 768) the screen's split fits the screen: the label settings on its right are in view.</summary>
+        [Fact]
+        public void BarcodeSlip_InTheSmallestMainWindow_SplitFitsTheScreen()
+        {
+            Form main = App.Main;
+            FormWindowState state = App.Run(() => main.WindowState);
+            Rectangle bounds = App.Run(() => main.Bounds);
+            try
+            {
+                App.Run(() => { main.WindowState = FormWindowState.Normal; main.Size = main.MinimumSize; });
+                UForm screen = App.Open<UForm>(App.MenuOf("frmBarcodeSlip"));
+                string outside = App.Run(() =>
+                {
+                    string names = string.Join(" ", new[] { "uLayoutSplit1", "utxtBarcodeSlipName", "uCboItemBarcode", "uCboItemPrice", "uItemPriceX", "uItemPriceY" }.Where(name =>
+                    {
+                        Control control = (Control)App.Field(screen, name);
+                        Rectangle placed = control.Bounds;
+                        for (Control parent = control.Parent; parent != screen; parent = parent.Parent) placed.Offset(parent.Location);
+                        return placed.Right > screen.ClientSize.Width;
+                    }));
+                    screen.Close();
+                    return names;
+                });
+                Assert.Equal("", outside);
+            }
+            finally
+            {
+                App.Run(() => { main.Bounds = bounds; main.WindowState = state; });
+            }
+        }
+
         [Fact]
         public void BarcodePrintingFieldName_ListsTheLabelFieldsOfThePrintGrid()
         {
