@@ -120,23 +120,19 @@ namespace Retail.Component.Extend
         #region 속성
 
         /// <summary>
-        /// A tax invoice or a bill without tax; without tax the invoice carries no tax and the tax boxes are closed. The lines
-        /// shown keep their own amount and tax until the invoice is switched between the two, or their quantity or price is typed.
+        /// A tax invoice or a bill without tax; without tax the invoice carries no tax (its lines are saved with none) and the tax
+        /// boxes are closed. The lines shown keep their own amount and tax: only a line whose quantity or price is typed is worked
+        /// out again, at its own rate.
         /// </summary>
         public TMHeader.E_IsTax IsTax
         {
             get { return m_IsTax; }
             set
             {
-                bool switched = m_IsTax != value;
                 m_IsTax = value;
                 this.ucTaxAmount2.Visible = value != TMHeader.E_IsTax.NoTax;
                 for (int r = 0; r < ITEM_ROWS; r++) m_ItemBoxes[r, 5].Enabled = value != TMHeader.E_IsTax.NoTax;
-                if (m_TMHeader != null && !m_IsLoading)
-                {
-                    if (switched) this.CalculateAll();
-                    else this.ShowTotals();
-                }
+                if (m_TMHeader != null && !m_IsLoading) this.ShowTotals();
             }
         }
 
@@ -243,6 +239,7 @@ namespace Retail.Component.Extend
                 if (m_TMHeader == null) return false;
                 this.WriteHeader();
                 this.ShowTotals();
+                if (m_IsTax == TMHeader.E_IsTax.NoTax) m_TMHeader.TMItemList.ForEach(i => i.Tax = "0");
 
                 if (string.IsNullOrEmpty(m_TMHeader.HNumber))
                 {
@@ -375,11 +372,14 @@ namespace Retail.Component.Extend
             decimal price = ConvertUtil.Instance.ToDecimal(item.Price);
             if (quantity == 0 && price == 0) return;
 
+            // the line's own rate, as its amount and tax give it; a line without an amount yet is taxed at the VAT rate
+            decimal oldAmount = ConvertUtil.Instance.ToDecimal(item.Amount);
+            decimal rate = oldAmount == 0 ? VAT_RATE : ConvertUtil.Instance.ToDecimal(item.Tax) * 100m / oldAmount;
             decimal total = quantity * price;
             decimal tax = 0;
             if (m_IsTax != TMHeader.E_IsTax.NoTax)
-                tax = m_TaxType == TMHeader.E_TaxType.INCLUDE ? Math.Round(total * VAT_RATE / (100m + VAT_RATE), 0, MidpointRounding.AwayFromZero)
-                                                              : Math.Round(total * VAT_RATE / 100m, 0, MidpointRounding.AwayFromZero);
+                tax = m_TaxType == TMHeader.E_TaxType.INCLUDE ? Math.Round(total * rate / (100m + rate), 0, MidpointRounding.AwayFromZero)
+                                                              : Math.Round(total * rate / 100m, 0, MidpointRounding.AwayFromZero);
             decimal amount = m_TaxType == TMHeader.E_TaxType.INCLUDE && m_IsTax != TMHeader.E_IsTax.NoTax ? total - tax : total;
 
             item.Amount = ConvertUtil.Instance.ToString(amount);

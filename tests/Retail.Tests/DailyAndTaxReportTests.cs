@@ -573,7 +573,7 @@ namespace Retail.Tests
         }
 
         /// <summary>Two receipts of one customer with a tax-free line between taxed ones (tax 12 + 0 + 4 on 190): the tax invoice
-        /// made of all their lines keeps each line's own tax.</summary>
+        /// made of all their lines keeps each line's own tax, also when switched to tax-free and back or when the tax-free line is typed.</summary>
         [Fact]
         public void DeclareTaxSales_TheInvoiceOfTheReceiptsKeepsEachLinesOwnTax()
         {
@@ -598,8 +598,12 @@ namespace Retail.Tests
                 }
                 if (form is frmTaxForm)
                 {
-                    // the user passes through the quantity and price of the tax-free line without changing them
+                    // the user switches the invoice to tax-free and back, passes through the tax-free line's price and types its quantity 2
+                    UComboBox kind = (UComboBox)App.Field(form, "cboTaxCheck");
+                    kind.SelectedIndex = 1;
+                    kind.SelectedIndex = 0;
                     ucTaxForm tax = (ucTaxForm)App.Field(form, "ucTaxForm1");
+                    App.AllControls(tax).Single(c => c.Name == "txtQuantity2").Text = "2";
                     foreach (string box in new[] { "txtQuantity2", "txtPrice2" })
                         App.Call(tax, "Item_Leave", App.AllControls(tax).Single(c => c.Name == box), EventArgs.Empty);
                     App.Call(form, "btnSave_Click", null, EventArgs.Empty);
@@ -626,8 +630,8 @@ namespace Retail.Tests
                 });
                 Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
                 DataRow invoice = Db.Query("SELECT HNumber, Amount, Tax, Total FROM PB_TMHeader WHERE RCustomer_CODE = 'TGC1' AND SaleDate = '20470310'").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new[] { 190m, 16m, 206m }, new[] { "Amount", "Tax", "Total" }.Select(c => Dec(invoice, c)));
-                Assert.Equal(new[] { "120|12", "30|0", "40|4" }, Db.Query("SELECT Amount, Tax FROM PB_TMItem WHERE HNumber = @H ORDER BY INO", "@H", invoice["HNumber"])
+                Assert.Equal(new[] { 180m, 16m, 196m }, new[] { "Amount", "Tax", "Total" }.Select(c => Dec(invoice, c)));
+                Assert.Equal(new[] { "120|12", "20|0", "40|4" }, Db.Query("SELECT Amount, Tax FROM PB_TMItem WHERE HNumber = @H ORDER BY INO", "@H", invoice["HNumber"])
                     .Rows.Cast<DataRow>().Select(r => Dec(r, "Amount").ToString("0") + "|" + Dec(r, "Tax").ToString("0")));
             }
             finally
