@@ -326,6 +326,20 @@ namespace Retail.Component.Base
                 grid.SaveLayout(this.LayoutName);
         }
 
+        /// <summary>The lowest bottom, in the parent's client area, of the visible controls that keep their own size in it or in its
+        /// Fill-docked children and split panels.</summary>
+        private int DockedContentBottom(Control parent)
+        {
+            int bottom = 0;
+            foreach (Control child in parent.Controls)
+            {
+                if (!child.Visible) continue;
+                if (child.Dock == DockStyle.Fill || parent is SplitContainerControl) bottom = Math.Max(bottom, child.Top + this.DockedContentBottom(child));
+                else if (child.Dock == DockStyle.None && (child.Anchor & AnchorStyles.Bottom) == 0) bottom = Math.Max(bottom, child.Bottom);
+            }
+            return bottom;
+        }
+
         private void SetFormLocation()
         {
             if (this.IsMdiChild || this.FormLocation == SystemUtil.E_Location.None) return;
@@ -371,6 +385,21 @@ namespace Retail.Component.Base
             {
                 UMessageBox.NotifyErrorStatus(ex);
             }
+        }
+
+        /// <summary>An MDI child takes the size its parent gives it; under Mono an AutoSize form whose size holds lays out nothing
+        /// (Form.OnLayout returns before the container's layout), so its docked children and scroll bars would not follow.</summary>
+        public override bool AutoSize
+        {
+            get { return base.AutoSize && !this.IsMdiChild; }
+            set { base.AutoSize = value; }
+        }
+
+        /// <summary>An AutoScroll form scrolls down also to what its docked content holds below the window.</summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            if (this.AutoScroll) this.AutoScrollMinSize = new Size(0, this.DockedContentBottom(this) - this.DisplayRectangle.Y);
+            base.OnLayout(levent);
         }
 
         protected override void OnShown(EventArgs e)

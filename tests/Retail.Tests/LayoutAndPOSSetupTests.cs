@@ -161,9 +161,10 @@ namespace Retail.Tests
             DeleteSlip();
         }
 
-        /// <summary>In the smallest main window (1024 x 768) the screen's split fits the screen: the label settings on its right are in view.</summary>
+        /// <summary>In the smallest main window (1024 x 768) the screen's split fits the screen: the label settings on its right are in view;
+        /// New / Delete / Save under the list, below the window's bottom, come into view when a scroll bar is dragged to its end.</summary>
         [Fact]
-        public void BarcodeSlip_InTheSmallestMainWindow_SplitFitsTheScreen()
+        public void BarcodeSlip_InTheSmallestMainWindow_SplitFitsTheScreenAndItsButtonsAreReached()
         {
             Form main = App.Main;
             FormWindowState state = App.Run(() => main.WindowState);
@@ -172,7 +173,7 @@ namespace Retail.Tests
             {
                 App.Run(() => { main.WindowState = FormWindowState.Normal; main.Size = main.MinimumSize; });
                 UForm screen = App.Open<UForm>(App.MenuOf("frmBarcodeSlip"));
-                string outside = App.Run(() =>
+                string[] outside = App.Run(() =>
                 {
                     string names = string.Join(" ", new[] { "uLayoutSplit1", "utxtBarcodeSlipName", "uCboItemBarcode", "uCboItemPrice", "uItemPriceX", "uItemPriceY" }.Where(name =>
                     {
@@ -181,10 +182,19 @@ namespace Retail.Tests
                         for (Control parent = control.Parent; parent != screen; parent = parent.Parent) placed.Offset(parent.Location);
                         return placed.Right > screen.ClientSize.Width;
                     }));
+                    string buttons = string.Join(" ", new[] { "btnNew", "btnDelete", "btnSave" }.Where(name =>
+                    {
+                        Control button = (Control)App.Field(screen, name);
+                        for (Control parent = button.Parent; parent != screen.Parent; parent = parent.Parent)
+                            if (parent is ScrollableControl scroller && scroller.VerticalScroll.Visible) scroller.AutoScrollPosition = new Point(0, scroller.VerticalScroll.Maximum);
+                        Rectangle shown = button.RectangleToScreen(button.ClientRectangle);
+                        for (Control parent = button.Parent; parent != screen.Parent; parent = parent.Parent) shown.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
+                        return shown.Height < button.Height;
+                    }));
                     screen.Close();
-                    return names;
+                    return new[] { names, buttons };
                 });
-                Assert.Equal("", outside);
+                Assert.Equal(new[] { "", "" }, outside);
             }
             finally
             {
