@@ -15,7 +15,6 @@ namespace DevExpress.XtraEditors
         private int m_SplitterPosition = 100;
         private SplitFixedPanel m_FixedPanel = SplitFixedPanel.Panel1;
         private int m_DragOffset = -1;
-        private Control m_Parent;
 
         public event EventHandler SplitterPositionChanged;
 
@@ -106,20 +105,6 @@ namespace DevExpress.XtraEditors
                 m_Panel1.Bounds = new Rectangle(r.X, r.Y, r.Width, size1);
                 m_Panel2.Bounds = Rectangle.FromLTRB(r.X, r.Y + size1 + SplitterSize, r.Right, Math.Max(r.Y + size1 + SplitterSize, r.Bottom));
             }
-        }
-
-        protected override void OnParentChanged(EventArgs e)
-        {
-            if (m_Parent != null) m_Parent.SizeChanged -= Parent_SizeChanged;
-            m_Parent = Parent;
-            if (m_Parent != null) m_Parent.SizeChanged += Parent_SizeChanged;
-            base.OnParentChanged(e);
-        }
-
-        /// <summary>A docked split follows its parent also where the parent lays out no child on a resize (under Mono, an AutoSize form).</summary>
-        private void Parent_SizeChanged(object sender, EventArgs e)
-        {
-            if (Dock != DockStyle.None) m_Parent.LayoutEngine.Layout(m_Parent, new LayoutEventArgs(this, "Bounds"));
         }
 
         protected override void OnResize(EventArgs e)
