@@ -23,6 +23,8 @@ namespace Retail.Component.Extend
 
         private const string ALL_CODE = "%";
         private const string ITEM_GROUP = "IG";
+        // the least shrink of the parts: the vendor part keeps for its name (its 240 px less the 80 px code box, both shrunk, less the
+        // 24 px help button) as much as the help button
         private const float LEAST_SCALE = 2 * 24F / (240 - 80);
 
         private readonly FlowLayoutPanel m_Flow;
