@@ -413,18 +413,16 @@ namespace Retail.Component.Base
             this.IsClosing = true;
             base.OnFormClosing(e);
             if (e.Cancel) this.IsClosing = false;
-        }
-
-        protected override void OnFormClosed(FormClosedEventArgs e)
-        {
-            try
+            else
             {
-                if (!this.DesignMode) this.SaveGridLayouts();
+                try
+                {
+                    if (!this.DesignMode) this.SaveGridLayouts();
+                }
+                catch
+                {
+                }
             }
-            catch
-            {
-            }
-            base.OnFormClosed(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

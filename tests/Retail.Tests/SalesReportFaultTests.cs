@@ -1,7 +1,10 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraTabbedMdi;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Xunit;
@@ -90,6 +93,34 @@ namespace Retail.Tests
             });
             Assert.Equal(new[] { true, false }, listed);
             Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE IN ('T18V1', 'T18V2')");
+        }
+
+        // The promotions' last column moved first, the screen closed by its tab's close box: opened again, it is first.
+        [Fact]
+        public void ReportItemDiscount_ClosedByItsTab_KeepsTheMovedColumn()
+        {
+            App.Main.ToString();
+            string layout = System.IO.Path.Combine(Application.StartupPath, "Layout", "frmReportItemDiscount.gvDiscountList.xml");
+            System.IO.File.Delete(layout);
+            Func<UForm, string> order = screen => string.Join(" ", ((UGridView)App.Field(screen, "gvDiscountList")).VisibleColumnsList().Select(c => c.Name));
+            UForm first = App.Open<UForm>(App.MenuOf("frmReportItemDiscount"));
+            string moved = App.Run(() =>
+            {
+                ((BandedGridColumn)((UGridView)App.Field(first, "gvDiscountList")).VisibleColumnsList().Last()).ColVIndex = 0;
+                string arranged = order(first);
+                Control strip = App.Main.Controls.Cast<Control>().Single(c => c.GetType().Name == "MdiTabStrip");
+                using (Graphics g = strip.CreateGraphics()) App.Call(strip, "Arrange", g);
+                object tab = ((System.Collections.IEnumerable)App.Field(App.Field(strip, "m_Row"), "Headers")).Cast<object>()
+                    .Single(h => ((XtraMdiTabPage)App.Field(h, "Tag")).MdiChild == first);
+                Rectangle close = (Rectangle)App.Field(tab, "CloseBounds");
+                App.Call(strip, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, close.X + close.Width / 2, close.Y + close.Height / 2, 0));
+                return arranged;
+            });
+            UForm again = App.Open<UForm>(App.MenuOf("frmReportItemDiscount"));
+            Assert.NotSame(first, again);
+            string shown = App.Run(() => { try { return order(again); } finally { again.Close(); } });
+            System.IO.File.Delete(layout);
+            Assert.Equal(moved, shown);
         }
 
         [Fact]
