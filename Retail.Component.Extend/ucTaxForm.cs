@@ -30,6 +30,7 @@ namespace Retail.Component.Extend
         private TMHeader.E_TaxType m_TaxType = TMHeader.E_TaxType.EXCLUDE;
         private bool m_IsLoading;
         private readonly HashSet<TMItem> m_TypedLines = new HashSet<TMItem>();
+        private readonly HashSet<TMItem> m_TaxFreeLines = new HashSet<TMItem>();
 
         private readonly Dictionary<string, UTextBox> m_HeaderBoxes = new Dictionary<string, UTextBox>();
         private readonly UTextBox[,] m_ItemBoxes = new UTextBox[ITEM_ROWS, 6];
@@ -54,6 +55,7 @@ namespace Retail.Component.Extend
             {
                 TableLayoutPanel main = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 4, RowCount = 10, BackColor = Color.Transparent };
                 for (int c = 0; c < 4; c++) main.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 25F));
+                for (int r = 0; r < main.RowCount; r++) main.RowStyles.Add(new RowStyle(SizeType.Percent, 10F));
 
                 for (int i = 0; i < HEADER_FIELDS.Length; i++)
                 {
@@ -71,6 +73,7 @@ namespace Retail.Component.Extend
                 this.txtDay = this.NewBox("txtDay");
                 foreach (UTextBox box in new[] { this.txtYear, this.txtMonth, this.txtDay })
                 {
+                    box.Dock = DockStyle.None;
                     box.Width = box == this.txtYear ? 44 : 26;
                     box.TextChanged += new EventHandler(Header_TextChanged);
                     date.Controls.Add(box);
@@ -86,6 +89,7 @@ namespace Retail.Component.Extend
                 TableLayoutPanel items = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 6, RowCount = ITEM_ROWS, Margin = Padding.Empty };
                 float[] widths = { 34F, 12F, 10F, 14F, 16F, 14F };
                 foreach (float width in widths) items.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, width));
+                for (int r = 0; r < ITEM_ROWS; r++) items.RowStyles.Add(new RowStyle(SizeType.Percent, 25F));
                 for (int r = 0; r < ITEM_ROWS; r++)
                 {
                     for (int c = 0; c < ITEM_FIELDS.Length; c++)
@@ -110,6 +114,7 @@ namespace Retail.Component.Extend
 
                 this.Controls.Add(main);
                 this.Size = new Size(627, 451);
+                this.Dock = DockStyle.Fill;
             }
             catch
             {
@@ -122,7 +127,7 @@ namespace Retail.Component.Extend
         /// <summary>
         /// A tax invoice or a bill without tax; without tax the invoice carries no tax (its lines are saved with none) and the tax
         /// boxes are closed. The lines shown keep their own amount and tax: only a line whose quantity or price is typed is worked
-        /// out again, at its own rate.
+        /// out again, at the VAT rate, or at none for the line of a receipt's tax-free items.
         /// </summary>
         public TMHeader.E_IsTax IsTax
         {
@@ -316,6 +321,14 @@ namespace Retail.Component.Extend
                     for (int c = 0; c < ITEM_FIELDS.Length; c++)
                         m_ItemBoxes[r, c].Text = item == null ? string.Empty : Convert.ToString(typeof(TMItem).GetProperty(ITEM_FIELDS[c]).GetValue(item, null));
                 }
+
+                // an invoice of receipts has a line for each of its first receipt lines and one for the rest
+                m_TaxFreeLines.Clear();
+                for (int r = 0; r < lines.Count && r < ITEM_ROWS; r++)
+                {
+                    List<POSD> sold = h.POSDList.Skip(r).Take(r < ITEM_ROWS - 1 ? 1 : h.POSDList.Count).ToList();
+                    if (sold.Count > 0 && sold.All(this.IsTaxFree)) m_TaxFreeLines.Add(lines[r]);
+                }
             }
             finally
             {
@@ -323,6 +336,16 @@ namespace Retail.Component.Extend
             }
             this.SetDMCK();
             this.ShowTotals();
+        }
+
+        /// <summary>
+        /// Whether a receipt line was sold under a tax group that carries no tax.
+        /// </summary>
+        private bool IsTaxFree(POSD posd)
+        {
+            TaxSalesH group = StoreTax.Instance.TaxSalesHList.Find(p => p.TaxSalesH_CODE == posd.TaxSalesH_CODE);
+            return group == null || group.TaxSalesDList == null
+                || !group.TaxSalesDList.Any(p => p.HIDE != "1" && p.Tax != null && p.Tax.HIDE != "1" && ConvertUtil.Instance.ToDecimal(p.Tax.Rate) != 0);
         }
 
         private void WriteHeader()
@@ -372,9 +395,7 @@ namespace Retail.Component.Extend
             decimal price = ConvertUtil.Instance.ToDecimal(item.Price);
             if (quantity == 0 && price == 0) return;
 
-            // the line's own rate, as its amount and tax give it; a line without an amount yet is taxed at the VAT rate
-            decimal oldAmount = ConvertUtil.Instance.ToDecimal(item.Amount);
-            decimal rate = oldAmount == 0 ? VAT_RATE : ConvertUtil.Instance.ToDecimal(item.Tax) * 100m / oldAmount;
+            decimal rate = m_TaxFreeLines.Contains(item) ? 0 : VAT_RATE;
             decimal total = quantity * price;
             decimal tax = 0;
             if (m_IsTax != TMHeader.E_IsTax.NoTax)

@@ -572,21 +572,23 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Two receipts of one customer with a tax-free line between taxed ones (tax 12 + 0 + 4 on 190): the tax invoice
-        /// made of all their lines keeps each line's own tax, also when switched to tax-free and back or when the tax-free line is typed.</summary>
+        /// <summary>Two receipts of one customer with a tax-free line between taxed ones (tax 12 + 0 + 3 + 0 on 179, the last two taxes
+        /// rounded from 2.5 and 0.4): the tax invoice made of all their lines keeps each line's own tax, also when switched to tax-free and
+        /// back; a typed taxed line is taxed at 10 %, the typed tax-free line at none.</summary>
         [Fact]
-        public void DeclareTaxSales_TheInvoiceOfTheReceiptsKeepsEachLinesOwnTax()
+        public void DeclareTaxSales_TheInvoiceOfTheReceiptsKeepsEachLinesOwnTax_AndTaxesATypedLineByItsItem()
         {
             WriteReceipts();
             Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, SalesType, Customer_CODE, Employee_CODE, " +
                        "ItemAmount, DiscountAmount, Amount, Tax, Total, TenderAmount, REG_DATE) VALUES " +
                        "('1000', '01', '20470310', '1', 9711, 'TG9711', '', 'TGC1', '0001', 150, 0, 150, 12, 162, 162, '2047-03-10 10:00'), " +
-                       "('1000', '01', '20470310', '1', 9712, 'TG9712', '', 'TGC1', '0001', 40, 0, 40, 4, 44, 44, '2047-03-10 11:00')");
+                       "('1000', '01', '20470310', '1', 9712, 'TG9712', '', 'TGC1', '0001', 29, 0, 29, 3, 32, 32, '2047-03-10 11:00')");
             Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, DiscountBeforeAmount, " +
                        "DiscountAmount, Amount, Tax, Total, TaxSalesH_CODE, Cost, AvgCost) VALUES " +
                        "('1000', '01', '20470310', '1', 9711, 1, 'TG01', 2, 60, 120, 0, 120, 12, 132, '001', 20, 30), " +
                        "('1000', '01', '20470310', '1', 9711, 2, 'TG02', 3, 10, 30, 0, 30, 0, 30, '000', 4, 4), " +
-                       "('1000', '01', '20470310', '1', 9712, 1, 'TG01', 1, 40, 40, 0, 40, 4, 44, '001', 20, 30)");
+                       "('1000', '01', '20470310', '1', 9712, 1, 'TG01', 1, 25, 25, 0, 25, 3, 28, '001', 20, 30), " +
+                       "('1000', '01', '20470310', '1', 9712, 2, 'TG01', 1, 4, 4, 0, 4, 0, 4, '001', 20, 30)");
             App.DialogAnswer = form =>
             {
                 if (form is frmDeclareItem)
@@ -598,13 +600,15 @@ namespace Retail.Tests
                 }
                 if (form is frmTaxForm)
                 {
-                    // the user switches the invoice to tax-free and back, passes through the tax-free line's price and types its quantity 2
+                    // the user switches the invoice to tax-free and back, passes through the tax-free line's price and types the quantities
+                    // 2, 4 and 10 of lines 2 to 4
                     UComboBox kind = (UComboBox)App.Field(form, "cboTaxCheck");
                     kind.SelectedIndex = 1;
                     kind.SelectedIndex = 0;
                     ucTaxForm tax = (ucTaxForm)App.Field(form, "ucTaxForm1");
-                    App.AllControls(tax).Single(c => c.Name == "txtQuantity2").Text = "2";
-                    foreach (string box in new[] { "txtQuantity2", "txtPrice2" })
+                    foreach (string[] typed in new[] { new[] { "2", "2" }, new[] { "3", "4" }, new[] { "4", "10" } })
+                        App.AllControls(tax).Single(c => c.Name == "txtQuantity" + typed[0]).Text = typed[1];
+                    foreach (string box in new[] { "txtQuantity2", "txtPrice2", "txtQuantity3", "txtQuantity4" })
                         App.Call(tax, "Item_Leave", App.AllControls(tax).Single(c => c.Name == box), EventArgs.Empty);
                     App.Call(form, "btnSave_Click", null, EventArgs.Empty);
                     return form.DialogResult;
@@ -630,8 +634,8 @@ namespace Retail.Tests
                 });
                 Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
                 DataRow invoice = Db.Query("SELECT HNumber, Amount, Tax, Total FROM PB_TMHeader WHERE RCustomer_CODE = 'TGC1' AND SaleDate = '20470310'").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new[] { 180m, 16m, 196m }, new[] { "Amount", "Tax", "Total" }.Select(c => Dec(invoice, c)));
-                Assert.Equal(new[] { "120|12", "20|0", "40|4" }, Db.Query("SELECT Amount, Tax FROM PB_TMItem WHERE HNumber = @H ORDER BY INO", "@H", invoice["HNumber"])
+                Assert.Equal(new[] { 280m, 26m, 306m }, new[] { "Amount", "Tax", "Total" }.Select(c => Dec(invoice, c)));
+                Assert.Equal(new[] { "120|12", "20|0", "100|10", "40|4" }, Db.Query("SELECT Amount, Tax FROM PB_TMItem WHERE HNumber = @H ORDER BY INO", "@H", invoice["HNumber"])
                     .Rows.Cast<DataRow>().Select(r => Dec(r, "Amount").ToString("0") + "|" + Dec(r, "Tax").ToString("0")));
             }
             finally
@@ -642,12 +646,18 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>The new invoice, opened in the smallest main window (1024 x 768) and in one of 1400 x 900, shows every box of its date,
+        /// lines and amounts whole and high enough for a line of text.</summary>
         [Fact]
         public void DeclareTaxManually_ListsTheHandWrittenInvoices_AndOpensANewOneWithFourBlankLines()
         {
             ClearReceipts();
             WriteManualInvoice();
             List<Retail.Object.TMHeader> shown = new List<Retail.Object.TMHeader>();
+            List<string> hidden = new List<string>();
+            Form main = App.Main;
+            FormWindowState state = App.Run(() => main.WindowState);
+            System.Drawing.Rectangle bounds = App.Run(() => main.Bounds);
             App.DialogAnswer = form =>
             {
                 if (form is frmTaxForm)
@@ -662,6 +672,12 @@ namespace Retail.Tests
                 }
                 if (form is frmTaxForm)
                 {
+                    foreach (Control box in App.AllControls((Control)App.Field(form, "ucTaxForm1")).Where(c => c is UTextBox || c is ucTaxAmount))
+                    {
+                        System.Drawing.Rectangle seen = box.RectangleToScreen(box.ClientRectangle);
+                        for (Control parent = box.Parent; parent != null; parent = parent.Parent) seen.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
+                        if (seen.Size != box.Size || box.Height < box.Font.Height) hidden.Add(main.Size + " " + box.Name + " " + seen);
+                    }
                     // a line typed by hand in the new invoice has its tax worked out
                     foreach (string[] typed in new[] { new[] { "txtQuantity1", "3" }, new[] { "txtPrice1", "50" } })
                     {
@@ -685,20 +701,26 @@ namespace Retail.Tests
 
                     ((UGridView)App.Field(screen, "gvTMHeader")).FocusedRowHandle = 0;
                     App.Call(screen, "gvTMHeader_DoubleClick", null, EventArgs.Empty);
-                    App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                    main.WindowState = FormWindowState.Normal;
+                    foreach (System.Drawing.Size size in new[] { new System.Drawing.Size(1024, 768), new System.Drawing.Size(1400, 900) })
+                    {
+                        main.Size = size;
+                        App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                    }
                 });
-                Assert.Equal(2, shown.Count);
+                Assert.Equal(3, shown.Count);
+                Assert.Empty(hidden);
                 Assert.Equal("TG97001", shown[0].HNumber);
                 Assert.Equal("TG renamed line|2|90|0", string.Join("|", Db.Query("SELECT ItemName, Quantity, Amount, Tax FROM PB_TMItem WHERE HNumber = 'TG97001'").Rows.Cast<DataRow>()
                     .Select(r => r["ItemName"] + "|" + Dec(r, "Quantity").ToString("0") + "|" + Dec(r, "Amount").ToString("0") + "|" + Dec(r, "Tax").ToString("0"))));
                 Assert.Equal("T", shown[1].HType);
                 Assert.Equal(4, shown[1].TMItemList.Count);
-                Assert.Equal(new[] { 150m, 15m, 165m }, new[] { shown[1].Amount, shown[1].Tax, shown[1].Total }.Select(decimal.Parse));
+                Assert.Equal(new[] { 150m, 15m, 165m }, new[] { shown[2].Amount, shown[2].Tax, shown[2].Total }.Select(decimal.Parse));
             }
             finally
             {
                 App.DialogAnswer = f => DialogResult.Yes;
-                App.Run(() => screen.Close());
+                App.Run(() => { screen.Close(); main.WindowState = state; main.Bounds = bounds; });
                 ClearReceipts();
             }
         }
