@@ -31,6 +31,7 @@ namespace Retail.Component.Extend
         private string m_LabelWidth = "100";
         private string m_LanguageCODE;
         private bool m_IsShowLabel = true;
+        private int m_GivenHeight;
 
         private enum E_Period
         {
@@ -336,12 +337,43 @@ namespace Retail.Component.Extend
         /// </summary>
         private void SizeLabel()
         {
+            float dates, width = this.LabelWidthAndDates(out dates);
+            m_Layout.ColumnStyles[0].Width = Math.Max(0F, Math.Min(width, this.ClientSize.Width - dates));
+            m_lblCaption.Visible = m_IsShowLabel;
+        }
+
+        /// <summary>
+        /// The label's width (none where it is hidden), and in dates what the two dates, the tilde and the period button need to show in full.
+        /// </summary>
+        private float LabelWidthAndDates(out float dates)
+        {
             float width;
             if (!float.TryParse(m_LabelWidth, NumberStyles.Float, CultureInfo.InvariantCulture, out width)) width = 100F;
             int date = TextRenderer.MeasureText(m_dtpStart.ConvertDate(), m_dtpStart.Font).Width + 5 + m_dtpStart.Margin.Horizontal;
-            float room = this.ClientSize.Width - 2 * date - m_Layout.ColumnStyles[2].Width - m_Layout.ColumnStyles[4].Width;
-            m_Layout.ColumnStyles[0].Width = m_IsShowLabel ? Math.Max(0F, Math.Min(width, room)) : 0F;
-            m_lblCaption.Visible = m_IsShowLabel;
+            dates = 2 * date + m_Layout.ColumnStyles[2].Width + m_Layout.ColumnStyles[4].Width;
+            return m_IsShowLabel ? width : 0F;
+        }
+
+        /// <summary>
+        /// Docked to fill a table cell and asked for its size (by an auto-size column), the control asks only for its label and
+        /// the two dates in full, not the width the screen gave it, so that the other cells keep theirs.
+        /// </summary>
+        protected override void OnDockChanged(EventArgs e)
+        {
+            base.OnDockChanged(e);
+            this.AutoSize = this.Dock == DockStyle.Fill;
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            float dates, width = this.LabelWidthAndDates(out dates);
+            return new Size((int)Math.Ceiling(width + dates), m_GivenHeight);
+        }
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if ((specified & BoundsSpecified.Height) != 0) m_GivenHeight = height;
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         protected override void OnLayout(LayoutEventArgs e)

@@ -679,18 +679,25 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Docked to fill a table cell, the row asks for the size the screen gave it and takes less where the cell has less room,
-        /// down to the width at which the vendor and the item each show their code box, help button (24 px) and name.
+        /// Docked to fill or in a table cell, the row takes the room its cell has, at most the size the screen gave it; asked without
+        /// a width (by an auto-size column), it asks only for the width at which the vendor and the item each show their code box,
+        /// help button (24 px) and name, so that the other cells keep theirs.
         /// </summary>
         protected override void OnDockChanged(EventArgs e)
         {
             base.OnDockChanged(e);
-            this.AutoSize = this.Dock == DockStyle.Fill;
+            this.AutoSize = this.Dock == DockStyle.Fill || this.Parent is TableLayoutPanel;
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            this.AutoSize = this.Dock == DockStyle.Fill || this.Parent is TableLayoutPanel;
         }
 
         public override Size GetPreferredSize(Size proposedSize)
         {
-            return new Size(proposedSize.Width > 0 ? Math.Min(Math.Max(proposedSize.Width, m_LeastWidth), m_GivenSize.Width) : m_GivenSize.Width, m_GivenSize.Height);
+            return new Size(proposedSize.Width > 0 ? Math.Min(Math.Max(proposedSize.Width, m_LeastWidth), m_GivenSize.Width) : Math.Min(m_LeastWidth, m_GivenSize.Width), m_GivenSize.Height);
         }
 
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)

@@ -549,6 +549,17 @@ namespace Retail.Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + ":" + Amount(r[1]) + ":" + Amount(r[2]) + ":" + Amount(r[3]))));
             CleanItems();
         }
+        // Beside the item search row, "Apply to All Months" keeps its room in the program's smallest main window (issue 35).
+        [Fact]
+        public void InventoryOptimalLevel_ApplyToAllMonthsInView()
+        {
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryOptimalLevel"));
+            App.Run(() =>
+            {
+                try { Assert.Empty(App.OutOfView(screen, new System.Drawing.Size(1024, 768), "chkChangeAll")); }
+                finally { screen.Close(); }
+            });
+        }
         [Fact]
         public void BatchNoDetails_BatchesReceivedInTheDays_WithWhatIsLeftAfterMovesOut_ByType()
         {

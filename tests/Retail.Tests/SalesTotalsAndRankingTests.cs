@@ -374,6 +374,26 @@ namespace Retail.Tests
             }
         }
 
+        // The item search row asks an auto-size column only for its least width, so the choices beside it stay in view (issue 35).
+        [Fact]
+        public void ItemBestWorstAndItemSalesAnalysis_TheChoicesBesideTheItemSearchRowInView()
+        {
+            foreach (string[] screenNames in new[] { new[] { "frmItemBestWorst", "uLabel1", "cboSortAmtQty", "cboSortBestWorst", "cboSearchType", "numTopRow", "chkIncludeChild" },
+                                                     new[] { "frmItemSalesAnalisis", "chkIncludeChild" } })
+            {
+                UForm screen = App.Open<UForm>(App.MenuOf(screenNames[0]));
+                App.Run(() =>
+                {
+                    try
+                    {
+                        foreach (System.Drawing.Size size in new[] { new System.Drawing.Size(1400, 900), new System.Drawing.Size(1024, 768) })
+                            Assert.Empty(App.OutOfView(screen, size, screenNames.Skip(1).ToArray()).Select(name => screenNames[0] + " " + size.Width + ": " + name));
+                    }
+                    finally { screen.Close(); }
+                });
+            }
+        }
+
         [Fact]
         public void NewItemBest_RanksTheItemsNewInThePeriod_OfAllOrOneVendor()
         {
