@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using Retail.Component.Base;
@@ -85,6 +86,40 @@ namespace Retail.Tests
             finally
             {
                 App.Run(() => screen.Close());
+            }
+        }
+
+        /// <summary>In the smallest main window, with a layout of four function areas (Category / Item / Payment / Function), the fourth
+        /// area's combo lies within its group and comes into view when the layout page is scrolled to it.</summary>
+        [Fact]
+        public void WorkDisplay_FourthFunctionComboReachable()
+        {
+            Form main = App.Main;
+            FormWindowState state = App.Run(() => main.WindowState);
+            Rectangle bounds = App.Run(() => main.Bounds);
+            try
+            {
+                App.Run(() => { main.WindowState = FormWindowState.Normal; main.Size = main.MinimumSize; });
+                UForm screen = App.Open<UForm>("101127");
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
+                    ApplyMain(screen, "ucPOSMain11");
+                    Control combo = (Control)App.Field(screen, "cboFunctionLayout2_4");
+                    Control group = (Control)App.Field(screen, "grbxFuncs");
+                    ScrollableControl page = (ScrollableControl)App.Field(screen, "tabMainLayout");
+                    page.AutoScrollPosition = new Point(0, page.RectangleToClient(combo.RectangleToScreen(combo.ClientRectangle)).Top - page.AutoScrollPosition.Y);
+                    Rectangle shown = combo.RectangleToScreen(combo.ClientRectangle);
+                    for (Control parent = combo.Parent; parent != screen.Parent; parent = parent.Parent) shown.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
+                    Assert.True(combo.Visible && combo.Enabled);
+                    Assert.True(group.RectangleToScreen(group.DisplayRectangle).Contains(combo.RectangleToScreen(combo.ClientRectangle)), "group " + group.Bounds);
+                    Assert.Equal(combo.Height, shown.Height);
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                App.Run(() => { main.Bounds = bounds; main.WindowState = state; });
             }
         }
 

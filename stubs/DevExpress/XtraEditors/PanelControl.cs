@@ -136,6 +136,15 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size size = base.GetPreferredSize(proposedSize);
+            int border = 2 * BorderWidth, caption = CaptionSize;
+            return ShownLocation == Locations.Left || ShownLocation == Locations.Right
+                ? new Size(size.Width + border + caption, size.Height + border)
+                : new Size(size.Width + border, size.Height + border + caption);
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
