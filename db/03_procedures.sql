@@ -474,7 +474,7 @@ BEGIN
     END IF;
 END //
 
--- Items of a store, filtered; an empty or '%' filter takes everything. QuickSearchText is looked for in code, name and barcode.
+-- Items of a store, filtered; an empty or '%' filter takes everything. QuickSearchField '0'/'1' name, '2' barcode, '3' standard, else code.
 CREATE PROCEDURE sp_PB_Item_GetList(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30), IN Barcode VARCHAR(50),
     IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10), IN Customer_CODE VARCHAR(20),
     IN QuickSearchField VARCHAR(50), IN QuickSearchText VARCHAR(200), IN ItemName VARCHAR(200), IN ItemType VARCHAR(10),
@@ -507,8 +507,11 @@ BEGIN
       LEFT JOIN PB_TaxSalesH th ON th.TaxSalesH_CODE = i.OutRateBracket
       LEFT JOIN PB_Item pi ON pi.Item_CODE = i.ParentsItemCode
      WHERE (IFNULL(Item_CODE, '') IN ('', '%') OR i.Item_CODE LIKE Item_CODE) AND (IFNULL(Barcode, '') IN ('', '%') OR i.Barcode LIKE Barcode) AND (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode LIKE LargeCategory) AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode LIKE MiddleCategory) AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode LIKE SmallCategory) AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE LIKE Customer_CODE) AND (IFNULL(ItemName, '') IN ('', '%') OR i.ItemName LIKE ItemName) AND (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType LIKE ItemType) AND (IFNULL(ItemGroup, '') IN ('', '%') OR i.ItemGroup LIKE ItemGroup)
-       AND (IFNULL(QuickSearchText, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')
-            OR i.ItemName LIKE CONCAT('%', QuickSearchText, '%') OR i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+       AND (IFNULL(QuickSearchText, '') IN ('', '%')
+            OR (QuickSearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '2' AND i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '3' AND i.Standard LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (IFNULL(QuickSearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')))
        AND (IFNULL(ShowOnly, 0) = 0 OR i.HIDE = '0')
      ORDER BY i.Item_CODE;
 END //
@@ -1201,8 +1204,11 @@ BEGIN
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
        AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE = Customer_CODE)
-       AND (IFNULL(QuickSearchText, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')
-            OR i.ItemName LIKE CONCAT('%', QuickSearchText, '%') OR i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+       AND (IFNULL(QuickSearchText, '') IN ('', '%')
+            OR (QuickSearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '2' AND i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '3' AND i.Standard LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (IFNULL(QuickSearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')))
        AND i.HIDE = '0'
      ORDER BY i.Item_CODE;
 END //
@@ -1233,8 +1239,11 @@ BEGIN
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
        AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE = Customer_CODE)
-       AND (IFNULL(QuickSearchText, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')
-            OR i.ItemName LIKE CONCAT('%', QuickSearchText, '%') OR i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+       AND (IFNULL(QuickSearchText, '') IN ('', '%')
+            OR (QuickSearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '2' AND i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '3' AND i.Standard LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (IFNULL(QuickSearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')))
        AND i.HIDE = '0'
      ORDER BY i.Item_CODE;
 END //

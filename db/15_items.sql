@@ -249,7 +249,8 @@ END //
 
 -- Item activity of a store over a period (frmItemInformation): stock at the start (stock now less the receipts, sales and stock
 -- slips since), received, sold and moved in/out from other stores in the period, stock now, still on order (open and partly
--- received orders), last receipt and sale, prices and tax groups. Dates are yyyyMMdd; SearchField '0'/'1' name, '2' barcode, '3' standard, else code.
+-- received orders), last receipt and sale, prices and tax groups, and the item's own fields that its save (sp_PB_Item_Update, on Delete)
+-- writes back. Dates are yyyyMMdd; SearchField '0'/'1' name, '2' barcode, '3' standard, else code.
 DROP PROCEDURE IF EXISTS spView_PB_ItemInformation_GetList //
 CREATE PROCEDURE spView_PB_ItemInformation_GetList(IN Store_CODE VARCHAR(20), IN StartHDATE VARCHAR(8), IN EndHDATE VARCHAR(8),
     IN Item_CODE VARCHAR(30), IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10),
@@ -273,6 +274,9 @@ BEGIN
            IFNULL(DATE_FORMAT(i.REG_DATE, '%Y-%m-%d %H:%i'), '') AS LastUpdated,
            IFNULL(DATE_FORMAT(i.Create_Date, '%Y-%m-%d %H:%i'), '') AS DateCreated,
            i.ParentsItemSection, i.ParentsItemCode, i.AdminStore, IFNULL(a.NAME, '') AS AdminStoreName,
+           i.SmallCategoryCode, i.MinimumOutPrice, i.InRateBracket, i.WeightCode, i.WeightType, i.SerialMultiSection,
+           i.expiryAddReceiving, i.PointRate, i.PointUse, i.StyleCode, i.StyleCode2, i.StyleCode3, i.Madein, i.PeriodCircle,
+           i.Manufacture, i.PublicItem, i.QtyCheck, i.Department,
            IFNULL(NULLIF(e.Name, ''), i.Reg_Employee) AS EmployeeName, i.HIDE, i.Reg_Employee, i.REG_DATE AS Reg_Date
       FROM PB_Item i
       LEFT JOIN PB_StoreItem si ON si.Store_CODE = Store_CODE AND si.Item_CODE = i.Item_CODE
@@ -387,8 +391,11 @@ BEGIN
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
        AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE = Customer_CODE)
-       AND (IFNULL(QuickSearchText, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')
-            OR i.ItemName LIKE CONCAT('%', QuickSearchText, '%') OR i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+       AND (IFNULL(QuickSearchText, '') IN ('', '%')
+            OR (QuickSearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '2' AND i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '3' AND i.Standard LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (IFNULL(QuickSearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')))
        AND i.HIDE = '0'
      ORDER BY i.Item_CODE;
 END //
@@ -427,8 +434,11 @@ BEGIN
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
        AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE = Customer_CODE)
-       AND (IFNULL(QuickSearchText, '') IN ('', '%') OR i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')
-            OR i.ItemName LIKE CONCAT('%', QuickSearchText, '%') OR i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+       AND (IFNULL(QuickSearchText, '') IN ('', '%')
+            OR (QuickSearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '2' AND i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (QuickSearchField = '3' AND i.Standard LIKE CONCAT('%', QuickSearchText, '%'))
+            OR (IFNULL(QuickSearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')))
        AND i.HIDE = '0'
      ORDER BY i.Item_CODE;
 END //

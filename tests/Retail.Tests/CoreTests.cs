@@ -179,7 +179,7 @@ namespace Retail.Tests
             return App.Run(() =>
             {
                 object search = App.Field(screen, "ucItemCategorySearch1");
-                search.GetType().GetProperty("QuickSearchText").SetValue(search, "TC5P");
+                search.GetType().GetProperty("QuickSearchText").SetValue(search, "TC5 point");
                 App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
 
                 UGridView grid = (UGridView)App.Field(screen, "gvItemPointList");

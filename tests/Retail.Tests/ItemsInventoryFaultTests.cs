@@ -205,6 +205,39 @@ namespace Retail.Tests
             Clean();
         }
 
+        // The quick search's "Standard" choice finds the items of that standard on each screen that offers it.
+        [Fact]
+        public void ItemScreens_QuickSearchByStandard()
+        {
+            WriteItems();
+            var screens = new[] { ("frmItemTax", "gvItemTaxList"), ("frmItemSaleIn", "gvItemTaxList"), ("frmItemPoint", "gvItemPointList"),
+                ("frmItemCommission", "gvItemCommissionList"), ("frmStoreItem", "gvStoreItemList"), ("frmStoreItemPromotion", "gvList"),
+                ("frmStoreItemStock", "gvStoreItemList"), ("frmCustomerLevelPrice", "gvCustomerLevelPriceList"), ("frmInventoryCarryOver", "gvInventoryList") };
+            string[] found = screens.Select(s =>
+            {
+                UForm screen = App.Open<UForm>(App.MenuOf(s.Item1));
+                return App.Run(() =>
+                {
+                    try
+                    {
+                        ucCommandBarExt bar = App.AllControls(screen).OfType<ucCommandBarExt>().First();
+                        bar.StoreCode = "1000";
+                        if (s.Item1 == "frmInventoryCarryOver") ((ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse1")).WarehouseCode = "001";
+                        Control search = (Control)App.Field(screen, "ucItemCategorySearch1");
+                        ComboBox field = (ComboBox)App.AllControls(search).First(c => c.Name == "cboQuickField");
+                        field.SelectedIndex = field.Items.Cast<object>().ToList().FindIndex(o => field.GetItemText(o) == "Standard");
+                        App.AllControls(search).First(c => c.Name == "txtQuickSearch").Text = "2 kg";
+                        bar.RefreshButton.PerformClick();
+                        UGridView grid = (UGridView)App.Field(screen, s.Item2);
+                        return s.Item1 + ": " + string.Join(" ", Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRowCellValue(h, "Item_CODE")));
+                    }
+                    finally { screen.Close(); }
+                });
+            }).ToArray();
+            Assert.Equal(screens.Select(s => s.Item1 + ": TQ02"), found);
+            Clean();
+        }
+
         /// <summary>Set TQK1 holds one TQ01 and three TQ02. A KIT slip of two sets takes 2 and 6 of them; the barcode dialog adds a
         /// TQ03 to each set and counts one more TQ01; Save writes the slip with the set coming in and its members going out.</summary>
         [Fact]

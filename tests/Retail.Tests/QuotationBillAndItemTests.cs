@@ -312,6 +312,33 @@ namespace Retail.Tests
             Clean();
         }
 
+        // A ticked parent hides its children, another ticked item itself; no other field of any of them changes.
+        [Fact]
+        public void ItemInformation_DeleteChangesOnlyTheHideOfTheItems()
+        {
+            Clean();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ParentsItemSection, ParentsItemCode) VALUES ('TBD1', 'TB parent', '0', ''), ('TBD2', 'TB child', '1', 'TBD1'), ('TBD4', 'TB other', '', '')");
+            Db.Execute("UPDATE PB_Item SET PointUse = '1', PointRate = 0.02, Madein = 'KR', PeriodCircle = '7', QtyCheck = '1', InRateBracket = '001', SmallCategoryCode = 'TBS', " +
+                       "MinimumOutPrice = 3, WeightCode = 'TBW', WeightType = '1', SerialMultiSection = '1', expiryAddReceiving = '1', StyleCode = 'S1', StyleCode2 = 'S2', " +
+                       "StyleCode3 = 'S3', Manufacture = 'TBM', PublicItem = '0', Department = 5 WHERE Item_CODE LIKE 'TBD%'");
+            Func<string[]> items = () => Db.Query("SELECT * FROM PB_Item WHERE Item_CODE LIKE 'TBD%' ORDER BY Item_CODE").Rows.Cast<DataRow>()
+                .Select(r => r["HIDE"] + " " + string.Join("|", r.Table.Columns.Cast<DataColumn>().Where(c => !new[] { "HIDE", "Reg_Employee", "REG_DATE" }.Contains(c.ColumnName)).Select(c => r[c]))).ToArray();
+            string[] before = items();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemInformation"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TBD%";
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(screen, "gvItemInformationList");
+                foreach (string code in new[] { "TBD1", "TBD4" }) Edit(grid, screen, "CheckBool", RowOf(grid, code), "1", "gvItemInformationList_ValidatingEditor");
+                App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(before.Select((r, i) => (i == 0 ? "0" : "1") + r.Substring(1)), items());
+            Clean();
+        }
+
         // Searched from the row as a user does: the quick search in the field picked beside it, the supplier by the item's vendor.
         [Fact]
         public void ItemInformation_QuickSearchByNameAndBarcode_AndTheSupplierFilter()
@@ -388,7 +415,7 @@ namespace Retail.Tests
                 App.Run(() =>
                 {
                     ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
-                    ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TBI1";
+                    ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TB item one";
                     App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
                     UGridView grid = (UGridView)App.Field(screen, "gvItemTaxList");
                     if (form == "frmItemTax") Edit(grid, screen, "StoreOutRateBracket", RowOf(grid, "TBI1"), tax, "gvItemTaxList_ValidatingEditor");
@@ -416,7 +443,7 @@ namespace Retail.Tests
             App.Run(() =>
             {
                 ((ucCommandBarExt)App.Field(screen, "ucCmdBar")).StoreCode = "1000";
-                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TBI1";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TB item one";
                 App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
                 UGridView grid = (UGridView)App.Field(screen, "gvCustomerLevelPriceList");
                 int row = RowOf(grid, "TBI1");
@@ -439,7 +466,7 @@ namespace Retail.Tests
             App.Run(() =>
             {
                 ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
-                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TBI";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TB item";
                 App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
                 UGridView grid = (UGridView)App.Field(screen, "gvList");
                 Assert.Equal(2, grid.RowCount);
