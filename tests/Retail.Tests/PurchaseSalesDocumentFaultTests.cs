@@ -294,6 +294,44 @@ namespace Retail.Tests
             });
         }
 
+        /// <summary>Receiving: a barcode typed into the new-item row and Enter fill the row, with no error; the bill saves the lines.</summary>
+        [Fact]
+        public void Receiving_BarcodeTypedInTheNewRow_FillsItWithNoError()
+        {
+            Clean();
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            UForm list = App.Open<UForm>("101184");
+            List<string> filled = null;
+            App.DialogAnswer = g => g is frmReceivingRegister ? App.Drive(g, () =>
+            {
+                TypeCustomer(App.Field(g, "ucCustomerSearch1"), "T16V");
+                UGridView lines = (UGridView)App.Field(g, "gvReceiveItem");
+                lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                lines.FocusedColumn = (GridColumn)App.Field(g, "colBarcode");
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = "T16001";
+                App.Call(g, "gvReceiveItem_KeyDown", lines, new KeyEventArgs(Keys.Enter));
+                filled = Enumerable.Range(0, lines.RowCount).Select(h => ((PurchaseBillDetail)lines.GetRow(h)).Item_CODE).ToList();
+                ((Control)App.Field(g, "txtInvNo")).Text = "T16-TYPED";
+                App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                g.Close();
+            }) : DialogResult.Yes;
+            try
+            {
+                App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => list.Close());
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal(new[] { "T16I1" }, filled);
+            Assert.Equal(new[] { "T16I1" }, Db.Query("SELECT d.Item_CODE FROM PB_PurchaseBill h JOIN PB_PurchaseBillDetail d ON d.Store_CODE = h.Store_CODE " +
+                "AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16V' ORDER BY d.Item_CODE").Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]));
+        }
+
         /// <summary>Sale order: the search asks which items, and the quantities given there make the amounts and tax.</summary>
         [Fact]
         public void SaleOrder_SearchLetsThePickedItemsBeChosen_WithTheirQuantityAmountAndTax()

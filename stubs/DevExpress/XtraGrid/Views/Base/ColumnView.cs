@@ -366,6 +366,16 @@ namespace DevExpress.XtraGrid.Views.Base
             if (m_Rebuilding) return m_List != null && rowHandle >= 0 && rowHandle < m_List.Count ? m_List[rowHandle] : null;
             if (IsDataRow(rowHandle)) return m_List[m_Rows[rowHandle]];
             if (rowHandle == GridControl.NewItemRowHandle && m_NewRow != null) return m_NewRow;
+            // The new-item row has its object (added to the list, counted once posted) once its editor is changed.
+            if (rowHandle == GridControl.NewItemRowHandle && m_AddingRowKey == null && m_EditRowHandle == rowHandle && m_ActiveEditor != null && m_ActiveEditor.IsModified)
+            {
+                object item = CreateListItem();
+                if (item == null) return null;
+                m_AddingRowKey = RowKey(item);
+                m_RowModified = true;
+                RebuildRows();
+                return item;
+            }
             if (rowHandle == GridControl.NewItemRowHandle && m_AddingRowKey != null && FindHandleByKey(m_AddingRowKey) >= 0)
             {
                 m_FilledRowKey = m_AddingRowKey;
@@ -1208,7 +1218,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ValueEquals(old, e.Value) || (old == null && e.Value is string && ((string)e.Value).Length == 0)) return true;
             if (h == GridControl.NewItemRowHandle)
             {
-                object item = CreateListItem();
+                object item = GetRow(h) ?? CreateListItem();
                 if (item == null) return true;
                 m_AddingRowKey = RowKey(item);
                 RebuildRows();
