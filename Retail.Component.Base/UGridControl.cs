@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Retail.Component.Base.Common;
 using Retail.Component.Base.Interface;
+using Retail.Object;
 
 namespace Retail.Component.Base
 {
@@ -231,6 +232,41 @@ namespace Retail.Component.Base
         #endregion
 
         #region Enter key
+
+        private ColumnView m_EnterView;
+        private int m_EnterRowHandle;
+        private DevExpress.XtraGrid.Columns.GridColumn m_EnterColumn;
+
+        /// <summary>
+        /// Called by a view first of its KeyDown handlers: keeps the cell Enter was pressed in.
+        /// </summary>
+        internal void KeepEnterCell(ColumnView view, KeyEventArgs e)
+        {
+            m_EnterView = e.Handled || e.KeyCode != Keys.Enter || e.Control || e.Alt ? null : view;
+            if (m_EnterView == null) return;
+            m_EnterRowHandle = view.FocusedRowHandle;
+            m_EnterColumn = view.FocusedColumn;
+        }
+
+        /// <summary>
+        /// After the screen's KeyDown handlers of the view, Enter moves the focus, unless a handler took the key or moved the focus itself.
+        /// </summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            try
+            {
+                base.OnKeyDown(e);
+                ColumnView view = m_EnterView;
+                m_EnterView = null;
+                if (view == null || e.Handled || e.KeyCode != Keys.Enter) return;
+                if (view.FocusedRowHandle != m_EnterRowHandle || view.FocusedColumn != m_EnterColumn) return;
+                if (this.MoveOnEnter(view, !e.Shift)) e.Handled = true;
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
 
         private E_EnterMove EnterMove
         {

@@ -276,10 +276,8 @@ namespace Retail.Component.Base
         {
             try
             {
-                if (e.Handled || e.KeyCode != Keys.Enter || e.Control || e.Alt) return;
                 UGridControl grid = this.GridControl as UGridControl;
-                if (grid == null) return;
-                if (grid.MoveOnEnter(this, !e.Shift)) e.Handled = true;
+                if (grid != null) grid.KeepEnterCell(this, e);
             }
             catch (Exception ex)
             {

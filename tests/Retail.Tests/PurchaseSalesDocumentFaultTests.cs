@@ -311,8 +311,11 @@ namespace Retail.Tests
                 lines.FocusedColumn = (GridColumn)App.Field(g, "colBarcode");
                 lines.ShowEditor();
                 lines.ActiveEditor.Text = "T16001";
-                App.Call(g, "gvReceiveItem_KeyDown", lines, new KeyEventArgs(Keys.Enter));
-                filled = Enumerable.Range(0, lines.RowCount).Select(h => ((PurchaseBillDetail)lines.GetRow(h)).Item_CODE).ToList();
+                // Enter as the message loop hands it to the editor's text box: dialog keys first, then its KeyDown
+                Control box = App.AllControls(lines.ActiveEditor).OfType<TextBox>().First();
+                Message enter = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                if (!box.PreProcessMessage(ref enter)) App.Call(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                filled = Enumerable.Range(0, lines.RowCount).Select(h => ((PurchaseBillDetail)lines.GetRow(h))?.Item_CODE).ToList();
                 ((Control)App.Field(g, "txtInvNo")).Text = "T16-TYPED";
                 App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 g.Close();
