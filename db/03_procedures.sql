@@ -474,6 +474,16 @@ BEGIN
     END IF;
 END //
 
+-- Whether an item matches the item search row's quick search: SearchField '0'/'1' name, '2' barcode, '3' standard, else code;
+-- an empty or '%' text matches every item.
+CREATE FUNCTION fn_PB_ItemQuickSearch(SearchField VARCHAR(50), SearchText VARCHAR(200), Item_CODE VARCHAR(30), ItemName VARCHAR(200),
+    Barcode VARCHAR(50), Standard VARCHAR(100)) RETURNS INT DETERMINISTIC
+BEGIN
+    IF IFNULL(SearchText, '') IN ('', '%') THEN RETURN 1; END IF;
+    RETURN CASE WHEN SearchField IN ('0', '1') THEN ItemName WHEN SearchField = '2' THEN Barcode WHEN SearchField = '3' THEN Standard
+                ELSE Item_CODE END LIKE CONCAT('%', SearchText, '%');
+END //
+
 -- Items of a store, filtered; an empty or '%' filter takes everything. QuickSearchField '0'/'1' name, '2' barcode, '3' standard, else code.
 CREATE PROCEDURE sp_PB_Item_GetList(IN Store_CODE VARCHAR(20), IN Item_CODE VARCHAR(30), IN Barcode VARCHAR(50),
     IN LargeCategory VARCHAR(10), IN MiddleCategory VARCHAR(10), IN SmallCategory VARCHAR(10), IN Customer_CODE VARCHAR(20),
@@ -507,11 +517,7 @@ BEGIN
       LEFT JOIN PB_TaxSalesH th ON th.TaxSalesH_CODE = i.OutRateBracket
       LEFT JOIN PB_Item pi ON pi.Item_CODE = i.ParentsItemCode
      WHERE (IFNULL(Item_CODE, '') IN ('', '%') OR i.Item_CODE LIKE Item_CODE) AND (IFNULL(Barcode, '') IN ('', '%') OR i.Barcode LIKE Barcode) AND (IFNULL(LargeCategory, '') IN ('', '%') OR i.LargeCategoryCode LIKE LargeCategory) AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode LIKE MiddleCategory) AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode LIKE SmallCategory) AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE LIKE Customer_CODE) AND (IFNULL(ItemName, '') IN ('', '%') OR i.ItemName LIKE ItemName) AND (IFNULL(ItemType, '') IN ('', '%') OR i.ItemType LIKE ItemType) AND (IFNULL(ItemGroup, '') IN ('', '%') OR i.ItemGroup LIKE ItemGroup)
-       AND (IFNULL(QuickSearchText, '') IN ('', '%')
-            OR (QuickSearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (QuickSearchField = '2' AND i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (QuickSearchField = '3' AND i.Standard LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (IFNULL(QuickSearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')))
+       AND fn_PB_ItemQuickSearch(QuickSearchField, QuickSearchText, i.Item_CODE, i.ItemName, i.Barcode, i.Standard) = 1
        AND (IFNULL(ShowOnly, 0) = 0 OR i.HIDE = '0')
      ORDER BY i.Item_CODE;
 END //
@@ -1204,11 +1210,7 @@ BEGIN
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
        AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE = Customer_CODE)
-       AND (IFNULL(QuickSearchText, '') IN ('', '%')
-            OR (QuickSearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (QuickSearchField = '2' AND i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (QuickSearchField = '3' AND i.Standard LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (IFNULL(QuickSearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')))
+       AND fn_PB_ItemQuickSearch(QuickSearchField, QuickSearchText, i.Item_CODE, i.ItemName, i.Barcode, i.Standard) = 1
        AND i.HIDE = '0'
      ORDER BY i.Item_CODE;
 END //
@@ -1239,11 +1241,7 @@ BEGIN
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
        AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE = Customer_CODE)
-       AND (IFNULL(QuickSearchText, '') IN ('', '%')
-            OR (QuickSearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (QuickSearchField = '2' AND i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (QuickSearchField = '3' AND i.Standard LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (IFNULL(QuickSearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')))
+       AND fn_PB_ItemQuickSearch(QuickSearchField, QuickSearchText, i.Item_CODE, i.ItemName, i.Barcode, i.Standard) = 1
        AND i.HIDE = '0'
      ORDER BY i.Item_CODE;
 END //

@@ -690,11 +690,7 @@ BEGIN
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode = MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode = SmallCategory)
        AND (IFNULL(Customer_CODE, '') IN ('', '%') OR i.Customer_CODE = Customer_CODE)
-       AND (IFNULL(QuickSearchText, '') IN ('', '%')
-            OR (QuickSearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (QuickSearchField = '2' AND i.Barcode LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (QuickSearchField = '3' AND i.Standard LIKE CONCAT('%', QuickSearchText, '%'))
-            OR (IFNULL(QuickSearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', QuickSearchText, '%')))
+       AND fn_PB_ItemQuickSearch(QuickSearchField, QuickSearchText, i.Item_CODE, i.ItemName, i.Barcode, i.Standard) = 1
      ORDER BY i.Item_CODE;
 END //
 

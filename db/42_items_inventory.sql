@@ -73,11 +73,7 @@ BEGIN
        AND (IFNULL(MiddleCategory, '') IN ('', '%') OR i.MiddleCategoryCode LIKE MiddleCategory)
        AND (IFNULL(SmallCategory, '') IN ('', '%') OR i.SmallCategoryCode LIKE SmallCategory)
        AND (IFNULL(Manufacture, '') IN ('', '%') OR i.Customer_CODE LIKE Manufacture)
-       AND (IFNULL(SearchText, '') = ''
-            OR (SearchField IN ('0', '1') AND i.ItemName LIKE CONCAT('%', SearchText, '%'))
-            OR (SearchField = '2' AND i.Barcode LIKE CONCAT('%', SearchText, '%'))
-            OR (SearchField = '3' AND i.Standard LIKE CONCAT('%', SearchText, '%'))
-            OR (IFNULL(SearchField, '') NOT IN ('0', '1', '2', '3') AND i.Item_CODE LIKE CONCAT('%', SearchText, '%')));
+       AND fn_PB_ItemQuickSearch(SearchField, SearchText, i.Item_CODE, i.ItemName, i.Barcode, i.Standard) = 1;
 
     SELECT p.* FROM tmp_BarcodePrinting p ORDER BY p.Store_CODE, p.Item_CODE;
 
