@@ -195,7 +195,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Restores the saved column layout of each view that has a GridViewName.
+        /// Restores the saved column layout of each view that has a GridViewName; the row filter stays the one the screen has set.
         /// </summary>
         internal void RestoreLayout(string formName)
         {
@@ -205,9 +205,11 @@ namespace Retail.Component.Base
                 if (string.IsNullOrEmpty(view.GridViewName)) continue;
                 string file = this.LayoutFile(formName, view);
                 if (!File.Exists(file)) continue;
+                string filter = view.ActiveFilterString;
                 try
                 {
                     view.RestoreLayoutFromXml(file);
+                    view.ActiveFilterString = filter;
                 }
                 catch
                 {

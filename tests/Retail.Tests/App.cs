@@ -164,6 +164,17 @@ namespace Retail.Tests
             return Run(() => (T)(Form)main.CreateFormInstance(menuId));
         }
 
+        /// <summary>Closes a screen by the close box of its tab, as a user does. Runs on the UI thread.</summary>
+        public static void CloseByTab(Form screen)
+        {
+            Control strip = Main.Controls.Cast<Control>().Single(c => c.GetType().Name == "MdiTabStrip");
+            using (System.Drawing.Graphics g = strip.CreateGraphics()) Call(strip, "Arrange", g);
+            object tab = ((System.Collections.IEnumerable)Field(Field(strip, "m_Row"), "Headers")).Cast<object>()
+                .Single(h => ((DevExpress.XtraTabbedMdi.XtraMdiTabPage)Field(h, "Tag")).MdiChild == screen);
+            System.Drawing.Rectangle close = (System.Drawing.Rectangle)Field(tab, "CloseBounds");
+            Call(strip, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, close.X + close.Width / 2, close.Y + close.Height / 2, 0));
+        }
+
         /// <summary>The menu id the seed gives a screen class.</summary>
         public static string MenuOf(string form) =>
             Convert.ToString(Db.Scalar("SELECT MenuID FROM PB_MenuManager WHERE UIClass = 'Retail.Main.BackOffice." + form + "'"));

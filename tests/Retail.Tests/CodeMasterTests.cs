@@ -266,6 +266,28 @@ namespace Retail.Tests
         }
     
 
+        // A group chosen and the screen closed by its tab: opened again, it lists the codes of the group it focuses.
+        [Fact]
+        public void BaseConfig_ReopenedAfterAGroupWasChosen_ListsTheFocusedGroupsCodes()
+        {
+            UForm screen = App.Open<UForm>("101105");
+            App.Run(() =>
+            {
+                UGridView groups = (UGridView)App.Field(screen, "GridviewBASH");
+                groups.FocusedRowHandle = Enumerable.Range(0, groups.RowCount).Single(h => ((BASH)groups.GetRow(h)).BASH_CODE == "A3");
+                App.CloseByTab(screen);
+            });
+            screen = App.Open<UForm>("101105");
+            App.Run(() =>
+            {
+                string group = ((BASH)((UGridView)App.Field(screen, "GridviewBASH")).GetFocusedRow()).BASH_CODE;
+                UGridView codes = (UGridView)App.Field(screen, "GridviewBASD");
+                string[] listed = Enumerable.Range(0, codes.RowCount).Select(h => ((BASD)codes.GetRow(h)).BASH_CODE).Distinct().ToArray();
+                screen.Close();
+                Assert.Equal(VarObject.g_BasInfo.GetBASDList(group).Any() ? new[] { group } : new string[0], listed);
+            });
+        }
+
         [Fact]
         public void DiscountReason_AddRenameHideRestore()
         {

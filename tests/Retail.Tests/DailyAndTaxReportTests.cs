@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Main.BackOffice;
@@ -374,6 +375,29 @@ namespace Retail.Tests
                 SheetRow(rows, 34, "Offline Credit Card", 50, 0, 50);
                 SheetRow(rows, 36, "Total Cards", 50, 39, 89);
             });
+        }
+
+        // The visible bands of a banded grid in the order drawn: each one's caption and the columns under it.
+        internal static string Bands(UForm screen) => string.Join(" | ", ((BandedGridView)App.Field(screen, "gvList")).VisibleColumnsList()
+            .Cast<BandedGridColumn>().GroupBy(c => c.OwnerBand).Select(g => g.Key.Caption + ": " + string.Join(" ", g.Select(c => c.FieldName))));
+
+        // Searched on a day (month) with no sales and closed by its tab, the screen opened again shows each POS's figures under its
+        // own heading and the Total band, as it did with no saved layout.
+        [Theory]
+        [InlineData("frmDailySales")]
+        [InlineData("frmMonthlySales")]
+        public void DailyAndMonthlySales_ReopenedAfterADayWithNoSales_ShowEachPOSUnderItsOwnHeading(string form)
+        {
+            WriteReceipts();
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Total, Status) VALUES ('1000', '00', '20470305', '1', 9714, 50, '1')");
+            App.Main.ToString();
+            System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "Layout", form + ".gvList.xml"));
+            Func<UForm, DateTime, string> search = (screen, day) => { SetMonth(screen, "uMonthCalender1", day); App.Call(screen, "RefreshData"); return Bands(screen); };
+            UForm first = App.Open<UForm>(App.MenuOf(form));
+            string shown = App.Run(() => { string s = search(first, Day1); search(first, Day1.AddMonths(-1)); App.CloseByTab(first); return s; });
+            UForm again = App.Open<UForm>(App.MenuOf(form));
+            try { Assert.Equal(shown, App.Run(() => search(again, Day1))); }
+            finally { App.Run(() => again.Close()); ClearReceipts(); }
         }
 
         [Fact]

@@ -161,7 +161,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void MemberCategoryMove_SavesOnlyTheMembersMovedToTheOtherGroup()
+        public void MemberCategoryMove_SavesOnlyTheMembersMovedToTheOtherGroup_AndOpenedAgainListsAll()
         {
             AddMember("T905", "A3100", "1000");
             AddMember("T906", "A3100", "1000");
@@ -176,6 +176,16 @@ namespace Retail.Tests
                 ((UComboBox)App.Field(screen, "cboAfterCategory")).MovebyValue("A3101");
                 App.Call(screen, "AddToChangeGrid", shown.Where(p => p.Member_CODE == "T905").ToList());
                 App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                App.CloseByTab(screen);
+            });
+            // Opened again, "All" lists the members of every group, the one moved among them.
+            screen = App.Open<UForm>("101157");
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView before = (UGridView)App.Field(screen, "gvBeforeMember");
+                Assert.Contains("T905", Enumerable.Range(0, before.RowCount).Select(h => ((MemberCategoryMove)before.GetRow(h)).Member_CODE));
                 screen.Close();
             });
             Assert.Equal("A3101", Db.Scalar("SELECT UserGroup FROM PB_Customer WHERE CUSTOMER_CODE = 'T905'"));

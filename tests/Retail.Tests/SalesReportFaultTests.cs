@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraTabbedMdi;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Xunit;
@@ -108,12 +106,7 @@ namespace Retail.Tests
             {
                 ((BandedGridColumn)((UGridView)App.Field(first, "gvDiscountList")).VisibleColumnsList().Last()).ColVIndex = 0;
                 string arranged = order(first);
-                Control strip = App.Main.Controls.Cast<Control>().Single(c => c.GetType().Name == "MdiTabStrip");
-                using (Graphics g = strip.CreateGraphics()) App.Call(strip, "Arrange", g);
-                object tab = ((System.Collections.IEnumerable)App.Field(App.Field(strip, "m_Row"), "Headers")).Cast<object>()
-                    .Single(h => ((XtraMdiTabPage)App.Field(h, "Tag")).MdiChild == first);
-                Rectangle close = (Rectangle)App.Field(tab, "CloseBounds");
-                App.Call(strip, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, close.X + close.Width / 2, close.Y + close.Height / 2, 0));
+                App.CloseByTab(first);
                 return arranged;
             });
             UForm again = App.Open<UForm>(App.MenuOf("frmReportItemDiscount"));

@@ -638,6 +638,29 @@ namespace Retail.Tests
             Assert.Equal(-45m, Dec(Row(rows, "SeasonName", Retail.Object.LoginLanguage.Instance.GetValue("6084")), "TotalAmount"));
         }
 
+        // Closed by its tab after a search of one year, the screen opened again on three years shows each year's figures under
+        // its own heading, with Average and Total after them, as it did with no saved layout.
+        [Theory]
+        [InlineData("frmSalesTotalBySeason")]
+        [InlineData("frmSalesTotalBySeasonItem")]
+        [InlineData("frmSalesTotalBySeasonSupplier")]
+        public void SalesTotalBySeason_ReopenedAfterOneYear_ShowsEachYearUnderItsOwnHeading(string form)
+        {
+            App.Main.ToString();
+            System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "Layout", form + ".gvList.xml"));
+            Func<UForm, int, string> search = (screen, years) =>
+            {
+                ((UMonthCalender)App.Field(screen, "dtcStartYear")).DateTime = DateTime.Today.AddYears(1 - years);
+                App.Call(screen, "RefreshData");
+                return DailyAndTaxReportTests.Bands(screen);
+            };
+            UForm first = App.Open<UForm>(App.MenuOf(form));
+            string shown = App.Run(() => { string s = search(first, 3); search(first, 1); App.CloseByTab(first); return s; });
+            UForm again = App.Open<UForm>(App.MenuOf(form));
+            try { Assert.Equal(shown, App.Run(() => search(again, 3))); }
+            finally { App.Run(() => again.Close()); }
+        }
+
         [Fact]
         public void SalesTotalBySeasonSupplier_TheSeasonsSalesByVendor()
         {

@@ -71,14 +71,17 @@ namespace DevExpress.XtraGrid
                 BandedGridView banded = view as BandedGridView;
                 if (banded != null)
                 {
+                    List<KeyValuePair<int, GridBand>> shown = new List<KeyValuePair<int, GridBand>>();
                     foreach (XmlElement e in root.SelectNodes("Band"))
                     {
                         GridBand b = banded.FindBand(e.GetAttribute("Name"));
                         if (b == null) continue;
                         b.Width = Int(e, "Width", b.Width);
                         b.Visible = e.GetAttribute("Visible") == "1";
-                        if (b.Visible) b.VisibleIndex = Int(e, "VisibleIndex", b.VisibleIndex);
+                        if (b.Visible) shown.Add(new KeyValuePair<int, GridBand>(Int(e, "VisibleIndex", b.VisibleIndex), b));
                     }
+                    shown.Sort((a, b) => a.Key.CompareTo(b.Key));
+                    foreach (KeyValuePair<int, GridBand> kv in shown) kv.Value.VisibleIndex = kv.Key;
                 }
                 List<KeyValuePair<int, GridColumnSortInfo>> sorts = new List<KeyValuePair<int, GridColumnSortInfo>>();
                 List<KeyValuePair<int, GridColumn>> visible = new List<KeyValuePair<int, GridColumn>>();
@@ -94,7 +97,7 @@ namespace DevExpress.XtraGrid
                     {
                         GridBand b = banded.FindBand(e.GetAttribute("Band"));
                         if (b != null && bc.OwnerBand != b) bc.OwnerBand = b;
-                        placed.Add(new KeyValuePair<int, BandedGridColumn>(Int(e, "ColVIndex", bc.ColVIndex), bc));
+                        if (e.GetAttribute("Visible") == "1") placed.Add(new KeyValuePair<int, BandedGridColumn>(Int(e, "ColVIndex", bc.ColVIndex), bc));
                     }
                     bool vis = e.GetAttribute("Visible") == "1";
                     c.Visible = vis;

@@ -77,11 +77,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
         internal void MoveTo(BandedGridColumn column, int index)
         {
+            if (VisibleIndexOf(column) == index) return;
             m_Silent = true;
             try
             {
                 List.Remove(column);
-                List.Insert(Math.Max(0, Math.Min(index, List.Count)), column);
+                int at = 0, seen = 0;
+                while (at < List.Count && (!this[at].Visible || seen++ < index)) at++;
+                List.Insert(at, column);
             }
             finally { m_Silent = false; }
         }
@@ -242,12 +245,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
         internal void MoveTo(GridBand band, int index)
         {
-            if (!List.Contains(band)) return;
+            if (!List.Contains(band) || VisibleIndexOf(band) == index) return;
             m_Silent = true;
             try
             {
                 List.Remove(band);
-                List.Insert(Math.Max(0, Math.Min(index, List.Count)), band);
+                int at = 0, seen = 0;
+                while (at < List.Count && (!this[at].Visible || seen++ < index)) at++;
+                List.Insert(at, band);
             }
             finally { m_Silent = false; }
         }
