@@ -40,7 +40,7 @@ namespace Retail.Component.Extend
             try
             {
                 m_Grid = new UGridControl { Name = "gridList", Dock = DockStyle.Fill };
-                m_View = new UGridView { Name = "gvList", GridControl = m_Grid };
+                m_View = new UGridView { Name = "gvList", GridViewName = "gvList", GridControl = m_Grid };
                 m_Grid.MainView = m_View;
 
                 GridBand band = new GridBand { Caption = string.Empty, Name = "bandList" };
