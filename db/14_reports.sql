@@ -645,8 +645,10 @@ BEGIN
     SELECT x.*, x.NetSales - x.Cost AS Profit,
            IF(IFNULL(ProfitMarginCheck, '0') = '1', PB_fnRptRate(x.NetSales - x.Cost, x.Cost), PB_fnRptRate(x.NetSales - x.Cost, x.NetSales)) AS ProfitPercent
       FROM (SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE) AS Item_CODE,
-                   MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitCodeName,
-                   MAX(l.DESC1) AS Desc1, MAX(l.DESC2) AS Desc2, MAX(l.DESC3) AS Desc3, MAX(l.ItemGroup) AS ItemGroup,
+                   MAX(IFNULL(p.ItemName, l.ItemName)) AS ItemName, MAX(IFNULL(p.Barcode, l.Barcode)) AS Barcode,
+                   MAX(IFNULL(p.Standard, l.Standard)) AS Standard, MAX(IFNULL(p.UnitCodeName, l.UnitName)) AS UnitCodeName,
+                   MAX(IFNULL(p.DESC1, l.DESC1)) AS Desc1, MAX(IFNULL(p.DESC2, l.DESC2)) AS Desc2,
+                   MAX(IFNULL(p.DESC3, l.DESC3)) AS Desc3, MAX(l.ItemGroup) AS ItemGroup,
                    MAX(l.ItemGroupName) AS ItemGroupName, MAX(l.LargeCategory) AS LargeCategory, MAX(l.LargeCategoryName) AS LargeCategoryName,
                    MAX(l.MiddleCategory) AS MiddleCategory, MAX(l.MiddleCategoryName) AS MiddleCategoryName,
                    MAX(l.SmallCategory) AS SmallCategory, MAX(l.SmallCategoryName) AS SmallCategoryName, MAX(l.VendorName) AS VendorName,
@@ -654,6 +656,7 @@ BEGIN
                    SUM(l.NetSales) AS NetSales, SUM(l.Tax) AS Tax, SUM(l.TotalAmt) AS TotalSales,
                    SUM(CASE IFNULL(CostField, 0) WHEN 1 THEN l.AverageCost WHEN 2 THEN l.LastCost ELSE l.PurchaseCost END) AS Cost
               FROM PB_vwRptSalesLine l
+              LEFT JOIN PB_Item p ON IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '' AND p.Item_CODE = l.ParentsItemCode
              WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartHDate AND EndHDate
                AND PB_fnRptIn(l.Vendor_CODE, VendorCode) = 1 AND PB_fnRptIn(l.LargeCategory, LargeCategoryCODE) = 1
                AND PB_fnRptIn(l.MiddleCategory, MiddleCategoryCODE) = 1 AND PB_fnRptIn(l.SmallCategory, SmallCategoryCODE) = 1
@@ -788,12 +791,15 @@ BEGIN
            PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER (PARTITION BY x.LargeCategory)) AS CategoryShare,
            PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS TotalShare, '0' AS RowState
       FROM (SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE) AS Item_CODE,
-                   MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitCodeName,
-                   MAX(l.DESC1) AS Desc1, MAX(l.DESC2) AS Desc2, MAX(l.DESC3) AS Desc3, MAX(l.LargeCategory) AS LargeCategory,
+                   MAX(IFNULL(p.ItemName, l.ItemName)) AS ItemName, MAX(IFNULL(p.Barcode, l.Barcode)) AS Barcode,
+                   MAX(IFNULL(p.Standard, l.Standard)) AS Standard, MAX(IFNULL(p.UnitCodeName, l.UnitName)) AS UnitCodeName,
+                   MAX(IFNULL(p.DESC1, l.DESC1)) AS Desc1, MAX(IFNULL(p.DESC2, l.DESC2)) AS Desc2,
+                   MAX(IFNULL(p.DESC3, l.DESC3)) AS Desc3, MAX(l.LargeCategory) AS LargeCategory,
                    MAX(l.LargeCategoryName) AS CategoryItemName, MAX(l.VendorName) AS VendorName, MAX(l.InRateBracket) AS InRateBracket,
                    MAX(l.OutRateBracket) AS OutRateBracket, SUM(l.Quantity) AS Quantity, SUM(l.TotalSales) AS TotalSales,
                    SUM(l.DiscountAmount) AS DiscountAmount, SUM(l.NetSales) AS NetSales, SUM(l.Tax) AS Tax, SUM(l.TotalAmt) AS TotalAmount
               FROM PB_vwRptSalesLine l
+              LEFT JOIN PB_Item p ON IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '' AND p.Item_CODE = l.ParentsItemCode
              WHERE PB_fnRptIn(l.Store_CODE, Store_Code) = 1 AND l.HDATE BETWEEN StartHDATE AND EndHDATE
                AND PB_fnRptIn(l.Item_CODE, Item_Code) = 1 AND PB_fnRptIn(l.LargeCategory, LargeCategoryCode) = 1
                AND PB_fnRptIn(l.MiddleCategory, MiddleCategoryCode) = 1 AND PB_fnRptIn(l.SmallCategory, SmallCategoryCode) = 1
@@ -815,8 +821,10 @@ BEGIN
            SUM(x.SaleQty) OVER () AS TotalQty, SUM(x.SaleAmt) OVER () AS TotalAmt,
            PB_fnRptRate(x.SaleQty, SUM(x.SaleQty) OVER ()) AS colQtyRate, PB_fnRptRate(x.SaleAmt, SUM(x.SaleAmt) OVER ()) AS colAmtRate
       FROM (SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE) AS Item_CODE,
-                   MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitName,
-                   MAX(l.DESC1) AS DESC1, MAX(l.DESC2) AS DESC2, MAX(l.DESC3) AS DESC3, MAX(l.ItemTypeName) AS ItemTypeName,
+                   MAX(IFNULL(p.ItemName, l.ItemName)) AS ItemName, MAX(IFNULL(p.Barcode, l.Barcode)) AS Barcode,
+                   MAX(IFNULL(p.Standard, l.Standard)) AS Standard, MAX(IFNULL(p.UnitCodeName, l.UnitName)) AS UnitName,
+                   MAX(IFNULL(p.DESC1, l.DESC1)) AS DESC1, MAX(IFNULL(p.DESC2, l.DESC2)) AS DESC2,
+                   MAX(IFNULL(p.DESC3, l.DESC3)) AS DESC3, MAX(l.ItemTypeName) AS ItemTypeName,
                    MAX(l.LargeCategoryName) AS LargeCategoryName, MAX(l.MiddleCategoryName) AS MiddleCategoryName,
                    MAX(l.SmallCategoryName) AS SmallCategoryName, MAX(l.ManufactureName) AS ManufactureName,
                    SUM(l.Quantity) AS SaleQty, SUM(l.NetSales) AS SaleAmt, SUM(l.Tax) AS Tax,
@@ -824,6 +832,7 @@ BEGIN
                    PB_fnRptDate(MAX(l.HDATE)) AS LastSold, MAX(IFNULL(si.InventoryQty, 0)) AS InventoryQty,
                    NULL AS LastReceived, 0 AS MaxReceivedAmt, 0 AS MinReceivedAmt
               FROM PB_vwRptSalesLine l
+              LEFT JOIN PB_Item p ON IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '' AND p.Item_CODE = l.ParentsItemCode
               LEFT JOIN PB_StoreItem si ON si.Store_CODE = l.Store_CODE AND si.Item_CODE = l.Item_CODE
              WHERE PB_fnRptIn(l.Store_CODE, StoreCode) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
                AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1 AND PB_fnRptIn(l.Vendor_CODE, Manufactures) = 1
@@ -849,13 +858,16 @@ BEGIN
            SUM(x.SaleQty) OVER () AS TotalQty, SUM(x.SaleAmt) OVER () AS TotalAmt,
            PB_fnRptRate(x.SaleQty, SUM(x.SaleQty) OVER ()) AS colQtyRate, PB_fnRptRate(x.SaleAmt, SUM(x.SaleAmt) OVER ()) AS colAmtRate
       FROM (SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE) AS Item_CODE,
-                   MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitName,
-                   MAX(l.DESC1) AS DESC1, MAX(l.DESC2) AS DESC2, MAX(l.DESC3) AS DESC3, MAX(l.ItemTypeName) AS ItemTypeName,
+                   MAX(IFNULL(p.ItemName, l.ItemName)) AS ItemName, MAX(IFNULL(p.Barcode, l.Barcode)) AS Barcode,
+                   MAX(IFNULL(p.Standard, l.Standard)) AS Standard, MAX(IFNULL(p.UnitCodeName, l.UnitName)) AS UnitName,
+                   MAX(IFNULL(p.DESC1, l.DESC1)) AS DESC1, MAX(IFNULL(p.DESC2, l.DESC2)) AS DESC2,
+                   MAX(IFNULL(p.DESC3, l.DESC3)) AS DESC3, MAX(l.ItemTypeName) AS ItemTypeName,
                    MAX(l.LargeCategoryName) AS LargeCategoryName, MAX(l.MiddleCategoryName) AS MiddleCategoryName,
                    MAX(l.SmallCategoryName) AS SmallCategoryName, MAX(l.ManufactureName) AS ManufactureName,
                    SUM(l.Quantity) AS SaleQty, SUM(l.NetSales) AS SaleAmt, DATE_FORMAT(MAX(l.ItemReg_Date), '%Y-%m-%d') AS FirstReg,
                    PB_fnRptDate(MAX(l.HDATE)) AS LastSold, MAX(IFNULL(si.InventoryQty, 0)) AS InventoryQty
               FROM PB_vwRptSalesLine l
+              LEFT JOIN PB_Item p ON IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '' AND p.Item_CODE = l.ParentsItemCode
               LEFT JOIN PB_StoreItem si ON si.Store_CODE = l.Store_CODE AND si.Item_CODE = l.Item_CODE
              WHERE PB_fnRptIn(l.Store_CODE, StoreCode) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
                AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1
@@ -914,8 +926,10 @@ BEGIN
            SUM(x.Quantity) OVER () AS TotalQty, SUM(x.NetSales) OVER () AS TotalAmt,
            PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS AmtShare
       FROM (SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE) AS Item_CODE,
-                   MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitCodeName,
-                   MAX(l.DESC1) AS Desc1, MAX(l.DESC2) AS Desc2, MAX(l.DESC3) AS Desc3, MAX(l.LargeCategory) AS LargeCategory,
+                   MAX(IFNULL(p.ItemName, l.ItemName)) AS ItemName, MAX(IFNULL(p.Barcode, l.Barcode)) AS Barcode,
+                   MAX(IFNULL(p.Standard, l.Standard)) AS Standard, MAX(IFNULL(p.UnitCodeName, l.UnitName)) AS UnitCodeName,
+                   MAX(IFNULL(p.DESC1, l.DESC1)) AS Desc1, MAX(IFNULL(p.DESC2, l.DESC2)) AS Desc2,
+                   MAX(IFNULL(p.DESC3, l.DESC3)) AS Desc3, MAX(l.LargeCategory) AS LargeCategory,
                    MAX(l.LargeCategoryName) AS LargeCategoryName, MAX(l.MiddleCategory) AS MiddleCategory,
                    MAX(l.MiddleCategoryName) AS MiddleCategoryName, MAX(l.SmallCategory) AS SmallCategory,
                    MAX(l.SmallCategoryName) AS SmallCategoryName, MAX(l.VendorName) AS VendorName,
@@ -923,6 +937,7 @@ BEGIN
                    -SUM(l.NetSales) AS NetSales, -SUM(l.Tax) AS Tax, -SUM(l.TotalAmt) AS TotalSales, -SUM(l.PurchaseCost) AS Cost,
                    -SUM(l.PurchaseCost) AS PurchaseCost, -SUM(l.AverageCost) AS AverageCost, -SUM(l.LastCost) AS LastCost
               FROM PB_vwRptSalesLine l
+              LEFT JOIN PB_Item p ON IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '' AND p.Item_CODE = l.ParentsItemCode
              WHERE l.Direction = -1 AND PB_fnRptIn(l.Store_CODE, Store_CODE) = 1 AND l.HDATE BETWEEN StartDate AND EndDate AND PB_fnRptIn(l.Vendor_CODE, VendorCode) = 1
              GROUP BY IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE)) x) y
      WHERE IFNULL(RowCount, 0) <= 0 OR y.Rank <= RowCount
@@ -1805,13 +1820,16 @@ BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmpRptSeason;
     CREATE TEMPORARY TABLE tmpRptSeason AS
     SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE) AS Item_CODE,
-           MAX(l.ItemName) AS ItemName, MAX(l.Barcode) AS Barcode, MAX(l.Standard) AS Standard, MAX(l.UnitName) AS UnitName,
-           MAX(l.DESC1) AS DESC1, MAX(l.DESC2) AS DESC2, MAX(l.DESC3) AS DESC3, MAX(l.ItemTypeName) AS ItemTypeName,
+           MAX(IFNULL(p.ItemName, l.ItemName)) AS ItemName, MAX(IFNULL(p.Barcode, l.Barcode)) AS Barcode,
+           MAX(IFNULL(p.Standard, l.Standard)) AS Standard, MAX(IFNULL(p.UnitCodeName, l.UnitName)) AS UnitName,
+           MAX(IFNULL(p.DESC1, l.DESC1)) AS DESC1, MAX(IFNULL(p.DESC2, l.DESC2)) AS DESC2,
+           MAX(IFNULL(p.DESC3, l.DESC3)) AS DESC3, MAX(l.ItemTypeName) AS ItemTypeName,
            MAX(l.LargeCategoryName) AS LargeCategoryName, MAX(l.MiddleCategoryName) AS MIddleCategoryName,
            MAX(l.SmallCategoryName) AS SmallCategoryName, MAX(l.ManufactureName) AS ManufactureName, se.YYYY,
            SUM(l.Quantity) AS Qty, SUM(l.NetSales) AS Amount
       FROM PB_vwRptSalesLine l
       JOIN PB_Season se ON l.HDATE BETWEEN se.StartDate AND se.FinishDate AND se.YYYY BETWEEN y0 AND y1 AND se.SeasonCode = SeasonCode
+      LEFT JOIN PB_Item p ON IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '' AND p.Item_CODE = l.ParentsItemCode
      WHERE PB_fnRptIn(l.Store_CODE, Store_CODE) = 1
      GROUP BY IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE), se.YYYY
     UNION ALL

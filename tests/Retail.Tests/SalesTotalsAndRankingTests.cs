@@ -405,6 +405,24 @@ namespace Retail.Tests
             Assert.Equal("TH02", vendors.Rows.Cast<DataRow>().Single()["Item_CODE"]);
         }
 
+        // "Show total item qty." counts TH01, made a child of TH02, on TH02's row, which carries TH02's own name (issue 39).
+        [Fact]
+        public void ItemRankings_ByParent_TheParentsRowCarriesItsOwnName()
+        {
+            foreach (string[] screen in new[] { new[] { "frmItemBestWorst", "gridReport" }, new[] { "frmItemSalesAnalisis", "gridList" },
+                                                new[] { "frmNewItemBest", "gridReport" }, new[] { "frmReturnByItemBest", "gridList" } })
+            {
+                DataTable rows = Search(screen[0], screen[1], s =>
+                {
+                    Db.Execute("UPDATE PB_Item SET ParentsItemCode = IF(Item_CODE = 'TH01', 'TH02', ''), ItemName = IF(Item_CODE = 'TH02', 'Test bottle', ItemName) WHERE Item_CODE IN ('TH01', 'TH02')");
+                    ((UCheckBox)App.Field(s, "chkIncludeChild")).Checked = true;
+                    if (screen[0] != "frmItemSalesAnalisis") Set(s, "numTopRow", 10m);
+                    if (screen[0] == "frmItemBestWorst") Set(s, "cboSearchType", "1");
+                }, end: new DateTime(2048, 4, 30));
+                Assert.Equal(screen[0] + ": Test bottle", screen[0] + ": " + Row(rows, "Item_CODE", "TH02")["ItemName"]);
+            }
+        }
+
         [Fact]
         public void VendorBestWorst_RanksTheVendorsByAmount_AndAVendorsBestItems()
         {
