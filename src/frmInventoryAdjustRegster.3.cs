@@ -301,6 +301,7 @@ namespace Retail.Main.BackOffice
                     }
                 }
 
+                ChangeCheckInventory(inven, inven.CheckInventory);
                 gvInvenAdjustDetail.RefreshData();
 
                 SerialitemInput();

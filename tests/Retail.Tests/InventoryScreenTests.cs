@@ -90,6 +90,50 @@ namespace Retail.Tests
             Clean();
         }
 
+        /// <summary>A count scanned through the slip's Barcode Input is a count as a typed one is: Processing Qty is counted - system
+        /// and the saved slip sets the stock to the count.</summary>
+        [Fact]
+        public void Adjust_ScannedCountGivesProcessingQty_AndSetsTheStock()
+        {
+            Clean();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode) VALUES ('T9IB1', 'T9 scan one', '99521'), ('T9IB2', 'T9 scan two', '99522')");
+            UForm list = App.Open<UForm>(AdjustList);
+            string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
+            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES (@S, '001', 'T9IB1', 18), (@S, '001', 'T9IB2', 29)", "@S", store);
+            string[] applied = null;
+            App.DialogAnswer = f => f is frmPOSReceivingBarcode ? App.Drive(f, () =>
+            {
+                TextBox box = (TextBox)Find(f, "txtBarcode");
+                foreach (string code in new[] { "99521", "99522", "99522" })
+                {
+                    box.Text = code;
+                    App.Call(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                }
+                f.DialogResult = DialogResult.OK;
+            }) : f is frmInventoryAdjustRegster ? App.Drive(f, () =>
+            {
+                ((ucQuickFindWarehouse)App.Field(f, "ucWarehouse")).WarehouseCode = "001";
+                App.Call(f, "ucCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
+                UGridView lines = (UGridView)App.Field(f, "gvInvenAdjustDetail");
+                applied = Enumerable.Range(0, lines.RowCount).Select(h => (InventoryTransDetail)lines.GetRow(h))
+                    .Select(d => d.Item_CODE + ":" + Convert.ToDecimal(d.CheckInventory).ToString("0") + ":" + Convert.ToDecimal(d.ApplyQty).ToString("0")).ToArray();
+                App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                f.Close();
+            }) : DialogResult.Yes;
+            try
+            {
+                App.Run(() => { App.Call(list, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty); list.Close(); });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.Equal(new[] { "T9IB1:1:-17", "T9IB2:2:-27" }, applied);
+            Assert.Equal(new[] { 1m, 2m }, Db.Query("SELECT InventoryQty FROM PB_Inventory WHERE Store_CODE = @S AND Warehouse_CODE = '001' AND Item_CODE LIKE 'T9IB%' ORDER BY Item_CODE", "@S", store)
+                .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r[0])));
+            Clean();
+        }
+
         [Fact]
         public void SlipReport_ListsTheChosenSection_AndOpensTheAdjustmentSlip()
         {
