@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraTabbedMdi;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.DataLayer;
@@ -407,12 +405,7 @@ namespace Retail.Tests
             {
                 ((BandedGridColumn)((ucPOSHList)App.Field(closed, "ucPOSHList1")).gvList.Columns["Cost"]).ColVIndex = 0;
                 Assert.Equal("Cost", first(closed));
-                Control strip = App.Main.Controls.Cast<Control>().Single(c => c.GetType().Name == "MdiTabStrip");
-                using (Graphics g = strip.CreateGraphics()) App.Call(strip, "Arrange", g);
-                object tab = ((System.Collections.IEnumerable)App.Field(App.Field(strip, "m_Row"), "Headers")).Cast<object>()
-                    .Single(h => ((XtraMdiTabPage)App.Field(h, "Tag")).MdiChild == closed);
-                Rectangle close = (Rectangle)App.Field(tab, "CloseBounds");
-                App.Call(strip, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, close.X + close.Width / 2, close.Y + close.Height / 2, 0));
+                App.CloseByTab(closed);
             });
             UForm again = Open<UForm>("frmHoldCreditPointUseReport");
             Assert.NotSame(closed, again);
