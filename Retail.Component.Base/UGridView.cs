@@ -436,6 +436,16 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
+        /// Removes the column's conditions, and the row filters kept for them.
+        /// </summary>
+        protected override void ClearColumnFilter(GridColumn column)
+        {
+            base.ClearColumnFilter(column);
+            foreach (KeyValuePair<string, string> filter in new List<KeyValuePair<string, string>>(m_RowFilters))
+                if (filter.Value.IndexOf("[" + column.FieldName + "]", StringComparison.OrdinalIgnoreCase) >= 0) m_RowFilters.Remove(filter.Key);
+        }
+
+        /// <summary>
         /// Removes the row filter kept under a key.
         /// </summary>
         public void RowFilterClear(string key)

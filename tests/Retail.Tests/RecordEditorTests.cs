@@ -197,6 +197,44 @@ namespace Retail.Tests
             }
         }
         [Fact]
+        public void LockerDAndSubscription_SwitchingOneFilter_KeepsTheOtherAndDropsTheCleared()
+        {
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TR48LK'");
+            Db.Execute("DELETE FROM PB_Subscription WHERE Item_CODE = 'TR48SB'");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, AdminStore, HIDE, REG_DATE) VALUES ('TR48LK', 'TR48 locker', 'I0110', 'TR48LK', '2000', '0', NOW())");
+            Db.Execute("INSERT INTO PB_Subscription (Item_CODE, ItemName, UserGroup, AdminStore, REG_DATE) VALUES ('TR48SB', 'TR48 plan', 'AG101', '1000', NOW())");
+            Store branch = new Store { Store_CODE = "2000", Customer_CODE = "2000", Name = "FS Branch" };
+            VarObject.g_StoreInfo.m_StoreList.Add(branch);
+            UForm lockers = App.Open<UForm>("101173"), plans = App.Open<UForm>("101171");
+            try
+            {
+                App.Run(() =>
+                {
+                    App.Call(lockers, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView view = (UGridView)App.Field(lockers, "gvLockers");
+                    Func<string[]> shown = () => Enumerable.Range(0, view.RowCount).Select(h => ((LockerD)view.GetRow(h)).AdminStore + ":" + ((LockerD)view.GetRow(h)).Item_CODE).ToArray();
+                    UComboBox status = (UComboBox)App.Field(lockers, "cboStatus");
+                    status.EditValue = "Rented";
+                    status.EditValue = "All";
+                    Assert.DoesNotContain("2000:TR48LK", shown());
+                    ((UComboBox)App.Field(lockers, "cboStoreCODE")).EditValue = "2000";
+                    Assert.Equal(new[] { "2000:TR48LK" }, shown());
+
+                    ((UComboBox)App.Field(plans, "cboGroupCheck")).EditValue = "1";
+                    UGridView planView = (UGridView)App.Field(plans, "gvSubscription");
+                    Assert.Contains(Enumerable.Range(0, planView.RowCount), h => ((Subscription)planView.GetRow(h)).Item_CODE == "TR48SB");
+                });
+            }
+            finally
+            {
+                App.Run(() => { lockers.Close(); plans.Close(); });
+                VarObject.g_StoreInfo.m_StoreList.Remove(branch);
+                Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TR48LK'");
+                Db.Execute("DELETE FROM PB_Subscription WHERE Item_CODE = 'TR48SB'");
+            }
+        }
+
+        [Fact]
         public void Locker_PlanPriceLevelsEmployeesAndLockersTypedIn_SavedAndShownAgain()
         {
             Db.Execute("DELETE p FROM PB_PlanEmployee p JOIN PB_LockerH h ON h.LockerH_Code = p.Plan_CODE WHERE p.PlanType = 'L' AND h.LockerH_Name = 'TR45 plan'");

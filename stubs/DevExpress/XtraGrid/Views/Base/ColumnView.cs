@@ -620,9 +620,36 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public bool ActiveFilterEnabled { get; set; } = true;
         public void ClearColumnsFilter() { ActiveFilterString = string.Empty; }
-        internal void ClearColumnFilter(GridColumn column)
+        protected internal virtual void ClearColumnFilter(GridColumn column)
         {
-            if (m_ActiveFilterString.IndexOf("[" + column.FieldName + "]", StringComparison.OrdinalIgnoreCase) >= 0) ActiveFilterString = string.Empty;
+            List<string> kept = new List<string>();
+            foreach (string part in SplitAnd(m_ActiveFilterString))
+                if (part.IndexOf("[" + column.FieldName + "]", StringComparison.OrdinalIgnoreCase) < 0) kept.Add(part);
+            string filter = string.Join(" AND ", kept.ToArray());
+            if (filter != m_ActiveFilterString) ActiveFilterString = filter;
+        }
+
+        private static List<string> SplitAnd(string filter)
+        {
+            List<string> parts = new List<string>();
+            int depth = 0, start = 0;
+            bool quoted = false;
+            for (int i = 0; i < filter.Length; i++)
+            {
+                char c = filter[i];
+                if (c == '\'') quoted = !quoted;
+                else if (quoted) continue;
+                else if (c == '(') depth++;
+                else if (c == ')') depth--;
+                else if (depth == 0 && i > 0 && char.IsWhiteSpace(filter[i - 1]) && i + 3 < filter.Length && string.Compare(filter, i, "and", 0, 3, StringComparison.OrdinalIgnoreCase) == 0
+                         && (char.IsWhiteSpace(filter[i + 3]) || filter[i + 3] == '('))
+                {
+                    parts.Add(filter.Substring(start, i - start).Trim());
+                    start = i + 3;
+                }
+            }
+            if (filter.Substring(start).Trim().Length > 0) parts.Add(filter.Substring(start).Trim());
+            return parts;
         }
 
         private bool IsListRowVisible(int listIndex)
