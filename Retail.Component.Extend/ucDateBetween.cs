@@ -159,7 +159,7 @@ namespace Retail.Component.Extend
             set
             {
                 m_IsShowLabel = value;
-                this.SizeLabel();
+                this.LabelChanged();
             }
         }
 
@@ -172,7 +172,7 @@ namespace Retail.Component.Extend
             set
             {
                 m_LabelWidth = value;
-                this.SizeLabel();
+                this.LabelChanged();
             }
         }
 
@@ -340,6 +340,16 @@ namespace Retail.Component.Extend
             float dates, width = this.LabelWidthAndDates(out dates);
             m_Layout.ColumnStyles[0].Width = Math.Max(0F, Math.Min(width, this.ClientSize.Width - dates));
             m_lblCaption.Visible = m_IsShowLabel;
+        }
+
+        /// <summary>
+        /// Re-splits the width for the label changed; sized by its table cell, the control has the table lay it out again, since
+        /// it asks for another width.
+        /// </summary>
+        private void LabelChanged()
+        {
+            this.SizeLabel();
+            if (this.AutoSize && this.Parent != null) this.Parent.PerformLayout(this, "PreferredSize");
         }
 
         /// <summary>

@@ -680,8 +680,8 @@ namespace Retail.Component.Extend
 
         /// <summary>
         /// Docked to fill or in a table cell, the row takes the room its cell has, at most the size the screen gave it; asked without
-        /// a width (by an auto-size column), it asks only for the width at which the vendor and the item each show their code box,
-        /// help button (24 px) and name, so that the other cells keep theirs.
+        /// a width (by an auto-size column), it asks for the room its table leaves beside the other columns, and no less than the
+        /// width at which the vendor and the item each show their code box, help button (24 px) and name.
         /// </summary>
         protected override void OnDockChanged(EventArgs e)
         {
@@ -697,7 +697,44 @@ namespace Retail.Component.Extend
 
         public override Size GetPreferredSize(Size proposedSize)
         {
-            return new Size(proposedSize.Width > 0 ? Math.Min(Math.Max(proposedSize.Width, m_LeastWidth), m_GivenSize.Width) : Math.Min(m_LeastWidth, m_GivenSize.Width), m_GivenSize.Height);
+            int width = Math.Max(proposedSize.Width > 0 ? proposedSize.Width : this.RoomInTable(), m_LeastWidth);
+            return new Size(Math.Min(width, m_GivenSize.Width), m_GivenSize.Height);
+        }
+
+        /// <summary>
+        /// The width the row's table leaves it beside the columns it does not span: an absolute column keeps its width, another
+        /// the width of its widest control.
+        /// </summary>
+        private int RoomInTable()
+        {
+            TableLayoutPanel table = this.Parent as TableLayoutPanel;
+            if (table == null) return 0;
+            int first = table.GetCellPosition(this).Column, span = table.GetColumnSpan(this);
+            if (first < 0) return 0;
+            int room = table.DisplayRectangle.Width - this.Margin.Horizontal;
+            for (int column = 0; column < table.ColumnCount; column++)
+            {
+                if (column >= first && column < first + span) continue;
+                ColumnStyle style = column < table.ColumnStyles.Count ? table.ColumnStyles[column] : new ColumnStyle();
+                int need = style.SizeType == SizeType.Absolute ? (int)style.Width : 0;
+                foreach (Control control in table.Controls)
+                    if (style.SizeType != SizeType.Absolute && control.Visible && table.GetColumnSpan(control) == 1 && table.GetCellPosition(control).Column == column)
+                        need = Math.Max(need, NeededWidth(control, style.SizeType == SizeType.Percent) + control.Margin.Horizontal);
+                room -= need;
+            }
+            return room;
+        }
+
+        /// <summary>
+        /// The width a control beside the row needs: its preferred width where it sizes itself, else its width; but stretched over a
+        /// percent column (which has only what the others leave), its text and a box as wide as the control is high (a check box's).
+        /// </summary>
+        private static int NeededWidth(Control control, bool percent)
+        {
+            if (control.AutoSize) return control is ucItemCategorySearch row ? row.m_LeastWidth : control.GetPreferredSize(Size.Empty).Width;
+            AnchorStyles sides = AnchorStyles.Left | AnchorStyles.Right;
+            if (!percent || (control.Dock != DockStyle.Fill && (control.Anchor & sides) != sides)) return control.Width;
+            return TextRenderer.MeasureText(control.Text, control.Font).Width + control.Height;
         }
 
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)

@@ -183,31 +183,40 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>The named controls (fields) of a screen not wholly in view with the main window restored to the size; the
-        /// window is put back after. Runs on the UI thread.</summary>
+        /// <summary>Runs the steps with the main window restored to the size; the window is put back after.</summary>
+        public static T AtSize<T>(System.Drawing.Size size, Func<T> steps)
+        {
+            frmMain main = Main;
+            return Run(() =>
+            {
+                FormWindowState state = main.WindowState;
+                System.Drawing.Size before = main.Size;
+                try
+                {
+                    main.WindowState = FormWindowState.Normal;
+                    main.Size = size;
+                    Application.DoEvents();
+                    return steps();
+                }
+                finally
+                {
+                    main.WindowState = state;
+                    main.Size = before;
+                }
+            });
+        }
+
+        /// <summary>The named controls (fields) of a screen not wholly in view with the main window restored to the size.</summary>
         public static string[] OutOfView(Form screen, System.Drawing.Size size, params string[] names)
         {
-            FormWindowState state = Main.WindowState;
-            System.Drawing.Size before = Main.Size;
-            try
+            return AtSize(size, () => names.Where(name =>
             {
-                Main.WindowState = FormWindowState.Normal;
-                Main.Size = size;
-                Application.DoEvents();
-                return names.Where(name =>
-                {
-                    Control control = (Control)Field(screen, name);
-                    System.Drawing.Rectangle shown = screen.RectangleToScreen(screen.ClientRectangle);
-                    for (Control parent = control.Parent; parent != screen; parent = parent.Parent)
-                        shown.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
-                    return control.Width <= 1 || !shown.Contains(control.RectangleToScreen(control.ClientRectangle));
-                }).ToArray();
-            }
-            finally
-            {
-                Main.WindowState = state;
-                Main.Size = before;
-            }
+                Control control = (Control)Field(screen, name);
+                System.Drawing.Rectangle shown = screen.RectangleToScreen(screen.ClientRectangle);
+                for (Control parent = control.Parent; parent != screen; parent = parent.Parent)
+                    shown.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
+                return control.Width <= 1 || !shown.Contains(control.RectangleToScreen(control.ClientRectangle));
+            }).ToArray());
         }
 
         public static IEnumerable<Control> AllControls(Control parent)

@@ -205,7 +205,8 @@ namespace Retail.Tests
             Clean();
         }
 
-        // The quick search's "Standard" choice finds the items of that standard on each screen that offers it.
+        // The quick search's "Standard" choice finds the items of that standard on each screen that offers it; in a 1024 x 768 main
+        // window the search row takes the room its table leaves beside the other cells, more than half the table (issue 39).
         [Fact]
         public void ItemScreens_QuickSearchByStandard()
         {
@@ -224,12 +225,13 @@ namespace Retail.Tests
                         bar.StoreCode = "1000";
                         if (s.Item1 == "frmInventoryCarryOver") ((ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse1")).WarehouseCode = "001";
                         Control search = (Control)App.Field(screen, "ucItemCategorySearch1");
+                        string squeezed = App.AtSize(new System.Drawing.Size(1024, 768), () => search.Width * 2 > search.Parent.Width) ? "" : " squeezed";
                         ComboBox field = (ComboBox)App.AllControls(search).First(c => c.Name == "cboQuickField");
                         field.SelectedIndex = field.Items.Cast<object>().ToList().FindIndex(o => field.GetItemText(o) == "Standard");
                         App.AllControls(search).First(c => c.Name == "txtQuickSearch").Text = "2 kg";
                         bar.RefreshButton.PerformClick();
                         UGridView grid = (UGridView)App.Field(screen, s.Item2);
-                        return s.Item1 + ": " + string.Join(" ", Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRowCellValue(h, "Item_CODE")));
+                        return s.Item1 + ": " + string.Join(" ", Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRowCellValue(h, "Item_CODE"))) + squeezed;
                     }
                     finally { screen.Close(); }
                 });

@@ -279,7 +279,8 @@ namespace Retail.Tests
         }
 
         /// <summary>The supplier report sums the item's receivings (8) and sales (3) on tab 1 and lists the movements by day on tab 2,
-        /// leaving out what is unticked; the settlement report shows the payment of 50 against the 88 owed.</summary>
+        /// leaving out what is unticked; the settlement report shows the payment of 50 against the 88 owed. The supplier report's
+        /// period shows its label, switched on as the screen loads (issue 39).</summary>
         [Fact]
         public void VendorReports_InOutByVendor_AndPurchaseAccount()
         {
@@ -287,6 +288,8 @@ namespace Retail.Tests
             try
             {
                 UForm inout = App.Open<UForm>(App.MenuOf("frmInOutByVendor"));
+                Control period = App.Run(() => App.AllControls((Control)App.Field(inout, "ucDateBetween1")).First(c => c.Name == "lblCaption"));
+                Assert.InRange(App.Run(() => period.Width), App.Run(() => TextRenderer.MeasureText(period.Text, period.Font).Width), 1000);
                 UForm account = App.Open<UForm>(App.MenuOf("frmPurchaseAccount"));
                 App.Dialogs.Clear();
                 App.Run(() =>
