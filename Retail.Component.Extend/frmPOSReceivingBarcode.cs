@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using Retail.Component.Base;
@@ -9,7 +10,8 @@ using Retail.Object;
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// Scans barcodes into a document: each barcode is looked up in the store's items and handed to the screen
+    /// Scans barcodes into a document: each barcode is looked up in the store's items, with the stock of the warehouse the screen
+    /// works in (its "ucWarehouse" box, which its own item search reads; every warehouse when it has none), and handed to the screen
     /// (IBarcode.BindingItem); the quantity and the price can then be changed when the screen allows it.
     /// </summary>
     public class frmPOSReceivingBarcode : UForm
@@ -80,6 +82,8 @@ namespace Retail.Component.Extend
             List<Item> list;
             using (frmHelpItemSelect help = new frmHelpItemSelect(false, false) { Owner = this })
             {
+                ucQuickFindWarehouse warehouse = ((Control)m_IBarcode).Controls.Find("ucWarehouse", true).OfType<ucQuickFindWarehouse>().FirstOrDefault();
+                help.WarehouseCode = warehouse == null ? null : warehouse.WarehouseCode;
                 list = help.SearchObject(m_IBarcode.StoreCODE, false, 0, code, true, false, false);
             }
             if (list == null || list.Count == 0)

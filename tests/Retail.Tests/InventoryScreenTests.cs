@@ -91,7 +91,7 @@ namespace Retail.Tests
         }
 
         /// <summary>A count scanned through the slip's Barcode Input is a count as a typed one is: Processing Qty is counted - system
-        /// and the saved slip sets the stock to the count.</summary>
+        /// stock of the slip's warehouse, and the saved slip sets that warehouse's stock to the count.</summary>
         [Fact]
         public void Adjust_ScannedCountGivesProcessingQty_AndSetsTheStock()
         {
@@ -99,7 +99,7 @@ namespace Retail.Tests
             Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode) VALUES ('T9IB1', 'T9 scan one', '99521'), ('T9IB2', 'T9 scan two', '99522')");
             UForm list = App.Open<UForm>(AdjustList);
             string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
-            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES (@S, '001', 'T9IB1', 18), (@S, '001', 'T9IB2', 29)", "@S", store);
+            Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES (@S, '001', 'T9IB1', 18), (@S, '002', 'T9IB1', 3), (@S, '001', 'T9IB2', 29)", "@S", store);
             string[] applied = null;
             App.DialogAnswer = f => f is frmPOSReceivingBarcode ? App.Drive(f, () =>
             {
@@ -116,7 +116,7 @@ namespace Retail.Tests
                 App.Call(f, "ucCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
                 UGridView lines = (UGridView)App.Field(f, "gvInvenAdjustDetail");
                 applied = Enumerable.Range(0, lines.RowCount).Select(h => (InventoryTransDetail)lines.GetRow(h))
-                    .Select(d => d.Item_CODE + ":" + Convert.ToDecimal(d.CheckInventory).ToString("0") + ":" + Convert.ToDecimal(d.ApplyQty).ToString("0")).ToArray();
+                    .Select(d => d.Item_CODE + ":" + Convert.ToDecimal(d.SystemInventory).ToString("0") + ":" + Convert.ToDecimal(d.CheckInventory).ToString("0") + ":" + Convert.ToDecimal(d.ApplyQty).ToString("0")).ToArray();
                 App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 f.Close();
             }) : DialogResult.Yes;
@@ -128,8 +128,8 @@ namespace Retail.Tests
             {
                 App.DialogAnswer = f => DialogResult.Yes;
             }
-            Assert.Equal(new[] { "T9IB1:1:-17", "T9IB2:2:-27" }, applied);
-            Assert.Equal(new[] { 1m, 2m }, Db.Query("SELECT InventoryQty FROM PB_Inventory WHERE Store_CODE = @S AND Warehouse_CODE = '001' AND Item_CODE LIKE 'T9IB%' ORDER BY Item_CODE", "@S", store)
+            Assert.Equal(new[] { "T9IB1:18:1:-17", "T9IB2:29:2:-27" }, applied);
+            Assert.Equal(new[] { 1m, 3m, 2m }, Db.Query("SELECT InventoryQty FROM PB_Inventory WHERE Store_CODE = @S AND Item_CODE LIKE 'T9IB%' ORDER BY Item_CODE, Warehouse_CODE", "@S", store)
                 .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r[0])));
             Clean();
         }
