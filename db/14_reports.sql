@@ -738,7 +738,8 @@ END //
 -- The store's items with the time each was last sold up to Date (Reg_Date) and Date itself (SearchDate): the screen's Days
 -- column is SearchDate - Reg_Date. IsInventory 1: items in stock only, 2: items out of stock only. Status: the item's
 -- inventory state, a code of group I1 ('%' any): I1100 in stock, I1101 none, I1102 negative. LastPurchase: the vendor the
--- item is bought from ('%' any). IsParentGroup '1' leaves child items out.
+-- item is bought from ('%' any). IsParentGroup '1' counts a child item under its parent: the parent's row takes the latest sale
+-- of the parent and its children, and the children have no row of their own.
 DROP PROCEDURE IF EXISTS spView_PB_LastSoldDate_Get //
 CREATE PROCEDURE spView_PB_LastSoldDate_Get(IN Store_Code VARCHAR(4000), IN Date VARCHAR(30), IN IsInventory VARCHAR(1),
     IN Status VARCHAR(4000), IN LastPurchase VARCHAR(20), IN LanguageField VARCHAR(20), IN IsParentGroup VARCHAR(1))
@@ -757,7 +758,9 @@ BEGIN
                    (SELECT MAX(COALESCE(h2.REG_DATE, STR_TO_DATE(h2.HDATE, '%Y%m%d'))) FROM PB_POSD d2
                      JOIN PB_POSH h2 ON h2.Store_CODE = d2.Store_CODE AND h2.POS_CODE = d2.POS_CODE AND h2.HDATE = d2.HDATE
                                     AND h2.BillType = d2.BillType AND h2.HNO = d2.HNO AND h2.Status = '1'
-                     WHERE d2.Store_CODE = s.CUSTOMER_CODE AND d2.Item_CODE = i.Item_CODE AND d2.Direction = 1 AND d2.Status = '1'
+                     WHERE d2.Store_CODE = s.CUSTOMER_CODE AND d2.Direction = 1 AND d2.Status = '1'
+                       AND (d2.Item_CODE = i.Item_CODE OR (IFNULL(IsParentGroup, '0') = '1'
+                            AND d2.Item_CODE IN (SELECT c2.Item_CODE FROM PB_Item c2 WHERE c2.ParentsItemCode = i.Item_CODE)))
                        AND d2.HDATE <= DATE_FORMAT(d, '%Y%m%d')) AS Reg_Date,
                    CAST(d AS DATETIME) AS SearchDate
               FROM PB_Item i

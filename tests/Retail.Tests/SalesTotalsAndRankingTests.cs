@@ -263,6 +263,20 @@ namespace Retail.Tests
                 Assert.Equal(c.Listed, rows.Rows.Cast<DataRow>().Any(r => (string)r["Item_CODE"] == "TH01"));
             }
         }
+
+        [Fact]
+        public void SalesReportByLastSold_ByParent_TheParentsRowCountsItsChildren()
+        {
+            // TH09, never sold, is the parent of TH01 and TH02, both sold on 2048-03-05.
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName) VALUES ('TH09', 'Test family')");
+            DataTable rows = Search("frmSalesReportByLastSold", "gridList", s =>
+                {
+                    Db.Execute("UPDATE PB_Item SET ParentsItemCode = 'TH09' WHERE Item_CODE IN ('TH01', 'TH02')");
+                    ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 30);
+                });
+            Assert.Equal(new DateTime(2048, 3, 5), Convert.ToDateTime(Row(rows, "Item_CODE", "TH09")["Reg_Date"]));
+            Assert.DoesNotContain(rows.Rows.Cast<DataRow>(), r => (string)r["Item_CODE"] == "TH01");
+        }
         [Fact]
         public void SalesAnalysis_MembersOfThePeriod_ThenOneMembersPayments()
         {
