@@ -58,7 +58,8 @@ namespace Retail.Component.Extend
         #region '속성'
 
         /// <summary>
-        /// The base code (BAS_CODE) of the currency.
+        /// The base code (BAS_CODE) of the currency. Setting it chooses that currency as the user does: at its own rate,
+        /// raising OnCurrencyChangeEvent (also when it was chosen already), so that a screen loading a document settles it.
         /// </summary>
         public string CurrencyCode
         {
@@ -67,33 +68,19 @@ namespace Retail.Component.Extend
             {
                 if (m_cboCurrency.Items.Count == 0) this.FillCurrencies();
                 BASD basd = m_cboCurrency.Items.OfType<BASD>().FirstOrDefault(p => p.BAS_CODE == value);
-                m_Setting = true;
-                try
-                {
-                    if (basd != null) m_cboCurrency.SelectedItem = basd;
-                }
-                finally
-                {
-                    m_Setting = false;
-                }
+                if (basd == null) return;
+                if (m_cboCurrency.SelectedItem == basd) this.cboCurrency_SelectedIndexChanged(m_cboCurrency, EventArgs.Empty);
+                else m_cboCurrency.SelectedItem = basd;
             }
         }
 
+        /// <summary>
+        /// The exchange rate applied; setting another rate raises OnRateChangeEvent.
+        /// </summary>
         public decimal ExchangeRate
         {
             get { return m_nudRate.Value; }
-            set
-            {
-                m_Setting = true;
-                try
-                {
-                    m_nudRate.Value = Math.Max(m_nudRate.Minimum, Math.Min(m_nudRate.Maximum, value));
-                }
-                finally
-                {
-                    m_Setting = false;
-                }
-            }
+            set { m_nudRate.Value = Math.Max(m_nudRate.Minimum, Math.Min(m_nudRate.Maximum, value)); }
         }
 
         public bool ControlEnabled
@@ -182,7 +169,15 @@ namespace Retail.Component.Extend
             try
             {
                 if (m_Setting) return;
-                if (m_cboCurrency.SelectedItem is BASD basd) this.ExchangeRate = ToRate(basd);
+                m_Setting = true;
+                try
+                {
+                    if (m_cboCurrency.SelectedItem is BASD basd) this.ExchangeRate = ToRate(basd);
+                }
+                finally
+                {
+                    m_Setting = false;
+                }
                 OnCurrencyChangeEvent?.Invoke(this, e);
             }
             catch (Exception ex)
@@ -205,14 +200,23 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Shown with no currency chosen: the default currency at its exchange rate.
+        /// Shown with no currency chosen: the default currency at its exchange rate, raising no event.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             try
             {
                 base.OnLoad(e);
-                if (!this.DesignMode && m_cboCurrency.SelectedIndex < 0) this.Default();
+                if (this.DesignMode || m_cboCurrency.SelectedIndex >= 0) return;
+                m_Setting = true;
+                try
+                {
+                    this.Default();
+                }
+                finally
+                {
+                    m_Setting = false;
+                }
             }
             catch (Exception ex)
             {

@@ -71,12 +71,13 @@ namespace Retail.Tests
             return handle;
         }
 
-        /// <summary>Types a quantity into the order line of an item: the grid hands the value typed to the screen's check.</summary>
-        private static void TypeQuantity(object screen, string itemCode, decimal quantity)
+        /// <summary>Types a quantity (or the value of another column) into the order line of an item: the grid hands the value typed
+        /// to the screen's check.</summary>
+        private static void TypeQuantity(object screen, string itemCode, decimal quantity, string column = "OrderQuantity")
         {
             UGridView lines = (UGridView)App.Field(screen, "gvPOItem");
             lines.FocusedRowHandle = Enumerable.Range(0, lines.RowCount).Single(h => Convert.ToString(lines.GetRowCellValue(h, "Item_CODE")) == itemCode);
-            lines.FocusedColumn = lines.Columns["OrderQuantity"];
+            lines.FocusedColumn = lines.Columns[column];
             lines.ShowEditor();
             lines.EditingValue = quantity;
             App.Call(screen, "gvPOItem_ValidatingEditor", lines, new BaseContainerValidateEditorEventArgs(quantity));
@@ -141,7 +142,13 @@ namespace Retail.Tests
         /// <summary>Opens the focused order of a list in its detail and runs the user's steps in it; the detail ends when they close it.</summary>
         private static void OpenFromList(UForm list, Func<object, bool> match, Action<Form> steps)
         {
-            App.DialogAnswer = f => f.GetType().Name.EndsWith("OrderDetail") ? App.Drive(f, () => { steps(f); f.Close(); }) : DialogResult.Yes;
+            OpenFromList(list, match, f => App.Drive(f, () => { steps(f); f.Close(); }));
+        }
+
+        /// <summary>Opens the focused order of a list in its detail, answered as given.</summary>
+        private static void OpenFromList(UForm list, Func<object, bool> match, Func<Form, DialogResult> answer)
+        {
+            App.DialogAnswer = f => f.GetType().Name.EndsWith("OrderDetail") ? answer(f) : DialogResult.Yes;
             App.Run(() =>
             {
                 UGridView orders = (UGridView)App.Field(list, "gvPO");
@@ -479,6 +486,72 @@ namespace Retail.Tests
             Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
             Assert.Equal("70|T16I1 5,T16I3 4", StoredOrder("PB_PurchaseOrder", "T16V"));
             Assert.Equal("107|T16I1 5,T16I3 4", StoredOrder("PB_SaleOrder", "T16C"));
+        }
+
+        /// <summary>Reopened purchase and sale orders show the Currency column, with their lines' amounts, exactly when their own currency
+        /// (a second one, Try Dollar at 2) is not the default, whatever layout the order closed before saved; the amounts stay as saved.</summary>
+        [Fact]
+        public void Orders_Reopened_ShowTheCurrencyColumnByTheirOwnCurrency()
+        {
+            Clean();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T16C', 'C', 'T16 customer')");
+            Db.Execute("DELETE d FROM PB_SaleOrderDetail d JOIN PB_SaleOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'T16C'");
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE Customer_CODE = 'T16C'");
+            Db.Execute("REPLACE INTO PB_BASD (BAS_CODE, BASH_CODE, BASD_CODE, Name, Field3, HIDE) VALUES ('CA101', 'CA', '101', 'Try Dollar', '2', '0')");
+            VarObject.g_BasInfo.m_BASDList = new Retail.DataLayer.DLBASD().GetData("%");
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            List<string> shown = new List<string>();
+            Func<Form, DialogResult> look = f =>
+            {
+                UGridView lines = (UGridView)App.Field(f, "gvPOItem");
+                shown.Add(!((GridColumn)App.Field(f, "colCurrencyAmt")).Visible ? "hidden" : ((Control)App.Field(f, "nudCurrencyAmt")).Text + " "
+                    + string.Join(",", Enumerable.Range(0, lines.RowCount).Select(h => Convert.ToDecimal(lines.GetRowCellValue(h, "CurrencyAmt")).ToString("0.##"))));
+                return DialogResult.Cancel;
+            };
+            try
+            {
+                foreach (string menu in new[] { "101182", "101212" })
+                {
+                    string customer = menu == "101182" ? "T16V" : "T16C";
+                    Action<Form> choose = f =>
+                    {
+                        if (menu == "101182") TypeCustomer(App.Field(f, "ucVendor"), customer);
+                        else
+                        {
+                            ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue(customer, "T16 customer");
+                            App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                        }
+                    };
+                    Func<string, Func<object, bool>> inCurrency = currency => o => (string)o.GetType().GetProperty("Customer_CODE").GetValue(o) == customer
+                        && (string)o.GetType().GetProperty("CurrencyUnit").GetValue(o) == currency;
+                    UForm list = App.Open<UForm>(menu);
+                    NewOrder(list, choose, "T16I2:1");
+                    OpenFromList(list, inCurrency("CA100"), f =>
+                    {
+                        ComboBox choice = (ComboBox)App.Field(App.Field(f, "ucCurrency1"), "m_cboCurrency");
+                        choice.SelectedItem = choice.Items.Cast<BASD>().Single(b => b.BAS_CODE == "CA101");
+                        TypeQuantity(f, "T16I2", 12, "CurrencyAmt");
+                        App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    });
+                    OpenFromList(list, inCurrency("CA101"), look);
+                    NewOrder(list, choose, "T16I1:5");
+                    OpenFromList(list, inCurrency("CA100"), look);
+                    OpenFromList(list, inCurrency("CA101"), look);
+                    App.Run(() => App.CloseByTab(list));
+                }
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                Db.Execute("DELETE FROM PB_BASD WHERE BAS_CODE = 'CA101'");
+                VarObject.g_BasInfo.m_BASDList = new Retail.DataLayer.DLBASD().GetData("%");
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal(new[] { "12.000 12", "hidden", "12.000 12", "12.000 12", "hidden", "12.000 12" }, shown);
+            Assert.Equal(new[] { "12|12", "12|12" }, new[] { "PB_PurchaseOrder", "PB_SaleOrder" }.Select(t => Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(h.CurrencyAmt " +
+                "AS DOUBLE), '|', CAST(d.CurrencyAmt AS DOUBLE)) FROM " + t + " h JOIN " + t + "Detail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO " +
+                "WHERE h.CurrencyUnit = 'CA101' AND h.Customer_CODE IN ('T16V', 'T16C')"))));
         }
 
         /// <summary>One item picked in a purchase order's search makes the totals, in a new order and in one reopened.</summary>
