@@ -727,13 +727,15 @@ namespace Retail.Component.Extend
 
         /// <summary>
         /// The width a control beside the row needs: its preferred width where it sizes itself, else its width; but stretched over a
-        /// percent column (which has only what the others leave), its text and a box as wide as the control is high (a check box's).
+        /// percent column (which has only what the others leave), a label (a hint) none, it takes what the row leaves, and another
+        /// control its text and a box as wide as the control is high (a check box's).
         /// </summary>
         private static int NeededWidth(Control control, bool percent)
         {
             if (control.AutoSize) return control is ucItemCategorySearch row ? row.m_LeastWidth : control.GetPreferredSize(Size.Empty).Width;
             AnchorStyles sides = AnchorStyles.Left | AnchorStyles.Right;
             if (!percent || (control.Dock != DockStyle.Fill && (control.Anchor & sides) != sides)) return control.Width;
+            if (control is Label || control is DevExpress.XtraEditors.LabelControl) return 0;
             return TextRenderer.MeasureText(control.Text, control.Font).Width + control.Height;
         }
 

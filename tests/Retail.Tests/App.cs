@@ -230,6 +230,18 @@ namespace Retail.Tests
             }).ToArray());
         }
 
+        /// <summary>The named check boxes (fields) of a screen narrower than a check box sizing itself to their caption: the end of
+        /// the caption is cut. Runs on the UI thread.</summary>
+        public static string[] CaptionCut(Form screen, params string[] names)
+        {
+            return names.Where(name =>
+            {
+                Control box = (Control)Field(screen, name);
+                using (CheckBox whole = new CheckBox { AutoSize = true, Text = box.Text, Font = box.Font })
+                    return box.Width < whole.PreferredSize.Width;
+            }).ToArray();
+        }
+
         public static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)

@@ -549,16 +549,18 @@ namespace Retail.Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + ":" + Amount(r[1]) + ":" + Amount(r[2]) + ":" + Amount(r[3]))));
             CleanItems();
         }
-        // Beside the item search row, "Apply to All Months" keeps its room in the program's smallest main window (issue 35).
+        // Beside the item search row, "Apply to All Months" keeps its room (issue 35) and its whole caption (issue 42) in the program's
+        // smallest main window, the screen opened in it.
         [Fact]
         public void InventoryOptimalLevel_ApplyToAllMonthsInView()
         {
-            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryOptimalLevel"));
-            App.Run(() =>
+            System.Drawing.Size size = new System.Drawing.Size(1024, 768);
+            Assert.Empty(App.AtSize(size, () =>
             {
-                try { Assert.Empty(App.OutOfView(screen, new System.Drawing.Size(1024, 768), "chkChangeAll")); }
+                UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryOptimalLevel"));
+                try { return App.OutOfView(screen, size, "chkChangeAll").Concat(App.CaptionCut(screen, "chkChangeAll")).ToArray(); }
                 finally { screen.Close(); }
-            });
+            }));
         }
         [Fact]
         public void BatchNoDetails_BatchesReceivedInTheDays_WithWhatIsLeftAfterMovesOut_ByType()

@@ -206,7 +206,8 @@ namespace Retail.Tests
         }
 
         // The quick search's "Standard" choice finds the items of that standard on each screen that offers it; in a 1024 x 768 main
-        // window the search row takes the room its table leaves beside the other cells, more than half the table (issue 39).
+        // window the search row takes the room its table leaves beside the other cells, more than half the table (issue 39), and the
+        // "F4" hint beside it only what the row leaves, none there (issue 42).
         [Fact]
         public void ItemScreens_QuickSearchByStandard()
         {
@@ -225,7 +226,8 @@ namespace Retail.Tests
                         bar.StoreCode = "1000";
                         if (s.Item1 == "frmInventoryCarryOver") ((ucQuickFindWarehouse)App.Field(screen, "ucQuickFindWarehouse1")).WarehouseCode = "001";
                         Control search = (Control)App.Field(screen, "ucItemCategorySearch1");
-                        string squeezed = App.AtSize(new System.Drawing.Size(1024, 768), () => search.Width * 2 > search.Parent.Width) ? "" : " squeezed";
+                        Control hint = search.Parent.Controls["uLabel2"];
+                        string squeezed = App.AtSize(new System.Drawing.Size(1024, 768), () => search.Width * 2 > search.Parent.Width && (hint == null || hint.Width <= 1)) ? "" : " squeezed";
                         ComboBox field = (ComboBox)App.AllControls(search).First(c => c.Name == "cboQuickField");
                         field.SelectedIndex = field.Items.Cast<object>().ToList().FindIndex(o => field.GetItemText(o) == "Standard");
                         App.AllControls(search).First(c => c.Name == "txtQuickSearch").Text = "2 kg";

@@ -371,7 +371,8 @@ namespace Retail.Tests
             Clean();
         }
 
-        // The search row fits the cell the screen docks it in: its quick search is in view in the program's smallest main window too.
+        // The search row fits the cell the screen docks it in: its quick search is in view in the program's smallest main window too;
+        // the "F4" hint beside it takes only what the row leaves, none in either window (issue 42).
         [Fact]
         public void ItemInformation_TheSearchRowsQuickSearchInView()
         {
@@ -388,11 +389,12 @@ namespace Retail.Tests
                     {
                         main.Size = size;
                         Application.DoEvents();
-                        Control quick = Find<Control>(screen, "txtQuickSearch");
+                        Control quick = Find<Control>(screen, "txtQuickSearch"), hint = (Control)App.Field(screen, "uLabel2");
                         System.Drawing.Rectangle shown = screen.RectangleToScreen(screen.ClientRectangle);
                         for (Control parent = quick.Parent; parent != screen; parent = parent.Parent)
                             shown.Intersect(parent.RectangleToScreen(parent.ClientRectangle));
                         Assert.True(quick.Width > 0 && shown.Contains(quick.RectangleToScreen(quick.ClientRectangle)), size + ": " + quick.RectangleToScreen(quick.ClientRectangle) + " in " + shown);
+                        Assert.True(hint.Width <= 1, size + ": the hint has " + hint.Width + " px");
                     }
                 }
                 finally

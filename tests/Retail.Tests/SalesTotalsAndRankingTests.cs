@@ -374,24 +374,24 @@ namespace Retail.Tests
             }
         }
 
-        // The item search row asks an auto-size column only for its least width, so the choices beside it stay in view (issue 35).
+        // The item search row asks an auto-size column only for its least width, so the choices beside it stay in view (issue 35), and
+        // frmItemBestWorst's "Show total item qty." keeps its whole caption, the screen opened in a main window of either size (issue 42).
         [Fact]
         public void ItemBestWorstAndItemSalesAnalysis_TheChoicesBesideTheItemSearchRowInView()
         {
             foreach (string[] screenNames in new[] { new[] { "frmItemBestWorst", "uLabel1", "cboSortAmtQty", "cboSortBestWorst", "cboSearchType", "numTopRow", "chkIncludeChild" },
                                                      new[] { "frmItemSalesAnalisis", "chkIncludeChild" } })
-            {
-                UForm screen = App.Open<UForm>(App.MenuOf(screenNames[0]));
-                App.Run(() =>
-                {
-                    try
+                foreach (System.Drawing.Size size in new[] { new System.Drawing.Size(1400, 900), new System.Drawing.Size(1024, 768) })
+                    Assert.Empty(App.AtSize(size, () =>
                     {
-                        foreach (System.Drawing.Size size in new[] { new System.Drawing.Size(1400, 900), new System.Drawing.Size(1024, 768) })
-                            Assert.Empty(App.OutOfView(screen, size, screenNames.Skip(1).ToArray()).Select(name => screenNames[0] + " " + size.Width + ": " + name));
-                    }
-                    finally { screen.Close(); }
-                });
-            }
+                        UForm screen = App.Open<UForm>(App.MenuOf(screenNames[0]));
+                        try
+                        {
+                            string[] cut = screenNames[0] == "frmItemBestWorst" ? App.CaptionCut(screen, "chkIncludeChild") : new string[0];
+                            return App.OutOfView(screen, size, screenNames.Skip(1).ToArray()).Concat(cut).Select(name => screenNames[0] + " " + size.Width + ": " + name).ToArray();
+                        }
+                        finally { screen.Close(); }
+                    }));
         }
 
         [Fact]

@@ -94,6 +94,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             if (m_CheckBox == null) return;
+            bool captionChanged = m_CheckBox.Text != Properties.Caption;
             m_CheckBox.Text = Properties.Caption;
             m_CheckBox.TabStop = Properties.AllowFocused;
             HorzAlignment glyph = Properties.GlyphAlignment;
@@ -103,6 +104,8 @@ namespace DevExpress.XtraEditors
                 m_CheckBox.TextAlign = appearance.TextOptions.HAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter
                     : appearance.TextOptions.HAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
             base.OnPropertiesChanged();
+            // a new caption needs other room: the parent lays out again
+            if (captionChanged && Parent != null) Parent.PerformLayout(this, "Text");
         }
 
         protected override void OnGotFocus(EventArgs e)
