@@ -727,7 +727,7 @@ namespace Retail.Component.Extend
 
         /// <summary>
         /// The width a control beside the row needs: its preferred width where it sizes itself, else its width; but stretched over a
-        /// percent column (which has only what the others leave), a label (a hint) none, it takes what the row leaves, and another
+        /// percent column (which has only what the others leave): a label (a hint) none, as it takes what the row leaves; another
         /// control its text and a box as wide as the control is high (a check box's).
         /// </summary>
         private static int NeededWidth(Control control, bool percent)
