@@ -480,7 +480,7 @@ namespace Retail.Object
         public string NotificationSection { get; set; } = string.Empty;
         public List<PromotionApplyCustomer> PromotionCustomerList { get; set; } = new List<PromotionApplyCustomer>();
         public List<PromotionPrice> PromotionPriceList { get; set; } = new List<PromotionPrice>();
-        public string ItemTargetSection { get; set; } = string.Empty;
+        public string ItemTargetSection { get; set; } = "0";
         public string CycleTargetSection { get; set; } = string.Empty;
         public int ApplyMaxQuantity { get; set; }
         public string CustomerTargetSection { get; set; } = string.Empty;
@@ -576,7 +576,7 @@ namespace Retail.Object
         public string ItemName { get; set; } = string.Empty;
         public string Name { get; set; } = string.Empty;
         public string ApplyBasic { get; set; } = string.Empty;
-        public string PresentSection { get; set; } = string.Empty;
+        public string PresentSection { get; set; } = "0";
         public string TargetName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
     }
