@@ -739,7 +739,7 @@ END //
 -- column is SearchDate - Reg_Date. IsInventory 1: items in stock only, 2: items out of stock only. Status: the item's
 -- inventory state, a code of group I1 ('%' any): I1100 in stock, I1101 none, I1102 negative. LastPurchase: the vendor the
 -- item is bought from ('%' any). IsParentGroup '1' counts a child item under its parent: the parent's row takes the latest sale
--- of the parent and its children, and the children have no row of their own.
+-- and the stock (which the stock filters test) of the parent and its children, and the children have no row of their own.
 DROP PROCEDURE IF EXISTS spView_PB_LastSoldDate_Get //
 CREATE PROCEDURE spView_PB_LastSoldDate_Get(IN Store_Code VARCHAR(4000), IN Date VARCHAR(30), IN IsInventory VARCHAR(1),
     IN Status VARCHAR(4000), IN LastPurchase VARCHAR(20), IN LanguageField VARCHAR(20), IN IsParentGroup VARCHAR(1))
@@ -765,7 +765,10 @@ BEGIN
                    CAST(d AS DATETIME) AS SearchDate
               FROM PB_Item i
               JOIN PB_Customer s ON s.CustomerType = 'S' AND PB_fnRptIn(s.CUSTOMER_CODE, Store_Code) = 1
-              LEFT JOIN PB_StoreItem si ON si.Store_CODE = s.CUSTOMER_CODE AND si.Item_CODE = i.Item_CODE
+              LEFT JOIN (SELECT s2.Store_CODE, IF(IFNULL(IsParentGroup, '0') = '1' AND c.ParentsItemCode <> '', c.ParentsItemCode, c.Item_CODE) AS Item_CODE, SUM(s2.InventoryQty) AS InventoryQty
+                           FROM PB_StoreItem s2 JOIN PB_Item c ON c.Item_CODE = s2.Item_CODE
+                          GROUP BY s2.Store_CODE, IF(IFNULL(IsParentGroup, '0') = '1' AND c.ParentsItemCode <> '', c.ParentsItemCode, c.Item_CODE)) si
+                ON si.Store_CODE = s.CUSTOMER_CODE AND si.Item_CODE = i.Item_CODE
               LEFT JOIN PB_BASD bt ON bt.BAS_CODE = i.ItemType
               LEFT JOIN PB_BASD bm ON bm.BAS_CODE = i.Manufacture
               LEFT JOIN PB_BASD b1 ON b1.BAS_CODE = 'I1100'
@@ -812,6 +815,7 @@ END //
 
 -- The best (OrderBestWorst '0') or worst ('1') selling items of a period by quantity (OrderQtyAmt '0') or amount ('1'):
 -- the first RowCount of them, or (RowCount 0) those at or past GreaterLess. IsParentGroup '1' counts a child item under its parent.
+-- InventoryQty is the row's stock in the stores chosen (a parent's with its children's).
 DROP PROCEDURE IF EXISTS spView_PB_BestWorst_Item //
 CREATE PROCEDURE spView_PB_BestWorst_Item(IN StoreCode VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN ItemGroup VARCHAR(4000), IN Manufactures VARCHAR(4000), IN OrderQtyAmt VARCHAR(1), IN OrderBestWorst VARCHAR(1),
@@ -836,7 +840,10 @@ BEGIN
                    NULL AS LastReceived, 0 AS MaxReceivedAmt, 0 AS MinReceivedAmt
               FROM PB_vwRptSalesLine l
               LEFT JOIN PB_Item p ON IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '' AND p.Item_CODE = l.ParentsItemCode
-              LEFT JOIN PB_StoreItem si ON si.Store_CODE = l.Store_CODE AND si.Item_CODE = l.Item_CODE
+              LEFT JOIN (SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND c.ParentsItemCode <> '', c.ParentsItemCode, c.Item_CODE) AS Item_CODE, SUM(s2.InventoryQty) AS InventoryQty
+                           FROM PB_StoreItem s2 JOIN PB_Item c ON c.Item_CODE = s2.Item_CODE WHERE PB_fnRptIn(s2.Store_CODE, StoreCode) = 1
+                          GROUP BY IF(IFNULL(IsParentGroup, '0') = '1' AND c.ParentsItemCode <> '', c.ParentsItemCode, c.Item_CODE)) si
+                ON si.Item_CODE = IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE)
              WHERE PB_fnRptIn(l.Store_CODE, StoreCode) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
                AND PB_fnRptIn(l.ItemGroup, ItemGroup) = 1 AND PB_fnRptIn(l.Vendor_CODE, Manufactures) = 1
                AND PB_fnRptIn(l.LargeCategory, LargeCategory) = 1 AND PB_fnRptIn(l.MiddleCategory, MiddleCategory) = 1
@@ -871,7 +878,10 @@ BEGIN
                    PB_fnRptDate(MAX(l.HDATE)) AS LastSold, MAX(IFNULL(si.InventoryQty, 0)) AS InventoryQty
               FROM PB_vwRptSalesLine l
               LEFT JOIN PB_Item p ON IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '' AND p.Item_CODE = l.ParentsItemCode
-              LEFT JOIN PB_StoreItem si ON si.Store_CODE = l.Store_CODE AND si.Item_CODE = l.Item_CODE
+              LEFT JOIN (SELECT IF(IFNULL(IsParentGroup, '0') = '1' AND c.ParentsItemCode <> '', c.ParentsItemCode, c.Item_CODE) AS Item_CODE, SUM(s2.InventoryQty) AS InventoryQty
+                           FROM PB_StoreItem s2 JOIN PB_Item c ON c.Item_CODE = s2.Item_CODE WHERE PB_fnRptIn(s2.Store_CODE, StoreCode) = 1
+                          GROUP BY IF(IFNULL(IsParentGroup, '0') = '1' AND c.ParentsItemCode <> '', c.ParentsItemCode, c.Item_CODE)) si
+                ON si.Item_CODE = IF(IFNULL(IsParentGroup, '0') = '1' AND l.ParentsItemCode <> '', l.ParentsItemCode, l.Item_CODE)
              WHERE PB_fnRptIn(l.Store_CODE, StoreCode) = 1 AND l.HDATE BETWEEN StartDate AND EndDate
                AND PB_fnRptIn(l.Vendor_CODE, Manufacture) = 1
                AND DATE_FORMAT(l.ItemReg_Date, '%Y%m%d') BETWEEN StartDate AND EndDate

@@ -267,15 +267,24 @@ namespace Retail.Tests
         [Fact]
         public void SalesReportByLastSold_ByParent_TheParentsRowCountsItsChildren()
         {
-            // TH09, never sold, is the parent of TH01 and TH02, both sold on 2048-03-05.
+            // TH09, never sold and with no stock of its own, is the parent of TH01 and TH02, both sold on 2048-03-05, 5 and 2 in
+            // stock: TH09's row has the family's 7, in stock ("1") and not out of it ("2").
             Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName) VALUES ('TH09', 'Test family')");
-            DataTable rows = Search("frmSalesReportByLastSold", "gridList", s =>
-                {
-                    Db.Execute("UPDATE PB_Item SET ParentsItemCode = 'TH09' WHERE Item_CODE IN ('TH01', 'TH02')");
-                    ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 30);
-                });
-            Assert.Equal(new DateTime(2048, 3, 5), Convert.ToDateTime(Row(rows, "Item_CODE", "TH09")["Reg_Date"]));
-            Assert.DoesNotContain(rows.Rows.Cast<DataRow>(), r => (string)r["Item_CODE"] == "TH01");
+            Db.Execute("REPLACE INTO PB_StoreItem (Store_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TH01', 5), ('1000', 'TH02', 2)");
+            foreach (string stock in new[] { "1", "2", "0" })
+            {
+                DataTable rows = Search("frmSalesReportByLastSold", "gridList", s =>
+                    {
+                        Db.Execute("UPDATE PB_Item SET ParentsItemCode = 'TH09' WHERE Item_CODE IN ('TH01', 'TH02')");
+                        ((UMonthCalender)App.Field(s, "uMonthCalender1")).DateTime = new DateTime(2048, 4, 30);
+                        Set(s, "uComboBox1", stock);
+                    });
+                Assert.Equal(stock + ": " + (stock != "2"), stock + ": " + rows.Rows.Cast<DataRow>().Any(r => (string)r["Item_CODE"] == "TH09"));
+                if (stock != "0") continue;
+                Assert.Equal(new DateTime(2048, 3, 5), Convert.ToDateTime(Row(rows, "Item_CODE", "TH09")["Reg_Date"]));
+                Assert.Equal(7m, Dec(Row(rows, "Item_CODE", "TH09"), "InventoryQty"));
+                Assert.DoesNotContain(rows.Rows.Cast<DataRow>(), r => (string)r["Item_CODE"] == "TH01");
+            }
         }
         [Fact]
         public void SalesAnalysis_MembersOfThePeriod_ThenOneMembersPayments()
@@ -419,10 +428,12 @@ namespace Retail.Tests
             Assert.Equal("TH02", vendors.Rows.Cast<DataRow>().Single()["Item_CODE"]);
         }
 
-        // "Show total item qty." counts TH01, made a child of TH02, on TH02's row, which carries TH02's own name (issue 39).
+        // "Show total item qty." counts TH01, made a child of TH02, on TH02's row, which carries TH02's own name (issue 39) and
+        // the family's stock (TH01 5 + TH02 2).
         [Fact]
         public void ItemRankings_ByParent_TheParentsRowCarriesItsOwnName()
         {
+            Db.Execute("REPLACE INTO PB_StoreItem (Store_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TH01', 5), ('1000', 'TH02', 2)");
             foreach (string[] screen in new[] { new[] { "frmItemBestWorst", "gridReport" }, new[] { "frmItemSalesAnalisis", "gridList" },
                                                 new[] { "frmNewItemBest", "gridReport" }, new[] { "frmReturnByItemBest", "gridList" } })
             {
@@ -434,6 +445,8 @@ namespace Retail.Tests
                     if (screen[0] == "frmItemBestWorst") Set(s, "cboSearchType", "1");
                 }, end: new DateTime(2048, 4, 30));
                 Assert.Equal(screen[0] + ": Test bottle", screen[0] + ": " + Row(rows, "Item_CODE", "TH02")["ItemName"]);
+                if (screen[0] == "frmItemBestWorst" || screen[0] == "frmNewItemBest")
+                    Assert.Equal(screen[0] + ": 7", screen[0] + ": " + Dec(Row(rows, "Item_CODE", "TH02"), "InventoryQty").ToString("0.##"));
             }
         }
 
