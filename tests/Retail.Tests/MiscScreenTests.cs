@@ -281,16 +281,29 @@ namespace Retail.Tests
                 {
                     App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);
                     ((UComboBox)App.Field(screen, "cboPromotionType")).MovebyValue("9");
-                    ((UComboBox)App.Field(screen, "cboSearchItem")).EditValue = "0";
                     ((UComboBox)App.Field(screen, "cboPriceTypeEvent")).MovebyValue("0");
                     ((UComboBox)App.Field(screen, "cboApplyBasicEvent")).MovebyValue("A");
                     ((UNumericUpDown)App.Field(screen, "txtApplyPriceEvent")).Value = 10;
                     App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
                     ((UTextBox)App.Field(screen, "txtPromotionName")).Text = "T9 event promotion";
                     App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
-                    screen.Close();
                 });
                 Assert.Contains(App.Dialogs, d => d.Contains(string.Format(LoginLanguage.Instance.GetValue("7090"), LoginLanguage.Instance.GetValue("2053"))));
+                // Found again by the screen's own search, it shows its price and Item Target Type "All", and saves again.
+                App.Dialogs.Clear();
+                object[] shown = App.Run(() =>
+                {
+                    ((UComboBox)App.Field(screen, "cboSearchType")).MovebyValue("9");
+                    App.Call(screen, "ucCommandBarExt1_OnRefreshEvent", null, EventArgs.Empty);
+                    UGridView list = (UGridView)App.Field(screen, "gvPromotionList");
+                    list.SetFocusedRow = Enumerable.Range(0, list.RowCount).Single(r => ((Promotion)list.GetRow(r)).PromotionName == "T9 event promotion");
+                    object[] values = { ((UNumericUpDown)App.Field(screen, "txtApplyPriceEvent")).Value, ((UComboBox)App.Field(screen, "cboSearchItem")).EditValue };
+                    App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                    return values;
+                });
+                Assert.Equal(new object[] { 10m, "0" }, shown);
+                Assert.True(App.Dialogs.Count(d => d.Contains(LoginLanguage.Instance.GetValue("9001", "Saved."))) == 1, string.Join("\n", App.Dialogs));
                 DataTable rows = Db.Query("SELECT p.PromotionCode, p.PromotionType, p.AdminStore, x.TargetCode, x.ApplyPrice FROM PB_Promotion p " +
                                           "JOIN PB_PromotionPrice x ON x.PromotionCode = p.PromotionCode WHERE p.PromotionName = 'T9 event promotion'");
                 Assert.True(rows.Rows.Count == 1, string.Join("\n", App.Dialogs));
