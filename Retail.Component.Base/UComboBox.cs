@@ -286,7 +286,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Adds only the code values of T that are in values, in their order; isClear empties the list first.
+        /// As AddItems&lt;T&gt;(false, isClear), leaving out the code values of T that are in values.
         /// </summary>
         public void AddItems<T>(List<string> values, bool isClear)
         {
@@ -303,7 +303,7 @@ namespace Retail.Component.Base
 
                 List<object> units = new List<object>(StaticValues(type));
                 if (values != null)
-                    units = values.Select(v => units.FirstOrDefault(u => Convert.ToString(MemberValue(u, "Value")) == v)).Where(u => u != null).ToList();
+                    units = units.Where(u => !values.Contains(Convert.ToString(MemberValue(u, "Value")))).ToList();
 
                 foreach (object unit in units)
                 {

@@ -343,8 +343,8 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // The entry combo offers "%" as well as the codes in the search combo. The same
-                // call fills both, so any code added to one list likely belongs in the other.
+                // The entry combo leaves out "%" as well as the codes the search combo leaves out. The
+                // same call fills both, so any code added to one list likely belongs in the other.
                 this.cboPromotionType   .AddItems<Promotion.UnitCodePromotionType>  (new List<string>() { "%", "C", "0", "1", "8", "9" }, true);
                 this.cboSearchType      .AddItems<Promotion.UnitCodePromotionType>  (new List<string>() { "C", "0", "1", "8", "9" }, true);
 
@@ -362,7 +362,7 @@ namespace Retail.Main.BackOffice
 
                 this.cboPriceTypeXY     .AddItems<PromotionPrice.UnitCodePriceType>                 (false, true);
                 this.cboPriceTypeEvent  .AddItems<PromotionPrice.UnitCodePriceType>                 (false, true);
-                // Only "A" and "B" are offered for the event apply basis, and the first one
+                // "A" and "B" are left out of the event apply basis, and the first code left
                 // becomes the default.
                 this.cboApplyBasicEvent .AddItems<PromotionPrice.UnitCodeApplyBasic>                (new List<string>() { "A", "B" }, true);
                 

@@ -69,12 +69,16 @@ namespace Retail.Object
         public class UnitCodePromotionType : UnitCode<UnitCodePromotionType>
         {
             public static readonly UnitCodeValue All = new UnitCodeValue(1, "All", "%");
-            public static readonly UnitCodeValue PromotionTypeC = new UnitCodeValue(2, "Coupon", "C");
-            public static readonly UnitCodeValue PromotionType0 = new UnitCodeValue(3, "Price", "0");
-            public static readonly UnitCodeValue PromotionType1 = new UnitCodeValue(4, "Buy X Get Y", "1");
-            public static readonly UnitCodeValue PromotionType8 = new UnitCodeValue(5, "Mix and Match", "8");
-            public static readonly UnitCodeValue PromotionType9 = new UnitCodeValue(6, "Event", "9");
-            public static readonly UnitCodeValue PromotionTypeD = new UnitCodeValue(7, "Discount", "D");
+            public static readonly UnitCodeValue PromotionTypeA = new UnitCodeValue(2, "Buy X Get Y", "A");
+            public static readonly UnitCodeValue PromotionTypeB = new UnitCodeValue(3, "Mix and Match", "B");
+            public static readonly UnitCodeValue PromotionTypeD = new UnitCodeValue(4, "Discount", "D");
+            public static readonly UnitCodeValue PromotionTypeE = new UnitCodeValue(5, "Sample", "E");
+            public static readonly UnitCodeValue PromotionTypeF = new UnitCodeValue(6, "Membership Points", "F");
+            public static readonly UnitCodeValue PromotionTypeC = new UnitCodeValue(7, "Coupon", "C");
+            public static readonly UnitCodeValue PromotionType0 = new UnitCodeValue(8, "Price", "0");
+            public static readonly UnitCodeValue PromotionType1 = new UnitCodeValue(9, "Buy X Get Y", "1");
+            public static readonly UnitCodeValue PromotionType8 = new UnitCodeValue(10, "Mix and Match", "8");
+            public static readonly UnitCodeValue PromotionType9 = new UnitCodeValue(11, "Event", "9");
         }
     }
 
@@ -106,6 +110,7 @@ namespace Retail.Object
         /// <summary>What a promotion event is counted on.</summary>
         public class UnitCodeApplyBasic : UnitCode<UnitCodeApplyBasic>
         {
+            public static readonly UnitCodeValue Item = new UnitCodeValue(0, "Item", "0");
             public static readonly UnitCodeValue Amount = new UnitCodeValue(1, "Amount", "A");
             public static readonly UnitCodeValue Quantity = new UnitCodeValue(2, "Quantity", "B");
         }

@@ -305,5 +305,45 @@ namespace Retail.Tests
                 DeletePromotions();
             }
         }
+
+        [Fact]
+        public void PromotionManager_KindsOffered_XYPromotionFoundAgainOnItsPage()
+        {
+            DeletePromotions();
+            App.Dialogs.Clear();
+            UForm screen = App.Open<UForm>("101167");
+            try
+            {
+                App.Run(() =>
+                {
+                    UComboBox type = (UComboBox)App.Field(screen, "cboPromotionType"), search = (UComboBox)App.Field(screen, "cboSearchType");
+                    Func<UComboBox, string> values = c => string.Join(",", c.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(i => i.Value).OrderBy(v => v));
+                    Assert.Equal("A,B,D,E,F", values(type));
+                    Assert.Equal("%,A,B,D,E,F", values(search));
+                    App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);
+                    type.MovebyValue("D");
+                    Assert.Equal("Item", ((UComboBox)App.Field(screen, "cboApplyBasicEvent")).Text);
+                    type.MovebyValue("A");
+                    ((UTextBox)App.Field(screen, "txtPromotionName")).Text = "T9 xy promotion";
+                    ((UNumericUpDown)App.Field(screen, "txtSalesQtyXY")).Value = 2;
+                    ((UNumericUpDown)App.Field(screen, "txtApplyQtyXY")).Value = 1;
+                    ((UComboBox)App.Field(screen, "cboPriceTypeXY")).MovebyValue("0");
+                    ((UNumericUpDown)App.Field(screen, "txtApplyPriceXY")).Value = 5;
+                    App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
+                    search.MovebyValue("A");
+                    App.Call(screen, "ucCommandBarExt1_OnRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(screen, "gvPromotionList");
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Promotion)grid.GetRow(h)).PromotionName == "T9 xy promotion");
+                    Assert.Same(App.Field(screen, "tabPagePolicyBuyXGetY"), ((UTabControl)App.Field(screen, "tabPolicy")).SelectedTabPage);
+                    Assert.Equal("2/1/5", string.Join("/", new[] { "txtSalesQtyXY", "txtApplyQtyXY", "txtApplyPriceXY" }.Select(n => ((UNumericUpDown)App.Field(screen, n)).Value.ToString("0.##"))));
+                    screen.Close();
+                });
+                Assert.DoesNotContain(App.Dialogs, d => d.Contains("Enter") || d.Contains("Object reference"));
+            }
+            finally
+            {
+                DeletePromotions();
+            }
+        }
     }
 }
