@@ -280,9 +280,8 @@ namespace Retail.Tests
                 App.Run(() =>
                 {
                     App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);
-                    ((UComboBox)App.Field(screen, "cboPromotionType")).MovebyValue("9");
+                    ((UComboBox)App.Field(screen, "cboPromotionType")).MovebyValue("D");
                     ((UComboBox)App.Field(screen, "cboPriceTypeEvent")).MovebyValue("0");
-                    ((UComboBox)App.Field(screen, "cboApplyBasicEvent")).MovebyValue("A");
                     ((UNumericUpDown)App.Field(screen, "txtApplyPriceEvent")).Value = 10;
                     App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
                     ((UTextBox)App.Field(screen, "txtPromotionName")).Text = "T9 event promotion";
@@ -293,7 +292,7 @@ namespace Retail.Tests
                 App.Dialogs.Clear();
                 object[] shown = App.Run(() =>
                 {
-                    ((UComboBox)App.Field(screen, "cboSearchType")).MovebyValue("9");
+                    ((UComboBox)App.Field(screen, "cboSearchType")).MovebyValue("D");
                     App.Call(screen, "ucCommandBarExt1_OnRefreshEvent", null, EventArgs.Empty);
                     UGridView list = (UGridView)App.Field(screen, "gvPromotionList");
                     list.SetFocusedRow = Enumerable.Range(0, list.RowCount).Single(r => ((Promotion)list.GetRow(r)).PromotionName == "T9 event promotion");
@@ -308,7 +307,7 @@ namespace Retail.Tests
                                           "JOIN PB_PromotionPrice x ON x.PromotionCode = p.PromotionCode WHERE p.PromotionName = 'T9 event promotion'");
                 Assert.True(rows.Rows.Count == 1, string.Join("\n", App.Dialogs));
                 DataRow saved = rows.Rows[0];
-                Assert.Equal("9", saved["PromotionType"]);
+                Assert.Equal("D", saved["PromotionType"]);
                 Assert.Equal("1000", saved["AdminStore"]);
                 Assert.Equal("0", saved["TargetCode"]);
                 Assert.Equal(10m, Convert.ToDecimal(saved["ApplyPrice"]));
@@ -340,15 +339,14 @@ namespace Retail.Tests
                     ((UTextBox)App.Field(screen, "txtPromotionName")).Text = "T9 xy promotion";
                     ((UNumericUpDown)App.Field(screen, "txtSalesQtyXY")).Value = 2;
                     ((UNumericUpDown)App.Field(screen, "txtApplyQtyXY")).Value = 1;
-                    ((UComboBox)App.Field(screen, "cboPriceTypeXY")).MovebyValue("0");
-                    ((UNumericUpDown)App.Field(screen, "txtApplyPriceXY")).Value = 5;
+                    ((UNumericUpDown)App.Field(screen, "txtApplyPriceXY")).Controls.OfType<TextBox>().Single().Text = "5";
                     App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
                     search.MovebyValue("A");
                     App.Call(screen, "ucCommandBarExt1_OnRefreshEvent", null, EventArgs.Empty);
                     UGridView grid = (UGridView)App.Field(screen, "gvPromotionList");
                     grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Promotion)grid.GetRow(h)).PromotionName == "T9 xy promotion");
                     Assert.Same(App.Field(screen, "tabPagePolicyBuyXGetY"), ((UTabControl)App.Field(screen, "tabPolicy")).SelectedTabPage);
-                    Assert.Equal("2/1/5", string.Join("/", new[] { "txtSalesQtyXY", "txtApplyQtyXY", "txtApplyPriceXY" }.Select(n => ((UNumericUpDown)App.Field(screen, n)).Value.ToString("0.##"))));
+                    Assert.Equal("2/1/5.00 %", string.Join("/", new[] { "txtSalesQtyXY", "txtApplyQtyXY" }.Select(n => ((UNumericUpDown)App.Field(screen, n)).Value.ToString("0.##"))) + "/" + ((UNumericUpDown)App.Field(screen, "txtApplyPriceXY")).Text);
                     screen.Close();
                 });
                 Assert.DoesNotContain(App.Dialogs, d => d.Contains("Enter") || d.Contains("Object reference"));

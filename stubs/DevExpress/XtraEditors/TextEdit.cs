@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Media;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -48,7 +49,11 @@ namespace DevExpress.XtraEditors
             set
             {
                 object parsed;
-                if (Properties.TryParseText(value ?? string.Empty, out parsed)) EditValue = parsed;
+                decimal number;
+                string text = value ?? string.Empty;
+                // Text given by code is the value's own text: under a percent mask a number without the sign is the value itself.
+                if (Properties.Mask.IsPercent && !text.Contains("%") && decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out number)) EditValue = number;
+                else if (Properties.TryParseText(text, out parsed)) EditValue = parsed;
                 else EditValue = value;
             }
         }

@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors.Mask
         private bool IsNumeric { get { return m_MaskType == MaskType.Numeric; } }
         private bool IsDateTime { get { return m_MaskType == MaskType.DateTime || m_MaskType == MaskType.DateTimeAdvancingCaret; } }
         private bool IsRegEx { get { return m_MaskType == MaskType.RegEx || m_MaskType == MaskType.Regular; } }
-        private bool IsPercent { get { return IsNumeric && (m_EditMask.StartsWith("P", StringComparison.OrdinalIgnoreCase) || m_EditMask.Contains("%")); } }
+        internal bool IsPercent { get { return IsNumeric && (m_EditMask.StartsWith("P", StringComparison.OrdinalIgnoreCase) || m_EditMask.Contains("%")); } }
 
         /// <summary>The value as the mask shows it (numbers and dates formatted by the edit mask).</summary>
         public string FormatValue(object value)

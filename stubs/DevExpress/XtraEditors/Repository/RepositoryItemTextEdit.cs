@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
             if (editValue == null || editValue is DBNull) return NullText;
-            if (format != null && !format.IsEmpty) return format.GetDisplayText(editValue);
+            if (format != null && !format.IsEmpty && !(format == DisplayFormat && MaskIsDisplayFormat)) return format.GetDisplayText(editValue);
             if (m_Mask.UseMaskAsDisplayFormat || m_Mask.MaskType == MaskType.Numeric || m_Mask.MaskType == MaskType.DateTime)
                 return m_Mask.FormatValue(editValue);
             return Convert.ToString(editValue, CultureInfo.CurrentCulture);
@@ -45,9 +45,12 @@ namespace DevExpress.XtraEditors.Repository
         public virtual string GetEditText(object editValue)
         {
             if (editValue == null || editValue is DBNull) return string.Empty;
-            if (!EditFormat.IsEmpty) return EditFormat.GetDisplayText(editValue);
+            if (!EditFormat.IsEmpty && !MaskIsDisplayFormat) return EditFormat.GetDisplayText(editValue);
             return m_Mask.FormatValue(editValue);
         }
+
+        /// <summary>A mask used as display format formats the value in place of the display and edit formats.</summary>
+        private bool MaskIsDisplayFormat { get { return m_Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(m_Mask.EditMask); } }
 
         /// <summary>Turns the typed text into the value (a number or date under such a mask); false when it is not one.</summary>
         public virtual bool TryParseText(string text, out object value)
