@@ -346,23 +346,15 @@ namespace Retail.Component.Base
         /// <summary>
         /// Shows a saved or edited object without reading the list again: one copied from the focused row (RowState not
         /// Insert, the same keys) takes that row's place, any other is added to the bound list. Its row is focused; its
-        /// RowState stays as the caller set it.
+        /// RowState stays as the caller set it. A grid bound to no list (not searched yet) is only redrawn.
         /// </summary>
         public void ReLoadData(object item)
         {
-            if (item == null)
+            IList list = this.DataList();
+            if (item == null || list == null)
             {
                 this.ReLoadData();
                 return;
-            }
-
-            IList list = this.DataList();
-            if (list == null)
-            {
-                list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(item.GetType()));
-                UGridControl grid = this.GridControl as UGridControl;
-                if (grid != null) grid.DataBinding(list);
-                else if (this.GridControl != null) this.GridControl.DataSource = list;
             }
 
             object row = item;

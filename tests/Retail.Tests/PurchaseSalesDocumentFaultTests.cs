@@ -583,6 +583,35 @@ namespace Retail.Tests
             Assert.Equal("30|T16I2 1,T16I3 2", StoredOrder("PB_PurchaseOrder", "T16V"));
         }
 
+        /// <summary>Two orders made with New on a list not searched yet are saved with no error, and the next search lists both.</summary>
+        [Fact]
+        public void PurchaseOrder_NewTwiceBeforeASearch_BothSaved_AndListedByTheSearch()
+        {
+            Clean();
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            UForm list = App.Open<UForm>("101182");
+            int listed;
+            try
+            {
+                NewOrder(list, f => TypeCustomer(App.Field(f, "ucVendor"), "T16V"), "T16I2:1");
+                NewOrder(list, f => TypeCustomer(App.Field(f, "ucVendor"), "T16V"), "T16I3:2");
+                listed = App.Run(() =>
+                {
+                    UGridView orders = (UGridView)App.Field(list, "gvPO");
+                    App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    return Enumerable.Range(0, orders.RowCount).Count(h => orders.GetRow(h) is PurchaseOrder o && o.Customer_CODE == "T16V");
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => list.Close());
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal(2, listed);
+        }
+
         /// <summary>The purchase order help opened again from the receiving register shows its columns in the order it was closed with.</summary>
         [Fact]
         public void HelpPurchaseOrder_OpenedAgain_KeepsTheColumnOrderSaved()
