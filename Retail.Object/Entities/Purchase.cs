@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Retail.Object
 {
@@ -236,11 +237,11 @@ namespace Retail.Object
         public string Tax { get; set; } = string.Empty;
         public string ShipCost { get; set; } = string.Empty;
         public string TotalAmount { get; set; } = string.Empty;
-        public decimal CurrencyAmtdecimal { get; set; }
-        public decimal Amountdecimal { get; set; }
-        public decimal Taxdecimal { get; set; }
-        public decimal ShipCostdecimal { get; set; }
-        public decimal TotalAmountdecimal { get; set; }
+        public decimal CurrencyAmtdecimal => Number(this.CurrencyAmt);
+        public decimal Amountdecimal => Number(this.Amount);
+        public decimal Taxdecimal => Number(this.Tax);
+        public decimal ShipCostdecimal => Number(this.ShipCost);
+        public decimal TotalAmountdecimal => Number(this.TotalAmount);
         public string PONumber { get; set; } = string.Empty;
         public string Bill_Type { get; set; } = string.Empty;
         public string Inv_date { get; set; } = string.Empty;
@@ -261,6 +262,12 @@ namespace Retail.Object
         public string InContractSection { get; set; } = string.Empty;
         public string StatusName { get; set; } = string.Empty;
         public E_RowState RowState { get; set; }
+
+        /// <summary>An amount as the bill's save reads it; 0 when it is none.</summary>
+        private static decimal Number(string text)
+        {
+            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal value) ? value : 0;
+        }
     }
 
     /// <summary>

@@ -342,6 +342,52 @@ namespace Retail.Tests
                 "AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16V' ORDER BY d.Item_CODE").Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]));
         }
 
+        /// <summary>Receiving and tax invoice: a bill saved from New after a search is listed at once with the amounts it was saved with.</summary>
+        [Fact]
+        public void ReceivingAndTaxInvoice_BillSavedAfterASearch_ListedWithItsAmounts()
+        {
+            Clean();
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, Status, Amount, Tax, TotalAmount) VALUES " +
+                "('1000', @D, 'T16L0', '0', 'T16V', 'O', 5, 0, 5), ('1000', @D, 'T16L3', '3', 'T16V', 'O', 5, 0, 5)", "@D", Today);
+            Func<Form, DialogResult> pick = PickItems(new List<string>(), "T16I1:2", "T16I2:1");
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.DialogAnswer = g => g.GetType().Name.EndsWith("Register") ? App.Drive(g, () =>
+            {
+                TypeCustomer(App.Field(g, "ucCustomerSearch1"), "T16V");
+                App.Call(g, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                ((Control)App.Field(g, "txtInvNo")).Text = "T16-LISTED";
+                App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                g.Close();
+            }) : pick(g);
+            try
+            {
+                foreach (string menu in new[] { "101184", "101186" })
+                {
+                    UForm list = App.Open<UForm>(menu);
+                    decimal[] shown = App.Run(() =>
+                    {
+                        UGridView bills = (UGridView)App.Field(list, "gvReceiving");
+                        App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                        App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                        int row = FocusItem<PurchaseBill>(bills, b => b.Customer_CODE == "T16V" && !b.HNO.StartsWith("T16L"));
+                        decimal[] cells = new[] { "Amountdecimal", "Taxdecimal", "TotalAmountdecimal" }
+                            .Select(c => decimal.Parse(bills.GetRowCellDisplayText(row, c), System.Globalization.NumberStyles.Any)).ToArray();
+                        list.Close();
+                        return cells;
+                    });
+                    Assert.Equal(new[] { 40m, 2m, 42m }, shown);
+                }
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal(new[] { "0 40 2 42", "3 40 2 42" }, Db.Query("SELECT Bill_Type, Amount, Tax, TotalAmount FROM PB_PurchaseBill WHERE Customer_CODE = 'T16V' AND Inv_No = 'T16-LISTED' ORDER BY Bill_Type")
+                .Rows.Cast<DataRow>().Select(r => r["Bill_Type"] + " " + string.Join(" ", new[] { "Amount", "Tax", "TotalAmount" }.Select(c => Convert.ToDecimal(r[c]).ToString("0.##")))));
+        }
+
         /// <summary>Sale order: the search asks which items, and the quantities given there make the amounts and tax.</summary>
         [Fact]
         public void SaleOrder_SearchLetsThePickedItemsBeChosen_WithTheirQuantityAmountAndTax()
