@@ -464,14 +464,14 @@ namespace Retail.Object
         public string DuplicateSection { get; set; } = string.Empty;
         public string ApplyStartDate { get; set; } = string.Empty;
         public string ApplyFinishDate { get; set; } = string.Empty;
-        public string ItemSection { get; set; } = string.Empty;
+        public string ItemSection { get; set; } = "0";
         public string StoreTargetSection { get; set; } = string.Empty;
         public string CustomerSection { get; set; } = string.Empty;
         public string RegStartDate { get; set; } = string.Empty;
         public string RegFinishDate { get; set; } = string.Empty;
         public string PromotionName { get; set; } = string.Empty;
         public int Priority { get; set; }
-        public string EachItemSection { get; set; } = string.Empty;
+        public string EachItemSection { get; set; } = "0";
         public string AdminStore { get; set; } = string.Empty;
         public List<PromotionApplyStore> PromotionStoreList { get; set; } = new List<PromotionApplyStore>();
         public List<PromotionApplyCycle> PromotionCycleList { get; set; } = new List<PromotionApplyCycle>();

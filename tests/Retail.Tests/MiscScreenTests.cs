@@ -336,6 +336,7 @@ namespace Retail.Tests
                     type.MovebyValue("D");
                     Assert.Equal("Item", ((UComboBox)App.Field(screen, "cboApplyBasicEvent")).Text);
                     type.MovebyValue("A");
+                    Assert.Equal("0", ((UComboBox)App.Field(screen, "cboItemSectionXY")).EditValue);
                     ((UTextBox)App.Field(screen, "txtPromotionName")).Text = "T9 xy promotion";
                     ((UNumericUpDown)App.Field(screen, "txtSalesQtyXY")).Value = 2;
                     ((UNumericUpDown)App.Field(screen, "txtApplyQtyXY")).Value = 1;
@@ -350,6 +351,7 @@ namespace Retail.Tests
                     screen.Close();
                 });
                 Assert.DoesNotContain(App.Dialogs, d => d.Contains("Enter") || d.Contains("Object reference"));
+                Assert.Equal("0", Db.Scalar("SELECT ItemSection FROM PB_Promotion WHERE PromotionName = 'T9 xy promotion'"));
             }
             finally
             {
