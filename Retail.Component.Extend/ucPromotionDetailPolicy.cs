@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 using Retail.Component.Base;
@@ -10,8 +11,9 @@ using Retail.Object;
 namespace Retail.Component.Extend
 {
     /// <summary>
-    /// The item rows of one kind of promotion detail (DetailType "D" event, "E" sample, "B" mix and match), with the
-    /// quantity the rule applies from; items are added from the item help.
+    /// The item rows of one kind of promotion detail (DetailType "D" event, "E" sample, "B" mix and match): items are added
+    /// from the item help (its search button) and taken out with Delete; a mix and match row takes its sale quantity, price
+    /// type and price, an event row its price type and price, and a sample its applied quantity.
     /// </summary>
     [ToolboxItem(true)]
     public class ucPromotionDetailPolicy : UUserControl
@@ -20,6 +22,8 @@ namespace Retail.Component.Extend
 
         private readonly DataGridView m_Grid;
         private readonly TextBox m_txtApplyQty;
+        private readonly Label m_lblApplyQty;
+        private string m_DetailType;
         private List<PromotionPrice> m_PromotionPriceList;
 
         #endregion
@@ -28,18 +32,38 @@ namespace Retail.Component.Extend
         {
             try
             {
-                m_txtApplyQty = new TextBox { Name = "txtApplyQty", Dock = DockStyle.Top };
+                m_lblApplyQty = new Label { Name = "lblApplyQty", Text = LoginLanguage.Instance.GetValue("4042"), Dock = DockStyle.Left, Width = 120, TextAlign = ContentAlignment.MiddleRight };
+                m_txtApplyQty = new TextBox { Name = "txtApplyQty", Dock = DockStyle.Left, Width = 120 };
+                Button search = new Button { Name = "btnSearchItem", Text = LoginLanguage.Instance.GetValue("2150"), Dock = DockStyle.Right, Width = 120 };
+                search.Click += new EventHandler(btnSearchItem_Click);
+                Panel top = new Panel { Name = "pnlSearchItem", Dock = DockStyle.Top, Height = 25 };
+                top.Controls.Add(m_txtApplyQty);
+                top.Controls.Add(m_lblApplyQty);
+                top.Controls.Add(search);
+
                 m_Grid = new DataGridView
                 {
                     Name = "gridPromotionPrice",
                     Dock = DockStyle.Fill,
                     AllowUserToAddRows = false,
+                    SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                    AutoGenerateColumns = false,
                     RowHeadersVisible = false,
-                    AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells
+                    AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
                 };
+                m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colTargetCode", DataPropertyName = "TargetCode", HeaderText = LoginLanguage.Instance.GetValue("2642"), ReadOnly = true });
+                m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colItemName", DataPropertyName = "ItemName", HeaderText = LoginLanguage.Instance.GetValue("2448"), ReadOnly = true });
+                m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colSaleQuantity", DataPropertyName = "SaleQuantity", HeaderText = LoginLanguage.Instance.GetValue("5555") });
+                DataGridViewComboBoxColumn priceType = new DataGridViewComboBoxColumn { Name = "colPriceType", DataPropertyName = "PriceType", HeaderText = LoginLanguage.Instance.GetValue("3601") };
+                UnitCode<PromotionPrice.UnitCodePriceType>.GetMembers().ForEach(p => priceType.Items.Add(LoginLanguage.Instance.GetValue(p.Code)));
+                m_Grid.Columns.Add(priceType);
+                m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colApplyPrice", DataPropertyName = "ApplyPrice", HeaderText = LoginLanguage.Instance.GetValue("4062") });
+                m_Grid.CellFormatting += new DataGridViewCellFormattingEventHandler(Grid_CellFormatting);
+                m_Grid.CellValueChanged += new DataGridViewCellEventHandler(Grid_CellValueChanged);
                 this.Controls.Add(m_Grid);
-                this.Controls.Add(m_txtApplyQty);
+                this.Controls.Add(top);
                 this.Size = new Size(500, 300);
+                this.ShowDetailType();
             }
             catch
             {
@@ -50,10 +74,18 @@ namespace Retail.Component.Extend
         /// <summary>
         /// The kind of detail: "D" event, "E" sample, "B" mix and match.
         /// </summary>
-        public string DetailType { get; set; }
+        public string DetailType
+        {
+            get { return m_DetailType; }
+            set
+            {
+                m_DetailType = value;
+                this.ShowDetailType();
+            }
+        }
 
         /// <summary>
-        /// The quantity the rule applies from.
+        /// The quantity of a sample given.
         /// </summary>
         [Browsable(false)]
         public TextBox txtApplyQty
@@ -89,7 +121,7 @@ namespace Retail.Component.Extend
 
                 foreach (Item item in items)
                 {
-                    result.Add(new PromotionPrice { TargetCode = item.Item_CODE, PresentSection = this.PresentSection() });
+                    result.Add(new PromotionPrice { TargetCode = item.Item_CODE, ItemName = item.ItemName, TargetName = item.ItemName, PresentSection = this.PresentSection() });
                 }
                 return result;
             }
@@ -97,6 +129,76 @@ namespace Retail.Component.Extend
             {
                 throw;
             }
+        }
+
+        /// <summary>
+        /// Adds the items the user picks, each once; a row priced here starts with the screen's price type, the discount rate.
+        /// </summary>
+        private void btnSearchItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                List<PromotionPrice> result = this.SearchItemAndConvertPromotionPrice();
+                if (result.Count < 1) return;
+                if (m_PromotionPriceList == null) this.PromotionPriceList = new List<PromotionPrice>();
+
+                foreach (PromotionPrice price in result.Where(p => !m_PromotionPriceList.Exists(P => P.TargetCode == p.TargetCode)))
+                {
+                    if (m_Grid.Columns["colPriceType"].Visible) price.PriceType = PromotionPrice.UnitCodePriceType.DiscountRate.Value;
+                    ((BindingSource)m_Grid.DataSource).Add(price);
+                }
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        /// <summary>
+        /// Shows a row's price type by its name.
+        /// </summary>
+        private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            try
+            {
+                if (e.ColumnIndex < 0 || m_Grid.Columns[e.ColumnIndex].Name != "colPriceType") return;
+                string name = UnitCode<PromotionPrice.UnitCodePriceType>.Name(Convert.ToString(e.Value));
+                if (name == string.Empty) return;
+                e.Value = name;
+                e.FormattingApplied = true;
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the price type chosen by its name as its code.
+        /// </summary>
+        private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (e.RowIndex < 0 || m_Grid.Columns[e.ColumnIndex].Name != "colPriceType") return;
+                PromotionPrice price = m_Grid.Rows[e.RowIndex].DataBoundItem as PromotionPrice;
+                UnitCodeValue chosen = UnitCode<PromotionPrice.UnitCodePriceType>.GetMembers().FirstOrDefault(p => LoginLanguage.Instance.GetValue(p.Code) == price?.PriceType);
+                if (chosen != null) price.PriceType = chosen.Value;
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        /// <summary>
+        /// Shows the values the rows of this kind of detail take.
+        /// </summary>
+        private void ShowDetailType()
+        {
+            m_Grid.Columns["colSaleQuantity"].Visible = m_DetailType == "B";
+            m_Grid.Columns["colPriceType"].Visible = m_Grid.Columns["colApplyPrice"].Visible = m_DetailType == "B" || m_DetailType == "D";
+            m_lblApplyQty.Visible = m_txtApplyQty.Visible = m_DetailType == "E";
         }
 
         /// <summary>

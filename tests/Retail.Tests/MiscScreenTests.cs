@@ -358,5 +358,98 @@ namespace Retail.Tests
                 DeletePromotions();
             }
         }
+
+        /// <summary>A mix and match of two items, a discount for two individual items each with its own price and a sample of one
+        /// item, their items added by the search of their page's detail list and their values typed in its rows: saved, found
+        /// again by the screen's search with those rows, and saved again. A new mix and match or sample shows and stores
+        /// Applied Items "Item" ('0').</summary>
+        [Fact]
+        public void PromotionManager_DetailRows_MixAndMatchEachItemDiscountAndSample_SavedFoundAgainAndSavedAgain()
+        {
+            DeletePromotions();
+            WriteItems();
+            App.Dialogs.Clear();
+            string[] pick = null;
+            App.DialogAnswer = form =>
+            {
+                if (!(form is frmHelpItemSelect)) return DialogResult.Yes;
+                foreach (DataGridViewRow row in App.AllControls(form).OfType<DataGridView>().Single().Rows)
+                    row.Cells["colCheck"].Value = pick.Contains((string)row.Cells["colItem_CODE"].Value);
+                App.AllControls(form).OfType<Button>().Single(b => b.Name == "btnOK").PerformClick();
+                return form.DialogResult;
+            };
+            // Each kind: its type, name, detail list, and rows typed as item, sale quantity, price type, price.
+            var kinds = new[]
+            {
+                new { Type = "B", Name = "T9 mix", Policy = "ucDetailPolicyMM", Rows = new[] { "T9M01 2 0 5", "T9M02 1 2 1.5" } },
+                new { Type = "D", Name = "T9 each item", Policy = "ucDetailPolicyEvent", Rows = new[] { "T9M01 0 0 8", "T9M02 0 1 10" } },
+                new { Type = "E", Name = "T9 sample", Policy = "ucDetailPolicySample", Rows = new[] { "T9M02 0  0" } },
+            };
+            Func<DataGridView, string[]> rows = g => g.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells["colTargetCode"].Value, r.Cells["colSaleQuantity"].Value,
+                r.Cells["colPriceType"].Value, Convert.ToDecimal("0" + r.Cells["colApplyPrice"].Value, System.Globalization.CultureInfo.InvariantCulture).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))).ToArray();
+            UForm screen = App.Open<UForm>("101167");
+            try
+            {
+                var shown = App.Run(() =>
+                {
+                    var applied = new System.Collections.Generic.List<object>();
+                    foreach (var kind in kinds)
+                    {
+                        App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);
+                        ((UComboBox)App.Field(screen, "cboPromotionType")).MovebyValue(kind.Type);
+                        if (kind.Type == "D") ((UCheckBox)App.Field(screen, "chkEachItem")).Checked = true;
+                        else applied.Add(((UComboBox)App.Field(screen, kind.Type == "B" ? "cboItemSectionMM" : "cboItemSectionSample")).EditValue);
+                        ((UTextBox)App.Field(screen, "txtPromotionName")).Text = kind.Name;
+                        ucPromotionDetailPolicy policy = (ucPromotionDetailPolicy)App.Field(screen, kind.Policy);
+                        pick = kind.Rows.Select(r => r.Split(' ')[0]).ToArray();
+                        App.AllControls(policy).OfType<Button>().Single(b => b.Name == "btnSearchItem").PerformClick();
+                        DataGridView grid = App.AllControls(policy).OfType<DataGridView>().Single();
+                        foreach (string[] typed in kind.Rows.Select(r => r.Split(' ')))
+                        {
+                            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colTargetCode"].Value == typed[0]);
+                            if (kind.Type == "B") row.Cells["colSaleQuantity"].Value = int.Parse(typed[1]);
+                            if (kind.Type != "E") row.Cells["colPriceType"].Value = UnitCode<PromotionPrice.UnitCodePriceType>.Name(typed[2]);
+                            if (kind.Type != "E") row.Cells["colApplyPrice"].Value = typed[3];
+                        }
+                        if (kind.Type == "E")
+                        {
+                            ((UNumericUpDown)App.Field(screen, "txtSalesQtySample")).Value = 2;
+                            policy.txtApplyQty.Text = "1";
+                        }
+                        App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
+                    }
+                    ((UComboBox)App.Field(screen, "cboSearchType")).MovebyValue("%");
+                    App.Call(screen, "ucCommandBarExt1_OnRefreshEvent", null, EventArgs.Empty);
+                    UGridView list = (UGridView)App.Field(screen, "gvPromotionList");
+                    var found = kinds.Select(kind =>
+                    {
+                        list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(h => ((Promotion)list.GetRow(h)).PromotionName == kind.Name);
+                        ucPromotionDetailPolicy policy = (ucPromotionDetailPolicy)App.Field(screen, kind.Policy);
+                        string[] values = rows(App.AllControls(policy).OfType<DataGridView>().Single());
+                        App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
+                        return values;
+                    }).ToArray();
+                    screen.Close();
+                    return new { Applied = applied, Found = found };
+                });
+                Assert.Equal(new object[] { "0", "0" }, shown.Applied);
+                Assert.Equal(kinds.Select(k => k.Rows), shown.Found);
+                Assert.True(App.Dialogs.Count(d => d.Contains(LoginLanguage.Instance.GetValue("9001", "Saved."))) == 6, string.Join("\n", App.Dialogs));
+                DataTable saved = Db.Query("SELECT p.PromotionName, p.ItemSection, p.ItemTargetSection, p.ApplyQuantity, GROUP_CONCAT(CONCAT_WS(' ', x.TargetCode, x.PresentSection, " +
+                    "x.SaleQuantity, x.PriceType, CAST(x.ApplyPrice AS DOUBLE)) ORDER BY x.SNO SEPARATOR ',') AS Detail FROM PB_Promotion p JOIN PB_PromotionPrice x ON x.PromotionCode = p.PromotionCode " +
+                    "WHERE p.PromotionName LIKE 'T9 %' GROUP BY p.PromotionCode, p.PromotionName, p.ItemSection, p.ItemTargetSection, p.ApplyQuantity ORDER BY p.PromotionName");
+                Assert.Equal(new[]
+                {
+                    "T9 each item|0|3|0|T9M01 0 0 0 8,T9M02 0 0 1 10",
+                    "T9 mix|0|0|0|0 0 0  0,T9M01 2 2 0 5,T9M02 2 1 2 1.5",
+                    "T9 sample|0|0|1|0 0 2  0,T9M02 1 0  0",
+                }, saved.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                DeletePromotions();
+            }
+        }
     }
 }
