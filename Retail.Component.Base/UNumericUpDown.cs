@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -16,7 +18,8 @@ namespace Retail.Component.Base
 {
     /// <summary>
     /// A number box whose decimal places follow its NumericPoint (the amount, quantity or rate places of
-    /// LoginSystem); the value is rounded to them when it is entered.
+    /// LoginSystem); the value is rounded to them when it is entered. A numeric mask that the screen gives it
+    /// and that shows more places keeps those places.
     /// </summary>
     public class UNumericUpDown : SpinEdit, IUControl, IControlExtend
     {
@@ -27,6 +30,7 @@ namespace Retail.Component.Base
         public UNumericUpDown()
         {
             m_FocusColor = new UFocusColor(this);
+            this.Properties.Mask.Changed += Mask_Changed;
         }
 
         public UNumericUpDown(IContainer container) : this()
@@ -77,6 +81,28 @@ namespace Retail.Component.Base
         {
             get { return UNumericPointUtil.GetPointCount(m_NumericPoint); }
         }
+
+        /// <summary>
+        /// The decimal places the numeric edit mask in force shows (a screen may give the box a mask of its own).
+        /// </summary>
+        private int MaskPointCount
+        {
+            get
+            {
+                string mask = this.Properties.Mask.EditMask;
+                if (this.Properties.Mask.MaskType != MaskType.Numeric || string.IsNullOrEmpty(mask)) return 0;
+                try
+                {
+                    string shown = 0.123456789m.ToString(mask, CultureInfo.InvariantCulture);
+                    int point = shown.IndexOf('.');
+                    return point < 0 ? 0 : shown.Skip(point + 1).TakeWhile(char.IsDigit).Count();
+                }
+                catch (FormatException)
+                {
+                    return 0;
+                }
+            }
+        }
         #endregion
 
         /// <summary>
@@ -100,10 +126,15 @@ namespace Retail.Component.Base
             this.RoundValue();
         }
 
+        private void Mask_Changed(object sender, EventArgs e)
+        {
+            if (m_NumericPoint != E_NumericPoint.None && this.MaskPointCount > this.PointCount) this.Properties.IsFloatValue = true;
+        }
+
         private void RoundValue()
         {
             if (this.EditValue == null || this.EditValue == DBNull.Value || m_NumericPoint == E_NumericPoint.None) return;
-            decimal rounded = UNumericPointUtil.Round(this.Value, this.PointCount);
+            decimal rounded = UNumericPointUtil.Round(this.Value, Math.Max(this.PointCount, this.MaskPointCount));
             if (rounded != this.Value) this.Value = rounded;
         }
 

@@ -231,8 +231,8 @@ namespace Retail.Main.BackOffice
                 // width goes to LabelWidth and Size.Width, and the height goes to LabelHeight and
                 // Size.Height. Renaming one variable without the other would swap the label's
                 // dimensions.
-                int labelHeightPixseltoUnit = ConvertUtil.Instance.ToInt32(ChangeUnitCalc(ConvertUtil.Instance.ToInt32(utxtLabelWidth.Text), "pixel"));
-                int LabelWidthtoPixselUnit = ConvertUtil.Instance.ToInt32(ChangeUnitCalc(ConvertUtil.Instance.ToInt32(utxtLabelHeight.Text), "pixel"));
+                int labelHeightPixseltoUnit = ConvertUtil.Instance.ToInt32(ChangeUnitCalc(ConvertUtil.Instance.ToDouble(utxtLabelWidth.Text), "pixel"));
+                int LabelWidthtoPixselUnit = ConvertUtil.Instance.ToInt32(ChangeUnitCalc(ConvertUtil.Instance.ToDouble(utxtLabelHeight.Text), "pixel"));
                 LabelSlip.LabelHeight = LabelWidthtoPixselUnit;
                 LabelSlip.LabelWidth= labelHeightPixseltoUnit;
                 // Resizing the layout control is what makes the preview show the new size,

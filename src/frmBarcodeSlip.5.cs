@@ -61,9 +61,9 @@ namespace Retail.Main.BackOffice
                 _unit = "pixel";
             }
             uCboPrintDensity.SelectedItem = _printDensity;
+            uCboUnit.SelectedItem = _unit;
             utxtLabelHeight.Text = slip.LabelHeight.ToString();
             utxtLabelWidth.Text = slip.LabelWidth.ToString();
-            uCboUnit.SelectedItem = _unit;
 
             // The text boxes were just filled from the slip, so this reads back the same integers.
             // A non-numeric value becomes whatever ConvertUtil returns for bad input.

@@ -161,6 +161,62 @@ namespace Retail.Tests
             DeleteSlip();
         }
 
+        /// <summary>Label sizes in another unit (issue 48 item 6): a template clicked while the unit is mm shows its saved pixels, and
+        /// in mm or inches its size to two places; a width typed in mm or a size typed in inches is stored as those pixels, the
+        /// untouched height as it was.</summary>
+        [Fact]
+        public void BarcodeSlip_SizeInMmOrInches_ShownAndStoredAsItsPixels()
+        {
+            DeleteSlip();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmBarcodeSlip"));
+            List<string> shown = new List<string>();
+            App.Run(() =>
+            {
+                UNumericUpDown width = (UNumericUpDown)App.Field(screen, "utxtLabelWidth"), height = (UNumericUpDown)App.Field(screen, "utxtLabelHeight");
+                UComboBox unit = (UComboBox)App.Field(screen, "uCboUnit");
+                UGridView list = (UGridView)App.Field(screen, "uBarcodeSlipGridView");
+                Action<string> choose = name => unit.SelectedItem = unit.Properties.Items.Cast<object>().Single(i => i.ToString() == name);
+                Action look = () => shown.Add(unit.Text + " " + width.Text + " x " + height.Text);
+                Action enter = () => App.Call(width, "OnKeyPress", new KeyPressEventArgs('\r'));
+                Action save = () =>
+                {
+                    ((UButton)App.Field(screen, "btnSave")).PerformClick();
+                    shown.Add(Convert.ToString(Db.Scalar("SELECT CONCAT('stored ', LabelWidth, ' x ', LabelHeight) FROM PB_BarcodeSlips WHERE TemplateName = 'TD label 44'")));
+                };
+                Action click = () =>
+                {
+                    list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(h => Convert.ToString(list.GetRowCellValue(h, "TemplateName")) == "TD label 44");
+                    App.Call(App.AllControls((Control)App.Field(screen, "BarcodeSlipGrd")).OfType<DataGridView>().First(), "OnClick", EventArgs.Empty);
+                };
+
+                ((UButton)App.Field(screen, "btnNew")).PerformClick();
+                ((UTextBox)App.Field(screen, "utxtBarcodeSlipName")).Text = "TD label 44";
+                save();
+                choose("mm");
+                click();
+                look();
+                choose("mm");
+                look();
+                width.Text = "80";
+                enter();
+                save();
+
+                choose("In");
+                width.Text = "2.5";
+                height.Text = "1.25";
+                enter();
+                save();
+                click();
+                choose("In");
+                look();
+                choose("mm");
+                look();
+                screen.Close();
+            });
+            DeleteSlip();
+            Assert.Equal(new[] { "stored 210 x 100", "pixel 210.00 x 100.00", "mm 55.56 x 26.46", "stored 302 x 100", "stored 240 x 120", "In 2.50 x 1.25", "mm 63.50 x 31.75" }, shown);
+        }
+
         /// <summary>In the smallest main window (1024 x 768) the screen's split fits the screen: the label settings on its right are in view;
         /// New / Delete / Save under the list, below the window's bottom, come into view when a scroll bar is dragged to its end.</summary>
         [Fact]
