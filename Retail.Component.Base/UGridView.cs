@@ -345,20 +345,23 @@ namespace Retail.Component.Base
 
         /// <summary>
         /// Shows a saved or edited object without reading the list again: one copied from the focused row (RowState not
-        /// Insert, the same keys) takes that row's place, any other is added to the bound list. Its row is focused; its
-        /// RowState stays as the caller set it. A grid bound to no list (not searched yet) is only redrawn.
+        /// Insert, the same keys) takes that row's place, any other saved record is added to the bound list (several masters
+        /// leave their new record to this). Its row is focused; its RowState stays as the caller set it. A grid bound to no
+        /// list (not searched yet) is only redrawn, and so is a grid given a document never saved (see NeverSaved): the
+        /// document lists pass their new document back after its dialog, also when it was closed unsaved, and append a
+        /// saved one to their list themselves.
         /// </summary>
         public void ReLoadData(object item)
         {
             IList list = this.DataList();
-            if (item == null || list == null)
+            int index = item == null || list == null ? -1 : list.IndexOf(item);
+            if (item == null || list == null || (index < 0 && NeverSaved(item)))
             {
                 this.ReLoadData();
                 return;
             }
 
             object row = item;
-            int index = list.IndexOf(item);
             if (index < 0)
             {
                 object focused = Equals(GetMember(item, "RowState"), E_RowState.Insert) ? null : this.GetFocusedRow();
@@ -375,6 +378,18 @@ namespace Retail.Component.Base
             this.RefreshData();
             int handle = this.GetRowHandle(index);
             if (handle != GridControl.InvalidRowHandle) this.FocusedRowHandle = handle;
+        }
+
+        /// <summary>
+        /// True for a document never saved: one with HDATE, HNO and its lines (a ...DetailList) whose HNO is empty. A document
+        /// gets its HNO when first saved; its dialog may give it its HDATE before. Lines carry their document's HDATE and HNO
+        /// but hold no lines, so they are not concerned (a register lists its new lines itself).
+        /// </summary>
+        private static bool NeverSaved(object item)
+        {
+            Type type = item.GetType();
+            if (type.GetProperty("HDATE") == null || !Array.Exists(type.GetProperties(), p => p.Name.EndsWith("DetailList"))) return false;
+            return GetMember(item, "HNO") as string == string.Empty;
         }
 
         /// <summary>

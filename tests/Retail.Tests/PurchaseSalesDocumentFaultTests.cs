@@ -612,6 +612,70 @@ namespace Retail.Tests
             Assert.Equal(2, listed);
         }
 
+        /// <summary>A New closed unsaved on a searched list (purchase orders, tax invoices) leaves the list as it was; a sale order saved
+        /// after a search that found nothing leaves no empty "New" row, and the next search lists it.</summary>
+        [Fact]
+        public void DocumentLists_NewClosedUnsaved_ListStaysAsSearched_SaleOrderSavedAfterAnEmptySearch_ListedByTheNextSearch()
+        {
+            Clean();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T16C', 'C', 'T16 customer')");
+            Db.Execute("DELETE d FROM PB_SaleOrderDetail d JOIN PB_SaleOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.Customer_CODE = 'T16C'");
+            Db.Execute("DELETE FROM PB_SaleOrder WHERE Customer_CODE = 'T16C'");
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            List<string> rows = new List<string>();
+            foreach (string[] screen in new[] { new[] { "101182", "gvPO" }, new[] { "101186", "gvReceiving" } })
+            {
+                UForm list = App.Open<UForm>(screen[0]);
+                App.DialogAnswer = f => f is UForm ? DialogResult.Cancel : DialogResult.Yes;
+                try
+                {
+                    rows.Add(App.Run(() =>
+                    {
+                        UGridView grid = (UGridView)App.Field(list, screen[1]);
+                        App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                        int searched = grid.RowCount;
+                        App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                        return screen[0] + " " + searched + " " + grid.RowCount;
+                    }));
+                }
+                finally
+                {
+                    App.DialogAnswer = f => DialogResult.Yes;
+                    App.Run(() => list.Close());
+                }
+            }
+
+            UForm orders = App.Open<UForm>("101212");
+            UGridView listed = (UGridView)App.Field(orders, "gvPO");
+            Func<string> search = () => App.Run(() =>
+            {
+                TypeCustomer(App.Field(orders, "ucCustomerSearch1"), "T16C");
+                App.Call(orders, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                return string.Join(" ", Enumerable.Range(0, listed.RowCount).Select(h => ((SaleOrder)listed.GetRow(h)).HNO));
+            });
+            string[] shown;
+            try
+            {
+                string empty = search();
+                NewOrder(orders, f =>
+                {
+                    ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue("T16C", "T16 customer");
+                    App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                }, "T16I2:1");
+                string saved = App.Run(() => string.Join(" ", Enumerable.Range(0, listed.RowCount).Select(h => "[" + ((SaleOrder)listed.GetRow(h)).HNO + "]")));
+                shown = new[] { empty, saved, search() };
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => orders.Close());
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.All(rows, r => Assert.Equal(r.Split(' ')[1], r.Split(' ')[2]));
+            Assert.Equal(new[] { "", "", Convert.ToString(Db.Scalar("SELECT HNO FROM PB_SaleOrder WHERE Customer_CODE = 'T16C'")) }, shown);
+        }
+
         /// <summary>The purchase order help opened again from the receiving register shows its columns in the order it was closed with.</summary>
         [Fact]
         public void HelpPurchaseOrder_OpenedAgain_KeepsTheColumnOrderSaved()
