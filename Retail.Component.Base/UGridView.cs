@@ -180,7 +180,9 @@ namespace Retail.Component.Base
         public string PreviewFooterRight { get; set; }
 
         /// <summary>
-        /// The row object to show focused; setting it focuses the row that holds it (or the same record).
+        /// The row object to show focused; setting it focuses the row that holds it (or the same record). One not listed
+        /// yet is focused by the next binding of data or ReLoadData(); it is held only until then, so that it takes no
+        /// focus from a row chosen later.
         /// </summary>
         [Browsable(false)]
         public object SelectObject
@@ -286,7 +288,7 @@ namespace Retail.Component.Base
         }
 
         /// <summary>
-        /// Called by the grid after new data is bound: the row held by SelectObject is focused again.
+        /// Called by the grid after new data is bound: the row of SelectObject, when listed, is focused.
         /// </summary>
         internal void OnDataBound()
         {
@@ -296,16 +298,25 @@ namespace Retail.Component.Base
 
         private void FocusSelectObject()
         {
-            if (m_SelectObject == null) return;
-            for (int handle = 0; handle < this.RowCount; handle++)
+            int handle = this.SelectObjectRow();
+            if (handle == GridControl.InvalidRowHandle) return;
+            m_SelectObject = null;
+            this.FocusedRowHandle = handle;
+        }
+
+        /// <summary>
+        /// The row of SelectObject (or of the same record), looked for in the bound list: a screen may set it after its list
+        /// changed and before the rows are read again (ReLoadData). InvalidRowHandle when it has no row.
+        /// </summary>
+        private int SelectObjectRow()
+        {
+            IList list = this.DataList();
+            if (m_SelectObject == null || list == null) return GridControl.InvalidRowHandle;
+            for (int index = 0; index < list.Count; index++)
             {
-                object row = this.GetRow(handle);
-                if (SameRecord(row, m_SelectObject))
-                {
-                    this.FocusedRowHandle = handle;
-                    return;
-                }
+                if (SameRecord(list[index], m_SelectObject)) return this.GetRowHandle(index);
             }
+            return GridControl.InvalidRowHandle;
         }
 
         /// <summary>
@@ -333,13 +344,21 @@ namespace Retail.Component.Base
         #region Data
 
         /// <summary>
-        /// Reads the rows again from the data source (after the bound list changed); the focused row stays.
+        /// Reads the rows again from the data source (after the bound list changed); the focused row stays. A SelectObject
+        /// set for the reload (the record a screen has just saved) has its row focused, or, gone from the list, the row now
+        /// in the focused place; OnFocusedRowChangedEvent is raised so that the screen holds the focused record.
         /// </summary>
         public void ReLoadData()
         {
             int handle = this.FocusedRowHandle;
             this.RefreshData();
-            if (this.RowCount > 0 && handle >= 0)
+            if (m_SelectObject != null)
+            {
+                int selected = this.SelectObjectRow();
+                m_SelectObject = null;
+                this.SetFocusedRow = selected != GridControl.InvalidRowHandle ? selected : Math.Max(handle, 0);
+            }
+            else if (this.RowCount > 0 && handle >= 0)
                 this.FocusedRowHandle = Math.Min(handle, this.RowCount - 1);
         }
 

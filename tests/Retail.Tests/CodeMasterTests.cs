@@ -192,6 +192,52 @@ namespace Retail.Tests
         }
     
 
+        /// <summary>A new notice saved is the focused row and the one the editor holds, so a title typed then is saved onto it; a notice
+        /// chosen later keeps the focus when it is deleted; one saved out of the listed period leaves the focused row and the editor
+        /// on the same notice.</summary>
+        [Fact]
+        public void Notice_Saved_IsTheFocusedRowTheEditorHolds_AnotherChosenKeepsTheFocus()
+        {
+            Db.Execute("DELETE FROM PB_Notice WHERE Title IN ('Price check', 'Inventory') OR Title LIKE 'Third notice%'");
+            Db.Execute("INSERT INTO PB_Notice (HDATE, INO, NoticeType, Title, Content, StartDate, EndDate) VALUES " +
+                "('20000101', 1, 'M0101', 'Price check', 'Shelf prices', CURDATE(), CURDATE()), ('20000101', 2, 'M0101', 'Inventory', 'Count', CURDATE(), CURDATE())");
+            UForm screen = App.Open<UForm>("101103");
+            App.Dialogs.Clear();
+            List<string> focused = App.Run(() =>
+            {
+                UGridView notices = (UGridView)App.Field(screen, "gvNotice");
+                Control title = (Control)App.Field(screen, "txtTitle");
+                Action<string> choose = t => notices.FocusedRowHandle = Enumerable.Range(0, notices.RowCount).Single(h => ((NOTICE)notices.GetRow(h)).Title == t);
+                Func<string> shown = () => ((NOTICE)notices.GetFocusedRow()).Title + "|" + title.Text;
+                List<string> seen = new List<string>();
+                choose("Price check");
+                App.Call(screen, "ucCmdBarNotice_OnNewEvent", null, EventArgs.Empty);
+                ((ucComboBasInfo)App.Field(screen, "ucComboBasInfo1")).MoveByValue("M0101");
+                title.Text = "Third notice";
+                ((Control)App.Field(screen, "txtContent")).Text = "Third";
+                App.Call(screen, "ucCmdBarNotice_OnSaveEvent", null, EventArgs.Empty);
+                seen.Add(shown());
+                title.Text = "Third notice A";
+                App.Call(screen, "ucCmdBarNotice_OnSaveEvent", null, EventArgs.Empty);
+
+                choose("Inventory");
+                App.Call(screen, "ucCmdBarNotice_OnDeleteEvent", null, EventArgs.Empty);
+                seen.Add(shown());
+
+                choose("Price check");
+                ucDateBetween period = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                period.mcStart.DateTime = period.mcEnd.DateTime = DateTime.Today.AddYears(-1);
+                App.Call(screen, "ucCmdBarNotice_OnSaveEvent", null, EventArgs.Empty);
+                seen.Add(shown());
+                screen.Close();
+                return seen;
+            });
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal(new[] { "Third notice|Third notice", "Inventory|Inventory", "Inventory|Inventory" }, focused);
+            Assert.Equal("Price check|0 Inventory|1 Third notice A|0", string.Join(" ", Db.Query("SELECT Title, HIDE FROM PB_Notice WHERE Title IN ('Price check', 'Inventory') " +
+                "OR Title LIKE 'Third notice%' ORDER BY HDATE, INO").Rows.Cast<System.Data.DataRow>().Select(r => r["Title"] + "|" + r["HIDE"])));
+        }
+
         [Fact]
         public void ReasonCode_AddToGroupUpdatesCount_ThenHide()
         {
