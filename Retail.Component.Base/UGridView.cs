@@ -380,14 +380,12 @@ namespace Retail.Component.Base
                 return;
             }
 
-            object row = item;
             if (index < 0)
             {
                 object focused = Equals(GetMember(item, "RowState"), E_RowState.Insert) ? null : this.GetFocusedRow();
                 if (focused != null && focused.GetType() == item.GetType() && list.IndexOf(focused) >= 0 && SameKeys(item, focused))
                 {
                     Retail.Util.ObjectUtil.Instance.CopyObjectValue(item, focused);
-                    row = focused;
                     index = list.IndexOf(focused);
                 }
                 else

@@ -142,7 +142,7 @@ namespace Retail.Component.Extend
                 if (result.Count < 1) return;
                 if (m_PromotionPriceList == null) this.PromotionPriceList = new List<PromotionPrice>();
 
-                foreach (PromotionPrice price in result.Where(p => !m_PromotionPriceList.Exists(P => P.TargetCode == p.TargetCode)))
+                foreach (PromotionPrice price in result.Where(p => !m_PromotionPriceList.Exists(listed => listed.TargetCode == p.TargetCode)))
                 {
                     if (m_Grid.Columns["colPriceType"].Visible) price.PriceType = PromotionPrice.UnitCodePriceType.DiscountRate.Value;
                     ((BindingSource)m_Grid.DataSource).Add(price);
