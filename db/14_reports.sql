@@ -350,16 +350,16 @@ BEGIN
      ORDER BY 1;
 END //
 
--- Each day and store of a period: receipt count, amounts and payments; one row more a day for each offline credit card
--- name (CardCompanyName: the card brand, a "CD" code's name, which the screen's segregated columns are named after), its
--- amount in PaymentOfflineCredit. Rows come ordered by day.
+-- Each day (HDATE yyyy-MM-dd, which the screen's double click reads as a date) and store of a period: receipt count, amounts
+-- and payments; one row more a day for each offline credit card name (CardCompanyName: the card brand, a "CD" code's name,
+-- which the screen's segregated columns are named after), its amount in PaymentOfflineCredit. Rows come ordered by day.
 DROP PROCEDURE IF EXISTS sp_PB_DetailSalesReportByPaymenType_Get //
 CREATE PROCEDURE sp_PB_DetailSalesReportByPaymenType_Get(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8))
 BEGIN
     SELECT x.Store_CODE, x.StoreName, x.HDATE, x.Cnt, x.TotalSales, x.DiscountAmount, x.NetSales, x.PaymentCash, x.PaymentCard,
            x.PaymentETC, x.PaymentCheck, x.PaymentDebit, x.PaymentHouseAcct, x.PaymentStoreCredit, x.PaymentPoint, x.PaymentGift,
            x.PaymentEBT, x.PaymentBank, x.PaymentExtra, x.PaymentOfflineCredit, x.PaymentCardTotal, x.CardCompanyName
-      FROM (SELECT r.Store_CODE, MAX(r.StoreName) AS StoreName, r.HDATE, COUNT(*) AS Cnt, SUM(r.ItemAmount) AS TotalSales,
+      FROM (SELECT r.Store_CODE, MAX(r.StoreName) AS StoreName, PB_fnRptDate(r.HDATE) AS HDATE, COUNT(*) AS Cnt, SUM(r.ItemAmount) AS TotalSales,
                    SUM(r.DiscountAmount) AS DiscountAmount, SUM(r.ItemAmount - r.DiscountAmount) AS NetSales,
                    SUM(r.PaymentCash) AS PaymentCash, SUM(r.PaymentCard) AS PaymentCard, SUM(r.PaymentETC) AS PaymentETC,
                    SUM(r.PaymentCheck) AS PaymentCheck, SUM(r.PaymentDebit) AS PaymentDebit, SUM(r.PaymentHouseAcct) AS PaymentHouseAcct,
@@ -371,7 +371,7 @@ BEGIN
              WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN Start_Date AND End_Date
              GROUP BY r.Store_CODE, r.HDATE
             UNION ALL
-            SELECT a.Store_CODE, MAX(IFNULL(s.NAME, '')), a.HDATE, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
+            SELECT a.Store_CODE, MAX(IFNULL(s.NAME, '')), PB_fnRptDate(a.HDATE), 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
                    SUM(a.PayAmount), 0, IFNULL(NULLIF(a.CardName, ''), a.PaymentType), 1
               FROM PB_POSAC a
               JOIN PB_POSH h ON h.Store_CODE = a.Store_CODE AND h.POS_CODE = a.POS_CODE AND h.HDATE = a.HDATE
@@ -1286,11 +1286,12 @@ BEGIN
      ORDER BY x.Amount DESC, x.Member_Code;
 END //
 
--- Receipts of a period by hour of the day (of the receipt's REG_DATE): count, amounts and payments.
+-- Receipts of a period by hour of the day (of the receipt's REG_DATE), all 24 hours in order (the screen takes the hour from
+-- the row's position): count, amounts and payments.
 DROP PROCEDURE IF EXISTS sp_PB_DetailSalesReportByTime_Get //
 CREATE PROCEDURE sp_PB_DetailSalesReportByTime_Get(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8))
 BEGIN
-    SELECT LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0') AS Hour, COUNT(*) AS Cnt, SUM(r.ItemAmount) AS TotalSales,
+    SELECT LPAD(hh.h, 2, '0') AS Hour, COUNT(r.HNO) AS Cnt, SUM(r.ItemAmount) AS TotalSales,
            SUM(r.ItemAmount) AS Amount, SUM(r.DiscountAmount) AS DiscountAmount, SUM(r.ItemAmount - r.DiscountAmount) AS NetSales,
            SUM(r.Tax) AS Tax, SUM(r.ShipAmount) AS ShipAmount, SUM(r.RoundOff) AS RoundOff, SUM(r.Total) AS Total,
            SUM(r.TenderAmount) AS TenderAmount, SUM(r.PaymentCash) AS PaymentCash, SUM(r.PaymentCard) AS PaymentCard,
@@ -1300,10 +1301,14 @@ BEGIN
            SUM(r.PaymentBank) AS PaymentBank, SUM(r.PaymentExtra) AS PaymentExtra, SUM(r.PaymentOfflineCredit) AS PaymentOfflineCredit,
            SUM(r.PaymentETC) AS PaymentETC, SUM(r.CreditAmount) AS CreditAmount, SUM(r.VoucherAmount) AS VoucherAmount,
            SUM(r.StoreCreditPayment) AS StoreCreditPayment
-      FROM PB_vwRptReceipt r
-     WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN Start_Date AND End_Date
-     GROUP BY LPAD(HOUR(IFNULL(r.REG_DATE, '2000-01-01')), 2, '0')
-     ORDER BY 1;
+      FROM (SELECT a.a + b.b * 10 AS h
+              FROM (SELECT 0 a UNION SELECT 1 UNION SELECT 2 UNION SELECT 3 UNION SELECT 4 UNION SELECT 5 UNION SELECT 6
+                    UNION SELECT 7 UNION SELECT 8 UNION SELECT 9) a, (SELECT 0 b UNION SELECT 1 UNION SELECT 2) b
+             WHERE a.a + b.b * 10 < 24) hh
+      LEFT JOIN PB_vwRptReceipt r ON PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN Start_Date AND End_Date
+                                 AND HOUR(IFNULL(r.REG_DATE, '2000-01-01')) = hh.h
+     GROUP BY hh.h
+     ORDER BY hh.h;
 END //
 
 -- Each month (Hour, 'MM') of a year: sales and payments.
@@ -1554,7 +1559,7 @@ BEGIN
 END //
 
 -- Receipts of a year (HDATE yyyy, by month) or of a month (yyyyMM, by day) per store: amounts, payments, cost and profit;
--- Amount is the net sales the footer's margin divides the profit by, ItemCost the cost.
+-- TotalSales and Amount are the net sales the day's and the footer's margins divide the profit by, ItemCost the cost.
 DROP PROCEDURE IF EXISTS sp_PB_MonthlyProfit_Get //
 CREATE PROCEDURE sp_PB_MonthlyProfit_Get(IN Store_Code VARCHAR(4000), IN CostField INT, IN HDATE VARCHAR(8))
 BEGIN
@@ -1562,7 +1567,7 @@ BEGIN
     SELECT x.*, x.NetSales AS Amount, x.Cost AS ItemCost, x.NetSales - x.Cost AS Profit, PB_fnRptRate(x.NetSales - x.Cost, x.NetSales) AS ProfitPercent,
            PB_fnRptRate(x.NetSales - x.Cost, SUM(x.NetSales - x.Cost) OVER ()) AS ProfitShare
       FROM (SELECT r.Store_CODE, MAX(r.StoreName) AS StoreName, IF(n = 6, CONCAT(LEFT(r.HDATE, 4), '-', SUBSTRING(r.HDATE, 5, 2)), PB_fnRptDate(r.HDATE)) AS FORMATHDATE,
-                   SUM(r.ItemAmount) AS TotalSales, SUM(r.ItemAmount) AS ItemAmount, SUM(r.DiscountAmount) AS DiscountAmount,
+                   SUM(r.ItemAmount - r.DiscountAmount) AS TotalSales, SUM(r.ItemAmount) AS ItemAmount, SUM(r.DiscountAmount) AS DiscountAmount,
                    SUM(r.ItemAmount - r.DiscountAmount) AS NetSales, SUM(r.Tax) AS Tax, SUM(r.ShipAmount) AS ShipAmount,
                    SUM(r.Total) AS Total, SUM(r.Total) AS TotalAmt, SUM(r.TenderAmount) AS TenderAmount,
                    SUM(r.PaymentCash) AS PaymentCash, SUM(r.PaymentCard) AS PaymentCard, SUM(r.PaymentCardTotal) AS PaymentCardTotal,

@@ -216,10 +216,10 @@ namespace Retail.Tests
             Search("frmDetailSalesTotalReportByPaymentType", "RefreshData", screen =>
             {
                 // 9714 on the 5th at POS 01: 40 paid by offline credit card, 25 by VISA and 15 by MasterCard.
-                Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, ItemAmount, Amount, Total, TenderAmount) " +
-                           "VALUES ('1000', '01', '20470305', '1', 9714, 40, 40, 40, 40)");
+                Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, ItemAmount, Amount, Total, TenderAmount) " +
+                           "VALUES ('1000', '01', '20470305', '10', 9714, 'TG9714', 40, 40, 40, 40)");
                 Db.Execute("INSERT INTO PB_POSAC (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, PaymentType, CardName, PayAmount) VALUES " +
-                           "('1000', '01', '20470305', '1', 9714, 1, 'PF120', 'VISA', 25), ('1000', '01', '20470305', '1', 9714, 2, 'PF120', 'MasterCard', 15)");
+                           "('1000', '01', '20470305', '10', 9714, 1, 'PF120', 'VISA', 25), ('1000', '01', '20470305', '10', 9714, 2, 'PF120', 'MasterCard', 15)");
                 SetDates(screen, Day1, Day1.AddDays(1));
             }, screen =>
             {
@@ -232,9 +232,18 @@ namespace Retail.Tests
                 // Segregate payments adds a column for each card brand, which shows what was paid by that card each day.
                 ((UButton)App.Field(screen, "btn_SegregatePayments")).PerformClick();
                 UGridView list = (UGridView)App.Field(screen, "gvList");
-                int day1 = Enumerable.Range(0, list.RowCount).Single(h => (string)list.GetRowCellValue(h, "HDATE") == "20470305");
+                int day1 = Enumerable.Range(0, list.RowCount).Single(h => (string)list.GetRowCellValue(h, "HDATE") == "2047-03-05");
                 Assert.Equal(new decimal?[] { 25, 15, null }, new[] { "VISA", "MasterCard", "AMEX" }.Select(brand =>
                     list.GetRowCellValue(day1, list.Columns.ColumnByFieldName(brand)) is object v && !(v is DBNull) ? Convert.ToDecimal(v) : (decimal?)null));
+
+                // A double click on a day opens that day's receipts.
+                list.FocusedRowHandle = day1;
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                App.Call(screen, "gvList_DoubleClick", list, EventArgs.Empty);
+                Form detail = Application.OpenForms.Cast<Form>().Except(before).Single();
+                UGridView bills = ((ucPOSHList)App.Field(detail, "ucPOSHList1")).gvList;
+                Assert.Equal(new[] { "TG9714" }, Enumerable.Range(0, bills.RowCount).Select(h => Convert.ToString(bills.GetRowCellValue(h, "BillNumber"))));
+                detail.Close();
             });
         }
 
@@ -418,13 +427,28 @@ namespace Retail.Tests
         [Fact]
         public void DetailSalesReportByTime_TheReceiptsOfEachHour()
         {
-            Search("frmDetailSalesReportByTime", "Refresh_Data", Day1, Day1.AddDays(2), screen =>
+            Search("frmDetailSalesReportByTime", "Refresh_Data", screen =>
+            {
+                Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, ItemAmount, Amount, Total, TenderAmount, REG_DATE) " +
+                           "VALUES ('1000', '01', '20470305', '10', 9715, 'TG9715', 12, 12, 12, 12, '2047-03-05 16:05')");
+                SetDates(screen, Day1, Day1.AddDays(2));
+            }, screen =>
             {
                 List<object> hours = Items(screen, "gridList");
-                Assert.Equal(new[] { "09", "10", "14" }, hours.Select(h => (string)Prop(h, "Hour")));
-                Assert.Equal(90m, Prop(hours[1], "NetSales"));
-                Assert.Equal(99m, Prop(hours[1], "Total"));
-                Assert.Equal(60m, Prop(hours[1], "PaymentCash"));
+                object ten = hours.Single(h => (string)Prop(h, "Hour") == "10");
+                Assert.Equal(90m, Prop(ten, "NetSales"));
+                Assert.Equal(99m, Prop(ten, "Total"));
+                Assert.Equal(60m, Prop(ten, "PaymentCash"));
+
+                // A double click on an hour opens that hour's receipts.
+                UGridView list = (UGridView)App.Field(screen, "gvList");
+                list.FocusedRowHandle = hours.FindIndex(h => (string)Prop(h, "Hour") == "16");
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                App.Call(screen, "gvList_DoubleClick", list, EventArgs.Empty);
+                Form detail = Application.OpenForms.Cast<Form>().Except(before).Single();
+                UGridView bills = ((ucPOSHList)App.Field(detail, "ucPOSHList1")).gvList;
+                Assert.Equal(new[] { "TG9715" }, Enumerable.Range(0, bills.RowCount).Select(h => Convert.ToString(bills.GetRowCellValue(h, "BillNumber"))));
+                detail.Close();
             });
         }
 

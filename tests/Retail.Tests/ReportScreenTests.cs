@@ -49,6 +49,9 @@ namespace Retail.Tests
                 App.Call(screen, "RefreshData");
                 DataRow day = ((DataTable)((UGridControl)App.Field(screen, "gridList2")).DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal(30m, Convert.ToDecimal(day["Profit"]));
+                // The day's margin is its profit over its net sales of 90.
+                UGridView days = (UGridView)App.Field(screen, "gvList2");
+                Assert.Equal(33.33m, Math.Round(Convert.ToDecimal(days.GetRowCellValue(0, (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colprofitShare2"))), 2));
                 screen.Close();
             });
             Assert.DoesNotContain(App.Dialogs, d => d.Contains("divide"));
