@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -57,7 +58,7 @@ namespace Retail.Component.Extend
                 DataGridViewComboBoxColumn priceType = new DataGridViewComboBoxColumn { Name = "colPriceType", DataPropertyName = "PriceType", HeaderText = LoginLanguage.Instance.GetValue("3601") };
                 UnitCode<PromotionPrice.UnitCodePriceType>.GetMembers().ForEach(p => priceType.Items.Add(LoginLanguage.Instance.GetValue(p.Code)));
                 m_Grid.Columns.Add(priceType);
-                m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colApplyPrice", DataPropertyName = "ApplyPrice", HeaderText = LoginLanguage.Instance.GetValue("4062") });
+                m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colApplyPrice", DataPropertyName = "ApplyPrice", HeaderText = LoginLanguage.Instance.GetValue("4062"), CellTemplate = new ApplyPriceCell() });
                 m_Grid.CellFormatting += new DataGridViewCellFormattingEventHandler(Grid_CellFormatting);
                 m_Grid.CellValueChanged += new DataGridViewCellEventHandler(Grid_CellValueChanged);
                 this.Controls.Add(m_Grid);
@@ -155,13 +156,21 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Shows a row's price type by its name.
+        /// Shows a row's price type by its name, and a discount rate as the screen's rate box shows it (0.1 as 10.00 %).
         /// </summary>
         private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             try
             {
-                if (e.ColumnIndex < 0 || m_Grid.Columns[e.ColumnIndex].Name != "colPriceType") return;
+                if (e.ColumnIndex < 0) return;
+                decimal rate;
+                if (m_Grid.Columns[e.ColumnIndex].Name == "colApplyPrice" && IsRate(m_Grid, e.RowIndex)
+                    && decimal.TryParse(Convert.ToString(e.Value), NumberStyles.Any, CultureInfo.InvariantCulture, out rate))
+                {
+                    e.Value = rate.ToString("P2");
+                    e.FormattingApplied = true;
+                }
+                if (m_Grid.Columns[e.ColumnIndex].Name != "colPriceType") return;
                 string name = UnitCode<PromotionPrice.UnitCodePriceType>.Name(Convert.ToString(e.Value));
                 if (name == string.Empty) return;
                 e.Value = name;
@@ -188,6 +197,34 @@ namespace Retail.Component.Extend
             catch (Exception ex)
             {
                 UMessageBox.NotifyErrorStatus(ex);
+            }
+        }
+
+        private static bool IsRate(DataGridView grid, int rowIndex)
+        {
+            PromotionPrice price = rowIndex < 0 ? null : grid.Rows[rowIndex].DataBoundItem as PromotionPrice;
+            return price != null && price.PriceType == PromotionPrice.UnitCodePriceType.DiscountRate.Value;
+        }
+
+        /// <summary>
+        /// A row's price: a discount rate typed in percent is kept as the screen's rate box keeps it (10 as 0.1).
+        /// </summary>
+        private class ApplyPriceCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                try
+                {
+                    decimal rate;
+                    if (IsRate(this.DataGridView, this.RowIndex)
+                        && decimal.TryParse(Convert.ToString(formattedValue).Replace("%", string.Empty), NumberStyles.Any, CultureInfo.CurrentCulture, out rate))
+                        return (rate / 100m).ToString(CultureInfo.InvariantCulture);
+                    return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                }
+                catch
+                {
+                    throw;
+                }
             }
         }
 

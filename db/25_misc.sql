@@ -142,9 +142,9 @@ BEGIN
     VALUES (PromotionCode, SNO, IFNULL(CycleCode, ''), IFNULL(CycleValue, ''), IFNULL(StartHourMin, ''), IFNULL(FinishHourMin, ''));
 END //
 
--- The promotions of a store (made there, for every store, or with the store as a target) of a type ('%': any) whose apply
--- period meets StartDate..EndDate (yyyyMMdd; EndDate may be written yyyy_MM_dd and is not included) when DateSection is
--- '1'; IsNow '1' keeps those in force today. Tables: the promotions, then their price rules, stores, customers and cycles.
+-- The promotions not deleted (HIDE '0') of a store (made there, for every store, or with the store as a target) of a type
+-- ('%': any) whose apply period meets StartDate..EndDate (yyyyMMdd; EndDate may be written yyyy_MM_dd and is not included)
+-- when DateSection is '1'; IsNow '1' keeps those in force today. Tables: the promotions, then their price rules, stores, customers and cycles.
 DROP PROCEDURE IF EXISTS sp_PB_Promotion_Search //
 CREATE PROCEDURE sp_PB_Promotion_Search(IN Store_CODE VARCHAR(20), IN PromotionType VARCHAR(10), IN StartDate VARCHAR(10),
     IN EndDate VARCHAR(10), IN DateSection VARCHAR(1), IN IsNow VARCHAR(1))
@@ -154,7 +154,8 @@ BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmpPromotion;
     CREATE TEMPORARY TABLE tmpPromotion AS
     SELECT p.PromotionCode FROM PB_Promotion p
-     WHERE (IFNULL(PromotionType, '') IN ('', '%') OR p.PromotionType = PromotionType)
+     WHERE p.HIDE = '0'
+       AND (IFNULL(PromotionType, '') IN ('', '%') OR p.PromotionType = PromotionType)
        AND (IFNULL(Store_CODE, '') IN ('', '%') OR p.AdminStore = Store_CODE OR p.StoreTargetSection = '0'
             OR EXISTS (SELECT 1 FROM PB_PromotionApplyStore s WHERE s.PromotionCode = p.PromotionCode AND s.TargetCode = Store_CODE))
        AND (IFNULL(DateSection, '') <> '1' OR (p.ApplyStartDate < vEnd AND p.ApplyFinishDate >= StartDate))

@@ -397,6 +397,7 @@ namespace Retail.Main.BackOffice
                 }
 
                 new DLPromotion().SaveData(m_Promotion);
+                NowPromotionCode = m_Promotion.PromotionCode;
 
                 RefreshPromotionList();
 

@@ -257,6 +257,7 @@ namespace Retail.Tests
                     Assert.Equal(1, ((ComboBox)App.Field(editor, "m_cboPriceType")).SelectedIndex);
                     Assert.Equal(7.5m, ((NumericUpDown)App.Field(editor, "m_numDiscount")).Value);
                     App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
+                    Assert.DoesNotContain(Enumerable.Range(0, grid.RowCount), h => ((Promotion)grid.GetRow(h)).PromotionCode == code);
                     screen.Close();
                 });
                 Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_Promotion WHERE PromotionCode = @Code", "@Code", code));
@@ -277,17 +278,30 @@ namespace Retail.Tests
             {
                 // It opens without an error.
                 Assert.DoesNotContain(App.Dialogs, d => d.Contains("Object reference"));
-                App.Run(() =>
+                string[] listed = App.Run(() =>
                 {
-                    App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);
-                    ((UComboBox)App.Field(screen, "cboPromotionType")).MovebyValue("D");
-                    ((UComboBox)App.Field(screen, "cboPriceTypeEvent")).MovebyValue("0");
-                    ((UNumericUpDown)App.Field(screen, "txtApplyPriceEvent")).Value = 10;
+                    UTextBox name = (UTextBox)App.Field(screen, "txtPromotionName");
+                    UGridView list = (UGridView)App.Field(screen, "gvPromotionList");
+                    foreach (string title in new[] { "T9 event promotion", "T9 event second" })
+                    {
+                        App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);
+                        ((UComboBox)App.Field(screen, "cboPromotionType")).MovebyValue("D");
+                        ((UComboBox)App.Field(screen, "cboPriceTypeEvent")).MovebyValue("0");
+                        ((UNumericUpDown)App.Field(screen, "txtApplyPriceEvent")).Value = 10;
+                        if (title == "T9 event promotion") App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
+                        name.Text = title;
+                        App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
+                    }
+                    // The new promotion saved is the focused row and the one the editor holds: renamed, it is saved; deleted, the list leaves it out.
+                    Assert.Equal("T9 event second|T9 event second", ((Promotion)list.GetFocusedRow()).PromotionName + "|" + name.Text);
+                    name.Text = "T9 event second b";
                     App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
-                    ((UTextBox)App.Field(screen, "txtPromotionName")).Text = "T9 event promotion";
-                    App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBarExt1_OnDeleteEvent", null, EventArgs.Empty);
+                    return Enumerable.Range(0, list.RowCount).Select(r => ((Promotion)list.GetRow(r)).PromotionName).ToArray();
                 });
                 Assert.Contains(App.Dialogs, d => d.Contains(string.Format(LoginLanguage.Instance.GetValue("7090"), LoginLanguage.Instance.GetValue("2053"))));
+                Assert.Equal("1", Db.Scalar("SELECT HIDE FROM PB_Promotion WHERE PromotionName = 'T9 event second b'"));
+                Assert.DoesNotContain("T9 event second b", listed);
                 // Found again by the screen's own search, it shows its price and Item Target Type "All", and saves again.
                 App.Dialogs.Clear();
                 object[] shown = App.Run(() =>
@@ -362,7 +376,8 @@ namespace Retail.Tests
         /// <summary>A mix and match of two items, a discount for two individual items each with its own price and a sample of one
         /// item, their items added by the search of their page's detail list and their values typed in its rows: saved, found
         /// again by the screen's search with those rows, and saved again. A new mix and match or sample shows and stores
-        /// Applied Items "Item" ('0').</summary>
+        /// Applied Items "Item" ('0'). A discount rate typed in a row is stored as the screen's rate box stores it (10: 0.1), and
+        /// the row loaded into the rate box reads 10.00 %.</summary>
         [Fact]
         public void PromotionManager_DetailRows_MixAndMatchEachItemDiscountAndSample_SavedFoundAgainAndSavedAgain()
         {
@@ -382,11 +397,11 @@ namespace Retail.Tests
             var kinds = new[]
             {
                 new { Type = "B", Name = "T9 mix", Policy = "ucDetailPolicyMM", Rows = new[] { "T9M01 2 0 5", "T9M02 1 2 1.5" } },
-                new { Type = "D", Name = "T9 each item", Policy = "ucDetailPolicyEvent", Rows = new[] { "T9M01 0 0 8", "T9M02 0 1 10" } },
+                new { Type = "D", Name = "T9 each item", Policy = "ucDetailPolicyEvent", Rows = new[] { "T9M01 0 1 10", "T9M02 0 0 8" } },
                 new { Type = "E", Name = "T9 sample", Policy = "ucDetailPolicySample", Rows = new[] { "T9M02 0  0" } },
             };
             Func<DataGridView, string[]> rows = g => g.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells["colTargetCode"].Value, r.Cells["colSaleQuantity"].Value,
-                r.Cells["colPriceType"].Value, Convert.ToDecimal("0" + r.Cells["colApplyPrice"].Value, System.Globalization.CultureInfo.InvariantCulture).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))).ToArray();
+                r.Cells["colPriceType"].Value, Convert.ToDecimal("0" + Convert.ToString(r.Cells["colApplyPrice"].FormattedValue).TrimEnd('%', ' '), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))).ToArray();
             UForm screen = App.Open<UForm>("101167");
             try
             {
@@ -409,7 +424,11 @@ namespace Retail.Tests
                             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colTargetCode"].Value == typed[0]);
                             if (kind.Type == "B") row.Cells["colSaleQuantity"].Value = int.Parse(typed[1]);
                             if (kind.Type != "E") row.Cells["colPriceType"].Value = UnitCode<PromotionPrice.UnitCodePriceType>.Name(typed[2]);
-                            if (kind.Type != "E") row.Cells["colApplyPrice"].Value = typed[3];
+                            if (kind.Type == "E") continue;
+                            grid.CurrentCell = row.Cells["colApplyPrice"];
+                            grid.BeginEdit(true);
+                            grid.EditingControl.Text = typed[3];
+                            grid.EndEdit();
                         }
                         if (kind.Type == "E")
                         {
@@ -421,26 +440,29 @@ namespace Retail.Tests
                     ((UComboBox)App.Field(screen, "cboSearchType")).MovebyValue("%");
                     App.Call(screen, "ucCommandBarExt1_OnRefreshEvent", null, EventArgs.Empty);
                     UGridView list = (UGridView)App.Field(screen, "gvPromotionList");
+                    string rateBox = null;
                     var found = kinds.Select(kind =>
                     {
                         list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(h => ((Promotion)list.GetRow(h)).PromotionName == kind.Name);
                         ucPromotionDetailPolicy policy = (ucPromotionDetailPolicy)App.Field(screen, kind.Policy);
                         string[] values = rows(App.AllControls(policy).OfType<DataGridView>().Single());
+                        if (kind.Type == "D") rateBox = ((UNumericUpDown)App.Field(screen, "txtApplyPriceEvent")).Text;
                         App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
                         return values;
                     }).ToArray();
                     screen.Close();
-                    return new { Applied = applied, Found = found };
+                    return new { Applied = applied, Found = found, RateBox = rateBox };
                 });
                 Assert.Equal(new object[] { "0", "0" }, shown.Applied);
                 Assert.Equal(kinds.Select(k => k.Rows), shown.Found);
+                Assert.Equal("10.00 %", shown.RateBox);
                 Assert.True(App.Dialogs.Count(d => d.Contains(LoginLanguage.Instance.GetValue("9001", "Saved."))) == 6, string.Join("\n", App.Dialogs));
                 DataTable saved = Db.Query("SELECT p.PromotionName, p.ItemSection, p.ItemTargetSection, p.ApplyQuantity, GROUP_CONCAT(CONCAT_WS(' ', x.TargetCode, x.PresentSection, " +
                     "x.SaleQuantity, x.PriceType, CAST(x.ApplyPrice AS DOUBLE)) ORDER BY x.SNO SEPARATOR ',') AS Detail FROM PB_Promotion p JOIN PB_PromotionPrice x ON x.PromotionCode = p.PromotionCode " +
                     "WHERE p.PromotionName LIKE 'T9 %' GROUP BY p.PromotionCode, p.PromotionName, p.ItemSection, p.ItemTargetSection, p.ApplyQuantity ORDER BY p.PromotionName");
                 Assert.Equal(new[]
                 {
-                    "T9 each item|0|3|0|T9M01 0 0 0 8,T9M02 0 0 1 10",
+                    "T9 each item|0|3|0|T9M01 0 0 1 0.1,T9M02 0 0 0 8",
                     "T9 mix|0|0|0|0 0 0  0,T9M01 2 2 0 5,T9M02 2 1 2 1.5",
                     "T9 sample|0|0|1|0 0 2  0,T9M02 1 0  0",
                 }, saved.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
