@@ -56,6 +56,7 @@ namespace Retail.Main.BackOffice
                 this.posh_m.Status = m_PurchaseOrder.Status;
                 if (this.posh_m == null) return;
                 this.posh_m.Note = this.rtbMemo.Text;
+                this.posh_m.ShipAmount = ConvertUtil.Instance.ToString(this.nudShipCost.Value);
                 if (orderStatus != "") posh_m.OrderStatus = POSH.UnitCodeOrderStatus.Pending.Value;
                 int number = 1;
                 // First throws InvalidOperationException when no warehouse has BasicWareHouse ==
@@ -328,6 +329,7 @@ namespace Retail.Main.BackOffice
                 l_pos.Total = this.nudTotal.Text;
                 l_pos.Amount = this.nudAmount.Text;
                 l_pos.Tax = this.nudTax.Text;
+                l_pos.ShipAmount = ConvertUtil.Instance.ToString(this.nudShipCost.Value);
                 l_pos.ItemAmount = this.nudTotal.Text;
                 l_pos.Customer_CODE = m_PurchaseOrder.Customer_CODE;
                 l_pos.BillType = billType != "" ? billType : POSH.UnitCodeBillType.SaleInvoice.Value;

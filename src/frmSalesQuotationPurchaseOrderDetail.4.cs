@@ -38,6 +38,7 @@ namespace Retail.Main.BackOffice
                 posh.Total = nudTotal.Text;
                 posh.Amount = nudAmount.Text;
                 posh.Tax = nudTax.Text;
+                posh.ShipAmount = ConvertUtil.Instance.ToString(nudShipCost.Value);
                 posh.ItemAmount = nudTotal.Text;
                 posh.Customer_CODE = m_PurchaseOrder.Customer_CODE;
                 // An empty bill type falls back to the sale-quotation code. Otherwise the caller's

@@ -81,6 +81,7 @@ namespace Retail.Main.BackOffice
                 posh_m.Total = nudTotal.Text;
                 posh_m.Amount = nudAmount.Text;
                 posh_m.Tax = nudTax.Text;
+                posh_m.ShipAmount = ConvertUtil.Instance.ToString(nudShipCost.Value);
                 posh_m.ItemAmount = nudTotal.Text;
 
                 m_PurchaseOrder.PurchaseOrderDetailList.ForEach(item =>

@@ -120,6 +120,7 @@ namespace Retail.Tests
             UForm list = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
             string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
             Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES (@S, '001', 'TBI1', 10), (@S, '001', 'TBI2', 10)", "@S", store);
+            List<string> shown = new List<string>();
             App.Dialogs.Clear();
             App.Run(() =>
             {
@@ -137,13 +138,15 @@ namespace Retail.Tests
                     lines.FocusedRowHandle = i;
                     App.Call(detail, "gvPOItem_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(i == 0 ? "3" : "2"));
                 }
+                ((UNumericUpDown)App.Field(detail, "nudShipCost")).EditValue = 2.5m;
                 App.Call(detail, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 detail.Close();
             });
             Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
             DataRow head = Db.Query("SELECT * FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'").Rows.Cast<DataRow>().Single();
             Assert.Equal(44m, Convert.ToDecimal(head["Amount"]));
-            Assert.Equal(44m + Convert.ToDecimal(head["Tax"]), Convert.ToDecimal(head["Total"]));
+            Assert.Equal(2.5m, Convert.ToDecimal(head["ShipAmount"]));
+            Assert.Equal(44m + Convert.ToDecimal(head["Tax"]) + 2.5m, Convert.ToDecimal(head["Total"]));
             Assert.Equal(new[] { "TBI1:3", "TBI2:2" }, Db.Query("SELECT * FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
                 .Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["Quantity"]).ToString("0")).ToArray());
 
@@ -153,11 +156,36 @@ namespace Retail.Tests
                 dates.StartDate = dates.EndDate = DateTime.Now.ToString("yyyy-MM-dd");
                 App.Call(list, "Refresh_Data");
                 UGridView grid = (UGridView)App.Field(list, "gvPO");
-                int row = Enumerable.Range(0, grid.RowCount).Single(h => ((QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TBC1");
-                grid.FocusedRowHandle = row;
+                Func<int> row = () => Enumerable.Range(0, grid.RowCount).Single(h => ((QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TBC1");
+                // opened from the list, edited and saved, then opened again: it shows what was stored
+                App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
+                {
+                    bool done = false;
+                    f.FormClosing += (s, e) => e.Cancel &= !done;
+                    shown.Add(((Control)App.Field(f, "rtbMemo")).Text + ":" + ((UNumericUpDown)App.Field(f, "nudShipCost")).Value.ToString("0.##"));
+                    ((Control)App.Field(f, "rtbMemo")).Text = "TB edited";
+                    ((UNumericUpDown)App.Field(f, "nudShipCost")).EditValue = 3m;
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    done = true;
+                    f.Close();
+                });
+                try
+                {
+                    for (int i = 0; i < 2; i++)
+                    {
+                        grid.FocusedRowHandle = row();
+                        App.Call(list, "gvPO_DoubleClick", null, EventArgs.Empty);
+                    }
+                }
+                finally { App.DialogAnswer = f => DialogResult.Yes; }
+                grid.FocusedRowHandle = row();
                 App.Call(list, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
                 list.Close();
             });
+            Assert.Equal(new[] { ":2.5", "TB edited:3" }, shown);
+            head = Db.Query("SELECT * FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'").Rows[0];
+            Assert.Equal("TB edited", head["Note"]);
+            Assert.Equal(44m + Convert.ToDecimal(head["Tax"]) + 3m, Convert.ToDecimal(head["Total"]));
             Assert.Equal("Close", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'"));
             Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '22'")));
             Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT InventoryQty FROM PB_Inventory WHERE Store_CODE = @S AND Warehouse_CODE = '001' AND Item_CODE = 'TBI1'", "@S", store)));

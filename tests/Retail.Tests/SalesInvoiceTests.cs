@@ -107,12 +107,17 @@ namespace Retail.Tests
                 reopened.Show();
                 Assert.Equal(2, ((QuotationPurchaseOrder)App.Field(reopened, "m_PurchaseOrder")).PurchaseOrderDetailList.Count);
                 ((Control)App.Field(reopened, "rtbMemo")).Text = "TC3 approved";
+                ((UNumericUpDown)App.Field(reopened, "nudShipCost")).EditValue = 3m;
                 App.Call(reopened, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 reopened.Close();
                 Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
                 Assert.Equal(2, App.Dialogs.Count);
                 Assert.StartsWith("Save", App.Dialogs[1]);
-                Assert.Equal(270m, Convert.ToDecimal(Db.Scalar("SELECT SUM(Total) FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer)));
+                Assert.Equal("3:273", string.Join(":", Db.Query("SELECT ShipAmount, Total FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer).Rows[0].ItemArray.Select(v => Convert.ToDecimal(v).ToString("0.##"))));
+                reopened = new frmInvoicePurchaseOrderDetail(found, false);
+                reopened.Show();
+                Assert.Equal("3:273", ((UNumericUpDown)App.Field(reopened, "nudShipCost")).Value.ToString("0.##") + ":" + Convert.ToDecimal(((Control)App.Field(reopened, "nudTotal")).Text).ToString("0.##"));
+                reopened.Close();
                 Assert.Equal("TC3 approved", Db.Scalar("SELECT Note FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer));
                 Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSD WHERE HNO = @H AND HDATE = @D AND BillType = '22'",
                     "@H", head.Rows[0]["HNO"], "@D", head.Rows[0]["HDATE"])));
