@@ -67,8 +67,10 @@ namespace Retail.BarcodePrinter.Classes
 
         /// <summary>
         /// A template from a label layout stored by the barcode slip screen (table 0 the layouts: Id, TemplateName,
-        /// LabelWidth, LabelHeight in dots; table 1 their fields: TemplateId, DataFor, Enabled, Xposition, Yposition,
-        /// FontSize in points, Height of the bars).
+        /// LabelWidth, LabelHeight, LabelPrintDensity; table 1 their fields: TemplateId, DataFor, Enabled, Xposition, Yposition,
+        /// FontSize in points, Height of the bars). Sizes and positions are stored in the screen's pixels (96 an inch) and
+        /// printed in the printer's dots, so that the label keeps its designed size at each density; the bars a pixel a module,
+        /// as the screen's preview draws them.
         /// </summary>
         public static ZplLabelBuilder FromStoredTemplate(DataSet slips, string templateName)
         {
@@ -78,10 +80,11 @@ namespace Retail.BarcodePrinter.Classes
             string id = ConvertUtil.Instance.ToString(template["Id"]);
             int dpi = ConvertUtil.Instance.ToInt32(ConvertUtil.Instance.ToString(template["LabelPrintDensity"]).Replace(" dpi", ""));
             if (dpi <= 0) dpi = 203;
+            Func<double, int> scaled = P => (int)Math.Round(P * dpi / 96.0, MidpointRounding.AwayFromZero);
 
             StringBuilder zpl = new StringBuilder();
             zpl.AppendLine("^XA^CI28");
-            zpl.AppendFormat("^PW{0}^LL{1}", ConvertUtil.Instance.ToInt32(template["LabelWidth"]), ConvertUtil.Instance.ToInt32(template["LabelHeight"])).AppendLine();
+            zpl.AppendFormat("^PW{0}^LL{1}", scaled(ConvertUtil.Instance.ToInt32(template["LabelWidth"])), scaled(ConvertUtil.Instance.ToInt32(template["LabelHeight"]))).AppendLine();
             if (slips.Tables.Count > 1)
             {
                 foreach (DataRow field in slips.Tables[1].Rows)
@@ -91,12 +94,12 @@ namespace Retail.BarcodePrinter.Classes
                     string dataFor = ConvertUtil.Instance.ToString(field["DataFor"]);
                     string key = SlipFields.Keys.FirstOrDefault(K => dataFor.Contains(K));
                     if (key == null) continue;
-                    int x = ConvertUtil.Instance.ToInt32(field["Xposition"]);
-                    int y = ConvertUtil.Instance.ToInt32(field["Yposition"]);
+                    int x = scaled(ConvertUtil.Instance.ToInt32(field["Xposition"]));
+                    int y = scaled(ConvertUtil.Instance.ToInt32(field["Yposition"]));
                     if (key == "ItemBarcode")
                     {
                         int height = field.Table.Columns.Contains("Height") ? ConvertUtil.Instance.ToInt32(field["Height"]) : 0;
-                        zpl.AppendFormat("^FO{0},{1}^BY2^BCN,{2},Y,N,N^FD[{3}]^FS", x, y, height > 0 ? height : 50, SlipFields[key]).AppendLine();
+                        zpl.AppendFormat("^FO{0},{1}^BY{2}^BCN,{3},Y,N,N^FD[{4}]^FS", x, y, scaled(1), scaled(height > 0 ? height : 50), SlipFields[key]).AppendLine();
                     }
                     else
                     {

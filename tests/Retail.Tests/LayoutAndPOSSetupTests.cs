@@ -108,7 +108,7 @@ namespace Retail.Tests
         }
 
         /// <summary>New, Delete and Save show in their strip under the list; a layout made with New and Save is kept, and a label is
-        /// printed with it.</summary>
+        /// printed with it at the size, positions and bar height designed, in the printer's dots at the density chosen (issue 51 item 11).</summary>
         [Fact]
         public void BarcodeSlip_LabelLayoutSaved_AndALabelPrintedWithIt()
         {
@@ -129,18 +129,24 @@ namespace Retail.Tests
                 ((UTextBox)App.Field(screen, "utxtBarcodeSlipName")).Text = "TD label 44";
                 ((UCheckBox)App.Field(screen, "uCboItemBarcode")).Checked = true;
                 ((UCheckBox)App.Field(screen, "uCboItemPrice")).Checked = true;
-                ((UNumericUpDown)App.Field(screen, "uItemPriceX")).EditValue = 20;
-                ((UNumericUpDown)App.Field(screen, "uItemPriceY")).EditValue = 60;
+                UComboBox unit = (UComboBox)App.Field(screen, "uCboUnit");
+                unit.SelectedItem = unit.Properties.Items.Cast<object>().Single(i => i.ToString() == "In");
+                ((UNumericUpDown)App.Field(screen, "utxtLabelWidth")).Text = "2.5";
+                ((UNumericUpDown)App.Field(screen, "utxtLabelHeight")).Text = "1.25";
+                App.Call(App.Field(screen, "utxtLabelWidth"), "OnKeyPress", new KeyPressEventArgs('\r'));
+                ((UNumericUpDown)App.Field(screen, "uItemPriceX")).EditValue = 40;
+                ((UNumericUpDown)App.Field(screen, "uItemPriceY")).EditValue = 80;
+                ((UNumericUpDown)App.Field(screen, "uItemBarcodeHeight")).EditValue = 32;
                 ((UButton)App.Field(screen, "btnSave")).PerformClick();
                 screen.Close();
             });
             Assert.Single(App.Dialogs);
             System.Data.DataTable fields = Db.Query("SELECT p.DataFor, p.Enabled, p.Xposition, p.Yposition FROM PB_BarcodeSlipProperties p JOIN PB_BarcodeSlips b ON b.Id = p.TemplateId WHERE b.TemplateName = 'TD label 44' AND p.Enabled = 1 ORDER BY p.DataFor");
             Assert.Equal(new[] { "ItemBarcode", "ItemPrice" }, fields.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["DataFor"])));
-            Assert.Equal(new[] { 20, 60 }, new[] { Convert.ToInt32(fields.Rows[1]["Xposition"]), Convert.ToInt32(fields.Rows[1]["Yposition"]) });
+            Assert.Equal(new[] { 40, 80 }, new[] { Convert.ToInt32(fields.Rows[1]["Xposition"]), Convert.ToInt32(fields.Rows[1]["Yposition"]) });
 
             // the barcode printing screen prints an item's label with that layout to the chosen label printer
-            string printed = App.Run(() =>
+            Func<string> print = () => App.Run(() =>
             {
                 UForm printing = App.Open<UForm>(App.MenuOf("frmBarcodePrinting"));
                 ((List<BarcodePrinterData>)App.Field(printing, "m_BindingDataList")).Add(new BarcodePrinterData { Item_CODE = "TD44", Barcode = "8800000000012", OutPrice = "12.50", ItemName = "TD pen", PrintCount = "1", CheckPrint = true });
@@ -155,9 +161,24 @@ namespace Retail.Tests
                 File.Delete(file);
                 return text;
             });
+            Func<string, string> shape = zpl => string.Join(" ", System.Text.RegularExpressions.Regex.Matches(zpl, @"\^PW\d+\^LL\d+|\^FO\d+,\d+|\^BY\d+\^BCN,\d+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value));
+            string printed = print();
             Assert.Contains("^FD8800000000012^FS", printed);
-            Assert.Contains("^FO20,60", printed);
-            Assert.Contains("12.50", printed);
+            Assert.Contains("^FD12.50^FS", printed);
+            // 2.5 x 1.25 in (240 x 120 px) at 150 dpi; the price at 40,80 px, bars 32 px high
+            Assert.Equal("^PW375^LL188 ^FO0,0 ^BY2^BCN,50 ^FO63,125", shape(printed));
+
+            App.Run(() =>
+            {
+                UForm slip = App.Open<UForm>(App.MenuOf("frmBarcodeSlip"));
+                UGridView list = (UGridView)App.Field(slip, "uBarcodeSlipGridView");
+                list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(h => Convert.ToString(list.GetRowCellValue(h, "TemplateName")) == "TD label 44");
+                App.Call(App.AllControls((Control)App.Field(slip, "BarcodeSlipGrd")).OfType<DataGridView>().First(), "OnClick", EventArgs.Empty);
+                ((UComboBox)App.Field(slip, "uCboPrintDensity")).SelectedItem = "300 dpi";
+                ((UButton)App.Field(slip, "btnSave")).PerformClick();
+                slip.Close();
+            });
+            Assert.Equal("^PW750^LL375 ^FO0,0 ^BY3^BCN,100 ^FO125,250", shape(print()));
             DeleteSlip();
         }
 
