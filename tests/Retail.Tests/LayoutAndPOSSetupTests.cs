@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.Object;
-using Retail.Object.ValueObject.ITEM;
 using Retail.BarcodePrinter;
 using Retail.Util;
 using Xunit;
@@ -145,11 +144,17 @@ namespace Retail.Tests
             Assert.Equal(new[] { "ItemBarcode", "ItemPrice" }, fields.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["DataFor"])));
             Assert.Equal(new[] { 40, 80 }, new[] { Convert.ToInt32(fields.Rows[1]["Xposition"]), Convert.ToInt32(fields.Rows[1]["Yposition"]) });
 
-            // the barcode printing screen prints an item's label with that layout to the chosen label printer
+            // the barcode printing screen finds an item and prints its label with that layout to the chosen label printer
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Barcode, OutPrice) VALUES ('TD44', 'TD pen', '8800000000012', 12.5)");
             Func<string> print = () => App.Run(() =>
             {
                 UForm printing = App.Open<UForm>(App.MenuOf("frmBarcodePrinting"));
-                ((List<BarcodePrinterData>)App.Field(printing, "m_BindingDataList")).Add(new BarcodePrinterData { Item_CODE = "TD44", Barcode = "8800000000012", OutPrice = "12.50", ItemName = "TD pen", PrintCount = "1", CheckPrint = true });
+                ((ucCommandBarExt)App.Field(printing, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucItemCategorySearch)App.Field(printing, "ucItemCategorySearch1")).ItemText = "TD44";
+                ((ucCommandBarExt)App.Field(printing, "ucCommandBarExt1")).SearchButton.PerformClick();
+                UGridView grid = (UGridView)App.Field(printing, "gvList");
+                grid.SetRowCellValue(0, "CheckPrint", true);
+                grid.SetRowCellValue(0, "PrintCount", "1");
                 ((UComboBox)App.Field(printing, "uCbBarcodeSetting")).EditValue = "TD label 44";
                 DevExpress.XtraEditors.ComboBoxEdit printer = ((Retail.BarcodePrinter.ucSelectBarcodePrinter)App.Field(printing, "ucSelectBarcodePrinter1")).cboBarcodePrinter;
                 printer.Properties.Items.Add("TD label printer");
@@ -164,7 +169,7 @@ namespace Retail.Tests
             Func<string, string> shape = zpl => string.Join(" ", System.Text.RegularExpressions.Regex.Matches(zpl, @"\^PW\d+\^LL\d+|\^FO\d+,\d+|\^BY\d+\^BCN,\d+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value));
             string printed = print();
             Assert.Contains("^FD8800000000012^FS", printed);
-            Assert.Contains("^FD12.50^FS", printed);
+            Assert.Contains("^FD12.500^FS", printed);
             // 2.5 x 1.25 in (240 x 120 px) at 150 dpi; the price at 40,80 px, bars 32 px high
             Assert.Equal("^PW375^LL188 ^FO0,0 ^BY2^BCN,50 ^FO63,125", shape(printed));
 
@@ -179,6 +184,7 @@ namespace Retail.Tests
                 slip.Close();
             });
             Assert.Equal("^PW750^LL375 ^FO0,0 ^BY3^BCN,100 ^FO125,250", shape(print()));
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TD44'");
             DeleteSlip();
         }
 
