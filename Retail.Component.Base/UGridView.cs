@@ -180,9 +180,10 @@ namespace Retail.Component.Base
         public string PreviewFooterRight { get; set; }
 
         /// <summary>
-        /// The row object to show focused; setting it focuses the row that holds it (or the same record). One not listed
-        /// yet is focused by the next binding of data or ReLoadData(); it is held only until then, so that it takes no
-        /// focus from a row chosen later.
+        /// The row object to show focused; setting it reads the rows again (the screen's list may have changed since,
+        /// and a sort orders it anew) and focuses the row that holds it (or the same record). One not listed yet is focused
+        /// by the next binding of data or ReLoadData(); it is held only until then, so that it takes no focus from a row
+        /// chosen later.
         /// </summary>
         [Browsable(false)]
         public object SelectObject
@@ -191,6 +192,7 @@ namespace Retail.Component.Base
             set
             {
                 m_SelectObject = value;
+                if (value != null) this.RefreshData();
                 this.FocusSelectObject();
             }
         }

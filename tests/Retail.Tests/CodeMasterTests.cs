@@ -198,7 +198,7 @@ namespace Retail.Tests
         [Fact]
         public void Notice_Saved_IsTheFocusedRowTheEditorHolds_AnotherChosenKeepsTheFocus()
         {
-            Db.Execute("DELETE FROM PB_Notice WHERE Title IN ('Price check', 'Inventory') OR Title LIKE 'Third notice%'");
+            Db.Execute("DELETE FROM PB_Notice WHERE Title IN ('Price check', 'A Price check', 'Inventory') OR Title LIKE 'Third notice%'");
             Db.Execute("INSERT INTO PB_Notice (HDATE, INO, NoticeType, Title, Content, StartDate, EndDate) VALUES " +
                 "('20000101', 1, 'M0101', 'Price check', 'Shelf prices', CURDATE(), CURDATE()), ('20000101', 2, 'M0101', 'Inventory', 'Count', CURDATE(), CURDATE())");
             UForm screen = App.Open<UForm>("101103");
@@ -220,11 +220,17 @@ namespace Retail.Tests
                 title.Text = "Third notice A";
                 App.Call(screen, "ucCmdBarNotice_OnSaveEvent", null, EventArgs.Empty);
 
+                notices.Columns.ColumnByFieldName("Title").SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+                choose("Price check");
+                title.Text = "A Price check";
+                App.Call(screen, "ucCmdBarNotice_OnSaveEvent", null, EventArgs.Empty);
+                seen.Add(shown());
+
                 choose("Inventory");
                 App.Call(screen, "ucCmdBarNotice_OnDeleteEvent", null, EventArgs.Empty);
                 seen.Add(shown());
 
-                choose("Price check");
+                choose("A Price check");
                 ucDateBetween period = (ucDateBetween)App.Field(screen, "ucDateBetween1");
                 period.mcStart.DateTime = period.mcEnd.DateTime = DateTime.Today.AddYears(-1);
                 App.Call(screen, "ucCmdBarNotice_OnSaveEvent", null, EventArgs.Empty);
@@ -233,8 +239,8 @@ namespace Retail.Tests
                 return seen;
             });
             Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
-            Assert.Equal(new[] { "Third notice|Third notice", "Inventory|Inventory", "Inventory|Inventory" }, focused);
-            Assert.Equal("Price check|0 Inventory|1 Third notice A|0", string.Join(" ", Db.Query("SELECT Title, HIDE FROM PB_Notice WHERE Title IN ('Price check', 'Inventory') " +
+            Assert.Equal(new[] { "Third notice|Third notice", "A Price check|A Price check", "Inventory|Inventory", "Inventory|Inventory" }, focused);
+            Assert.Equal("A Price check|0 Inventory|1 Third notice A|0", string.Join(" ", Db.Query("SELECT Title, HIDE FROM PB_Notice WHERE Title IN ('A Price check', 'Inventory') " +
                 "OR Title LIKE 'Third notice%' ORDER BY HDATE, INO").Rows.Cast<System.Data.DataRow>().Select(r => r["Title"] + "|" + r["HIDE"])));
         }
 
