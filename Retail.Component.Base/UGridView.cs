@@ -366,7 +366,8 @@ namespace Retail.Component.Base
 
         /// <summary>
         /// Shows a saved or edited object without reading the list again: one copied from the focused row (RowState not
-        /// Insert, the same keys) takes that row's place, any other saved record is added to the bound list (several masters
+        /// Insert, the same keys) takes that row's place; one whose record another listed row holds (a list read again
+        /// since it was taken) has that row focused; any other saved record is added to the bound list (several masters
         /// leave their new record to this). Its row is focused; its RowState stays as the caller set it. A grid bound to no
         /// list (not searched yet) is only redrawn, and so is a grid given a document never saved (see NeverSaved): the
         /// document lists pass their new document back after its dialog, also when it was closed unsaved, and append a
@@ -385,13 +386,17 @@ namespace Retail.Component.Base
             if (index < 0)
             {
                 object focused = Equals(GetMember(item, "RowState"), E_RowState.Insert) ? null : this.GetFocusedRow();
-                if (focused != null && focused.GetType() == item.GetType() && list.IndexOf(focused) >= 0 && SameKeys(item, focused))
+                bool listed = focused != null && focused.GetType() == item.GetType() && list.IndexOf(focused) >= 0;
+                if (listed && SameKeys(item, focused))
                 {
                     Retail.Util.ObjectUtil.Instance.CopyObjectValue(item, focused);
                     index = list.IndexOf(focused);
                 }
                 else
-                    index = list.Add(item);
+                {
+                    index = listed ? IndexOfRecord(list, item) : -1;
+                    if (index < 0) index = list.Add(item);
+                }
             }
 
             this.RefreshData();
@@ -409,6 +414,18 @@ namespace Retail.Component.Base
             Type type = item.GetType();
             if (type.GetProperty("HDATE") == null || !Array.Exists(type.GetProperties(), p => p.Name.EndsWith("DetailList"))) return false;
             return GetMember(item, "HNO") as string == string.Empty;
+        }
+
+        /// <summary>
+        /// The index of the listed row of the item's type that holds the same keys, or -1.
+        /// </summary>
+        private static int IndexOfRecord(IList list, object item)
+        {
+            for (int index = 0; index < list.Count; index++)
+            {
+                if (list[index] != null && list[index].GetType() == item.GetType() && SameKeys(item, list[index])) return index;
+            }
+            return -1;
         }
 
         /// <summary>

@@ -119,6 +119,48 @@ namespace Retail.Tests
             });
             Clean();
         }
+
+        [Fact]
+        public void SalesInvoiceList_NewSaved_TheInvoiceFocusedBeforeIsListedOnce()
+        {
+            Clean();
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            App.Dialogs.Clear();
+            string[] listed = App.Run(() =>
+            {
+                MakeInvoice(list, ("TC3I2", "1"));
+                MakeInvoice(list, ("TC3I2", "2"));
+                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(list, "ucCustomerSearch1")).CustomerCode = Customer;
+                App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(list, "gvPO");
+                grid.FocusedRowHandle = 1;
+                App.DialogAnswer = f => !(f is frmInvoicePurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
+                {
+                    ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucVendor")).CustomerCode = Customer;
+                    App.Call(f, "CheckCustomer");
+                    CommandParameter param = new DLItem().sp_Item_Get("1000", "TC3I1");
+                    new CDataLayerBase().GetProc(ref param);
+                    List<Item> items = ((List<Item>)new DLItem().FillData(param)).Take(1).ToList();
+                    items[0].InQty = "1";
+                    App.Call(f, "BindingItemDetailList", items, false);
+                    App.Call(f, "SumAmount");
+                    App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
+                    f.FormClosing += (s, e) => e.Cancel = false;
+                    f.Close();
+                });
+                try { App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
+                finally { App.DialogAnswer = f => DialogResult.Yes; }
+                string[] rows = Enumerable.Range(0, grid.RowCount).Select(h => ((QuotationPurchaseOrder)grid.GetRow(h)).HNO).ToArray();
+                list.Close();
+                return rows;
+            });
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal(3L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer)));
+            Assert.Equal(3, listed.Distinct().Count());
+            Assert.Equal(3, listed.Length);
+            Clean();
+        }
+
         /// <summary>Takes a payment of an invoice through the payment dialog, opened as the invoice's pay link opens it.</summary>
         private static void Pay(QuotationPurchaseOrder invoice, decimal amount)
         {
@@ -127,17 +169,22 @@ namespace Retail.Tests
             pay.Show();
             try
             {
-                List<POSAcount> rows = ((BLPOSAcount)App.Field(pay, "m_BLPOSAccount")).m_POSAcountList;
-                POSAcount row = rows.Single(r => r.InvoiceNo == invoice.BillNumber);
-                row.isPaid = true;
-                row.ACCOUNT_CODE = "TC3A";
-                row.CurrencyAmount = amount;
-                App.Call(pay, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                PayIn(pay, invoice, amount);
             }
             finally
             {
                 pay.Close();
             }
+        }
+
+        private static void PayIn(frmPayment pay, QuotationPurchaseOrder invoice, decimal amount)
+        {
+            List<POSAcount> rows = ((BLPOSAcount)App.Field(pay, "m_BLPOSAccount")).m_POSAcountList;
+            POSAcount row = rows.Single(r => r.InvoiceNo == invoice.BillNumber);
+            row.isPaid = true;
+            row.ACCOUNT_CODE = "TC3A";
+            row.CurrencyAmount = amount;
+            App.Call(pay, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
         }
 
         private static decimal Owed(string billNumber)
@@ -200,13 +247,29 @@ namespace Retail.Tests
                 Assert.Single(printed.Tables.Single(t => t.Name == "Lines").Rows);
                 App.Call(payments, "UcCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
                 App.Call(payments, "gvPO_DoubleClick", null, EventArgs.Empty);
-                payments.Close();
 
                 frmSalesPayment ofInvoice = new frmSalesPayment(invoice, true, true);
                 ofInvoice.Show();
                 QuotationPurchaseOrder paid = ((List<QuotationPurchaseOrder>)App.Field(ofInvoice, "m_PurchaserOrderList")).Single();
                 Assert.Equal(110m - 30m, Convert.ToDecimal(paid.TotalAmount) - Convert.ToDecimal(paid.Amount));
                 ofInvoice.Close();
+
+                // a new payment saved from the list: the one focused before is listed once
+                App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
+                {
+                    ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucCustomerSearch1")).CustomerCode = Customer;
+                    App.Call(f, "onCustomerChange", null, EventArgs.Empty);
+                    PayIn((frmPayment)f, invoice, 5m);
+                    f.FormClosing += (s, e) => e.Cancel = false;
+                    f.Close();
+                });
+                try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
+                finally { App.DialogAnswer = f => DialogResult.Yes; }
+                UGridView grid = (UGridView)App.Field(payments, "gvPO");
+                string[] receipts = Enumerable.Range(0, grid.RowCount).Select(h => ((QuotationPurchaseOrder)grid.GetRow(h)).PaymentReceiptNumber).ToArray();
+                Assert.Equal(2, receipts.Distinct().Count());
+                Assert.Equal(2, receipts.Length);
+                payments.Close();
             });
             Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
             DocumentTests.DropLayout("TC3P");
