@@ -79,6 +79,18 @@ namespace Retail.Tests
 
         private static object Prop(object item, string name) => item.GetType().GetProperty(name).GetValue(item, null);
 
+        // The bill numbers the receipt list lists that a double click on the list's focused row opens.
+        private static string[] BillsOpenedByDoubleClick(UForm screen, UGridView list)
+        {
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            App.Call(screen, "gvList_DoubleClick", list, EventArgs.Empty);
+            Form detail = Application.OpenForms.Cast<Form>().Except(before).Single();
+            UGridView bills = ((ucPOSHList)App.Field(detail, "ucPOSHList1")).gvList;
+            string[] numbers = Enumerable.Range(0, bills.RowCount).Select(h => Convert.ToString(bills.GetRowCellValue(h, "BillNumber"))).ToArray();
+            detail.Close();
+            return numbers;
+        }
+
         private static void SetMonth(UForm screen, string calendar, DateTime date) => ((UMonthCalender)App.Field(screen, calendar)).DateTime = date;
 
         private static void Search(string form, string method, DateTime start, DateTime end, Action<UForm> check) =>
@@ -238,12 +250,7 @@ namespace Retail.Tests
 
                 // A double click on a day opens that day's receipts.
                 list.FocusedRowHandle = day1;
-                var before = Application.OpenForms.Cast<Form>().ToList();
-                App.Call(screen, "gvList_DoubleClick", list, EventArgs.Empty);
-                Form detail = Application.OpenForms.Cast<Form>().Except(before).Single();
-                UGridView bills = ((ucPOSHList)App.Field(detail, "ucPOSHList1")).gvList;
-                Assert.Equal(new[] { "TG9714" }, Enumerable.Range(0, bills.RowCount).Select(h => Convert.ToString(bills.GetRowCellValue(h, "BillNumber"))));
-                detail.Close();
+                Assert.Equal(new[] { "TG9714" }, BillsOpenedByDoubleClick(screen, list));
             });
         }
 
@@ -443,12 +450,7 @@ namespace Retail.Tests
                 // A double click on an hour opens that hour's receipts.
                 UGridView list = (UGridView)App.Field(screen, "gvList");
                 list.FocusedRowHandle = hours.FindIndex(h => (string)Prop(h, "Hour") == "16");
-                var before = Application.OpenForms.Cast<Form>().ToList();
-                App.Call(screen, "gvList_DoubleClick", list, EventArgs.Empty);
-                Form detail = Application.OpenForms.Cast<Form>().Except(before).Single();
-                UGridView bills = ((ucPOSHList)App.Field(detail, "ucPOSHList1")).gvList;
-                Assert.Equal(new[] { "TG9715" }, Enumerable.Range(0, bills.RowCount).Select(h => Convert.ToString(bills.GetRowCellValue(h, "BillNumber"))));
-                detail.Close();
+                Assert.Equal(new[] { "TG9715" }, BillsOpenedByDoubleClick(screen, list));
             });
         }
 
