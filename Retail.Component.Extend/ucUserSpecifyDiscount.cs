@@ -14,8 +14,8 @@ namespace Retail.Component.Extend
 {
     /// <summary>
     /// The editor of a user-specified discount (a promotion): its name, the dates it applies and its discount (a rate or an
-    /// amount, its price rule read by sp_PB_UserSpecifyDiscount_Get); GetData gives the promotion back, or null with the
-    /// input message when it has no name.
+    /// amount, its price rule read by sp_PB_UserSpecifyDiscount_Get; a rate typed in percent is kept as frmPromotionManager's rate
+    /// box keeps it, 7.5 as 0.075); GetData gives the promotion back, or null with the input message when it has no name.
     /// </summary>
     [ToolboxItem(true)]
     public class ucUserSpecifyDiscount : ucDataListBase
@@ -89,7 +89,7 @@ namespace Retail.Component.Extend
                 PromotionPrice price = promotion.PromotionPriceList.FirstOrDefault() ?? this.ReadPrice(promotion.PromotionCode);
                 int type = price == null ? -1 : m_PriceTypes.FindIndex(p => p.Value == price.PriceType);
                 m_cboPriceType.SelectedIndex = type < 0 ? 0 : type;
-                m_numDiscount.Value = price == null ? 0m : Math.Max(0m, ConvertUtil.Instance.ToDecimal(price.ApplyPrice));
+                m_numDiscount.Value = price == null ? 0m : Math.Max(0m, ConvertUtil.Instance.ToDecimal(price.ApplyPrice)) * (type == 0 ? 100m : 1m);
             }
             catch
             {
@@ -120,7 +120,7 @@ namespace Retail.Component.Extend
                     new PromotionPrice
                     {
                         PriceType = m_PriceTypes[Math.Max(0, m_cboPriceType.SelectedIndex)].Value,
-                        ApplyPrice = m_numDiscount.Value.ToString(CultureInfo.InvariantCulture),
+                        ApplyPrice = (m_numDiscount.Value / (m_cboPriceType.SelectedIndex > 0 ? 1m : 100m)).ToString(CultureInfo.InvariantCulture),
                         RowState = E_RowState.Insert
                     }
                 };

@@ -256,6 +256,13 @@ namespace Retail.Tests
                     Assert.Equal(DateTime.Today.AddDays(30), ((DateTimePicker)App.Field(editor, "m_dtpFinish")).Value.Date);
                     Assert.Equal(1, ((ComboBox)App.Field(editor, "m_cboPriceType")).SelectedIndex);
                     Assert.Equal(7.5m, ((NumericUpDown)App.Field(editor, "m_numDiscount")).Value);
+                    // A rate typed in percent is stored as frmPromotionManager's rate box stores it (7.5 % as 0.075) and shown so again.
+                    ((ComboBox)App.Field(editor, "m_cboPriceType")).SelectedIndex = 0;
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    Assert.Equal(0.075m, Convert.ToDecimal(Db.Scalar("SELECT ApplyPrice FROM PB_PromotionPrice WHERE PromotionCode = @Code AND PriceType = '1'", "@Code", code)));
+                    App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Promotion)grid.GetRow(h)).PromotionCode == code);
+                    Assert.Equal(7.5m, ((NumericUpDown)App.Field(editor, "m_numDiscount")).Value);
                     App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
                     Assert.DoesNotContain(Enumerable.Range(0, grid.RowCount), h => ((Promotion)grid.GetRow(h)).PromotionCode == code);
                     screen.Close();
