@@ -769,7 +769,7 @@ BEGIN
      WHERE h.Store_CODE = Store_CODE AND h.POS_CODE = POS_CODE AND h.HDATE = HDATE AND h.BillType = BillType
        AND h.HNO = CAST(IFNULL(NULLIF(HNO, ''), '0') AS INT);
 
-    SELECT d.Store_CODE, d.HDATE, d.HNO, d.SNO AS INO, d.Item_CODE, i.ItemName, i.Barcode, i.Standard, i.UnitCodeName,
+    SELECT d.Store_CODE, d.HDATE, d.HNO, d.SNO, d.SNO AS INO, d.Item_CODE, i.ItemName, i.Barcode, i.Standard, i.UnitCodeName,
            IFNULL(i.ItemType, d.ItemType) AS ItemType, i.SerialMultiSection, i.expiryAddReceiving AS ExpiryAddReceiving,
            i.InPrice, i.OutPrice, i.MinimumOutPrice, i.InRateBracket, d.Quantity AS OrderQuantity, d.Quantity AS OrderQty,
            d.DefaultPrice AS Price, d.DiscountAmount, d.Tax, d.DiscountBeforeAmount AS Amount, d.Amount AS TotalAmt,

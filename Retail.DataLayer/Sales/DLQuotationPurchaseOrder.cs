@@ -145,7 +145,11 @@ namespace Retail.DataLayer
             FillObject(row, order);
             FillObject(row, order.PurchaseOrderExtend);
             if (data.Tables.Count > 1) order.PurchaseOrderDetailList = FillList<PurchaseOrderDetail>(data.Tables[1]);
-            if (billType == QuotationBillType) order.RowState = E_RowState.Update;
+            if (billType == QuotationBillType)
+            {
+                order.RowState = E_RowState.Update;
+                order.PurchaseOrderDetailList.ForEach(d => d.RowState = E_RowState.Update);
+            }
             return order;
         }
     }

@@ -157,12 +157,15 @@ namespace Retail.Tests
                 App.Call(list, "Refresh_Data");
                 UGridView grid = (UGridView)App.Field(list, "gvPO");
                 Func<int> row = () => Enumerable.Range(0, grid.RowCount).Single(h => ((QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TBC1");
-                // opened from the list, edited and saved, then opened again: it shows what was stored
+                // opened from the list, edited (a line's quantity too) and saved, then opened again: it shows what was stored
                 App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
                 {
                     bool done = false;
                     f.FormClosing += (s, e) => e.Cancel &= !done;
-                    shown.Add(((Control)App.Field(f, "rtbMemo")).Text + ":" + ((UNumericUpDown)App.Field(f, "nudShipCost")).Value.ToString("0.##"));
+                    UGridView items = (UGridView)App.Field(f, "gvPOItem");
+                    shown.Add(((Control)App.Field(f, "rtbMemo")).Text + ":" + ((UNumericUpDown)App.Field(f, "nudShipCost")).Value.ToString("0.##") + ":" +
+                        string.Join(",", Enumerable.Range(0, items.RowCount).Select(h => Convert.ToDecimal(((PurchaseOrderDetail)items.GetRow(h)).OrderQuantity).ToString("0"))));
+                    Edit(items, f, "OrderQuantity", RowOf(items, "TBI2"), "3", "gvPOItem_ValidatingEditor");
                     ((Control)App.Field(f, "rtbMemo")).Text = "TB edited";
                     ((UNumericUpDown)App.Field(f, "nudShipCost")).EditValue = 3m;
                     App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
@@ -182,12 +185,16 @@ namespace Retail.Tests
                 App.Call(list, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
                 list.Close();
             });
-            Assert.Equal(new[] { ":2.5", "TB edited:3" }, shown);
+            Assert.Equal(new[] { ":2.5:3,2", "TB edited:3:3,3" }, shown);
             head = Db.Query("SELECT * FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'").Rows[0];
             Assert.Equal("TB edited", head["Note"]);
-            Assert.Equal(44m + Convert.ToDecimal(head["Tax"]) + 3m, Convert.ToDecimal(head["Total"]));
+            Assert.Equal(51m + Convert.ToDecimal(head["Tax"]) + 3m, Convert.ToDecimal(head["Total"]));
+            Assert.Equal(new[] { "TBI1:3", "TBI2:3" }, Db.Query("SELECT * FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
+                .Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["Quantity"]).ToString("0")).ToArray());
             Assert.Equal("Close", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'"));
             Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '22'")));
+            Assert.Equal(Convert.ToDecimal(Db.Scalar("SELECT Amount FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '22'")),
+                Convert.ToDecimal(Db.Scalar("SELECT SUM(Amount) FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '22'")));
             Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT InventoryQty FROM PB_Inventory WHERE Store_CODE = @S AND Warehouse_CODE = '001' AND Item_CODE = 'TBI1'", "@S", store)));
             Clean();
         }
