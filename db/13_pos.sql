@@ -144,9 +144,9 @@ BEGIN
     DELETE c FROM PB_EmployeeTimeClock c WHERE c.BillSerialNo = BillSerialNo;
 END //
 
--- Adds the break when SerialNo is empty (the next number of its day), else changes it.
+-- Adds the break when SerialNo is empty (the next number of its day, given back in SerialNo), else changes it.
 DROP PROCEDURE IF EXISTS sp_PB_EmployeeTimeBreak_Update //
-CREATE PROCEDURE sp_PB_EmployeeTimeBreak_Update(IN BillSerialNo VARCHAR(30), IN SerialNo VARCHAR(10), IN HDATE VARCHAR(8),
+CREATE PROCEDURE sp_PB_EmployeeTimeBreak_Update(IN BillSerialNo VARCHAR(30), INOUT SerialNo VARCHAR(10), IN HDATE VARCHAR(8),
     IN HolidayStartTime DATETIME, IN HolidayEndTime DATETIME, IN ApplyHolidayStartTime DATETIME,
     IN ApplyHolidayEndtime DATETIME, IN HolidayReason VARCHAR(20), IN ModifyEmployee VARCHAR(20), IN ModifyReason VARCHAR(20),
     IN Memo VARCHAR(500))
@@ -159,9 +159,10 @@ BEGIN
                b.ModifyReason = IFNULL(ModifyReason, ''), b.Memo = IFNULL(Memo, '')
          WHERE b.BillSerialNo = BillSerialNo AND b.SerialNo = SerialNo;
     ELSE
+        SET SerialNo = IFNULL((SELECT MAX(x.SerialNo) FROM PB_EmployeeTimeBreak x WHERE x.BillSerialNo = BillSerialNo), 0) + 1;
         INSERT INTO PB_EmployeeTimeBreak (BillSerialNo, SerialNo, HDATE, HolidayStartTime, HolidayEndTime,
                ApplyHolidayStartTime, ApplyHolidayEndtime, HolidayReason, ModifyEmployee, ModifyReason, Memo, REG_DATE)
-        SELECT BillSerialNo, IFNULL((SELECT MAX(x.SerialNo) FROM PB_EmployeeTimeBreak x WHERE x.BillSerialNo = BillSerialNo), 0) + 1,
+        SELECT BillSerialNo, SerialNo,
                IFNULL(HDATE, ''), HolidayStartTime, HolidayEndTime, ApplyHolidayStartTime, ApplyHolidayEndtime,
                IFNULL(HolidayReason, ''), IFNULL(ModifyEmployee, ''), IFNULL(ModifyReason, ''), IFNULL(Memo, ''), NOW();
     END IF;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.CompilerServices;
 
 using Retail.DataAccess;
 using Retail.Object;
@@ -13,6 +14,8 @@ namespace Retail.DataLayer
     public class DLEmployeeTimeClock : CDataLayerBase
     {
         private static readonly DateTime s_NoTime = new DateTime(1900, 1, 1);
+        // The save of each new break, until SetSaveParam (called on another instance by the screens) gives it its number.
+        private static readonly ConditionalWeakTable<EmployeeTimeBreak, CommandParameter> s_NewBreakParams = new ConditionalWeakTable<EmployeeTimeBreak, CommandParameter>();
 
         public DLEmployeeTimeClock()
         {
@@ -78,7 +81,7 @@ namespace Retail.DataLayer
 
         /// <summary>
         /// The calls that save the changed days and breaks of the list: added and changed ones are written, deleted ones
-        /// removed. A new day gets its serial here, and its breaks with it.
+        /// removed. A new day gets its serial here, and its breaks with it; a new break gets its number from its save.
         /// </summary>
         public List<CommandParameter> SaveParam(List<EmployeeTimeClock> clockList)
         {
@@ -140,7 +143,9 @@ namespace Retail.DataLayer
 
                         CommandParameter param = new CommandParameter("sp_PB_EmployeeTimeBreak_Update");
                         param.AddParameter("@BillSerialNo", timeBreak.BillSerialNo);
-                        param.AddParameter("@SerialNo", timeBreak.SerialNo);
+                        param.AddParameter("@SerialNo", timeBreak.SerialNo, ParameterDirection.InputOutput, SqlDbType.VarChar, 10);
+                        s_NewBreakParams.Remove(timeBreak);
+                        if (string.IsNullOrEmpty(timeBreak.SerialNo)) s_NewBreakParams.Add(timeBreak, param);
                         param.AddParameter("@HDATE", string.IsNullOrEmpty(timeBreak.HDATE) ? clock.HDATE : timeBreak.HDATE);
                         param.AddParameter("@HolidayStartTime", ToDbTime(timeBreak.HolidayStartTime));
                         param.AddParameter("@HolidayEndTime", ToDbTime(timeBreak.HolidayEndTime));
@@ -158,7 +163,7 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
-        /// <summary>After a save: deleted days and breaks leave the list, the rest are unchanged again.</summary>
+        /// <summary>After a save: deleted days and breaks leave the list, new breaks take their numbers, the rest are unchanged again.</summary>
         public void SetSaveParam(List<EmployeeTimeClock> clockList)
         {
             try
@@ -169,7 +174,11 @@ namespace Retail.DataLayer
                 foreach (EmployeeTimeClock clock in clockList)
                 {
                     clock.EmployeeTimeBreakList?.RemoveAll(p => p.RowState == E_RowState.Delete);
-                    clock.EmployeeTimeBreakList?.ForEach(p => p.RowState = E_RowState.None);
+                    clock.EmployeeTimeBreakList?.ForEach(p =>
+                    {
+                        if (s_NewBreakParams.TryGetValue(p, out CommandParameter param)) p.SerialNo = Convert.ToString(param.GetParameterValue("@SerialNo"));
+                        p.RowState = E_RowState.None;
+                    });
                     clock.RowState = E_RowState.None;
                 }
             }

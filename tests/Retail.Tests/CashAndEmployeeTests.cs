@@ -562,7 +562,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void EmployeeTimeClock_ListsWorkedMinutes_MovesABreakInsideTheDay_AndDeletesADay()
+        public void EmployeeTimeClock_ListsWorkedMinutes_MovesABreakInsideTheDay_AndDeletesADay_AndASavedBreak()
         {
             Setup();
             WriteTimeClock();
@@ -597,8 +597,19 @@ namespace Retail.Tests
                     clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC2");
                     App.Call(screen, "ucCmdBar_onDeleteEvent", null, EventArgs.Empty);
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+
+                    // A break added on the new-item row and saved, then deleted with the Delete key (Yes) and saved, is gone.
+                    clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC1");
+                    breaks.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                    App.Call(screen, "gvEmployeeTimeBreak_Click", breaks, EventArgs.Empty);
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                    Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
+                    breaks.FocusedRowHandle = 1;
+                    App.Call(screen, "gvEmployeeTimeBreak_KeyDown", breaks, new KeyEventArgs(Keys.Delete));
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                 });
                 Assert.Equal(new[] { "TKC1" }, Db.Query("SELECT BillSerialNo FROM PB_EmployeeTimeClock WHERE Employee_CODE = 'TK01'").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
                 Assert.Equal(new DateTime(2041, 3, 5, 12, 10, 0), Convert.ToDateTime(Db.Scalar("SELECT ApplyHolidayStartTime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
             }
             finally
@@ -610,7 +621,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void EmployeeTimeClockList_ShowsTheChosenEmployeesDays_AndAddsADayThroughTheAdjustmentDialog_AndChangesOne()
+        public void EmployeeTimeClockList_ShowsTheChosenEmployeesDays_AndAddsADayThroughTheAdjustmentDialog_AndChangesOne_AndASavedBreak()
         {
             Setup();
             WriteTimeClock();
@@ -645,7 +656,19 @@ namespace Retail.Tests
                     clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC1");
                     App.Call(screen, "gvEmployeeTimeClock_OnModifyClick", null, EventArgs.Empty);
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+
+                    // A break added to TKC2 and saved, then its end changed and saved again, is changed in place.
+                    clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC2");
+                    start = new DateTime(2041, 3, 6, 7, 0, 0);
+                    end = new DateTime(2041, 3, 6, 7, 10, 0);
+                    App.Call(screen, "gvEmployeeTimeBreak_OnNewClick", null, EventArgs.Empty);
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                    end = new DateTime(2041, 3, 6, 7, 20, 0);
+                    App.Call(screen, "gvEmployeeTimeBreak_OnModifyClick", null, EventArgs.Empty);
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                 });
+                Assert.Equal(new[] { "1|07:00|07:20" }, Db.Query("SELECT SerialNo, ApplyHolidayStartTime, ApplyHolidayEndtime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC2'")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + "|" + Convert.ToDateTime(r[1]).ToString("HH:mm") + "|" + Convert.ToDateTime(r[2]).ToString("HH:mm")));
                 DataRow added = Db.Query("SELECT ApplyWorkingStartTime, ApplyWorkingEndTime FROM PB_EmployeeTimeClock WHERE Employee_CODE = 'TK01' AND BillSerialNo NOT LIKE 'TKC%'").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new DateTime(2041, 3, 7, 8, 30, 0), Convert.ToDateTime(added[0]));
                 Assert.Equal(new DateTime(2041, 3, 7, 17, 0, 0), Convert.ToDateTime(added[1]));
