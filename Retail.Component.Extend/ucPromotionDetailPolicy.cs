@@ -55,7 +55,7 @@ namespace Retail.Component.Extend
                 m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colTargetCode", DataPropertyName = "TargetCode", HeaderText = LoginLanguage.Instance.GetValue("2642"), ReadOnly = true });
                 m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colItemName", DataPropertyName = "ItemName", HeaderText = LoginLanguage.Instance.GetValue("2448"), ReadOnly = true });
                 m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colSaleQuantity", DataPropertyName = "SaleQuantity", HeaderText = LoginLanguage.Instance.GetValue("5555") });
-                DataGridViewComboBoxColumn priceType = new DataGridViewComboBoxColumn { Name = "colPriceType", DataPropertyName = "PriceType", HeaderText = LoginLanguage.Instance.GetValue("3601") };
+                DataGridViewComboBoxColumn priceType = new DataGridViewComboBoxColumn { Name = "colPriceType", DataPropertyName = "PriceType", HeaderText = LoginLanguage.Instance.GetValue("3601"), CellTemplate = new PriceTypeCell() };
                 UnitCode<PromotionPrice.UnitCodePriceType>.GetMembers().ForEach(p => priceType.Items.Add(LoginLanguage.Instance.GetValue(p.Code)));
                 m_Grid.Columns.Add(priceType);
                 m_Grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "colApplyPrice", DataPropertyName = "ApplyPrice", HeaderText = LoginLanguage.Instance.GetValue("4062"), CellTemplate = new ApplyPriceCell() });
@@ -220,6 +220,34 @@ namespace Retail.Component.Extend
                         && decimal.TryParse(Convert.ToString(formattedValue).Replace("%", string.Empty), NumberStyles.Any, CultureInfo.CurrentCulture, out rate))
                         return (rate / 100m).ToString(CultureInfo.InvariantCulture);
                     return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                }
+                catch
+                {
+                    throw;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A row's price type: the price shown stays as typed when the type changes, kept in the new type's unit (8 as a price 8,
+        /// as a discount rate 0.08).
+        /// </summary>
+        private class PriceTypeCell : DataGridViewComboBoxCell
+        {
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                try
+                {
+                    bool wasRate = IsRate(this.DataGridView, rowIndex);
+                    bool set = base.SetValue(rowIndex, value);
+                    PromotionPrice price = this.DataGridView.Rows[rowIndex].DataBoundItem as PromotionPrice;
+                    decimal shown;
+                    if (wasRate != IsRate(this.DataGridView, rowIndex) && decimal.TryParse(price.ApplyPrice, NumberStyles.Any, CultureInfo.InvariantCulture, out shown))
+                    {
+                        price.ApplyPrice = (wasRate ? shown * 100m : shown / 100m).ToString("G29", CultureInfo.InvariantCulture);
+                        this.DataGridView.InvalidateRow(rowIndex);
+                    }
+                    return set;
                 }
                 catch
                 {

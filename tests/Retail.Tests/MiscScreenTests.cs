@@ -384,7 +384,8 @@ namespace Retail.Tests
         /// item, their items added by the search of their page's detail list and their values typed in its rows: saved, found
         /// again by the screen's search with those rows, and saved again. A new mix and match or sample shows and stores
         /// Applied Items "Item" ('0'). A discount rate typed in a row is stored as the screen's rate box stores it (10: 0.1), and
-        /// the row loaded into the rate box reads 10.00 %.</summary>
+        /// the row loaded into the rate box reads 10.00 %. Each price is typed before its type is chosen, under a new mix and
+        /// match row's Discount Rate and under Price on the discount: it is stored in the unit of the type chosen.</summary>
         [Fact]
         public void PromotionManager_DetailRows_MixAndMatchEachItemDiscountAndSample_SavedFoundAgainAndSavedAgain()
         {
@@ -430,12 +431,13 @@ namespace Retail.Tests
                         {
                             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colTargetCode"].Value == typed[0]);
                             if (kind.Type == "B") row.Cells["colSaleQuantity"].Value = int.Parse(typed[1]);
-                            if (kind.Type != "E") row.Cells["colPriceType"].Value = UnitCode<PromotionPrice.UnitCodePriceType>.Name(typed[2]);
                             if (kind.Type == "E") continue;
+                            if (kind.Type == "D") row.Cells["colPriceType"].Value = UnitCode<PromotionPrice.UnitCodePriceType>.Name("0");
                             grid.CurrentCell = row.Cells["colApplyPrice"];
                             grid.BeginEdit(true);
                             grid.EditingControl.Text = typed[3];
                             grid.EndEdit();
+                            row.Cells["colPriceType"].Value = UnitCode<PromotionPrice.UnitCodePriceType>.Name(typed[2]);
                         }
                         if (kind.Type == "E")
                         {
