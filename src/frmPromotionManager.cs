@@ -499,9 +499,10 @@ namespace Retail.Main.BackOffice
                 this.gridPromotionList.DataBinding(m_PromotionList);
                 this.gvPromotionList.IsRefreshRowStop = false;
 
-                // Only rows with HIDE "0" are searched for the last focused code. When it is not
-                // found, the index falls back to 0, the first row.
-                int index = m_PromotionList.FindAll(P => P.HIDE == "0").FindIndex(P => P.PromotionCode == NowPromotionCode);
+                // Only rows with HIDE "0" are searched for the last focused code, and its row is
+                // focused where the list shows it. When it is not found, the index falls back to 0,
+                // the first row shown.
+                int index = gvPromotionList.GetRowHandle(m_PromotionList.FindIndex(P => P.HIDE == "0" && P.PromotionCode == NowPromotionCode));
                 if (index < 0) index = 0;
                 // An empty result has no row 0, so the form switches to a blank new promotion
                 // instead of focusing a row.

@@ -289,6 +289,7 @@ namespace Retail.Tests
                 {
                     UTextBox name = (UTextBox)App.Field(screen, "txtPromotionName");
                     UGridView list = (UGridView)App.Field(screen, "gvPromotionList");
+                    list.Columns.ColumnByFieldName("PromotionName").SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
                     foreach (string title in new[] { "T9 event promotion", "T9 event second" })
                     {
                         App.Call(screen, "ucCommandBarExt1_OnNewEvent", null, EventArgs.Empty);
@@ -299,7 +300,8 @@ namespace Retail.Tests
                         name.Text = title;
                         App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
                     }
-                    // The new promotion saved is the focused row and the one the editor holds: renamed, it is saved; deleted, the list leaves it out.
+                    // The new promotion saved, in the list sorted by name, is the focused row and the one the editor holds: renamed, it is saved;
+                    // deleted, the list leaves it out.
                     Assert.Equal("T9 event second|T9 event second", ((Promotion)list.GetFocusedRow()).PromotionName + "|" + name.Text);
                     name.Text = "T9 event second b";
                     App.Call(screen, "ucCommandBarExt1_OnSaveEvent", null, EventArgs.Empty);
