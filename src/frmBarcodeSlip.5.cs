@@ -281,6 +281,7 @@ namespace Retail.Main.BackOffice
                     // names differ only by case, the first one in the table is taken.
                     DataRow dr = barcodeSlips.Tables[0].Rows.Cast<DataRow>().Where(m => m["TemplateName"].ToString().Equals(_templateName, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
                     var templateId = ConvertUtil.Instance.ToInt32(dr["Id"].ToString());
+                    index = barcodeSlips.Tables[0].Rows.IndexOf(dr);
                     // Writes one property row per element of LabelSlip, found by reflection.
                     // Adding a property to LabelSlip adds a row here unless its name contains one
                     // of the excluded words.
@@ -581,11 +582,10 @@ namespace Retail.Main.BackOffice
                     exec.ExecProc(ref cmdList);
                 }
                 // Both branches end here. The grid is reloaded, New mode is cleared, and focus
-                // returns to the earlier index. For an insert with no row focused that index is
-                // -1.
+                // goes to the saved template's row, so the next Save stores onto it.
                 refreshData();
                 isNew = false;
-                uBarcodeSlipGridView.SetFocusedRow = index;
+                uBarcodeSlipGridView.SetFocusedRow = uBarcodeSlipGridView.GetRowHandle(index);
                 UMessageBox.SaveOKMessage();
             }
             catch (Exception ex)

@@ -216,8 +216,15 @@ namespace Retail.Tests
                     App.Call(App.AllControls((Control)App.Field(screen, "BarcodeSlipGrd")).OfType<DataGridView>().First(), "OnClick", EventArgs.Empty);
                 };
 
-                ((UButton)App.Field(screen, "btnNew")).PerformClick();
-                ((UTextBox)App.Field(screen, "utxtBarcodeSlipName")).Text = "TD label 44";
+                // a new template saved while another's row was focused is the one the next Save stores onto (issue 54 item 7)
+                foreach (string name in new[] { "TD label 43", "TD label 44" })
+                {
+                    ((UButton)App.Field(screen, "btnNew")).PerformClick();
+                    ((UTextBox)App.Field(screen, "utxtBarcodeSlipName")).Text = name;
+                    save();
+                }
+                height.Text = "110";
+                enter();
                 save();
                 choose("mm");
                 click();
@@ -241,7 +248,8 @@ namespace Retail.Tests
                 screen.Close();
             });
             DeleteSlip();
-            Assert.Equal(new[] { "stored 210 x 100", "pixel 210.00 x 100.00", "mm 55.56 x 26.46", "stored 302 x 100", "stored 240 x 120", "In 2.50 x 1.25", "mm 63.50 x 31.75" }, shown);
+            Assert.Equal(new[] { "", "stored 210 x 100", "stored 210 x 110", "pixel 210.00 x 110.00", "mm 55.56 x 29.10", "stored 302 x 110", "stored 240 x 120",
+                                 "In 2.50 x 1.25", "mm 63.50 x 31.75" }, shown);
         }
 
         /// <summary>In the smallest main window (1024 x 768) the screen's split fits the screen: the label settings on its right are in view;
@@ -573,8 +581,8 @@ namespace Retail.Tests
 
         private static void DeleteSlip()
         {
-            Db.Execute("DELETE p FROM PB_BarcodeSlipProperties p JOIN PB_BarcodeSlips b ON b.Id = p.TemplateId WHERE b.TemplateName = 'TD label 44'");
-            Db.Execute("DELETE FROM PB_BarcodeSlips WHERE TemplateName = 'TD label 44'");
+            Db.Execute("DELETE p FROM PB_BarcodeSlipProperties p JOIN PB_BarcodeSlips b ON b.Id = p.TemplateId WHERE b.TemplateName IN ('TD label 43', 'TD label 44')");
+            Db.Execute("DELETE FROM PB_BarcodeSlips WHERE TemplateName IN ('TD label 43', 'TD label 44')");
         }
     }
 }
