@@ -250,10 +250,9 @@ namespace Retail.Main.BackOffice
                     return;
                 }
 
-                // The hour is taken from the row position, not from the Hour field, so row 0 must
-                // be hour 00, row 7 hour 07 and so on (handle 7 becomes "07"). Sorting, filtering
-                // or missing hours in the result would open the wrong hour.
-                string strHour = gridView.FocusedRowHandle.ToString().PadLeft(2, '0');
+                // The hour is taken from the focused row's Hour field, so a sorted list opens the
+                // hour the row shows.
+                string strHour = gridView.GetFocusedRowCellValue(this.colHour).ToString().PadLeft(2, '0');
 
                 // The argument order (start, end, store code, store name, two empty values, hour)
                 // must match what the opened screen reads.

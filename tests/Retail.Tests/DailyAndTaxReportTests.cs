@@ -447,9 +447,10 @@ namespace Retail.Tests
                 Assert.Equal(99m, Prop(ten, "Total"));
                 Assert.Equal(60m, Prop(ten, "PaymentCash"));
 
-                // A double click on an hour opens that hour's receipts.
+                // A double click on an hour opens that hour's receipts, also in the list sorted by Net as its header's click sorts it.
                 UGridView list = (UGridView)App.Field(screen, "gvList");
-                list.FocusedRowHandle = hours.FindIndex(h => (string)Prop(h, "Hour") == "16");
+                list.Columns.ColumnByFieldName("NetSales").SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(h => (string)list.GetRowCellValue(h, "Hour") == "16");
                 Assert.Equal(new[] { "TG9715" }, BillsOpenedByDoubleClick(screen, list));
             });
         }
