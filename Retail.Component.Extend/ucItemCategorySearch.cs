@@ -139,19 +139,19 @@ namespace Retail.Component.Extend
 
         public string LargeCategoryCode
         {
-            get { return SelectedCode(m_cboLarge) ?? m_LargeCode; }
+            get { return this.Excepted(m_cboLarge, m_cboMiddle) ?? SelectedCode(m_cboLarge) ?? m_LargeCode; }
             set { m_LargeCode = value ?? string.Empty; this.FillLarge(); }
         }
 
         public string MiddleCategoryCode
         {
-            get { return SelectedCode(m_cboMiddle) ?? m_MiddleCode; }
+            get { return this.Excepted(m_cboMiddle, m_cboSmall) ?? SelectedCode(m_cboMiddle) ?? m_MiddleCode; }
             set { m_MiddleCode = value ?? string.Empty; this.FillMiddle(); }
         }
 
         public string SmallCategoryCode
         {
-            get { return SelectedCode(m_cboSmall) ?? m_SmallCode; }
+            get { return this.Excepted(m_cboSmall, null) ?? SelectedCode(m_cboSmall) ?? m_SmallCode; }
             set { m_SmallCode = value ?? string.Empty; this.FillSmall(); }
         }
 
@@ -231,7 +231,7 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// Shows the "except" check.
+        /// Shows the "except" check: ticked, the finest category chosen gives the codes of the others beside it (Excepted).
         /// </summary>
         public bool IsUseExcept
         {
@@ -464,6 +464,22 @@ namespace Retail.Component.Extend
             m_cboQuickField.Width = (int)(90 * scale);
             m_txtItem.Width = (int)(100 * scale);
             m_cboLarge.DropDownWidth = m_cboMiddle.DropDownWidth = m_cboSmall.DropDownWidth = m_cboGroup.DropDownWidth = textWidth;
+        }
+
+        /// <summary>
+        /// With "Except" ticked and a category chosen in a choice whose next finer one is left at "All" or blank, the codes of the
+        /// other categories of that choice as a quoted list ('A','B'; '' with none, which matches nothing); else null.
+        /// </summary>
+        private string Excepted(ComboBox combo, ComboBox finer)
+        {
+            string code = SelectedCode(combo);
+            if (!m_chkExcept.Checked || !IsChosen(code) || (finer != null && IsChosen(SelectedCode(finer)))) return null;
+            return "'" + string.Join("','", combo.Items.OfType<CodeItem>().Where(p => IsChosen(p.Code) && p.Code != code).Select(p => p.Code)) + "'";
+        }
+
+        private static bool IsChosen(string code)
+        {
+            return !string.IsNullOrEmpty(code) && code != ALL_CODE;
         }
 
         private static string SelectedCode(ComboBox combo)

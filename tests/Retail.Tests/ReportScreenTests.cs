@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
+using Retail.BusinessLayer;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Xunit;
@@ -77,9 +79,13 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void SalesProfitByCategory_AllLevelsOrLargeOnly()
+        public void SalesProfitByCategory_AllLevelsOrLargeOnly_OrAllButTheChosenLarge()
         {
             WriteReceipt();
+            // The item's large category T9L and T9K, that of a second item sold below, as the category choice offers them.
+            Db.Execute("REPLACE INTO PB_CategoryItem (CategoryItemCode, CategoryItemName) VALUES ('T9L', 'T9 report large'), ('T9K', 'T9 report other')");
+            Db.Execute("REPLACE INTO PB_ItemCategory (CategoryCode, LargeCategory, MiddleCategory, SmallCategory) VALUES ('T9RP1', 'T9L', 'T9M', 'T9S'), ('T9RP2', 'T9K', '', '')");
+            App.Run(() => new BLItemCategory().GetData());
             UForm screen = App.Open<UForm>("101269");
             App.Run(() =>
             {
@@ -96,8 +102,30 @@ namespace Retail.Tests
                 DataRow large = ((DataTable)((UGridControl)App.Field(screen, "gridSalesProfitByLargeCategoryList")).DataSource).Rows.Cast<DataRow>().Single();
                 Assert.Equal("T9L", large["LargeCategory"]);
                 Assert.Equal("", large["MiddleCategory"]);
+            });
+
+            // T9L chosen with Except ticked: the other large categories are listed, T9L is not.
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, LargeCategoryCode) VALUES ('T9R02', 'Test report other item', 'T9K')");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, Amount, Total) " +
+                       "VALUES ('1000', '01', '20310305', '1', 9101, 2, 'T9R02', 1, 10, 10)");
+            App.Run(() =>
+            {
+                ucItemCategorySearch category = (ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1");
+                ComboBox choice = App.AllControls(category).OfType<ComboBox>().Single(c => c.Name == "cboLargeCategory");
+                choice.SelectedIndex = choice.Items.Cast<object>().ToList().FindIndex(o => choice.GetItemText(o) == "T9 report large");
+                App.AllControls(category).OfType<CheckBox>().Single(c => c.Name == "chkExcept").Checked = true;
+                App.Call(screen, "RefreshData");
+                string[] listed = ((DataTable)((UGridControl)App.Field(screen, "gridSalesProfitByLargeCategoryList")).DataSource).Rows.Cast<DataRow>()
+                    .Select(r => (string)r["LargeCategory"]).ToArray();
+                Assert.Contains("T9K", listed);
+                Assert.DoesNotContain("T9L", listed);
                 screen.Close();
             });
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9101 AND SNO = 2 AND HDATE = '20310305'");
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'T9R02'");
+            Db.Execute("DELETE FROM PB_ItemCategory WHERE CategoryCode IN ('T9RP1', 'T9RP2')");
+            Db.Execute("DELETE FROM PB_CategoryItem WHERE CategoryItemCode IN ('T9L', 'T9K')");
+            App.Run(() => new BLItemCategory().GetData());
         }
 
         [Fact]
