@@ -55,7 +55,7 @@ namespace Retail.DataLayer
             catch { throw; }
         }
 
-        /// <summary>The bill with its lines; null when there is none.</summary>
+        /// <summary>The bill with its lines; null when there is none. Its stored lines are saved again as changes.</summary>
         public PurchaseBill GetData(string storeCode, string hdate, string hno)
         {
             try
@@ -71,7 +71,7 @@ namespace Retail.DataLayer
                 FillObject(param.DataSet.Tables[0].Rows[0], bill);
                 if (param.DataSet.Tables.Count > 1)
                     bill.PurchaseBillDetailList = FillList<PurchaseBillDetail>(param.DataSet.Tables[1]);
-                bill.PurchaseBillDetailList.ForEach(p => p.RowState = E_RowState.None);
+                bill.PurchaseBillDetailList.ForEach(p => p.RowState = E_RowState.Update);
                 bill.RowState = E_RowState.None;
                 return bill;
             }
@@ -143,7 +143,8 @@ namespace Retail.DataLayer
         #region 저장
         /// <summary>
         /// Writes the bill in one transaction: the header when it is new or changed (a new bill gets the next number of its
-        /// store and day), and each line by its RowState (a new line gets the next INO). Returns the bill as stored.
+        /// store and day), and each line by its RowState (a new line gets the next INO). Returns the bill as stored, its lines
+        /// to be saved again as changes.
         /// </summary>
         public PurchaseBill SaveData(PurchaseBill purchaseBill)
         {
@@ -193,7 +194,7 @@ namespace Retail.DataLayer
                 if (paramList.Count > 0) this.ExecProc(ref paramList);
 
                 purchaseBill.PurchaseBillDetailList.RemoveAll(p => p.RowState == E_RowState.Delete);
-                purchaseBill.PurchaseBillDetailList.ForEach(p => { p.RowState = E_RowState.None; p.HNO = purchaseBill.HNO; p.HDATE = purchaseBill.HDATE; p.Store_CODE = purchaseBill.Store_CODE; });
+                purchaseBill.PurchaseBillDetailList.ForEach(p => { p.RowState = E_RowState.Update; p.HNO = purchaseBill.HNO; p.HDATE = purchaseBill.HDATE; p.Store_CODE = purchaseBill.Store_CODE; });
                 purchaseBill.RowState = E_RowState.None;
                 return purchaseBill;
             }

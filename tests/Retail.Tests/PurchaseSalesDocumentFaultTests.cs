@@ -73,14 +73,14 @@ namespace Retail.Tests
 
         /// <summary>Types a quantity (or the value of another column) into the order line of an item: the grid hands the value typed
         /// to the screen's check.</summary>
-        private static void TypeQuantity(object screen, string itemCode, decimal quantity, string column = "OrderQuantity")
+        private static void TypeQuantity(object screen, string itemCode, decimal quantity, string column = "OrderQuantity", string grid = "gvPOItem")
         {
-            UGridView lines = (UGridView)App.Field(screen, "gvPOItem");
+            UGridView lines = (UGridView)App.Field(screen, grid);
             lines.FocusedRowHandle = Enumerable.Range(0, lines.RowCount).Single(h => Convert.ToString(lines.GetRowCellValue(h, "Item_CODE")) == itemCode);
             lines.FocusedColumn = lines.Columns[column];
             lines.ShowEditor();
             lines.EditingValue = quantity;
-            App.Call(screen, "gvPOItem_ValidatingEditor", lines, new BaseContainerValidateEditorEventArgs(quantity));
+            App.Call(screen, grid + "_ValidatingEditor", lines, new BaseContainerValidateEditorEventArgs(quantity));
         }
 
         [Fact]
@@ -342,37 +342,64 @@ namespace Retail.Tests
                 "AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16V' ORDER BY d.Item_CODE").Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]));
         }
 
-        /// <summary>Receiving and tax invoice: a bill saved from New after a search is listed at once with the amounts it was saved with.</summary>
+        /// <summary>Receiving and tax invoice: a bill saved from New after a search is listed at once with the amounts it was saved with;
+        /// opened again, a line quantity typed over and saved (twice) is stored with the header, shown when opened after a search and
+        /// kept when only the invoice number is changed and saved.</summary>
         [Fact]
-        public void ReceivingAndTaxInvoice_BillSavedAfterASearch_ListedWithItsAmounts()
+        public void ReceivingAndTaxInvoice_BillSavedAfterASearch_ListedWithItsAmounts_ALineQuantityEditedIsStored()
         {
             Clean();
             Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, Status, Amount, Tax, TotalAmount) VALUES " +
                 "('1000', @D, 'T16L0', '0', 'T16V', 'O', 5, 0, 5), ('1000', @D, 'T16L3', '3', 'T16V', 'O', 5, 0, 5)", "@D", Today);
             Func<Form, DialogResult> pick = PickItems(new List<string>(), "T16I1:2", "T16I2:1");
-            App.Main.ToString();
-            App.Dialogs.Clear();
-            App.DialogAnswer = g => g.GetType().Name.EndsWith("Register") ? App.Drive(g, () =>
+            Action<Form> steps = null, newBill = g =>
             {
                 TypeCustomer(App.Field(g, "ucCustomerSearch1"), "T16V");
                 App.Call(g, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                 ((Control)App.Field(g, "txtInvNo")).Text = "T16-LISTED";
                 App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
-                g.Close();
-            }) : pick(g);
+            };
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.DialogAnswer = g => g.GetType().Name.EndsWith("Register") ? App.Drive(g, () => { steps(g); g.Close(); }) : pick(g);
+            List<string> stored = new List<string>(), reopened = new List<string>();
             try
             {
                 foreach (string menu in new[] { "101184", "101186" })
                 {
                     UForm list = App.Open<UForm>(menu);
+                    steps = newBill;
                     decimal[] shown = App.Run(() =>
                     {
                         UGridView bills = (UGridView)App.Field(list, "gvReceiving");
+                        Func<int> focus = () => FocusItem<PurchaseBill>(bills, b => b.Customer_CODE == "T16V" && !b.HNO.StartsWith("T16L"));
                         App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
                         App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
-                        int row = FocusItem<PurchaseBill>(bills, b => b.Customer_CODE == "T16V" && !b.HNO.StartsWith("T16L"));
+                        int row = focus();
+                        stored.Add(StoredBill(menu == "101184" ? "0" : "3"));
                         decimal[] cells = new[] { "Amountdecimal", "Taxdecimal", "TotalAmountdecimal" }
                             .Select(c => decimal.Parse(bills.GetRowCellDisplayText(row, c), System.Globalization.NumberStyles.Any)).ToArray();
+                        steps = g =>
+                        {
+                            foreach (decimal qty in new[] { 3m, 4m })
+                            {
+                                TypeQuantity(g, "T16I2", qty, "InQty", "gvReceiveItem");
+                                App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                            }
+                            stored.Add(StoredBill(menu == "101184" ? "0" : "3"));
+                        };
+                        App.Call(list, "gvReceiving_DoubleClick", null, EventArgs.Empty);
+                        steps = g =>
+                        {
+                            UGridView lines = (UGridView)App.Field(g, "gvReceiveItem");
+                            reopened.Add(string.Join(",", Enumerable.Range(0, lines.RowCount).Select(h => (PurchaseBillDetail)lines.GetRow(h))
+                                .Select(d => d.Item_CODE + " " + Convert.ToDecimal(d.InQty).ToString("0"))));
+                            ((Control)App.Field(g, "txtInvNo")).Text = "T16-EDITED";
+                            App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                        };
+                        App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                        focus();
+                        App.Call(list, "gvReceiving_DoubleClick", null, EventArgs.Empty);
                         list.Close();
                         return cells;
                     });
@@ -384,9 +411,16 @@ namespace Retail.Tests
                 App.DialogAnswer = f => DialogResult.Yes;
             }
             Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
-            Assert.Equal(new[] { "0 40 2 42", "3 40 2 42" }, Db.Query("SELECT Bill_Type, Amount, Tax, TotalAmount FROM PB_PurchaseBill WHERE Customer_CODE = 'T16V' AND Inv_No = 'T16-LISTED' ORDER BY Bill_Type")
-                .Rows.Cast<DataRow>().Select(r => r["Bill_Type"] + " " + string.Join(" ", new[] { "Amount", "Tax", "TotalAmount" }.Select(c => Convert.ToDecimal(r[c]).ToString("0.##")))));
+            Assert.Equal(new[] { "0 40 2 42|T16I1 2,T16I2 1", "0 100 2 102|T16I1 2,T16I2 4", "3 40 2 42|T16I1 2,T16I2 1", "3 100 2 102|T16I1 2,T16I2 4" }, stored);
+            Assert.Equal(new[] { "T16I1 2,T16I2 4", "T16I1 2,T16I2 4" }, reopened);
+            Assert.Equal(new[] { "0 100 2 102|T16I1 2,T16I2 4", "3 100 2 102|T16I1 2,T16I2 4" }, new[] { StoredBill("0"), StoredBill("3") });
         }
+
+        /// <summary>The stored bill of the type for T16V saved from New: "type amount tax total|item quantity,...".</summary>
+        private static string StoredBill(string billType) => Convert.ToString(Db.Scalar("SELECT CONCAT(h.Bill_Type, ' ', CAST(h.Amount AS DOUBLE), ' ', " +
+            "CAST(h.Tax AS DOUBLE), ' ', CAST(h.TotalAmount AS DOUBLE), '|', GROUP_CONCAT(d.Item_CODE, ' ', CAST(d.InQty AS DOUBLE) ORDER BY d.Item_CODE)) " +
+            "FROM PB_PurchaseBill h JOIN PB_PurchaseBillDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO " +
+            "WHERE h.Customer_CODE = 'T16V' AND h.Bill_Type = @T AND h.HNO NOT LIKE 'T16L%' GROUP BY h.Bill_Type, h.Amount, h.Tax, h.TotalAmount", "@T", billType));
 
         /// <summary>Sale order: the search asks which items, and the quantities given there make the amounts and tax.</summary>
         [Fact]
