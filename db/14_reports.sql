@@ -1286,8 +1286,8 @@ BEGIN
      ORDER BY x.Amount DESC, x.Member_Code;
 END //
 
--- Receipts of a period by hour of the day (of the receipt's REG_DATE), all 24 hours in order (the screen takes the hour from
--- the row's position): count, amounts and payments.
+-- Receipts of a period by hour of the day (of the receipt's REG_DATE), all 24 hours in order (an hour with no sales shows 0):
+-- count, amounts and payments.
 DROP PROCEDURE IF EXISTS sp_PB_DetailSalesReportByTime_Get //
 CREATE PROCEDURE sp_PB_DetailSalesReportByTime_Get(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8))
 BEGIN
