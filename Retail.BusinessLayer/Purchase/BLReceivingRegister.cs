@@ -299,7 +299,7 @@ namespace Retail.BusinessLayer
                     DESC1 = item.DESC1,
                     DESC2 = item.DESC2,
                     DESC3 = item.DESC3,
-                    InQty = Number(item.InQty) > 0 && item.ItemType != "I0101" ? item.InQty : (item.ItemType == "I0101" ? "0" : "1"),
+                    InQty = Number(item.InQty) != 0 && item.ItemType != "I0101" ? item.InQty : (item.ItemType == "I0101" ? "0" : "1"),
                     Price = string.IsNullOrEmpty(item.InPrice) ? "0" : item.InPrice,
                     OutPrice = string.IsNullOrEmpty(item.OutPrice) ? "0" : item.OutPrice,
                     TaxSalesH_CODE = item.InRateBracket,
@@ -494,6 +494,8 @@ namespace Retail.BusinessLayer
                 foreach (PurchaseBillDetail detail in bill.PurchaseBillDetailList)
                 {
                     if (detail.RowState == E_RowState.Delete) continue;
+                    // a return register holds a typed quantity negative: the return is stored by the quantity it takes out
+                    if (bill.Bill_Type == "1" || bill.Bill_Type == "4") detail.InQty = Text(Math.Abs(Number(detail.InQty)));
                     this.CalculateUnitSum(detail);
                     if (detail.Status != status)
                     {

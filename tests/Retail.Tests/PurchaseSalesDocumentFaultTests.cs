@@ -416,6 +416,71 @@ namespace Retail.Tests
             Assert.Equal(new[] { "0 100 2 102|T16I1 2,T16I2 4", "3 100 2 102|T16I1 2,T16I2 4" }, new[] { StoredBill("0"), StoredBill("3") });
         }
 
+        /// <summary>Return receiving and return tax invoice: a return of T16I3 typed 2 (5 each; -2 on the tax invoice return, which
+        /// takes no positive quantity) and T16I1 x2 picked in the item search (10, taxed 10 %) takes both out of stock, is stored and
+        /// listed as a return of 30 + 2 tax, and opened again shows them so; its T16I3 typed over as 3 moves the stock by 1 more.</summary>
+        [Fact]
+        public void ReturnReceivingAndReturnTaxInvoice_ATypedQuantityIsReturned_StoredListedAndReopenedAsThePickedOnes()
+        {
+            Clean();
+            Func<Form, DialogResult> pick = PickItems(new List<string>(), "T16I1:2", "T16I3:1");
+            Func<string> stock = () => string.Join(",", Db.Query("SELECT Item_CODE, SUM(InventoryQty) AS Qty FROM PB_Inventory WHERE Item_CODE LIKE 'T16I%' " +
+                "GROUP BY Item_CODE ORDER BY Item_CODE").Rows.Cast<DataRow>().Select(r => r["Item_CODE"] + " " + Convert.ToDecimal(r["Qty"]).ToString("0")));
+            Action<Form> steps = null;
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.DialogAnswer = g => g.GetType().Name.EndsWith("Register") ? App.Drive(g, () => { steps(g); g.Close(); }) : pick(g);
+            List<string> stored = new List<string>(), reopened = new List<string>();
+            try
+            {
+                foreach (string menu in new[] { "101185", "101187" })
+                {
+                    string type = menu == "101185" ? "1" : "4";
+                    decimal sign = menu == "101185" ? 1 : -1;
+                    UForm list = App.Open<UForm>(menu);
+                    steps = g =>
+                    {
+                        TypeCustomer(App.Field(g, "ucCustomerSearch1"), "T16V");
+                        App.Call(g, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                        TypeQuantity(g, "T16I3", 2 * sign, "InQty", "gvReceiveItem");
+                        App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                        stored.Add(StoredBill(type) + " " + stock());
+                    };
+                    decimal listed = App.Run(() =>
+                    {
+                        UGridView bills = (UGridView)App.Field(list, "gvReceiving");
+                        Func<int> focus = () => FocusItem<PurchaseBill>(bills, b => b.Customer_CODE == "T16V");
+                        App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                        App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                        decimal amount = Convert.ToDecimal(bills.GetRowCellValue(focus(), "Amountdecimal"));
+                        steps = g =>
+                        {
+                            UGridView lines = (UGridView)App.Field(g, "gvReceiveItem");
+                            reopened.Add(string.Join(",", Enumerable.Range(0, lines.RowCount).Select(h => (PurchaseBillDetail)lines.GetRow(h))
+                                .Select(d => d.Item_CODE + " " + Convert.ToDecimal(d.InQty).ToString("0"))));
+                            TypeQuantity(g, "T16I3", 3 * sign, "InQty", "gvReceiveItem");
+                            App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                            stored.Add(StoredBill(type) + " " + stock());
+                        };
+                        App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                        focus();
+                        App.Call(list, "gvReceiving_DoubleClick", null, EventArgs.Empty);
+                        list.Close();
+                        return amount;
+                    });
+                    Assert.Equal(30m, listed);
+                }
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal(new[] { "1 30 2 32|T16I1 2,T16I3 2 T16I1 -2,T16I3 -2", "1 35 2 37|T16I1 2,T16I3 3 T16I1 -2,T16I3 -3",
+                "4 30 2 32|T16I1 2,T16I3 2 T16I1 -4,T16I3 -5", "4 35 2 37|T16I1 2,T16I3 3 T16I1 -4,T16I3 -6" }, stored);
+            Assert.Equal(new[] { "T16I1 2,T16I3 2", "T16I1 2,T16I3 2" }, reopened);
+        }
+
         /// <summary>The stored bill of the type for T16V saved from New: "type amount tax total|item quantity,...".</summary>
         private static string StoredBill(string billType) => Convert.ToString(Db.Scalar("SELECT CONCAT(h.Bill_Type, ' ', CAST(h.Amount AS DOUBLE), ' ', " +
             "CAST(h.Tax AS DOUBLE), ' ', CAST(h.TotalAmount AS DOUBLE), '|', GROUP_CONCAT(d.Item_CODE, ' ', CAST(d.InQty AS DOUBLE) ORDER BY d.Item_CODE)) " +
