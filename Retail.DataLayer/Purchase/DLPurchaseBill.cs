@@ -164,6 +164,8 @@ namespace Retail.DataLayer
                 List<CommandParameter> paramList = new List<CommandParameter>();
                 if (isNew || purchaseBill.RowState != E_RowState.None)
                     paramList.Add(this.GetHeaderParam(purchaseBill));
+                // a hidden bill (a list row has no lines) deletes its stored lines, with their stock and order
+                if (purchaseBill.HIDE == "1" && !isNew) purchaseBill.PurchaseBillDetailList = this.GetData(purchaseBill).PurchaseBillDetailList;
 
                 int ino = purchaseBill.PurchaseBillDetailList.Select(p => int.TryParse(p.INO, out int n) ? n : 0).DefaultIfEmpty(0).Max();
                 foreach (PurchaseBillDetail detail in purchaseBill.PurchaseBillDetailList)

@@ -31,16 +31,22 @@ namespace Retail.Tests
             }
         }
 
-        /// <summary>Lists the bills of a type at the store today, tries to delete the confirmed one and deletes the open one.</summary>
-        private static List<PurchaseBill> ListAndDelete(string menuId, string billType, string openHno, string confirmedHno)
+        private static decimal Stock() => Convert.ToDecimal(Db.Scalar("SELECT IFNULL(SUM(InventoryQty), 0) FROM PB_StoreItem WHERE Store_CODE = '1000' AND Item_CODE = 'T9TI01'"));
+
+        /// <summary>Lists the bills of a type at the store today, tries to delete the confirmed one and deletes the open one
+        /// (a line of 4 T9TI01); stockMoved is what that delete did to the item's stock.</summary>
+        private static List<PurchaseBill> ListAndDelete(string menuId, string billType, string openHno, string confirmedHno, out decimal stockMoved)
         {
             DeleteBills(openHno, confirmedHno);
             Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, Status, Amount, Tax, TotalAmount, Inv_No) VALUES " +
                 "('1000', @D, @Open, @Type, '1000', 'O', 40, 4, 44, @Open), ('1000', @D, @Done, @Type, '1000', 'C', 5, 0, 5, '')",
                 "@D", Today, "@Open", openHno, "@Done", confirmedHno, "@Type", billType);
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, Price, Amount) VALUES ('1000', @D, @Open, 1, 'T9TI01', 4, 10, 40)",
+                "@D", Today, "@Open", openHno);
+            decimal before = Stock();
             UForm screen = App.Open<UForm>(menuId);
             App.Dialogs.Clear();
-            return App.Run(() =>
+            List<PurchaseBill> listed = App.Run(() =>
             {
                 UGridView grid = (UGridView)App.Field(screen, "gvReceiving");
                 App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
@@ -52,12 +58,15 @@ namespace Retail.Tests
                 screen.Close();
                 return listed;
             });
+            stockMoved = Stock() - before;
+            return listed;
         }
 
         [Fact]
         public void TaxInvoice_ListsPurchaseBills_HidesOpenOne_AndConfirmedNotDeleted()
         {
-            List<PurchaseBill> listed = ListAndDelete("101186", "3", "T961", "T962");
+            List<PurchaseBill> listed = ListAndDelete("101186", "3", "T961", "T962", out decimal stockMoved);
+            Assert.Equal(-4m, stockMoved);
             Assert.Equal(44m, Convert.ToDecimal(listed.Single(p => p.HNO == "T961").TotalAmount));
             Assert.Contains(listed, p => p.HNO == "T962");
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("4693", "Confirmed Data cannot be deleted")));
@@ -115,7 +124,8 @@ namespace Retail.Tests
         [Fact]
         public void ReturnTaxInvoice_ListsReturnBills_HidesOpenOne_AndConfirmedNotDeleted()
         {
-            List<PurchaseBill> listed = ListAndDelete("101187", "4", "T963", "T964");
+            List<PurchaseBill> listed = ListAndDelete("101187", "4", "T963", "T964", out decimal stockMoved);
+            Assert.Equal(4m, stockMoved);
             Assert.Contains(listed, p => p.HNO == "T963");
             Assert.DoesNotContain(listed, p => p.Bill_Type != "4");
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("4693", "Confirmed Data cannot be deleted")));
