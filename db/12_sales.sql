@@ -580,7 +580,7 @@ BEGIN
         IFNULL(StandardCost, 0), IFNULL(AvgCost, 0), IFNULL(NULLIF(ApplyCurrencyRate, 0), 1), IFNULL(Reg_Employee, ''), NOW());
 END //
 
--- Changes a header: a value left empty (NULL) keeps the stored one.
+-- Changes a header: a value left empty (NULL) keeps the stored one, as does a quotation's open status ('O').
 DROP PROCEDURE IF EXISTS sp_PB_POSH_Update //
 CREATE PROCEDURE sp_PB_POSH_Update(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8), IN BillType VARCHAR(2), IN HNO INT,
     IN LINK_ID VARCHAR(50), IN BillNumber VARCHAR(50), IN SalesType VARCHAR(2), IN Customer_CODE VARCHAR(20), IN MemberName VARCHAR(200),
@@ -598,7 +598,7 @@ BEGIN
     UPDATE PB_POSH h
        SET h.LINK_ID = IFNULL(NULLIF(LINK_ID, ''), h.LINK_ID), h.BillNumber = IFNULL(NULLIF(BillNumber, ''), h.BillNumber),
            h.SalesType = IFNULL(NULLIF(SalesType, ''), h.SalesType), h.Customer_CODE = IFNULL(NULLIF(Customer_CODE, ''), h.Customer_CODE),
-           h.MemberName = IFNULL(NULLIF(MemberName, ''), h.MemberName), h.Status = IFNULL(NULLIF(Status, ''), h.Status),
+           h.MemberName = IFNULL(NULLIF(MemberName, ''), h.MemberName), h.Status = IFNULL(NULLIF(NULLIF(Status, ''), 'O'), h.Status),
            h.OrderStatus = IFNULL(NULLIF(OrderStatus, ''), h.OrderStatus), h.TMStatus = IFNULL(NULLIF(TMStatus, ''), h.TMStatus),
            h.ReturnCHK = IFNULL(NULLIF(ReturnCHK, ''), h.ReturnCHK), h.SaleDueDate = IFNULL(NULLIF(SaleDueDate, ''), h.SaleDueDate),
            h.SaleDate = IFNULL(NULLIF(SaleDate, ''), h.SaleDate),
@@ -751,14 +751,14 @@ BEGIN
      ORDER BY h.HDATE DESC, h.HNO DESC;
 END //
 
--- One document with its lines.
+-- One document with its lines; a quotation not yet approved into an invoice (closed) nor cancelled is open ('O').
 DROP PROCEDURE IF EXISTS sp_PB_QuotationPurchaseOrder_Get //
 CREATE PROCEDURE sp_PB_QuotationPurchaseOrder_Get(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8),
                                                   IN BillType VARCHAR(2), IN HNO VARCHAR(20))
 BEGIN
     SELECT h.Store_CODE, s.NAME AS StoreName, h.POS_CODE AS Pos_Code, h.HDATE, h.HNO, h.BillType, h.BillNumber,
            h.BillNumber AS SequenceNo, h.LINK_ID, h.Customer_CODE, c.NAME AS CustomerName, c.NAME AS customer, h.OrderStatus,
-           h.Status, h.PoNumber AS PONumber, h.Note, h.Amount, h.Tax, h.ShipAmount AS ShipCost, h.Total AS TotalAmount,
+           CASE WHEN h.BillType = '21' AND h.Status = '1' AND h.OrderStatus <> 'Close' THEN 'O' ELSE h.Status END AS Status, h.PoNumber AS PONumber, h.Note, h.Amount, h.Tax, h.ShipAmount AS ShipCost, h.Total AS TotalAmount,
            h.Reg_Employee, h.REG_DATE AS Reg_Date, CASE WHEN h.Status = '9' THEN '1' ELSE '0' END AS HIDE,
            CONCAT(SUBSTRING(h.HDATE, 1, 4), '-', SUBSTRING(h.HDATE, 5, 2), '-', SUBSTRING(h.HDATE, 7, 2)) AS FORMAT_HDATE,
            h.ShipTo, h.FOBPoint, h.Ship_VIA AS Shipvia, h.Term AS Terms, h.MemberName AS OrderedBy, h.ShipDate AS ShipStartDate,

@@ -150,6 +150,7 @@ namespace Retail.Tests
             Assert.Equal(new[] { "TBI1:3", "TBI2:2" }, Db.Query("SELECT * FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
                 .Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["Quantity"]).ToString("0")).ToArray());
 
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, OutPrice, InPrice) VALUES ('TBI3', 'TB item three', 'TB0003', 7, 3)");
             App.Run(() =>
             {
                 ucDateBetween dates = (ucDateBetween)App.Field(list, "ucDateBetween1");
@@ -157,14 +158,31 @@ namespace Retail.Tests
                 App.Call(list, "Refresh_Data");
                 UGridView grid = (UGridView)App.Field(list, "gvPO");
                 Func<int> row = () => Enumerable.Range(0, grid.RowCount).Single(h => ((QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TBC1");
-                // opened from the list, edited (a line's quantity too) and saved, then opened again: it shows what was stored
-                App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
+                // opened from the list, edited (a line's quantity too) and saved, then opened again: it shows what was stored;
+                // the second time TBI1's line is also deleted and TBI3 added through the item search (a saved quotation is open)
+                Func<Form, DialogResult> pick = PurchaseSalesDocumentFaultTests.PickItems(new List<string>(), "TBI3:4");
+                Func<Form, DialogResult> answer = f => f is frmHelpItemSelect ? pick(f) : !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
                 {
                     bool done = false;
                     f.FormClosing += (s, e) => e.Cancel &= !done;
                     UGridView items = (UGridView)App.Field(f, "gvPOItem");
                     shown.Add(((Control)App.Field(f, "rtbMemo")).Text + ":" + ((UNumericUpDown)App.Field(f, "nudShipCost")).Value.ToString("0.##") + ":" +
                         string.Join(",", Enumerable.Range(0, items.RowCount).Select(h => Convert.ToDecimal(((PurchaseOrderDetail)items.GetRow(h)).OrderQuantity).ToString("0"))));
+                    if (shown.Count == 2)
+                    {
+                        items.FocusedRowHandle = RowOf(items, "TBI1");
+                        App.Call(f, "gvPOItem_OnDeleteClick", null, EventArgs.Empty);
+                        App.Call(f, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    }
+                    if (shown.Count == 3)
+                    {
+                        items.FocusedRowHandle = RowOf(items, "TBI2");
+                        App.Call(f, "gvPOItem_OnDeleteClick", null, EventArgs.Empty);
+                        shown.Add(items.RowCount.ToString());
+                        done = true;
+                        f.Close();
+                        return;
+                    }
                     Edit(items, f, "OrderQuantity", RowOf(items, "TBI2"), "3", "gvPOItem_ValidatingEditor");
                     ((Control)App.Field(f, "rtbMemo")).Text = "TB edited";
                     ((UNumericUpDown)App.Field(f, "nudShipCost")).EditValue = 3m;
@@ -172,6 +190,7 @@ namespace Retail.Tests
                     done = true;
                     f.Close();
                 });
+                App.DialogAnswer = answer;
                 try
                 {
                     for (int i = 0; i < 2; i++)
@@ -183,19 +202,27 @@ namespace Retail.Tests
                 finally { App.DialogAnswer = f => DialogResult.Yes; }
                 grid.FocusedRowHandle = row();
                 App.Call(list, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
+                // approved into an invoice, it opens locked: its lines can't be deleted
+                App.Dialogs.Clear();
+                App.DialogAnswer = answer;
+                grid.FocusedRowHandle = row();
+                App.Call(list, "gvPO_DoubleClick", null, EventArgs.Empty);
+                App.DialogAnswer = f => DialogResult.Yes;
                 list.Close();
             });
-            Assert.Equal(new[] { ":2.5:3,2", "TB edited:3:3,3" }, shown);
+            Assert.Equal(new[] { ":2.5:3,2", "TB edited:3:3,3", "TB edited:3:3,4", "2" }, shown);
+            Assert.Contains(App.Dialogs, d => d.Contains("Confirmed data cannot be changed or deleted."));
             head = Db.Query("SELECT * FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'").Rows[0];
             Assert.Equal("TB edited", head["Note"]);
-            Assert.Equal(51m + Convert.ToDecimal(head["Tax"]) + 3m, Convert.ToDecimal(head["Total"]));
-            Assert.Equal(new[] { "TBI1:3", "TBI2:3" }, Db.Query("SELECT * FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
+            Assert.Equal("1:1", string.Join(":", Db.Query("SELECT Status FROM PB_POSH WHERE Customer_CODE = 'TBC1' ORDER BY BillType").Rows.Cast<DataRow>().Select(r => r[0])));
+            Assert.Equal(49m + Convert.ToDecimal(head["Tax"]) + 3m, Convert.ToDecimal(head["Total"]));
+            Assert.Equal(new[] { "TBI2:3", "TBI3:4" }, Db.Query("SELECT * FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
                 .Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["Quantity"]).ToString("0")).ToArray());
             Assert.Equal("Close", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'"));
             Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '22'")));
             Assert.Equal(Convert.ToDecimal(Db.Scalar("SELECT Amount FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '22'")),
                 Convert.ToDecimal(Db.Scalar("SELECT SUM(Amount) FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '22'")));
-            Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT InventoryQty FROM PB_Inventory WHERE Store_CODE = @S AND Warehouse_CODE = '001' AND Item_CODE = 'TBI1'", "@S", store)));
+            Assert.Equal(new[] { 10m, 7m }, new[] { Stock(store, "TBI1"), Stock(store, "TBI2") });
             Clean();
         }
 
