@@ -113,6 +113,7 @@ namespace Retail.Main.BackOffice
             // Set before the slip is loaded into the editors, so the flag is already true while
             // their change handlers fire during setProperties.
             isBarcodeChange = true;
+            isNew = false;
             BarcodeSlip BRSlip = GetCurrentBarcodeSlip();
             // Fills the editors before loadSettings draws the preview, so the editors and the
             // preview both reflect the chosen template.

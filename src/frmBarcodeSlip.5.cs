@@ -210,6 +210,8 @@ namespace Retail.Main.BackOffice
                 // Reloads the grid so the deleted template disappears and later indexes line up
                 // with the table again.
                 refreshData();
+                if (barcodeSlips.Tables[0].Rows.Count > 0) FocusedRow_Changed(sender, e);
+                else btnNew_Click(sender, e);
             }
             catch (Exception ex)
             {

@@ -208,7 +208,7 @@ namespace Retail.Tests
                 Action save = () =>
                 {
                     ((UButton)App.Field(screen, "btnSave")).PerformClick();
-                    shown.Add(Convert.ToString(Db.Scalar("SELECT CONCAT('stored ', LabelWidth, ' x ', LabelHeight) FROM PB_BarcodeSlips WHERE TemplateName = 'TD label 44'")));
+                    shown.Add(Convert.ToString(Db.Scalar("SELECT CONCAT('stored ', GROUP_CONCAT(LabelWidth, ' x ', LabelHeight)) FROM PB_BarcodeSlips WHERE TemplateName = 'TD label 44'")));
                 };
                 Action click = () =>
                 {
@@ -245,11 +245,25 @@ namespace Retail.Tests
                 look();
                 choose("mm");
                 look();
+
+                // after New a template clicked and edited is stored onto itself; after a Delete the editor holds the focused
+                // template, so a Save stores it as it is (issue 57 item 7)
+                ((UButton)App.Field(screen, "btnNew")).PerformClick();
+                click();
+                height.Text = "90";
+                enter();
+                save();
+                click();
+                ((UButton)App.Field(screen, "btnDelete")).PerformClick();
+                Func<string> all = () => Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TemplateName, ' ', LabelWidth, ' x ', LabelHeight ORDER BY Id) FROM PB_BarcodeSlips"));
+                string left = all();
+                save();
+                shown.Add(Convert.ToString(list.GetRowCellValue(list.FocusedRowHandle, "TemplateName")) + (all() == left ? " unchanged" : " changed"));
                 screen.Close();
             });
             DeleteSlip();
             Assert.Equal(new[] { "", "stored 210 x 100", "stored 210 x 110", "pixel 210.00 x 110.00", "mm 55.56 x 29.10", "stored 302 x 110", "stored 240 x 120",
-                                 "In 2.50 x 1.25", "mm 63.50 x 31.75" }, shown);
+                                 "In 2.50 x 1.25", "mm 63.50 x 31.75", "stored 240 x 90", "", "TD label 43 unchanged" }, shown);
         }
 
         /// <summary>In the smallest main window (1024 x 768) the screen's split fits the screen: the label settings on its right are in view;
