@@ -433,6 +433,25 @@ namespace Retail.Main.BackOffice
 
         void DeleteTimeBreak()
         {
+            try
+            {
+                EmployeeTimeClock clockrow = gvEmployeeTimeClock.GetFocusedRow() as EmployeeTimeClock;
+                EmployeeTimeBreak row = gvEmployeeTimeBreak.GetFocusedRow() as EmployeeTimeBreak;
+
+                if (null == clockrow || null == row || !UMessageBox.DeleteMessage())
+                    return;
+
+                if (row.SerialNo == "")
+                    clockrow.EmployeeTimeBreakList.Remove(row);
+                else
+                    row.RowState = E_RowState.Deleted;
+
+                gvEmployeeTimeBreak.ReLoadData();
+            }
+            catch
+            {
+                throw;
+            }
         }
         
         #region 폼이벤트
