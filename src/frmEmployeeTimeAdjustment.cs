@@ -188,11 +188,11 @@ namespace Retail.Main.BackOffice
                 else
                 {
                     // A break change is rejected with 6449 when it starts before the work record's
-                    // start or ends at or past its end. Boundaries with a year of 2000 or earlier are
+                    // start or ends past its end. Boundaries with a year of 2000 or earlier are
                     // ignored.
                     if ((DateTime.Compare(startTime, m_EmployeeTimeClock.WorkingStartTime) < 0 && m_EmployeeTimeClock.WorkingStartTime.Year > 2000
                         || DateTime.Compare(startTime, m_EmployeeTimeClock.ApplyWorkingStartTime) < 0 && m_EmployeeTimeClock.ApplyWorkingEndTime.Year > 2000)
-                        || (DateTime.Compare(endTime, m_EmployeeTimeClock.WorkingEndTime) >= 0 && m_EmployeeTimeClock.WorkingEndTime.Year > 2000 || DateTime.Compare(endTime, m_EmployeeTimeClock.ApplyWorkingEndTime) >= 0 && m_EmployeeTimeClock.ApplyWorkingEndTime.Year > 2000))
+                        || (DateTime.Compare(endTime, m_EmployeeTimeClock.WorkingEndTime) > 0 && m_EmployeeTimeClock.WorkingEndTime.Year > 2000 || DateTime.Compare(endTime, m_EmployeeTimeClock.ApplyWorkingEndTime) > 0 && m_EmployeeTimeClock.ApplyWorkingEndTime.Year > 2000))
                     {
                         throw new Exception(LoginLanguage.Instance.GetValue("6449"));
                     }

@@ -170,7 +170,7 @@ namespace Retail.Main.BackOffice
                     return null;
 
                 // The break copies HDATE and BillSerialNo from its record so it stays tied to that
-                // record when saved.
+                // record when saved; it starts at the record's applied work start, inside its day.
                 EmployeeTimeBreak row = new EmployeeTimeBreak
                 {
                     HDATE = clockrow.HDATE,
@@ -179,8 +179,8 @@ namespace Retail.Main.BackOffice
                     ModifyEmployeeName = clockrow.MODIFYEMPLOYEENAME,
                     HolidayStartTime = DateTime.Parse("1900-01-01"),
                     HolidayEndTime = DateTime.Parse("1900-01-01"),
-                    ApplyHolidayStartTime = DateTime.Today,
-                    ApplyHolidayEndtime = DateTime.Today
+                    ApplyHolidayStartTime = clockrow.ApplyWorkingStartTime,
+                    ApplyHolidayEndtime = clockrow.ApplyWorkingStartTime
                 };
 
                 row.RowState = E_RowState.Insert;

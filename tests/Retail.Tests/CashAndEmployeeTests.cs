@@ -660,19 +660,19 @@ namespace Retail.Tests
                     // Breaks (the dialog driven in its own loop, where its refusals are answered): TKC1's saved break 12:00-12:30
                     // takes the start 12:10, inside the day, and refuses 08:00, before it.
                     Func<Form, DialogResult> answer = App.DialogAnswer;
-                    DateTime[] starts = { new DateTime(2041, 3, 5, 12, 10, 0), new DateTime(2041, 3, 5, 8, 0, 0) };
+                    (string Editor, DateTime Time)[] steps = { ("mcApplyStart", new DateTime(2041, 3, 5, 12, 10, 0)), ("mcApplyStart", new DateTime(2041, 3, 5, 8, 0, 0)) };
                     App.DialogAnswer = f => f.GetType().Name != "frmEmployeeTimeAdjustment" ? DialogResult.Yes : App.Drive(f, () =>
                     {
-                        foreach (DateTime time in starts) ((UMonthCalender)App.Field(f, "mcApplyStart")).DateTime = time;
+                        foreach (var step in steps) ((UMonthCalender)App.Field(f, step.Editor)).DateTime = step.Time;
                         App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                     });
                     UGridView breaks = (UGridView)App.Field(screen, "gvEmployeeTimeBreak");
                     breaks.FocusedRowHandle = 0;
                     App.Call(screen, "gvEmployeeTimeBreak_OnModifyClick", null, EventArgs.Empty);
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
-                    Assert.Equal(starts[0], Convert.ToDateTime(Db.Scalar("SELECT ApplyHolidayStartTime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
+                    Assert.Equal(steps[0].Time, Convert.ToDateTime(Db.Scalar("SELECT ApplyHolidayStartTime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
                     // A new break deleted (Yes) is dropped, the saved one is removed by the Save, and the next search shows TKC1 without it.
-                    starts = new DateTime[0];
+                    steps = new (string, DateTime)[0];
                     App.Call(screen, "gvEmployeeTimeBreak_OnNewClick", null, EventArgs.Empty);
                     foreach (int row in new[] { 1, 0 })
                     {
@@ -684,9 +684,22 @@ namespace Retail.Tests
                     employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).Single(h => (string)employees.GetRowCellValue(h, "Employee_CODE") == "TK01");
                     App.Call(screen, "gvEmployee_OnFocusedRowChangedEvent", null, null);
                     Assert.Contains("TKC1|540|0", Rows(clock, "BillSerialNo", "TotalWorkingTime", "TotalHolidayTime"));
+
+                    // A new break of TKC2 (09:00-17:00) typed 12:00-12:30 (its end first) is taken and saved; its end moved to 17:00
+                    // and saved again, it is changed in place.
+                    steps = new[] { ("mcApplyEnd", new DateTime(2041, 3, 6, 12, 30, 0)), ("mcApplyStart", new DateTime(2041, 3, 6, 12, 0, 0)) };
+                    clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC2");
+                    App.Call(screen, "gvEmployeeTimeBreak_OnNewClick", null, EventArgs.Empty);
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                    steps = new[] { ("mcApplyEnd", new DateTime(2041, 3, 6, 17, 0, 0)) };
+                    breaks.FocusedRowHandle = 0;
+                    App.Call(screen, "gvEmployeeTimeBreak_OnModifyClick", null, EventArgs.Empty);
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                     App.DialogAnswer = answer;
                 });
                 Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
+                Assert.Equal(new[] { "1|12:00|17:00" }, Db.Query("SELECT SerialNo, ApplyHolidayStartTime, ApplyHolidayEndtime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC2'")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + "|" + Convert.ToDateTime(r[1]).ToString("HH:mm") + "|" + Convert.ToDateTime(r[2]).ToString("HH:mm")));
                 DataRow added = Db.Query("SELECT ApplyWorkingStartTime, ApplyWorkingEndTime FROM PB_EmployeeTimeClock WHERE Employee_CODE = 'TK01' AND BillSerialNo NOT LIKE 'TKC%'").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new DateTime(2041, 3, 7, 8, 30, 0), Convert.ToDateTime(added[0]));
                 Assert.Equal(new DateTime(2041, 3, 7, 17, 0, 0), Convert.ToDateTime(added[1]));
