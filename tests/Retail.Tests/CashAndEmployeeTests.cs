@@ -13,7 +13,7 @@ using Xunit;
 namespace Retail.Tests
 {
     /// <summary>The POS shift, cash, card and employee time screens, opened from the main menu on POS rows the tests write
-    /// (store 1000, POS TK1, days in March 2041, employee TK01).</summary>
+    /// (store 1000, POS TK1, days in March 2041, employees TK01 and TK02).</summary>
     [Collection("App")]
     public class CashAndEmployeeTests
     {
@@ -25,7 +25,7 @@ namespace Retail.Tests
             foreach (string table in new[] { "PB_WorkChange", "PB_CasherCash", "PB_POSH", "PB_POSD", "PB_POSAC", "PB_POSAcount", "PB_POSCheckAccount", "PB_LOGCashDraw", "PB_LOGMODIFY", "PB_POSApproval" })
                 Db.Execute("DELETE FROM " + table + " WHERE POS_CODE = 'TK1' AND HDATE LIKE '2041%'");
             Db.Execute("DELETE FROM PB_POSDiscount WHERE POS_CODE = 'TK1' AND HDATE LIKE '2041%'");
-            Db.Execute("DELETE FROM PB_Employee WHERE Employee_CODE = 'TK01'");
+            Db.Execute("DELETE FROM PB_Employee WHERE Employee_CODE IN ('TK01', 'TK02')");
             Db.Execute("DELETE FROM PB_POSUnit WHERE POS_CODE = 'TK1'");
             Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'TKITEM1'");
             Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE IN ('TKM1', 'TKV1')");
@@ -549,9 +549,9 @@ namespace Retail.Tests
 
         private static void ClearTimeClock()
         {
-            Db.Execute("DELETE b FROM PB_EmployeeTimeBreak b JOIN PB_EmployeeTimeClock c ON c.BillSerialNo = b.BillSerialNo WHERE c.Employee_CODE = 'TK01'");
+            Db.Execute("DELETE b FROM PB_EmployeeTimeBreak b JOIN PB_EmployeeTimeClock c ON c.BillSerialNo = b.BillSerialNo WHERE c.Employee_CODE IN ('TK01', 'TK02')");
             Db.Execute("DELETE FROM PB_EmployeeTimeBreak WHERE BillSerialNo LIKE 'TKC%'");
-            Db.Execute("DELETE FROM PB_EmployeeTimeClock WHERE Employee_CODE = 'TK01'");
+            Db.Execute("DELETE FROM PB_EmployeeTimeClock WHERE Employee_CODE IN ('TK01', 'TK02')");
         }
 
         private static void SetClockDates(Form screen)
@@ -667,6 +667,26 @@ namespace Retail.Tests
                     App.Call(screen, "gvEmployeeTimeBreak_OnModifyClick", null, EventArgs.Empty);
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                 });
+                App.Run(() =>
+                {
+                    // TKC1 clicked, then TK02 with no days: its new day (the dialog saved as it opens), focused, shows no breaks, and its new break is listed under it.
+                    Db.Execute("REPLACE INTO PB_Employee (Employee_CODE, Store_CODE, Name, LoginID, HIDE) VALUES ('TK02', '1000', 'TK porter', 'tk02', '0')");
+                    App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView employees = (UGridView)App.Field(screen, "gvEmployee"), clock = (UGridView)App.Field(screen, "gvEmployeeTimeClock"), breaks = (UGridView)App.Field(screen, "gvEmployeeTimeBreak");
+                    employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).Single(h => (string)employees.GetRowCellValue(h, "Employee_CODE") == "TK01");
+                    App.Call(screen, "gvEmployee_OnFocusedRowChangedEvent", null, null);
+                    clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC1");
+                    Assert.NotEqual(0, breaks.RowCount);
+                    employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).Single(h => (string)employees.GetRowCellValue(h, "Employee_CODE") == "TK02");
+                    App.DialogAnswer = form => DialogResult.OK;
+                    App.Call(screen, "gvEmployeeTimeClock_OnNewClick", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "TK02" }, Rows(clock, "Employee_CODE"));
+                    Assert.Equal(0, breaks.RowCount);
+                    App.Call(screen, "gvEmployeeTimeBreak_OnNewClick", null, EventArgs.Empty);
+                    Assert.Equal(1, breaks.RowCount);
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                });
+                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_EmployeeTimeBreak b JOIN PB_EmployeeTimeClock c ON c.BillSerialNo = b.BillSerialNo WHERE c.Employee_CODE = 'TK02'")));
                 Assert.Equal(new[] { "1|07:00|07:20" }, Db.Query("SELECT SerialNo, ApplyHolidayStartTime, ApplyHolidayEndtime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC2'")
                     .Rows.Cast<DataRow>().Select(r => r[0] + "|" + Convert.ToDateTime(r[1]).ToString("HH:mm") + "|" + Convert.ToDateTime(r[2]).ToString("HH:mm")));
                 DataRow added = Db.Query("SELECT ApplyWorkingStartTime, ApplyWorkingEndTime FROM PB_EmployeeTimeClock WHERE Employee_CODE = 'TK01' AND BillSerialNo NOT LIKE 'TKC%'").Rows.Cast<DataRow>().Single();

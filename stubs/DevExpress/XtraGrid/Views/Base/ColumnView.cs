@@ -269,7 +269,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 m_Props = ListBindingHelper.GetListItemProperties(m_List);
             if (e.ListChangedType == ListChangedType.ItemChanged) { Invalidate(); UpdateTotalSummary(); return; }
-            RebuildRows();
+            RebuildRowsMovingFocus();
         }
         internal int m_SuppressListChanged;
 
@@ -344,7 +344,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             if (m_List != null) m_Props = ListBindingHelper.GetListItemProperties(m_List);
+            RebuildRowsMovingFocus();
+        }
+
+        // The rows read again after the data changed may move the focus to another row handle: as in the real grid, that raises FocusedRowChanged.
+        private void RebuildRowsMovingFocus()
+        {
+            int prev = m_FocusedRowHandle;
             RebuildRows();
+            if (m_FocusedRowHandle != prev) RaiseFocusedRowChanged(prev, m_FocusedRowHandle);
         }
         public void RefreshRow(int rowHandle) { Invalidate(); UpdateTotalSummary(); }
         public void UpdateTotalSummary() { ComputeSummaries(); Invalidate(); }
