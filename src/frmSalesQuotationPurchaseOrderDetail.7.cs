@@ -191,13 +191,14 @@ namespace Retail.Main.BackOffice
                 StoreTax.Instance.SetPOSHTax(posh_m);
                 ChangePOSH(posh_m);
 
-                // Header tax is recalculated from the line taxes after SetPOSHTax and ChangePOSH,
-                // replacing the value copied from nudTax.
+                // Header tax is recalculated from the kept lines' taxes after SetPOSHTax and
+                // ChangePOSH, replacing the value copied from nudTax.
                 decimal tax = 0;
 
                 posh_m.POSDList.ForEach(x =>
                 {
-                    tax = tax + ConvertUtil.Instance.ToDecimal(x.Tax);
+                    if (x.RowState != E_RowState.Deleted)
+                        tax = tax + ConvertUtil.Instance.ToDecimal(x.Tax);
                 });
 
                 posh_m.Tax = ConvertUtil.Instance.ToString(tax);

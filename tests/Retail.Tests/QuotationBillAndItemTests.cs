@@ -120,6 +120,7 @@ namespace Retail.Tests
             UForm list = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
             string store = App.Run(() => ((ucCommandBarExt)App.Field(list, "ucCommandBarExt1")).StoreCode);
             Db.Execute("INSERT INTO PB_Inventory (Store_CODE, Warehouse_CODE, Item_CODE, InventoryQty) VALUES (@S, '001', 'TBI1', 10), (@S, '001', 'TBI2', 10)", "@S", store);
+            Db.Execute("UPDATE PB_Item SET InRateBracket = IF(Item_CODE = 'TBI1', '001', '000') WHERE Item_CODE LIKE 'TB%'");
             List<string> shown = new List<string>();
             App.Dialogs.Clear();
             App.Run(() =>
@@ -146,11 +147,12 @@ namespace Retail.Tests
             DataRow head = Db.Query("SELECT * FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'").Rows.Cast<DataRow>().Single();
             Assert.Equal(44m, Convert.ToDecimal(head["Amount"]));
             Assert.Equal(2.5m, Convert.ToDecimal(head["ShipAmount"]));
+            Assert.Equal(3m, Convert.ToDecimal(head["Tax"]));
             Assert.Equal(44m + Convert.ToDecimal(head["Tax"]) + 2.5m, Convert.ToDecimal(head["Total"]));
             Assert.Equal(new[] { "TBI1:3", "TBI2:2" }, Db.Query("SELECT * FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
                 .Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["Quantity"]).ToString("0")).ToArray());
 
-            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, OutPrice, InPrice) VALUES ('TBI3', 'TB item three', 'TB0003', 7, 3)");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, OutPrice, InPrice, InRateBracket) VALUES ('TBI3', 'TB item three', 'TB0003', 7, 3, '000')");
             App.Run(() =>
             {
                 ucDateBetween dates = (ucDateBetween)App.Field(list, "ucDateBetween1");
@@ -215,7 +217,9 @@ namespace Retail.Tests
             head = Db.Query("SELECT * FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'").Rows[0];
             Assert.Equal("TB edited", head["Note"]);
             Assert.Equal("1:1", string.Join(":", Db.Query("SELECT Status FROM PB_POSH WHERE Customer_CODE = 'TBC1' ORDER BY BillType").Rows.Cast<DataRow>().Select(r => r[0])));
-            Assert.Equal(49m + Convert.ToDecimal(head["Tax"]) + 3m, Convert.ToDecimal(head["Total"]));
+            Assert.Equal(49m + 3m, Convert.ToDecimal(head["Total"]));
+            // the deleted TBI1 line's tax is left out of the quotation's header and of its invoice's
+            Assert.Equal("0:0", string.Join(":", Db.Query("SELECT Tax FROM PB_POSH WHERE Customer_CODE = 'TBC1' ORDER BY BillType").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0]).ToString("0.##"))));
             Assert.Equal(new[] { "TBI2:3", "TBI3:4" }, Db.Query("SELECT * FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
                 .Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["Quantity"]).ToString("0")).ToArray());
             Assert.Equal("Close", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE Customer_CODE = 'TBC1' AND BillType = '21'"));
