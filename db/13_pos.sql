@@ -1136,7 +1136,7 @@ BEGIN
     DECLARE v_Date VARCHAR(8) DEFAULT IFNULL(NULLIF(HDATE, ''), '99999999');
     SELECT c.CUSTOMER_CODE AS Customer_CODE, c.NAME AS Name, c.Phone, c.Mobile, c.Fax, c.Mail, c.Address1, c.Address2,
            CAST(IF(IFNULL(Gubun, '0') = '1',
-                   IFNULL((SELECT SUM(h.Total) FROM PB_POSH h WHERE h.Customer_CODE = c.CUSTOMER_CODE AND h.BillType = '21'
+                   IFNULL((SELECT SUM(h.Total) FROM PB_POSH h WHERE h.Customer_CODE = c.CUSTOMER_CODE AND h.BillType = '22'
                             AND h.OrderStatus <> 'Cancel' AND h.HDATE <= v_Date), 0)
                  - IFNULL((SELECT SUM(p.CurrencyAmount) FROM PB_POSAcount p WHERE p.Customer_CODE = c.CUSTOMER_CODE
                             AND p.BillType = '16' AND p.HIDE = '0' AND p.HDATE <= v_Date), 0),

@@ -382,10 +382,10 @@ BEGIN
     ELSE
         INSERT INTO tmp_ItemLedger
         SELECT d.HDATE, 1, '3', d.Item_CODE, d.Quantity * d.Direction, d.SalesPrice, d.Amount * d.Direction, d.Tax * d.Direction,
-               d.Total * d.Direction, 0, 0, d.Note
+               (d.Amount + d.Tax) * d.Direction, 0, 0, d.Note
           FROM PB_POSD d
           JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType AND h.HNO = d.HNO
-         WHERE h.Store_CODE = StoreCode AND h.Customer_CODE = CustomerCode AND h.BillType = '21' AND h.OrderStatus <> 'Cancel' AND h.HDATE <= EndDate;
+         WHERE h.Store_CODE = StoreCode AND h.Customer_CODE = CustomerCode AND h.BillType = '22' AND h.OrderStatus <> 'Cancel' AND h.HDATE <= EndDate;
         INSERT INTO tmp_ItemLedger
         SELECT a.HDATE, 2, '4', '', 0, 0, 0, 0, 0, 0, a.CurrencyAmount, a.CommonMemo
           FROM PB_POSAcount a

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Retail.Component.Base;
+using Retail.Component.Extend;
 using Retail.DataAccess;
 using Retail.BusinessLayer;
 using Retail.DataLayer;
@@ -231,11 +232,61 @@ namespace Retail.Tests
             Clean();
             UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
             App.Dialogs.Clear();
-            QuotationPurchaseOrder invoice = App.Run(() => { QuotationPurchaseOrder made = MakeInvoice(list, ("TC3I1", "1")); list.Close(); Pay(made, 30m); return made; });
+            QuotationPurchaseOrder invoice = App.Run(() => { QuotationPurchaseOrder made = MakeInvoice(list, ("TC3I1", "1")); list.Close(); return made; });
+            // a quotation of TC3I1 + TC3I2 (160) approved into an invoice: the customer owes the two invoices, 110 + 160
+            UForm quotations = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
             UForm payments = App.Open<UForm>(App.MenuOf("frmSalesPayment"));
+            UForm ledger = App.Open<UForm>(App.MenuOf("frmCustomerItemPaymentLedger"));
             App.Run(() =>
             {
+                var quotation = new frmSalesQuotationPurchaseOrderDetail(new QuotationPurchaseOrder { Store_CODE = invoice.Store_CODE, RowState = E_RowState.Added }, false);
+                quotation.Show();
+                ((ucCustomerSearchBase)App.Field(quotation, "ucVendor")).SetObjectValue(Customer, "TC3 invoice customer");
+                App.Call(quotation, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                App.Call(quotation, "SearchItems", true, false, 0, "TC3I");
+                UGridView items = (UGridView)App.Field(quotation, "gvPOItem");
+                items.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(quotation, "colOrderQuantity");
+                for (int i = 0; i < 2; i++)
+                {
+                    items.FocusedRowHandle = i;
+                    App.Call(quotation, "gvPOItem_ValidatingEditor", items, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("1"));
+                }
+                App.Call(quotation, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                quotation.Close();
+                ucDateBetween days = (ucDateBetween)App.Field(quotations, "ucDateBetween1");
+                days.StartDate = days.EndDate = DateTime.Now.ToString("yyyy-MM-dd");
+                App.Call(quotations, "Refresh_Data");
+                UGridView quoted = (UGridView)App.Field(quotations, "gvPO");
+                quoted.FocusedRowHandle = Enumerable.Range(0, quoted.RowCount).Single(h => ((QuotationPurchaseOrder)quoted.GetRow(h)).Customer_CODE == Customer);
+                App.Call(quotations, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
+                quotations.Close();
+
                 ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(payments, "ucCustomerSearch1")).CustomerCode = Customer;
+                string balance = null;
+                App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
+                {
+                    ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucCustomerSearch1")).CustomerCode = Customer;
+                    App.Call(f, "onCustomerChange", null, EventArgs.Empty);
+                    balance = ((Control)App.Field(f, "txtPrevBalance")).Text;
+                    f.FormClosing += (s, e) => e.Cancel = false;
+                    f.Close();
+                });
+                try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
+                finally { App.DialogAnswer = f => DialogResult.Yes; }
+                Assert.Equal(270m, Convert.ToDecimal(balance));
+
+                ((ucCommandBarExt)App.Field(ledger, "ucCommandBarExt1")).StoreCode = invoice.Store_CODE;
+                ucDateBetween dates = (ucDateBetween)App.Field(ledger, "ucDateBetween1");
+                dates.StartDate = dates.EndDate = DateTime.Now.ToString("yyyy-MM-dd");
+                ((ucCustomerSearchBase)App.Field(ledger, "ucCustomerSearch1")).CustomerCode = Customer;
+                App.Call(ledger, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView lines = (UGridView)App.Field(ledger, "gvList");
+                Assert.Equal(new[] { "TC3I1:100:10:110", "TC3I1:100:10:110", "TC3I2:50:0:50" }, Enumerable.Range(0, lines.RowCount).Select(h => (frmCustomerItemPaymentLedger.ValueObjectPurchase)lines.GetRow(h))
+                    .Where(r => r.BillType == "3").Select(r => string.Join(":", r.Item_CODE, Convert.ToDecimal(r.Amount).ToString("0.##"), Convert.ToDecimal(r.Tax).ToString("0.##"), Convert.ToDecimal(r.AmountTax).ToString("0.##"))).OrderBy(l => l));
+                Assert.Equal(270m, Convert.ToDecimal(((Control)App.Field(ledger, "lbBalance")).Text));
+                ledger.Close();
+
+                Pay(invoice, 30m);
                 App.Call(payments, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
                 QuotationPurchaseOrder listed = ((List<QuotationPurchaseOrder>)App.Field(payments, "m_PurchaserOrderList")).Single();
                 Assert.Equal(invoice.BillNumber, listed.BillNumber);
