@@ -609,12 +609,12 @@ namespace Retail.Main.BackOffice
                 ethtimebreak.BillSerialNo = ethtimeclock.BillSerialNo;
                 ethtimebreak.ModifyEmployee = ethtimeclock.ModifyEmployee;
                 ethtimebreak.ModifyEmployeeName = ethtimeclock.MODIFYEMPLOYEENAME;
-                // A break added by hand gets 1900-01-01 for its recorded times and today at
-                // midnight for its applied times. Only the applied times are editable.
+                // A break added by hand gets 1900-01-01 for its recorded times and the entry's
+                // working time (recorded and applied) for its applied times. Only the applied times are editable.
                 ethtimebreak.HolidayStartTime = DateTime.Parse("1900-01-01");
                 ethtimebreak.HolidayEndTime = DateTime.Parse("1900-01-01");
-                ethtimebreak.ApplyHolidayStartTime = DateTime.Today;
-                ethtimebreak.ApplyHolidayEndtime = DateTime.Today;
+                ethtimebreak.ApplyHolidayStartTime = ethtimeclock.WorkingStartTime > ethtimeclock.ApplyWorkingStartTime ? ethtimeclock.WorkingStartTime : ethtimeclock.ApplyWorkingStartTime;
+                ethtimebreak.ApplyHolidayEndtime = ethtimeclock.WorkingEndTime.Year > 2000 && ethtimeclock.WorkingEndTime < ethtimeclock.ApplyWorkingEndTime ? ethtimeclock.WorkingEndTime : ethtimeclock.ApplyWorkingEndTime;
                 ethtimebreak.RowState = E_RowState.Insert;
 
                 ethtimeclock.EmployeeTimeBreakList.Add(ethtimebreak);

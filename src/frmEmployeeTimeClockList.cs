@@ -81,6 +81,10 @@ namespace Retail.Main.BackOffice
 
                 SetGrandTotal();
 
+                // Days and breaks marked Delete stay in the lists until the save removes them, hidden from the grids.
+                gvEmployeeTimeClock.RowFiltering("RowState", "RowState <> 'Delete'");
+                gvEmployeeTimeBreak.RowFiltering("RowState", "RowState <> 'Delete'");
+
             }
             catch
             {
@@ -170,7 +174,8 @@ namespace Retail.Main.BackOffice
                     return null;
 
                 // The break copies HDATE and BillSerialNo from its record so it stays tied to that
-                // record when saved; it starts at the record's applied work start, inside its day.
+                // record when saved; it spans the record's working time (recorded and applied), so either end typed first is
+                // taken inside it.
                 EmployeeTimeBreak row = new EmployeeTimeBreak
                 {
                     HDATE = clockrow.HDATE,
@@ -179,8 +184,8 @@ namespace Retail.Main.BackOffice
                     ModifyEmployeeName = clockrow.MODIFYEMPLOYEENAME,
                     HolidayStartTime = DateTime.Parse("1900-01-01"),
                     HolidayEndTime = DateTime.Parse("1900-01-01"),
-                    ApplyHolidayStartTime = clockrow.ApplyWorkingStartTime,
-                    ApplyHolidayEndtime = clockrow.ApplyWorkingStartTime
+                    ApplyHolidayStartTime = clockrow.WorkingStartTime > clockrow.ApplyWorkingStartTime ? clockrow.WorkingStartTime : clockrow.ApplyWorkingStartTime,
+                    ApplyHolidayEndtime = clockrow.WorkingEndTime.Year > 2000 && clockrow.WorkingEndTime < clockrow.ApplyWorkingEndTime ? clockrow.WorkingEndTime : clockrow.ApplyWorkingEndTime
                 };
 
                 row.RowState = E_RowState.Insert;
@@ -484,6 +489,9 @@ namespace Retail.Main.BackOffice
                 // This runs only after ExecProc returns without throwing; if the save fails, the
                 // catch skips it and the rows keep the states they had before the save.
                 new DLEmployeeTimeClock().SetSaveParam(m_EmployeeTimeClockList);
+                // The deleted days and breaks have left the lists: the grids read them again.
+                gvEmployeeTimeClock.ReLoadData();
+                TimeBreakBinding();
                 
                 UMessageBox.SaveOKMessage();
             }

@@ -554,6 +554,13 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_EmployeeTimeClock WHERE Employee_CODE IN ('TK01', 'TK02')");
         }
 
+        // The stored breaks of a day, each as its SerialNo and applied start and end.
+        private static IEnumerable<string> StoredBreaks(string bill)
+        {
+            return Db.Query("SELECT SerialNo, ApplyHolidayStartTime, ApplyHolidayEndtime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = @B ORDER BY SerialNo", "@B", bill)
+                .Rows.Cast<DataRow>().Select(r => r[0] + "|" + Convert.ToDateTime(r[1]).ToString("HH:mm") + "|" + Convert.ToDateTime(r[2]).ToString("HH:mm"));
+        }
+
         private static void SetClockDates(Form screen)
         {
             ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween2");
@@ -582,35 +589,37 @@ namespace Retail.Tests
                     clock.SetMasterRowExpanded(clock.FocusedRowHandle, true);
                     UGridView breaks = (UGridView)App.Field(screen, "gvEmployeeTimeBreak");
                     breaks.FocusedRowHandle = 0;
-                    breaks.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colApplyHolidayStartTime");
-                    Func<DateTime, DateTime> edit = time =>
+                    Func<string, DateTime, DateTime> edit = (column, time) =>
                     {
+                        breaks.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, column);
                         breaks.ShowEditor();
                         breaks.EditingValue = time;
                         if (!breaks.PostEditor()) breaks.HideEditor();
                         breaks.CloseEditor();
-                        return ((EmployeeTimeBreak)breaks.GetRow(0)).ApplyHolidayStartTime;
+                        return ((EmployeeTimeBreak)breaks.GetFocusedRow()).ApplyHolidayStartTime;
                     };
-                    Assert.Equal(new DateTime(2041, 3, 5, 12, 0, 0), edit(new DateTime(2041, 3, 5, 8, 0, 0)));
-                    Assert.Equal(new DateTime(2041, 3, 5, 12, 10, 0), edit(new DateTime(2041, 3, 5, 12, 10, 0)));
+                    Assert.Equal(new DateTime(2041, 3, 5, 12, 0, 0), edit("colApplyHolidayStartTime", new DateTime(2041, 3, 5, 8, 0, 0)));
+                    Assert.Equal(new DateTime(2041, 3, 5, 12, 10, 0), edit("colApplyHolidayStartTime", new DateTime(2041, 3, 5, 12, 10, 0)));
 
                     clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC2");
                     App.Call(screen, "ucCmdBar_onDeleteEvent", null, EventArgs.Empty);
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
 
-                    // A break added on the new-item row and saved, then deleted with the Delete key (Yes) and saved, is gone.
+                    // A break added on the new-item row, typed 13:00-13:30 (its start first) and saved, then deleted with the Delete key (Yes) and saved, is gone.
                     clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC1");
+                    App.Call(screen, "gvEmployeeTimeClock_Click", null, EventArgs.Empty);
                     breaks.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
                     App.Call(screen, "gvEmployeeTimeBreak_Click", breaks, EventArgs.Empty);
+                    edit("colApplyHolidayStartTime", new DateTime(2041, 3, 5, 13, 0, 0));
+                    edit("colApplyHolidayEndtime", new DateTime(2041, 3, 5, 13, 30, 0));
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
-                    Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
+                    Assert.Equal(new[] { "1|12:10|12:30", "2|13:00|13:30" }, StoredBreaks("TKC1"));
                     breaks.FocusedRowHandle = 1;
                     App.Call(screen, "gvEmployeeTimeBreak_KeyDown", breaks, new KeyEventArgs(Keys.Delete));
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                 });
                 Assert.Equal(new[] { "TKC1" }, Db.Query("SELECT BillSerialNo FROM PB_EmployeeTimeClock WHERE Employee_CODE = 'TK01'").Rows.Cast<DataRow>().Select(r => (string)r[0]));
-                Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
-                Assert.Equal(new DateTime(2041, 3, 5, 12, 10, 0), Convert.ToDateTime(Db.Scalar("SELECT ApplyHolidayStartTime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
+                Assert.Equal(new[] { "1|12:10|12:30" }, StoredBreaks("TKC1"));
             }
             finally
             {
@@ -671,19 +680,20 @@ namespace Retail.Tests
                     App.Call(screen, "gvEmployeeTimeBreak_OnModifyClick", null, EventArgs.Empty);
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                     Assert.Equal(steps[0].Time, Convert.ToDateTime(Db.Scalar("SELECT ApplyHolidayStartTime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
-                    // A new break deleted (Yes) is dropped, the saved one is removed by the Save, and the next search shows TKC1 without it.
-                    steps = new (string, DateTime)[0];
+                    // A new break typed 13:00-13:30 (its start first) is saved; the saved one deleted (Yes) leaves the list, and after
+                    // the Save the grid lists the new one; the next search shows TKC1 (09:00-18:00) with it.
+                    steps = new[] { ("mcApplyStart", new DateTime(2041, 3, 5, 13, 0, 0)), ("mcApplyEnd", new DateTime(2041, 3, 5, 13, 30, 0)) };
                     App.Call(screen, "gvEmployeeTimeBreak_OnNewClick", null, EventArgs.Empty);
-                    foreach (int row in new[] { 1, 0 })
-                    {
-                        breaks.FocusedRowHandle = row;
-                        App.Call(screen, "gvEmployeeTimeBreak_OnDeleteClick", null, EventArgs.Empty);
-                    }
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                    breaks.FocusedRowHandle = 0;
+                    App.Call(screen, "gvEmployeeTimeBreak_OnDeleteClick", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "2" }, Rows(breaks, "SerialNo"));
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "2" }, Rows(breaks, "SerialNo"));
                     App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
                     employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).Single(h => (string)employees.GetRowCellValue(h, "Employee_CODE") == "TK01");
                     App.Call(screen, "gvEmployee_OnFocusedRowChangedEvent", null, null);
-                    Assert.Contains("TKC1|540|0", Rows(clock, "BillSerialNo", "TotalWorkingTime", "TotalHolidayTime"));
+                    Assert.Contains("TKC1|510|30", Rows(clock, "BillSerialNo", "TotalWorkingTime", "TotalHolidayTime"));
 
                     // A new break of TKC2 (09:00-17:00) typed 12:00-12:30 (its end first) is taken and saved; its end moved to 17:00
                     // and saved again, it is changed in place.
@@ -697,19 +707,23 @@ namespace Retail.Tests
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                     App.DialogAnswer = answer;
                 });
-                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
-                Assert.Equal(new[] { "1|12:00|17:00" }, Db.Query("SELECT SerialNo, ApplyHolidayStartTime, ApplyHolidayEndtime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC2'")
-                    .Rows.Cast<DataRow>().Select(r => r[0] + "|" + Convert.ToDateTime(r[1]).ToString("HH:mm") + "|" + Convert.ToDateTime(r[2]).ToString("HH:mm")));
+                Assert.Equal(new[] { "2|13:00|13:30" }, StoredBreaks("TKC1"));
+                Assert.Equal(new[] { "1|12:00|17:00" }, StoredBreaks("TKC2"));
                 App.Run(() =>
                 {
-                    // TKC2 clicked, then TK02 with no days: its new day (the dialog saved as it opens), focused, shows no breaks, and its new break is listed under it.
+                    // TKC1 deleted (Yes) leaves the list, and after the Save the grids list TKC2 and its break; then TK02 with no days:
+                    // its new day (the dialog saved as it opens), focused, shows no breaks, and its new break is listed under it.
                     Db.Execute("REPLACE INTO PB_Employee (Employee_CODE, Store_CODE, Name, LoginID, HIDE) VALUES ('TK02', '1000', 'TK porter', 'tk02', '0')");
                     App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
                     UGridView employees = (UGridView)App.Field(screen, "gvEmployee"), clock = (UGridView)App.Field(screen, "gvEmployeeTimeClock"), breaks = (UGridView)App.Field(screen, "gvEmployeeTimeBreak");
                     employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).Single(h => (string)employees.GetRowCellValue(h, "Employee_CODE") == "TK01");
                     App.Call(screen, "gvEmployee_OnFocusedRowChangedEvent", null, null);
-                    clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC2");
-                    Assert.NotEqual(0, breaks.RowCount);
+                    clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC1");
+                    App.Call(screen, "gvEmployeeTimeClock_OnDeleteClick", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "TKC2" }, Rows(clock, "BillSerialNo"));
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "TKC2|180|300" }, Rows(clock, "BillSerialNo", "TotalWorkingTime", "TotalHolidayTime"));
+                    Assert.Equal(new[] { "TKC2" }, Rows(breaks, "BillSerialNo"));
                     employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).Single(h => (string)employees.GetRowCellValue(h, "Employee_CODE") == "TK02");
                     App.DialogAnswer = form => DialogResult.OK;
                     App.Call(screen, "gvEmployeeTimeClock_OnNewClick", null, EventArgs.Empty);
@@ -723,7 +737,7 @@ namespace Retail.Tests
                 DataRow added = Db.Query("SELECT ApplyWorkingStartTime, ApplyWorkingEndTime FROM PB_EmployeeTimeClock WHERE Employee_CODE = 'TK01' AND BillSerialNo NOT LIKE 'TKC%'").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new DateTime(2041, 3, 7, 8, 30, 0), Convert.ToDateTime(added[0]));
                 Assert.Equal(new DateTime(2041, 3, 7, 17, 0, 0), Convert.ToDateTime(added[1]));
-                Assert.Equal(new DateTime(2041, 3, 5, 18, 0, 0), Convert.ToDateTime(Db.Scalar("SELECT ApplyWorkingEndTime FROM PB_EmployeeTimeClock WHERE BillSerialNo = 'TKC1'")));
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_EmployeeTimeClock WHERE BillSerialNo = 'TKC1'")));
             }
             finally
             {
