@@ -260,14 +260,14 @@ namespace Retail.BusinessLayer
             try
             {
                 if (itemList == null || itemList.Count == 0) return null;
-                PurchaseBillDetail first = this.GetPurchaseBillDetail(itemList[0]);
+                PurchaseBillDetail first = this.GetPurchaseBillDetail(itemList[0], "1");
                 if (first != null && !this.PurchaseBill.PurchaseBillDetailList.Exists(p => string.IsNullOrEmpty(p.Item_CODE)))
                     this.PurchaseBill.PurchaseBillDetailList.Add(first);
                 if (multiselect)
                 {
                     foreach (Item item in itemList.Skip(1))
                     {
-                        PurchaseBillDetail detail = this.GetPurchaseBillDetail(item);
+                        PurchaseBillDetail detail = this.GetPurchaseBillDetail(item, "1");
                         if (detail != null) this.PurchaseBill.PurchaseBillDetailList.Add(detail);
                     }
                 }
@@ -276,9 +276,10 @@ namespace Retail.BusinessLayer
             catch { throw; }
         }
 
-        /// <summary>A new line of the bill for an item: its cost, selling price and tax group, the quantity it was found with (else 1);
-        /// for a batch item the batches of the store that still have stock.</summary>
-        public PurchaseBillDetail GetPurchaseBillDetail(Item item)
+        /// <summary>A new line of the bill for an item: its cost, selling price and tax group, the quantity it was found with (else
+        /// noQty: 1 for the item search, 0 for a scan, which the register counts itself); for a batch item the batches of the store
+        /// that still have stock.</summary>
+        public PurchaseBillDetail GetPurchaseBillDetail(Item item, string noQty = "0")
         {
             try
             {
@@ -299,7 +300,7 @@ namespace Retail.BusinessLayer
                     DESC1 = item.DESC1,
                     DESC2 = item.DESC2,
                     DESC3 = item.DESC3,
-                    InQty = Number(item.InQty) != 0 && item.ItemType != "I0101" ? item.InQty : (item.ItemType == "I0101" ? "0" : "1"),
+                    InQty = Number(item.InQty) != 0 && item.ItemType != "I0101" ? item.InQty : (item.ItemType == "I0101" ? "0" : noQty),
                     Price = string.IsNullOrEmpty(item.InPrice) ? "0" : item.InPrice,
                     OutPrice = string.IsNullOrEmpty(item.OutPrice) ? "0" : item.OutPrice,
                     TaxSalesH_CODE = item.InRateBracket,

@@ -481,6 +481,50 @@ namespace Retail.Tests
             Assert.Equal(new[] { "T16I1 2,T16I3 2", "T16I1 2,T16I3 2" }, reopened);
         }
 
+        /// <summary>Receiving and return receiving: T16001 scanned twice in the register's barcode box is one line of 2, stored so
+        /// and moving the stock by 2.</summary>
+        [Fact]
+        public void ReceivingAndReturnReceiving_ABarcodeScannedTwice_CountsTwo()
+        {
+            Clean();
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            List<string> stored = new List<string>();
+            App.DialogAnswer = g =>
+            {
+                if (!(g is frmPOSReceivingBarcode)) return g.GetType().Name.EndsWith("Register") ? App.Drive(g, () =>
+                {
+                    TypeCustomer(App.Field(g, "ucCustomerSearch1"), "T16V");
+                    App.Call(g, "ucCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
+                    ((Control)App.Field(g, "txtInvNo")).Text = "T16-SCAN";
+                    App.Call(g, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    g.Close();
+                }) : DialogResult.Yes;
+                Control box = Find(g, "txtBarcode");
+                for (int scan = 0; scan < 2; scan++)
+                {
+                    box.Text = "T16001";
+                    App.Call(g, "txtBarcode_KeyDown", box, new KeyEventArgs(Keys.Enter));
+                }
+                return DialogResult.Cancel;
+            };
+            try
+            {
+                foreach (string menu in new[] { "101184", "101185" })
+                {
+                    UForm list = App.Open<UForm>(menu);
+                    App.Run(() => { App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); list.Close(); });
+                    stored.Add(StoredBill(menu == "101184" ? "0" : "1") + " " + Db.Scalar("SELECT CAST(SUM(InventoryQty) AS DOUBLE) FROM PB_Inventory WHERE Item_CODE = 'T16I1'"));
+                }
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+            Assert.Equal(new[] { "0 20 2 22|T16I1 2 2", "1 20 2 22|T16I1 2 0" }, stored);
+        }
+
         /// <summary>The stored bill of the type for T16V saved from New: "type amount tax total|item quantity,...".</summary>
         private static string StoredBill(string billType) => Convert.ToString(Db.Scalar("SELECT CONCAT(h.Bill_Type, ' ', CAST(h.Amount AS DOUBLE), ' ', " +
             "CAST(h.Tax AS DOUBLE), ' ', CAST(h.TotalAmount AS DOUBLE), '|', GROUP_CONCAT(d.Item_CODE, ' ', CAST(d.InQty AS DOUBLE) ORDER BY d.Item_CODE)) " +
