@@ -77,7 +77,8 @@ SELECT a.Store_CODE, a.POS_CODE, a.HDATE, a.BillType, a.HNO,
  WHERE a.Status = '1'
  GROUP BY a.Store_CODE, a.POS_CODE, a.HDATE, a.BillType, a.HNO;
 
--- A counted receipt with its store, POS, member, employee and payment columns.
+-- A counted receipt (a sales quotation, BillType 21, is none) with its store, POS, member, employee and payment columns. The
+-- back office's sales invoice (BillType 22) holds its tax in its ItemAmount: its gross before tax is its Amount and discount.
 CREATE OR REPLACE VIEW PB_vwRptReceipt AS
 SELECT h.Store_CODE, IFNULL(st.NAME, '') AS StoreName, h.POS_CODE, IFNULL(u.POSName, '') AS POSName,
        IF(IFNULL(u.POSType, '') = 'B', '1', '0') AS IsBO,
@@ -85,10 +86,11 @@ SELECT h.Store_CODE, IFNULL(st.NAME, '') AS StoreName, h.POS_CODE, IFNULL(u.POSN
        h.Customer_CODE, IFNULL(NULLIF(h.MemberName, ''), IFNULL(m.NAME, '')) AS MemberName,
        IFNULL(NULLIF(m.Mobile, ''), IFNULL(m.Phone, '')) AS MemberPhone,
        h.Employee_CODE, IFNULL(e.Name, '') AS EmployeeName,
-       h.ItemAmount, h.DiscountAmount, h.Tax, h.ShipAmount + h.ShipTax AS ShipAmount, h.Total, h.TenderAmount, h.ChangeAmount,
+       IF(h.BillType = '22', h.Amount + h.DiscountAmount, h.ItemAmount) AS ItemAmount,
+       h.DiscountAmount, h.Tax, h.ShipAmount + h.ShipTax AS ShipAmount, h.Total, h.TenderAmount, h.ChangeAmount,
        h.Deposit, h.VoucherAmount, h.StoreCreditPayment, h.CreditAmount,
-       h.Total - (h.ItemAmount - h.DiscountAmount + h.Tax + h.ShipAmount + h.ShipTax + h.CreditAmount + h.StoreCreditPayment
-                  + h.Deposit + h.VoucherAmount) AS RoundOff,
+       h.Total - (IF(h.BillType = '22', h.Amount, h.ItemAmount - h.DiscountAmount) + h.Tax + h.ShipAmount + h.ShipTax + h.CreditAmount
+                  + h.StoreCreditPayment + h.Deposit + h.VoucherAmount) AS RoundOff,
        IFNULL(p.PaymentCash, 0) AS PaymentCash, IFNULL(p.PaymentCard, 0) AS PaymentCard, IFNULL(p.PaymentCheck, 0) AS PaymentCheck,
        IFNULL(p.PaymentDebit, 0) AS PaymentDebit, IFNULL(p.PaymentHouseAcct, 0) AS PaymentHouseAcct,
        IFNULL(p.PaymentStoreCredit, 0) AS PaymentStoreCredit, IFNULL(p.PaymentPoint, 0) AS PaymentPoint,
@@ -104,9 +106,10 @@ SELECT h.Store_CODE, IFNULL(st.NAME, '') AS StoreName, h.POS_CODE, IFNULL(u.POSN
   LEFT JOIN PB_POSUnit u ON u.Store_CODE = h.Store_CODE AND u.POS_CODE = h.POS_CODE
   LEFT JOIN PB_Customer m ON m.CUSTOMER_CODE = h.Customer_CODE AND h.Customer_CODE <> ''
   LEFT JOIN PB_Employee e ON e.Employee_CODE = h.Employee_CODE
- WHERE h.Status = '1';
+ WHERE h.Status = '1' AND h.BillType <> '21';
 
--- A counted sale line (signed by its Direction) with its receipt, item, categories, vendor and store.
+-- A counted sale line (signed by its Direction) with its receipt, item, categories, vendor and store. A line of the back
+-- office's sales invoice holds its amount without tax in its Total.
 CREATE OR REPLACE VIEW PB_vwRptSalesLine AS
 SELECT d.Store_CODE, IFNULL(st.NAME, '') AS StoreName, d.POS_CODE, IF(IFNULL(u.POSType, '') = 'B', '1', '0') AS IsBO,
        d.HDATE, PB_fnRptDate(d.HDATE) AS SaleDate, d.BillType, d.HNO, d.SNO, h.BillNumber, h.REG_DATE AS SaleTime,
@@ -114,7 +117,7 @@ SELECT d.Store_CODE, IFNULL(st.NAME, '') AS StoreName, d.POS_CODE, IF(IFNULL(u.P
        d.Direction, d.Item_CODE, d.SalesPrice, d.Direction * ABS(d.Quantity) AS Quantity,
        d.Direction * ABS(CASE WHEN d.DiscountBeforeAmount <> 0 THEN d.DiscountBeforeAmount ELSE d.Amount + d.DiscountAmount END) AS TotalSales,
        d.Direction * ABS(d.DiscountAmount) AS DiscountAmount, d.Direction * ABS(d.Amount) AS NetSales,
-       d.Direction * ABS(d.Tax) AS Tax, d.Direction * ABS(d.Total) AS TotalAmt,
+       d.Direction * ABS(d.Tax) AS Tax, d.Direction * ABS(IF(d.BillType = '22', d.Amount + d.Tax, d.Total)) AS TotalAmt,
        d.Direction * ABS(d.Quantity) * d.Cost AS PurchaseCost, d.Direction * ABS(d.Quantity) * d.AvgCost AS AverageCost,
        d.Direction * ABS(d.Quantity) * d.StandardCost AS LastCost, d.Direction * ABS(d.CommissionAmount) AS CommissionAmount,
        d.TaxSalesH_CODE, d.Memo,
@@ -133,7 +136,7 @@ SELECT d.Store_CODE, IFNULL(st.NAME, '') AS StoreName, d.POS_CODE, IF(IFNULL(u.P
        IFNULL(vg.Name, '') AS VendorUserGroupName, IFNULL(pv.VendorSection, '0') AS VendorSection
   FROM PB_POSD d
   JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE
-                AND h.BillType = d.BillType AND h.HNO = d.HNO AND h.Status = '1'
+                AND h.BillType = d.BillType AND h.HNO = d.HNO AND h.Status = '1' AND h.BillType <> '21'
   LEFT JOIN PB_Customer st ON st.CUSTOMER_CODE = d.Store_CODE
   LEFT JOIN PB_POSUnit u ON u.Store_CODE = d.Store_CODE AND u.POS_CODE = d.POS_CODE
   LEFT JOIN PB_Item i ON i.Item_CODE = d.Item_CODE

@@ -32,7 +32,7 @@ BEGIN
     VALUES (HNumber, Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO);
 END //
 
--- A period's receipt taxes by sales tax group, region (the tax location) and tax.
+-- A period's receipt taxes (a sales quotation's none) by sales tax group, region (the tax location) and tax.
 DROP PROCEDURE IF EXISTS sp_PB_TaxReturn_Get //
 CREATE PROCEDURE sp_PB_TaxReturn_Get(IN Store_CODE VARCHAR(4000), IN [From] VARCHAR(8), IN [To] VARCHAR(8))
 BEGIN
@@ -41,7 +41,7 @@ BEGIN
            SUM(t.TaxableAmount + t.TaxAmount) AS TotalAmount
       FROM PB_POSTAX t
       JOIN PB_POSH h ON h.Store_CODE = t.Store_CODE AND h.POS_CODE = t.POS_CODE AND h.HDATE = t.HDATE
-                    AND h.BillType = t.BillType AND h.HNO = t.HNO AND h.Status = '1'
+                    AND h.BillType = t.BillType AND h.HNO = t.HNO AND h.Status = '1' AND h.BillType <> '21'
       LEFT JOIN PB_TaxSalesH sh ON sh.TaxSalesH_CODE = t.TaxSalesH_CODE
       LEFT JOIN PB_Tax tx ON tx.Tax_Code = t.Tax_Code
       LEFT JOIN PB_TaxSalesD sd ON sd.TaxSalesH_CODE = t.TaxSalesH_CODE AND sd.Tax_Code = t.Tax_Code
@@ -61,7 +61,7 @@ BEGIN
            SUM(t.TaxableAmount + t.TaxAmount) AS TotalAmount
       FROM PB_POSTAX t
       JOIN PB_POSH h ON h.Store_CODE = t.Store_CODE AND h.POS_CODE = t.POS_CODE AND h.HDATE = t.HDATE
-                    AND h.BillType = t.BillType AND h.HNO = t.HNO AND h.Status = '1'
+                    AND h.BillType = t.BillType AND h.HNO = t.HNO AND h.Status = '1' AND h.BillType <> '21'
       LEFT JOIN PB_TaxSalesH sh ON sh.TaxSalesH_CODE = t.TaxSalesH_CODE
       LEFT JOIN PB_Tax tx ON tx.Tax_Code = t.Tax_Code
       LEFT JOIN PB_TaxSalesD sd ON sd.TaxSalesH_CODE = t.TaxSalesH_CODE AND sd.Tax_Code = t.Tax_Code

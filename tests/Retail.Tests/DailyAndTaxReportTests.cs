@@ -393,6 +393,98 @@ namespace Retail.Tests
             });
         }
 
+        // Today's figures of the sales reports (store 1000, the back office included), summed over the grid's rows (row: the
+        // sheet's row of that number, or the row of category TGQS).
+        private static decimal[] TodaysFigures() => new[]
+        {
+            ("frmDailySales", "gridList", "2:TotalQty 2:TotalAmount 6:TotalAmount 8:TotalAmount 22:TotalAmount"),
+            ("frmMonthlySales", "gridList", "2:TotalQty 6:TotalAmount"), ("frmSalesProfit", "gridList", "NetSales Profit Tax"),
+            ("frmSalesTotalByCategory", "gridSalesTotalByCategoryList", "TGQS:Quantity TGQS:NetSales"),
+            ("frmSalesTotalByDayOfTheWeek", "gridList", "Cnt NetSales Tax"),
+            ("frmDailySalesDetail", "gridDailySalesDetail", "NetAmount Tax TotalAmt RoundOff"),
+            ("frmDailySalesSummary", "gridDailySalesDetail", "SalesPrice Tax TotalAmt"), ("frmTaxReturn", "gridList", "Tax"),
+            ("frmSalesTaxSummary", "gridList", "Tax")
+        }.SelectMany(report =>
+        {
+            UForm screen = App.Open<UForm>(App.MenuOf(report.Item1));
+            return App.Run(() =>
+            {
+                Func<string, bool> has = name => screen.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null;
+                if (has("uMonthCalender1")) SetMonth(screen, "uMonthCalender1", DateTime.Today);
+                if (has("ucDateBetween1")) SetDates(screen, DateTime.Today, DateTime.Today);
+                if (has("chkIncludeBO")) ((UCheckBox)App.Field(screen, "chkIncludeBO")).Checked = true;
+                App.Call(screen, "RefreshData");
+                DataRow[] rows = Rows(screen, report.Item2);
+                screen.Close();
+                return report.Item3.Split(' ').Select(f => f.Split(':')).Select(f => rows.Where(r => f.Length == 1 || Convert.ToString(
+                    r[r.Table.Columns.Contains("RowNumber") ? "RowNumber" : "SmallCategory"]) == f[0]).Sum(r => Dec(r, f.Last()))).ToArray();
+            });
+        }).ToArray();
+
+        // Customer TGQC's quotation 3 x TGQ1 (10, VAT 10 %, cost 4) + 2 x TGQ2 (7, no tax, cost 3): 44 / 3 / 47, made on
+        // frmSalesQuotation, counts in no sales report; approved, its invoice counts once, as 44 net, 3 tax, 47 total, 26 profit.
+        [Fact]
+        public void SalesReports_AQuotationIsNoSale_ItsInvoiceCountsOnceWithItsTaxApart()
+        {
+            Action clear = () =>
+            {
+                foreach (string table in new[] { "PB_POSD", "PB_POSTAX" })
+                    Db.Execute("DELETE d FROM " + table + " d JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE " +
+                               "AND h.BillType = d.BillType AND h.HNO = d.HNO WHERE h.Customer_CODE = 'TGQC'");
+                Db.Execute("DELETE FROM PB_POSH WHERE Customer_CODE = 'TGQC'");
+                foreach (string table in new[] { "PB_Inventory", "PB_StoreItem" })
+                    Db.Execute("DELETE FROM " + table + " WHERE Item_CODE LIKE 'TGQ%'");
+            };
+            clear();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('TGQC', 'TGQ customer')");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, Barcode, OutPrice, InPrice, InRateBracket, OutRateBracket, SmallCategoryCode) VALUES " +
+                       "('TGQ1', 'TGQ one', 'TGQ01', 10, 4, '001', '001', 'TGQS'), ('TGQ2', 'TGQ two', 'TGQ02', 7, 3, '000', '000', 'TGQS')");
+            decimal[] before = TodaysFigures();
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
+            try
+            {
+                bool done = false;
+                App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
+                {
+                    f.FormClosing += (s, e) => e.Cancel &= !done;
+                    ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue("TGQC", "TGQ customer");
+                    App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                    App.Call(f, "SearchItems", true, false, 0, "TGQ");
+                    UGridView lines = (UGridView)App.Field(f, "gvPOItem");
+                    lines.RefreshData();
+                    lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(f, "colOrderQuantity");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        lines.FocusedRowHandle = i;
+                        App.Call(f, "gvPOItem_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(i == 0 ? "3" : "2"));
+                    }
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    done = true;
+                    f.Close();
+                });
+                App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
+                App.DialogAnswer = f => DialogResult.Yes;
+                Assert.Equal(47m, Convert.ToDecimal(Db.Scalar("SELECT Total FROM PB_POSH WHERE Customer_CODE = 'TGQC' AND BillType = '21'")));
+                Assert.Equal(before, TodaysFigures());
+                App.Run(() =>
+                {
+                    ((ucDateBetween)App.Field(list, "ucDateBetween1")).StartDate = ((ucDateBetween)App.Field(list, "ucDateBetween1")).EndDate = DateTime.Now.ToString("yyyy-MM-dd");
+                    App.Call(list, "Refresh_Data");
+                    UGridView grid = (UGridView)App.Field(list, "gvPO");
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Retail.Object.QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TGQC");
+                    App.Call(list, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { 1, 47, 44, 3, 0, 1, 44, 44, 26, 3, 5, 44, 1, 44, 3, 44, 3, 47, 0, 44, 3, 47, 3, 3m },
+                    TodaysFigures().Zip(before, (now, then) => now - then).ToArray());
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => list.Close());
+                clear();
+            }
+        }
+
         // The visible bands of a banded grid in the order drawn: each one's caption and the columns under it.
         internal static string Bands(UForm screen) => string.Join(" | ", ((BandedGridView)App.Field(screen, "gvList")).VisibleColumnsList()
             .Cast<BandedGridColumn>().GroupBy(c => c.OwnerBand).Select(g => g.Key.Caption + ": " + string.Join(" ", g.Select(c => c.FieldName))));
