@@ -760,7 +760,7 @@ BEGIN
                         ELSE IFNULL(NULLIF(b2.Name, ''), 'None') END AS InventoryStateName,
                    (SELECT MAX(COALESCE(h2.REG_DATE, STR_TO_DATE(h2.HDATE, '%Y%m%d'))) FROM PB_POSD d2
                      JOIN PB_POSH h2 ON h2.Store_CODE = d2.Store_CODE AND h2.POS_CODE = d2.POS_CODE AND h2.HDATE = d2.HDATE
-                                    AND h2.BillType = d2.BillType AND h2.HNO = d2.HNO AND h2.Status = '1'
+                                    AND h2.BillType = d2.BillType AND h2.HNO = d2.HNO AND h2.Status = '1' AND h2.BillType <> '21'
                      WHERE d2.Store_CODE = s.CUSTOMER_CODE AND d2.Direction = 1 AND d2.Status = '1'
                        AND (d2.Item_CODE = i.Item_CODE OR (IFNULL(IsParentGroup, '0') = '1'
                             AND d2.Item_CODE IN (SELECT c2.Item_CODE FROM PB_Item c2 WHERE c2.ParentsItemCode = i.Item_CODE)))

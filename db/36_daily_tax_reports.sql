@@ -125,7 +125,7 @@ BEGIN
                    FROM tmp_TM_Line x GROUP BY x.Store_CODE, x.POS_CODE, x.HDATE, x.BillType, x.HNO) s
              ON s.Store_CODE = h.Store_CODE AND s.POS_CODE = h.POS_CODE AND s.HDATE = h.HDATE AND s.BillType = h.BillType AND s.HNO = h.HNO
       LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE AND h.Customer_CODE <> ''
-     WHERE h.Status = '1' AND PB_fnRptIn(h.Store_CODE, Store_CODE) = 1 AND PB_fnRptIn(h.POS_CODE, POS_CODE) = 1
+     WHERE h.Status = '1' AND h.BillType <> '21' AND PB_fnRptIn(h.Store_CODE, Store_CODE) = 1 AND PB_fnRptIn(h.POS_CODE, POS_CODE) = 1
        AND h.HDATE BETWEEN StartDate AND EndDate
        AND (IFNULL(Customer_CODE, '') = '' OR h.Customer_CODE = Customer_CODE)
        AND (IFNULL(SearchType, '%') IN ('%', '', 'M') OR (SearchType = 'MM' AND h.Customer_CODE = '')
@@ -138,7 +138,7 @@ BEGIN
            h.VoucherAmount, h.StoreCreditPayment, h.CreditAmount, h.ItemCost, h.StandardCost, h.AvgCost, h.Status, k.TMStatus,
            h.SaleDate, h.Note, h.Reg_Employee, '0' AS CheckBool, r.StoreName, r.POSName,
            PB_fnRptDate(h.HDATE) AS FORMAT_HDATE, PB_fnRptDate(h.HDATE) AS FormatHDATE, h.BillType AS BillTypeName,
-           IFNULL(c.NAME, '') AS CustomerName, r.MemberName, h.ItemAmount - h.DiscountAmount AS NetSales, h.ItemAmount AS TotalSales, r.PaymentCash,
+           IFNULL(c.NAME, '') AS CustomerName, r.MemberName, r.ItemAmount - r.DiscountAmount AS NetSales, r.ItemAmount AS TotalSales, r.PaymentCash,
            r.PaymentCard, r.PaymentCardTotal, r.PaymentETC, r.PaymentHouseAcct, IFNULL(e.Name, '') AS Reg_EmployeeName,
            h.REG_DATE AS Reg_Date
       FROM tmp_TM_Key k

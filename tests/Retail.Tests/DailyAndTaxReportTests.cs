@@ -394,7 +394,7 @@ namespace Retail.Tests
         }
 
         // Today's figures of the sales reports (store 1000, the back office included), summed over the grid's rows (row: the
-        // sheet's row of that number, or the row of category TGQS).
+        // sheet's row of that number, or the row of category TGQS or item TGQ1; a date, the last sale, counts 1).
         private static decimal[] TodaysFigures() => new[]
         {
             ("frmDailySales", "gridList", "2:TotalQty 2:TotalAmount 6:TotalAmount 8:TotalAmount 22:TotalAmount"),
@@ -403,7 +403,7 @@ namespace Retail.Tests
             ("frmSalesTotalByDayOfTheWeek", "gridList", "Cnt NetSales Tax"),
             ("frmDailySalesDetail", "gridDailySalesDetail", "NetAmount Tax TotalAmt RoundOff"),
             ("frmDailySalesSummary", "gridDailySalesDetail", "SalesPrice Tax TotalAmt"), ("frmTaxReturn", "gridList", "Tax"),
-            ("frmSalesTaxSummary", "gridList", "Tax")
+            ("frmSalesTaxSummary", "gridList", "Tax"), ("frmSalesReportByLastSold", "gridList", "TGQ1:Reg_Date")
         }.SelectMany(report =>
         {
             UForm screen = App.Open<UForm>(App.MenuOf(report.Item1));
@@ -417,12 +417,14 @@ namespace Retail.Tests
                 DataRow[] rows = Rows(screen, report.Item2);
                 screen.Close();
                 return report.Item3.Split(' ').Select(f => f.Split(':')).Select(f => rows.Where(r => f.Length == 1 || Convert.ToString(
-                    r[r.Table.Columns.Contains("RowNumber") ? "RowNumber" : "SmallCategory"]) == f[0]).Sum(r => Dec(r, f.Last()))).ToArray();
+                    r[new[] { "RowNumber", "SmallCategory", "Item_CODE" }.First(r.Table.Columns.Contains)]) == f[0])
+                    .Sum(r => r[f.Last()] is DateTime ? 1 : r.IsNull(f.Last()) ? 0 : Dec(r, f.Last()))).ToArray();
             });
         }).ToArray();
 
         // Customer TGQC's quotation 3 x TGQ1 (10, VAT 10 %, cost 4) + 2 x TGQ2 (7, no tax, cost 3): 44 / 3 / 47, made on
-        // frmSalesQuotation, counts in no sales report; approved, its invoice counts once, as 44 net, 3 tax, 47 total, 26 profit.
+        // frmSalesQuotation, counts in no sales report nor as TGQ1's last sale; approved, its invoice counts once, as 44 net, 3 tax,
+        // 47 total, 26 profit, and frmDeclareTaxSales lists it with net and total sales 44.
         [Fact]
         public void SalesReports_AQuotationIsNoSale_ItsInvoiceCountsOnceWithItsTaxApart()
         {
@@ -474,8 +476,17 @@ namespace Retail.Tests
                     grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Retail.Object.QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TGQC");
                     App.Call(list, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
                 });
-                Assert.Equal(new[] { 1, 47, 44, 3, 0, 1, 44, 44, 26, 3, 5, 44, 1, 44, 3, 44, 3, 47, 0, 44, 3, 47, 3, 3m },
+                Assert.Equal(new[] { 1, 47, 44, 3, 0, 1, 44, 44, 26, 3, 5, 44, 1, 44, 3, 44, 3, 47, 0, 44, 3, 47, 3, 3, 1m },
                     TodaysFigures().Zip(before, (now, then) => now - then).ToArray());
+                UForm declare = App.Open<UForm>(App.MenuOf("frmDeclareTaxSales"));
+                Retail.Object.POSH invoice = App.Run(() =>
+                {
+                    SetDates(declare, DateTime.Today, DateTime.Today);
+                    App.Call(declare, "RefreshData");
+                    declare.Close();
+                    return ((List<Retail.Object.POSH>)App.Field(declare, "m_POSHList")).Single(h => h.Customer_CODE == "TGQC");
+                });
+                Assert.Equal(new[] { 44m, 44m }, new[] { invoice.NetSales, invoice.TotalSales }.Select(Convert.ToDecimal));
             }
             finally
             {
