@@ -77,7 +77,7 @@ SELECT a.Store_CODE, a.POS_CODE, a.HDATE, a.BillType, a.HNO,
  WHERE a.Status = '1'
  GROUP BY a.Store_CODE, a.POS_CODE, a.HDATE, a.BillType, a.HNO;
 
--- A counted receipt (a sales quotation, BillType 21, is none) with its store, POS, member, employee and payment columns. The
+-- A counted receipt (a sales quotation, BillType 21, or a cancelled invoice is none) with its store, POS, member, employee and payment columns. The
 -- back office's sales invoice (BillType 22) holds its tax in its ItemAmount: its gross before tax is its Amount and discount.
 CREATE OR REPLACE VIEW PB_vwRptReceipt AS
 SELECT h.Store_CODE, IFNULL(st.NAME, '') AS StoreName, h.POS_CODE, IFNULL(u.POSName, '') AS POSName,
@@ -106,7 +106,7 @@ SELECT h.Store_CODE, IFNULL(st.NAME, '') AS StoreName, h.POS_CODE, IFNULL(u.POSN
   LEFT JOIN PB_POSUnit u ON u.Store_CODE = h.Store_CODE AND u.POS_CODE = h.POS_CODE
   LEFT JOIN PB_Customer m ON m.CUSTOMER_CODE = h.Customer_CODE AND h.Customer_CODE <> ''
   LEFT JOIN PB_Employee e ON e.Employee_CODE = h.Employee_CODE
- WHERE h.Status = '1' AND h.BillType <> '21';
+ WHERE h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel';
 
 -- A counted sale line (signed by its Direction) with its receipt, item, categories, vendor and store. A line of the back
 -- office's sales invoice holds its amount without tax in its Total.
@@ -136,7 +136,7 @@ SELECT d.Store_CODE, IFNULL(st.NAME, '') AS StoreName, d.POS_CODE, IF(IFNULL(u.P
        IFNULL(vg.Name, '') AS VendorUserGroupName, IFNULL(pv.VendorSection, '0') AS VendorSection
   FROM PB_POSD d
   JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE
-                AND h.BillType = d.BillType AND h.HNO = d.HNO AND h.Status = '1' AND h.BillType <> '21'
+                AND h.BillType = d.BillType AND h.HNO = d.HNO AND h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel'
   LEFT JOIN PB_Customer st ON st.CUSTOMER_CODE = d.Store_CODE
   LEFT JOIN PB_POSUnit u ON u.Store_CODE = d.Store_CODE AND u.POS_CODE = d.POS_CODE
   LEFT JOIN PB_Item i ON i.Item_CODE = d.Item_CODE
@@ -760,7 +760,7 @@ BEGIN
                         ELSE IFNULL(NULLIF(b2.Name, ''), 'None') END AS InventoryStateName,
                    (SELECT MAX(COALESCE(h2.REG_DATE, STR_TO_DATE(h2.HDATE, '%Y%m%d'))) FROM PB_POSD d2
                      JOIN PB_POSH h2 ON h2.Store_CODE = d2.Store_CODE AND h2.POS_CODE = d2.POS_CODE AND h2.HDATE = d2.HDATE
-                                    AND h2.BillType = d2.BillType AND h2.HNO = d2.HNO AND h2.Status = '1' AND h2.BillType <> '21'
+                                    AND h2.BillType = d2.BillType AND h2.HNO = d2.HNO AND h2.Status = '1' AND h2.BillType <> '21' AND h2.OrderStatus <> 'Cancel'
                      WHERE d2.Store_CODE = s.CUSTOMER_CODE AND d2.Direction = 1 AND d2.Status = '1'
                        AND (d2.Item_CODE = i.Item_CODE OR (IFNULL(IsParentGroup, '0') = '1'
                             AND d2.Item_CODE IN (SELECT c2.Item_CODE FROM PB_Item c2 WHERE c2.ParentsItemCode = i.Item_CODE)))

@@ -32,7 +32,7 @@ BEGIN
     VALUES (HNumber, Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO);
 END //
 
--- A period's receipt taxes (a sales quotation's none) by sales tax group, region (the tax location) and tax.
+-- A period's receipt taxes (a sales quotation's or a cancelled invoice's none) by sales tax group, region (the tax location) and tax.
 DROP PROCEDURE IF EXISTS sp_PB_TaxReturn_Get //
 CREATE PROCEDURE sp_PB_TaxReturn_Get(IN Store_CODE VARCHAR(4000), IN [From] VARCHAR(8), IN [To] VARCHAR(8))
 BEGIN
@@ -41,7 +41,7 @@ BEGIN
            SUM(t.TaxableAmount + t.TaxAmount) AS TotalAmount
       FROM PB_POSTAX t
       JOIN PB_POSH h ON h.Store_CODE = t.Store_CODE AND h.POS_CODE = t.POS_CODE AND h.HDATE = t.HDATE
-                    AND h.BillType = t.BillType AND h.HNO = t.HNO AND h.Status = '1' AND h.BillType <> '21'
+                    AND h.BillType = t.BillType AND h.HNO = t.HNO AND h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel'
       LEFT JOIN PB_TaxSalesH sh ON sh.TaxSalesH_CODE = t.TaxSalesH_CODE
       LEFT JOIN PB_Tax tx ON tx.Tax_Code = t.Tax_Code
       LEFT JOIN PB_TaxSalesD sd ON sd.TaxSalesH_CODE = t.TaxSalesH_CODE AND sd.Tax_Code = t.Tax_Code
@@ -61,7 +61,7 @@ BEGIN
            SUM(t.TaxableAmount + t.TaxAmount) AS TotalAmount
       FROM PB_POSTAX t
       JOIN PB_POSH h ON h.Store_CODE = t.Store_CODE AND h.POS_CODE = t.POS_CODE AND h.HDATE = t.HDATE
-                    AND h.BillType = t.BillType AND h.HNO = t.HNO AND h.Status = '1' AND h.BillType <> '21'
+                    AND h.BillType = t.BillType AND h.HNO = t.HNO AND h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel'
       LEFT JOIN PB_TaxSalesH sh ON sh.TaxSalesH_CODE = t.TaxSalesH_CODE
       LEFT JOIN PB_Tax tx ON tx.Tax_Code = t.Tax_Code
       LEFT JOIN PB_TaxSalesD sd ON sd.TaxSalesH_CODE = t.TaxSalesH_CODE AND sd.Tax_Code = t.Tax_Code
@@ -125,7 +125,7 @@ BEGIN
                    FROM tmp_TM_Line x GROUP BY x.Store_CODE, x.POS_CODE, x.HDATE, x.BillType, x.HNO) s
              ON s.Store_CODE = h.Store_CODE AND s.POS_CODE = h.POS_CODE AND s.HDATE = h.HDATE AND s.BillType = h.BillType AND s.HNO = h.HNO
       LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE AND h.Customer_CODE <> ''
-     WHERE h.Status = '1' AND h.BillType <> '21' AND PB_fnRptIn(h.Store_CODE, Store_CODE) = 1 AND PB_fnRptIn(h.POS_CODE, POS_CODE) = 1
+     WHERE h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel' AND PB_fnRptIn(h.Store_CODE, Store_CODE) = 1 AND PB_fnRptIn(h.POS_CODE, POS_CODE) = 1
        AND h.HDATE BETWEEN StartDate AND EndDate
        AND (IFNULL(Customer_CODE, '') = '' OR h.Customer_CODE = Customer_CODE)
        AND (IFNULL(SearchType, '%') IN ('%', '', 'M') OR (SearchType = 'MM' AND h.Customer_CODE = '')

@@ -424,9 +424,9 @@ namespace Retail.Tests
 
         // Customer TGQC's quotation 3 x TGQ1 (10, VAT 10 %, cost 4) + 2 x TGQ2 (7, no tax, cost 3): 44 / 3 / 47, made on
         // frmSalesQuotation, counts in no sales report nor as TGQ1's last sale; approved, its invoice counts once, as 44 net, 3 tax,
-        // 47 total, 26 profit, and frmDeclareTaxSales lists it with net and total sales 44.
+        // 47 total, 26 profit, and frmDeclareTaxSales lists it with net and total sales 44; cancelled on frmSalesInvoice, it counts nowhere.
         [Fact]
-        public void SalesReports_AQuotationIsNoSale_ItsInvoiceCountsOnceWithItsTaxApart()
+        public void SalesReports_AQuotationIsNoSale_ItsInvoiceCountsOnceWithItsTaxApart_NoneOnceCancelled()
         {
             Action clear = () =>
             {
@@ -478,15 +478,31 @@ namespace Retail.Tests
                 });
                 Assert.Equal(new[] { 1, 47, 44, 3, 0, 1, 44, 44, 26, 3, 5, 44, 1, 44, 3, 44, 3, 47, 0, 44, 3, 47, 3, 3, 1m },
                     TodaysFigures().Zip(before, (now, then) => now - then).ToArray());
-                UForm declare = App.Open<UForm>(App.MenuOf("frmDeclareTaxSales"));
-                Retail.Object.POSH invoice = App.Run(() =>
+                Func<Retail.Object.POSH[]> declared = () =>
                 {
-                    SetDates(declare, DateTime.Today, DateTime.Today);
-                    App.Call(declare, "RefreshData");
-                    declare.Close();
-                    return ((List<Retail.Object.POSH>)App.Field(declare, "m_POSHList")).Single(h => h.Customer_CODE == "TGQC");
-                });
+                    UForm declare = App.Open<UForm>(App.MenuOf("frmDeclareTaxSales"));
+                    return App.Run(() =>
+                    {
+                        SetDates(declare, DateTime.Today, DateTime.Today);
+                        App.Call(declare, "RefreshData");
+                        declare.Close();
+                        return ((List<Retail.Object.POSH>)App.Field(declare, "m_POSHList")).Where(h => h.Customer_CODE == "TGQC").ToArray();
+                    });
+                };
+                Retail.Object.POSH invoice = declared().Single();
                 Assert.Equal(new[] { 44m, 44m }, new[] { invoice.NetSales, invoice.TotalSales }.Select(Convert.ToDecimal));
+                UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+                App.Run(() =>
+                {
+                    ((ucDateBetween)App.Field(invoices, "ucDateBetween1")).StartDate = ((ucDateBetween)App.Field(invoices, "ucDateBetween1")).EndDate = DateTime.Now.ToString("yyyy-MM-dd");
+                    App.Call(invoices, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(invoices, "gvPO");
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Retail.Object.QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TGQC");
+                    App.Call(invoices, "ucCommandBar1_onDeleteEvent", null, EventArgs.Empty);
+                    invoices.Close();
+                });
+                Assert.Equal(before, TodaysFigures());
+                Assert.Empty(declared());
             }
             finally
             {
