@@ -1562,16 +1562,17 @@ BEGIN
 END //
 
 -- Receipts of a year (HDATE yyyy, by month) or of a month (yyyyMM, by day) per store: amounts, payments, cost and profit;
--- TotalSales and Amount are the net sales the day's and the footer's margins divide the profit by, ItemCost the cost.
+-- TotalSales and Amount are the net sales the day's and the footer's margins divide the profit by, NetSales the sales with their
+-- tax (the month's margin divides by NetSales - Tax), ItemCost the cost.
 DROP PROCEDURE IF EXISTS sp_PB_MonthlyProfit_Get //
 CREATE PROCEDURE sp_PB_MonthlyProfit_Get(IN Store_Code VARCHAR(4000), IN CostField INT, IN HDATE VARCHAR(8))
 BEGIN
     DECLARE n INT DEFAULT IF(LENGTH(HDATE) <= 4, 6, 8);
-    SELECT x.*, x.NetSales AS Amount, x.Cost AS ItemCost, x.NetSales - x.Cost AS Profit, PB_fnRptRate(x.NetSales - x.Cost, x.NetSales) AS ProfitPercent,
-           PB_fnRptRate(x.NetSales - x.Cost, SUM(x.NetSales - x.Cost) OVER ()) AS ProfitShare
+    SELECT x.*, x.TotalSales AS Amount, x.Cost AS ItemCost, x.TotalSales - x.Cost AS Profit, PB_fnRptRate(x.TotalSales - x.Cost, x.TotalSales) AS ProfitPercent,
+           PB_fnRptRate(x.TotalSales - x.Cost, SUM(x.TotalSales - x.Cost) OVER ()) AS ProfitShare
       FROM (SELECT r.Store_CODE, MAX(r.StoreName) AS StoreName, IF(n = 6, CONCAT(LEFT(r.HDATE, 4), '-', SUBSTRING(r.HDATE, 5, 2)), PB_fnRptDate(r.HDATE)) AS FORMATHDATE,
                    SUM(r.ItemAmount - r.DiscountAmount) AS TotalSales, SUM(r.ItemAmount) AS ItemAmount, SUM(r.DiscountAmount) AS DiscountAmount,
-                   SUM(r.ItemAmount - r.DiscountAmount) AS NetSales, SUM(r.Tax) AS Tax, SUM(r.ShipAmount) AS ShipAmount,
+                   SUM(r.ItemAmount - r.DiscountAmount + r.Tax) AS NetSales, SUM(r.Tax) AS Tax, SUM(r.ShipAmount) AS ShipAmount,
                    SUM(r.Total) AS Total, SUM(r.Total) AS TotalAmt, SUM(r.TenderAmount) AS TenderAmount,
                    SUM(r.PaymentCash) AS PaymentCash, SUM(r.PaymentCard) AS PaymentCard, SUM(r.PaymentCardTotal) AS PaymentCardTotal,
                    SUM(r.PaymentCheck) AS PaymentCheck, SUM(r.PaymentDebit) AS PaymentDebit, SUM(r.PaymentHouseAcct) AS PaymentHouseAcct,

@@ -424,7 +424,8 @@ namespace Retail.Tests
 
         // Customer TGQC's quotation 3 x TGQ1 (10, VAT 10 %, cost 4) + 2 x TGQ2 (7, no tax, cost 3): 44 / 3 / 47, made on
         // frmSalesQuotation, counts in no sales report nor as TGQ1's last sale; approved, its invoice counts once, as 44 net, 3 tax,
-        // 47 total, 26 profit, and frmDeclareTaxSales lists it with net and total sales 44.
+        // 47 total, 26 profit (frmSalesProfit's Net 47, its sales with their tax), and frmDeclareTaxSales lists it with net and
+        // total sales 44.
         [Fact]
         public void SalesReports_AQuotationIsNoSale_ItsInvoiceCountsOnceWithItsTaxApart()
         {
@@ -476,7 +477,7 @@ namespace Retail.Tests
                     grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Retail.Object.QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TGQC");
                     App.Call(list, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
                 });
-                Assert.Equal(new[] { 1, 47, 44, 3, 0, 1, 44, 44, 26, 3, 5, 44, 1, 44, 3, 44, 3, 47, 0, 44, 3, 47, 3, 3, 1m },
+                Assert.Equal(new[] { 1, 47, 44, 3, 0, 1, 44, 47, 26, 3, 5, 44, 1, 44, 3, 44, 3, 47, 0, 44, 3, 47, 3, 3, 1m },
                     TodaysFigures().Zip(before, (now, then) => now - then).ToArray());
                 UForm declare = App.Open<UForm>(App.MenuOf("frmDeclareTaxSales"));
                 Retail.Object.POSH invoice = App.Run(() =>

@@ -59,6 +59,27 @@ namespace Retail.Tests
             Assert.DoesNotContain(App.Dialogs, d => d.Contains("divide"));
         }
 
+        // A POS receipt of 2033-06-10, net 10, tax 1, purchase cost 6: the Month tab's row margin is its profit 4 over its 10 before tax.
+        [Fact]
+        public void SalesProfit_MonthMarginIsTheProfitOverTheSalesBeforeTax()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9103 AND HDATE = '20330610'");
+            Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9103 AND HDATE = '20330610'");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, ItemAmount, Tax, Total) " +
+                       "VALUES ('1000', '01', '20330610', '10', 9103, 10, 1, 11)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, Amount, Tax, Total, Cost) " +
+                       "VALUES ('1000', '01', '20330610', '10', 9103, 1, 'T9R01', 1, 10, 1, 11, 6)");
+            UForm screen = App.Open<UForm>("101268");
+            App.Run(() =>
+            {
+                ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2033, 6, 10);
+                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                UGridView months = (UGridView)App.Field(screen, "gvList");
+                Assert.Equal(40m, Math.Round(Convert.ToDecimal(months.GetRowCellValue(0, (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colProfitShare"))), 2));
+                screen.Close();
+            });
+        }
+
         [Fact]
         public void SalesDayByVendor_ListsTheVendorsSalesOfTheDay()
         {
