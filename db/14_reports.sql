@@ -83,7 +83,7 @@ CREATE OR REPLACE VIEW PB_vwRptReceipt AS
 SELECT h.Store_CODE, IFNULL(st.NAME, '') AS StoreName, h.POS_CODE, IFNULL(u.POSName, '') AS POSName,
        IF(IFNULL(u.POSType, '') = 'B', '1', '0') AS IsBO,
        h.HDATE, PB_fnRptDate(h.HDATE) AS SaleDate, h.BillType, h.HNO, h.BillNumber, h.REG_DATE,
-       h.Customer_CODE, IFNULL(NULLIF(h.MemberName, ''), IFNULL(m.NAME, '')) AS MemberName,
+       h.Customer_CODE, IFNULL(m.NAME, IFNULL(h.MemberName, '')) AS MemberName,
        IFNULL(NULLIF(m.Mobile, ''), IFNULL(m.Phone, '')) AS MemberPhone,
        h.Employee_CODE, IFNULL(e.Name, '') AS EmployeeName,
        IF(h.BillType = '22', h.Amount + h.DiscountAmount, h.ItemAmount) AS ItemAmount,
@@ -1255,7 +1255,7 @@ DROP PROCEDURE IF EXISTS sp_PB_MemberAnalysis_Get //
 CREATE PROCEDURE sp_PB_MemberAnalysis_Get(IN Store_CODE VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8),
     IN CustomerAll VARCHAR(1), IN Customer_CODE VARCHAR(20))
 BEGIN
-    SELECT x.*, SUM(x.CNT) OVER () AS CalculateCount, SUM(x.Amount) OVER () AS CalculateAmount,
+    SELECT x.*, x.CNT AS CalculateCount, x.Amount AS CalculateAmount,
            PB_fnRptRate(x.Amount, SUM(x.Amount) OVER ()) AS Ratio
       FROM (SELECT r.Customer_CODE AS Member_Code, MAX(r.MemberName) AS Name, MAX(IFNULL(m.Phone, '')) AS Phone,
                    MAX(IFNULL(m.Mobile, '')) AS Mobile, MAX(IFNULL(TRIM(CONCAT(m.Address1, ' ', m.Address2, ' ', m.City)), '')) AS Address,

@@ -487,6 +487,19 @@ namespace Retail.Tests
                     return ((List<Retail.Object.POSH>)App.Field(declare, "m_POSHList")).Single(h => h.Customer_CODE == "TGQC");
                 });
                 Assert.Equal(new[] { 44m, 44m }, new[] { invoice.NetSales, invoice.TotalSales }.Select(Convert.ToDecimal));
+                // The invoice's member is named after its customer, not the signed-in employee, here and on the member reports.
+                UForm analysis = App.Open<UForm>(App.MenuOf("frmMemberAnalysis")), detail = App.Open<UForm>(App.MenuOf("frmMemberDetailSales"));
+                string[] names = App.Run(() => new[] { analysis, detail }.SelectMany(screen =>
+                {
+                    SetDates(screen, DateTime.Today, DateTime.Today);
+                    App.Call(screen, "RefreshData");
+                    string[] shown = screen == analysis
+                        ? Items(screen, "gridMemberAnalysis").Cast<Retail.Object.MemberAnalysis>().Where(m => m.Member_Code == "TGQC").Select(m => m.Name).ToArray()
+                        : Rows(screen, "gridMemberDetailSales").Where(r => (string)r["Customer_CODE"] == "TGQC").Select(r => (string)r["Name"]).Distinct().ToArray();
+                    screen.Close();
+                    return shown;
+                }).Append(invoice.MemberName).ToArray());
+                Assert.Equal(new[] { "TGQ customer", "TGQ customer", "TGQ customer" }, names);
             }
             finally
             {

@@ -356,6 +356,11 @@ namespace Retail.Tests
                     App.Call(screen, "RefreshData");
                     groups = ((System.Collections.IEnumerable)((UGridControl)App.Field(screen, "gridMemberTotal")).DataSource).Cast<Retail.Object.MemberAnalysis>();
                     Assert.Equal(-49.5m, groups.Single(g => string.IsNullOrEmpty(g.Member_Code)).Amount);
+                    // and THC1's row holds its own collected sales, the footer the period's
+                    ((UTabControl)App.Field(screen, "uTabControl1")).SelectedTabPageIndex = 0;
+                    App.Call(screen, "RefreshData");
+                    member = ((System.Collections.IEnumerable)((UGridControl)App.Field(screen, "gridMemberAnalysis")).DataSource).Cast<Retail.Object.MemberAnalysis>().Single(m => m.Member_Code == "THC1");
+                    Assert.Equal(new[] { 1m, 129m }, new[] { member.CalculateCount, member.CalculateAmount });
                 }
                 finally { screen.Close(); }
             });
