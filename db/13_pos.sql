@@ -1129,7 +1129,8 @@ BEGIN
 END //
 
 -- A customer with its balance up to a day (Gubun '0' supplier: receiving bills less returns and payments (17); '1'
--- customer: sales invoices less collections (16)) and its account entries of a bill type ('%' every one) up to that day.
+-- customer: sales invoices less collections (16) and the payments taken on frmPayment, not cancelled) and its account entries
+-- of a bill type ('%' every one) up to that day.
 DROP PROCEDURE IF EXISTS sp_PB_POSAcount_Customer_Get //
 CREATE PROCEDURE sp_PB_POSAcount_Customer_Get(IN Customer_CODE VARCHAR(20), IN Gubun VARCHAR(1), IN HDATE VARCHAR(8), IN BillType VARCHAR(2))
 BEGIN
@@ -1139,7 +1140,9 @@ BEGIN
                    IFNULL((SELECT SUM(h.Total) FROM PB_POSH h WHERE h.Customer_CODE = c.CUSTOMER_CODE AND h.BillType = '22'
                             AND h.OrderStatus <> 'Cancel' AND h.HDATE <= v_Date), 0)
                  - IFNULL((SELECT SUM(p.CurrencyAmount) FROM PB_POSAcount p WHERE p.Customer_CODE = c.CUSTOMER_CODE
-                            AND p.BillType = '16' AND p.HIDE = '0' AND p.HDATE <= v_Date), 0),
+                            AND p.BillType = '16' AND p.HIDE = '0' AND p.HDATE <= v_Date), 0)
+                 - IFNULL((SELECT SUM(d.Amount) FROM PB_SalesPaymentDetails d JOIN PB_SalesPayment s ON s.PaymentReceiptNumber = d.PaymentReceiptNumber
+                            WHERE s.Customer_CODE = c.CUSTOMER_CODE AND d.Hide = '0' AND d.OrderStatus <> 'Cancel' AND s.HDATE <= v_Date), 0),
                    IFNULL((SELECT SUM(IF(b.Bill_Type IN ('1', '4'), -b.TotalAmount, b.TotalAmount)) FROM PB_PurchaseBill b
                             WHERE b.Customer_CODE = c.CUSTOMER_CODE AND b.HIDE = '0' AND b.HDATE <= v_Date), 0)
                  - IFNULL((SELECT SUM(p.CurrencyAmount) FROM PB_POSAcount p WHERE p.Customer_CODE = c.CUSTOMER_CODE

@@ -358,7 +358,8 @@ END //
 
 -- A vendor's (InOutCheck '0') or customer's ('1') item ledger of a period at a store: its name, account and balance at the
 -- end; then the balance carried over (BillType 0) and each line in date order: a vendor's receiving lines (1, returns
--- negative) and the payments to it (2, InPayment), a customer's invoice lines (3) and its collections (4, OutPayment).
+-- negative) and the payments to it (2, InPayment), a customer's invoice lines and shipping (3) and its collections and
+-- the payments taken on frmPayment, not cancelled (4, OutPayment).
 DROP PROCEDURE IF EXISTS spView_PB_CustomerItemPaymentList_Get //
 CREATE PROCEDURE spView_PB_CustomerItemPaymentList_Get(IN StoreCode VARCHAR(20), IN CustomerCode VARCHAR(20), IN StartDate VARCHAR(8),
     IN EndDate VARCHAR(8), IN InOutCheck VARCHAR(1), IN LanguageField VARCHAR(20))
@@ -387,9 +388,19 @@ BEGIN
           JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType AND h.HNO = d.HNO
          WHERE h.Store_CODE = StoreCode AND h.Customer_CODE = CustomerCode AND h.BillType = '22' AND h.OrderStatus <> 'Cancel' AND h.HDATE <= EndDate;
         INSERT INTO tmp_ItemLedger
+        SELECT h.HDATE, 1, '3', '', 0, 0, h.ShipAmount, h.ShipTax, h.ShipAmount + h.ShipTax, 0, 0, ''
+          FROM PB_POSH h
+         WHERE h.Store_CODE = StoreCode AND h.Customer_CODE = CustomerCode AND h.BillType = '22' AND h.OrderStatus <> 'Cancel' AND h.HDATE <= EndDate
+           AND h.ShipAmount + h.ShipTax <> 0;
+        INSERT INTO tmp_ItemLedger
         SELECT a.HDATE, 2, '4', '', 0, 0, 0, 0, 0, 0, a.CurrencyAmount, a.CommonMemo
           FROM PB_POSAcount a
          WHERE a.Store_CODE = StoreCode AND a.Customer_CODE = CustomerCode AND a.BillType = '16' AND a.HIDE = '0' AND a.HDATE <= EndDate;
+        INSERT INTO tmp_ItemLedger
+        SELECT p.HDATE, 2, '4', '', 0, 0, 0, 0, 0, 0, d.Amount, p.Note
+          FROM PB_SalesPaymentDetails d
+          JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber
+         WHERE p.Store_CODE = StoreCode AND p.Customer_CODE = CustomerCode AND d.Hide = '0' AND d.OrderStatus <> 'Cancel' AND p.HDATE <= EndDate;
     END IF;
 
     SELECT c.NAME AS Name, c.AccountNo, c.CEOName, TRIM(CONCAT(IFNULL(c.Address1, ''), ' ', IFNULL(c.Address2, ''))) AS Address, c.Phone,

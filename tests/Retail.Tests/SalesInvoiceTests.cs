@@ -233,12 +233,17 @@ namespace Retail.Tests
             UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
             App.Dialogs.Clear();
             QuotationPurchaseOrder invoice = App.Run(() => { QuotationPurchaseOrder made = MakeInvoice(list, ("TC3I1", "1")); list.Close(); return made; });
-            // a quotation of TC3I1 + TC3I2 (160) approved into an invoice: the customer owes the two invoices, 110 + 160
+            // a quotation of TC3I1 + TC3I2 (160) approved into an invoice: the customer owes the two invoices, 113 + 160
             UForm quotations = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
             UForm payments = App.Open<UForm>(App.MenuOf("frmSalesPayment"));
-            UForm ledger = App.Open<UForm>(App.MenuOf("frmCustomerItemPaymentLedger"));
             App.Run(() =>
             {
+                // a shipping charge of 3 on the first invoice: 113
+                frmInvoicePurchaseOrderDetail shipped = new frmInvoicePurchaseOrderDetail(invoice, false);
+                shipped.Show();
+                ((UNumericUpDown)App.Field(shipped, "nudShipCost")).EditValue = 3m;
+                App.Call(shipped, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                shipped.Close();
                 var quotation = new frmSalesQuotationPurchaseOrderDetail(new QuotationPurchaseOrder { Store_CODE = invoice.Store_CODE, RowState = E_RowState.Added }, false);
                 quotation.Show();
                 ((ucCustomerSearchBase)App.Field(quotation, "ucVendor")).SetObjectValue(Customer, "TC3 invoice customer");
@@ -262,29 +267,42 @@ namespace Retail.Tests
                 quotations.Close();
 
                 ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(payments, "ucCustomerSearch1")).CustomerCode = Customer;
-                string balance = null;
-                App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
+                // New on the list: the payment dialog's previous balance, then a payment on the first invoice when one is given
+                decimal NewPayment(decimal pay)
                 {
-                    ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucCustomerSearch1")).CustomerCode = Customer;
-                    App.Call(f, "onCustomerChange", null, EventArgs.Empty);
-                    balance = ((Control)App.Field(f, "txtPrevBalance")).Text;
-                    f.FormClosing += (s, e) => e.Cancel = false;
-                    f.Close();
-                });
-                try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
-                finally { App.DialogAnswer = f => DialogResult.Yes; }
-                Assert.Equal(270m, Convert.ToDecimal(balance));
-
-                ((ucCommandBarExt)App.Field(ledger, "ucCommandBarExt1")).StoreCode = invoice.Store_CODE;
-                ucDateBetween dates = (ucDateBetween)App.Field(ledger, "ucDateBetween1");
-                dates.StartDate = dates.EndDate = DateTime.Now.ToString("yyyy-MM-dd");
-                ((ucCustomerSearchBase)App.Field(ledger, "ucCustomerSearch1")).CustomerCode = Customer;
-                App.Call(ledger, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
-                UGridView lines = (UGridView)App.Field(ledger, "gvList");
-                Assert.Equal(new[] { "TC3I1:100:10:110", "TC3I1:100:10:110", "TC3I2:50:0:50" }, Enumerable.Range(0, lines.RowCount).Select(h => (frmCustomerItemPaymentLedger.ValueObjectPurchase)lines.GetRow(h))
-                    .Where(r => r.BillType == "3").Select(r => string.Join(":", r.Item_CODE, Convert.ToDecimal(r.Amount).ToString("0.##"), Convert.ToDecimal(r.Tax).ToString("0.##"), Convert.ToDecimal(r.AmountTax).ToString("0.##"))).OrderBy(l => l));
-                Assert.Equal(270m, Convert.ToDecimal(((Control)App.Field(ledger, "lbBalance")).Text));
-                ledger.Close();
+                    string balance = null;
+                    App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
+                    {
+                        ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucCustomerSearch1")).CustomerCode = Customer;
+                        App.Call(f, "onCustomerChange", null, EventArgs.Empty);
+                        balance = ((Control)App.Field(f, "txtPrevBalance")).Text;
+                        if (pay > 0) PayIn((frmPayment)f, invoice, pay);
+                        f.FormClosing += (s, e) => e.Cancel = false;
+                        f.Close();
+                    });
+                    try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
+                    finally { App.DialogAnswer = f => DialogResult.Yes; }
+                    return Convert.ToDecimal(balance);
+                }
+                // the ledger's lines of a bill type (item:amount:tax:amount with tax:collected) and its balance
+                string[] Ledger(string billType, out decimal balance)
+                {
+                    UForm ledger = App.Open<UForm>(App.MenuOf("frmCustomerItemPaymentLedger"));
+                    ((ucCommandBarExt)App.Field(ledger, "ucCommandBarExt1")).StoreCode = invoice.Store_CODE;
+                    ucDateBetween dates = (ucDateBetween)App.Field(ledger, "ucDateBetween1");
+                    dates.StartDate = dates.EndDate = DateTime.Now.ToString("yyyy-MM-dd");
+                    ((ucCustomerSearchBase)App.Field(ledger, "ucCustomerSearch1")).CustomerCode = Customer;
+                    App.Call(ledger, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView lines = (UGridView)App.Field(ledger, "gvList");
+                    balance = Convert.ToDecimal(((Control)App.Field(ledger, "lbBalance")).Text);
+                    string[] listed = Enumerable.Range(0, lines.RowCount).Select(h => (frmCustomerItemPaymentLedger.ValueObjectPurchase)lines.GetRow(h)).Where(r => r.BillType == billType)
+                        .Select(r => r.Item_CODE + ":" + string.Join(":", new[] { r.Amount, r.Tax, r.AmountTax, r.OutPayment }.Select(v => Convert.ToDecimal(v).ToString("0.##")))).OrderBy(l => l).ToArray();
+                    ledger.Close();
+                    return listed;
+                }
+                Assert.Equal(273m, NewPayment(0));
+                Assert.Equal(new[] { ":3:0:3:0", "TC3I1:100:10:110:0", "TC3I1:100:10:110:0", "TC3I2:50:0:50:0" }, Ledger("3", out decimal owed));
+                Assert.Equal(273m, owed);
 
                 Pay(invoice, 30m);
                 App.Call(payments, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
@@ -307,24 +325,19 @@ namespace Retail.Tests
                 frmSalesPayment ofInvoice = new frmSalesPayment(invoice, true, true);
                 ofInvoice.Show();
                 QuotationPurchaseOrder paid = ((List<QuotationPurchaseOrder>)App.Field(ofInvoice, "m_PurchaserOrderList")).Single();
-                Assert.Equal(110m - 30m, Convert.ToDecimal(paid.TotalAmount) - Convert.ToDecimal(paid.Amount));
+                Assert.Equal(113m - 30m, Convert.ToDecimal(paid.TotalAmount) - Convert.ToDecimal(paid.Amount));
                 ofInvoice.Close();
 
                 // a new payment saved from the list: the one focused before is listed once
-                App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
-                {
-                    ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucCustomerSearch1")).CustomerCode = Customer;
-                    App.Call(f, "onCustomerChange", null, EventArgs.Empty);
-                    PayIn((frmPayment)f, invoice, 5m);
-                    f.FormClosing += (s, e) => e.Cancel = false;
-                    f.Close();
-                });
-                try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
-                finally { App.DialogAnswer = f => DialogResult.Yes; }
+                NewPayment(5m);
                 UGridView grid = (UGridView)App.Field(payments, "gvPO");
                 string[] receipts = Enumerable.Range(0, grid.RowCount).Select(h => ((QuotationPurchaseOrder)grid.GetRow(h)).PaymentReceiptNumber).ToArray();
                 Assert.Equal(2, receipts.Distinct().Count());
                 Assert.Equal(2, receipts.Length);
+                // the two payments (30 and 5) lower the balance the dialog and the ledger give, and the ledger lists them
+                Assert.Equal(273m - 35m, NewPayment(0));
+                Assert.Equal(new[] { ":0:0:0:30", ":0:0:0:5" }, Ledger("4", out owed));
+                Assert.Equal(273m - 35m, owed);
                 payments.Close();
             });
             Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
