@@ -481,7 +481,8 @@ END //
 
 -- Fills tmp_InventoryMove with every stock movement of a store (of one warehouse; '' or '%' all) up to EndDate: opening
 -- stock carried over (BillType '0'), receiving ('1', returns negative), KIT slips ('2' make, '3' break up), adjustments ('4'), moves out ('5') and in ('6') and
--- POS sales ('7', read from the sales tables PB_POSH/PB_POSD, BillType '10'). Qty is signed (+ in, - out).
+-- sales ('7', read from the sales tables PB_POSH/PB_POSD: POS receipts, BillType '10', and sales invoices not cancelled, '22').
+-- Qty is signed (+ in, - out).
 DROP PROCEDURE IF EXISTS sp_PB_InventoryMove_Fill //
 CREATE PROCEDURE sp_PB_InventoryMove_Fill(IN Store_CODE VARCHAR(20), IN Warehouse_CODE VARCHAR(10), IN EndDate VARCHAR(8))
 BEGIN
@@ -540,7 +541,8 @@ BEGIN
       FROM PB_POSD d
       JOIN PB_POSH p ON p.Store_CODE = d.Store_CODE AND p.POS_CODE = d.POS_CODE AND p.HDATE = d.HDATE
                     AND p.BillType = d.BillType AND p.HNO = d.HNO
-     WHERE d.Store_CODE = Store_CODE AND (v_All = 1 OR d.Warehouse_CODE = Warehouse_CODE) AND d.BillType = '10'
+     WHERE d.Store_CODE = Store_CODE AND (v_All = 1 OR d.Warehouse_CODE = Warehouse_CODE)
+       AND (d.BillType = '10' OR d.BillType = '22' AND p.OrderStatus <> 'Cancel')
        AND d.HDATE <= EndDate AND d.Item_CODE <> '';
 END //
 

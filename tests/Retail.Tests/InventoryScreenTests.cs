@@ -227,6 +227,37 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void LedgerAndFlow_ASalesInvoiceSavedFromItsScreenIsASaleOut()
+        {
+            Clean();
+            SalesInvoiceTests.Clean();
+            MakeMoves();
+            UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            UForm ledger = App.Open<UForm>(Ledger);
+            UForm day = App.Open<UForm>(Flow);
+            App.Run(() =>
+            {
+                SalesInvoiceTests.MakeInvoice(invoices, ("T9IL1", "3"));
+                invoices.Close();
+                ucDateBetween dates = (ucDateBetween)App.Field(ledger, "ucDateBetween1");
+                dates.StartDate = "2025-03-02";
+                dates.EndDate = DateTime.Today.ToString("yyyy-MM-dd");
+                ((ucQuickFindWarehouse)App.Field(ledger, "ucQuickFindWarehouse1")).WarehouseCode = "001";
+                ((Control)App.Field(ledger, "ucItemSearch1")).Text = "T9IL1";
+                App.Call(ledger, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                var rows = (List<InventoryLedger>)App.Field(ledger, "m_InventoryLedgerList");
+                Assert.Equal(new[] { "0:20", "4:17", "7:12", "7:9" }, rows.Select(r => r.BillType + ":" + Convert.ToDecimal(r.InventoryQty).ToString("0")).ToArray());
+                ((UMonthCalender)App.Field(day, "uMonthCalender1")).DateTime = DateTime.Today;
+                Search(day, "ucCommandBarExt1_onSearchEvent");
+                Assert.Equal(new[] { "T9 ledger one:7:9" }, Rows(day));
+                ledger.Close();
+                day.Close();
+            });
+            SalesInvoiceTests.Clean();
+            Clean();
+        }
+
+        [Fact]
         public void VendorLedger_PurchasesAndPaymentsWithRunningBalance_AndVendorRequired()
         {
             CleanVendor();

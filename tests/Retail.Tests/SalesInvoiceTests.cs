@@ -21,7 +21,7 @@ namespace Retail.Tests
     {
         private const string Customer = "TC3C1";
 
-        private static void Clean()
+        internal static void Clean()
         {
             Db.Execute("DELETE d FROM PB_SalesPaymentDetails d JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber WHERE p.Customer_CODE = @C", "@C", Customer);
             Db.Execute("DELETE FROM PB_SalesPayment WHERE Customer_CODE = @C", "@C", Customer);
@@ -35,7 +35,7 @@ namespace Retail.Tests
 
         /// <summary>A new invoice made the way the invoice list makes one, with items picked as the item search hands them
         /// back (item, quantity), saved as a sales bill.</summary>
-        private static QuotationPurchaseOrder MakeInvoice(UForm list, params (string code, string qty)[] lines)
+        internal static QuotationPurchaseOrder MakeInvoice(UForm list, params (string code, string qty)[] lines)
         {
             QuotationPurchaseOrder order = null;
             App.DialogAnswer = f =>
