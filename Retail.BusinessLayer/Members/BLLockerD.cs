@@ -6,7 +6,7 @@ using Retail.Object;
 
 namespace Retail.BusinessLayer
 {
-    /// <summary>The lockers of the stores; m_LockerDList is the list GetData read and SaveData writes back.</summary>
+    /// <summary>The lockers of the stores; m_LockerDList is the list GetData read (the hidden ones left out) and SaveData writes back.</summary>
     public class BLLockerD
     {
         public List<LockerD> m_LockerDList = new List<LockerD>();
@@ -15,7 +15,7 @@ namespace Retail.BusinessLayer
         {
             try
             {
-                m_LockerDList = new DLLockerD().GetData();
+                m_LockerDList = new DLLockerD().GetData().FindAll(p => p.HIDE != "1");
             }
             catch
             {
@@ -23,12 +23,12 @@ namespace Retail.BusinessLayer
             }
         }
 
-        /// <summary>Saves the new and changed lockers of the list; they are then as stored.</summary>
+        /// <summary>Saves the new and changed lockers of the list and those the screen hid (it changes only their HIDE); they are then as stored.</summary>
         public void SaveData()
         {
             try
             {
-                List<LockerD> changed = m_LockerDList.Where(p => p.RowState != E_RowState.None).ToList();
+                List<LockerD> changed = m_LockerDList.Where(p => p.RowState != E_RowState.None || p.HIDE == "1").ToList();
                 new DLLockerD().SaveData(changed);
                 changed.ForEach(p => p.RowState = E_RowState.None);
             }

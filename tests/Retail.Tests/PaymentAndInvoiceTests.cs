@@ -291,6 +291,34 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void LockerD_DeletedLockerIsStoredHidden_AndStaysOutOfTheList()
+        {
+            Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'T9LK02'");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, AdminStore, HIDE, REG_DATE) VALUES ('T9LK02', 'T9 Locker b', 'I0110', 'T9LK02', '1000', '0', NOW())");
+            UForm screen = App.Open<UForm>("101173");
+            try
+            {
+                bool listed = App.Run(() =>
+                {
+                    App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView lockers = (UGridView)App.Field(screen, "gvLockers");
+                    FocusRow<LockerD>(lockers, l => l.Item_CODE == "T9LK02");
+                    App.Call(screen, "ucBar1_onDeleteEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    App.Call(screen, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                    return Enumerable.Range(0, lockers.RowCount).Any(h => ((LockerD)lockers.GetRow(h)).Item_CODE == "T9LK02");
+                });
+                Assert.False(listed);
+                Assert.Equal("1", Convert.ToString(Db.Scalar("SELECT HIDE FROM PB_Item WHERE Item_CODE = 'T9LK02'")));
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                Db.Execute("DELETE FROM PB_Item WHERE Item_CODE = 'T9LK02'");
+            }
+        }
+
+        [Fact]
         public void ReportItemDiscount_OneRowAPromotion_AndDoubleClickOpensTheReceipt()
         {
             Db.Execute("DELETE FROM PB_POSDiscount WHERE PromotionCode = 'T9PR'");
