@@ -428,6 +428,7 @@ namespace Retail.Main.BackOffice
                 }
 
                 gvEmployeeTimeClock.ReLoadData();
+                TimeBreakBinding();
             }
             catch
             {
@@ -483,15 +484,16 @@ namespace Retail.Main.BackOffice
             {
                 List<CommandParameter> param = new List<CommandParameter>();
                 param.AddRange(new DLEmployeeTimeClock().SaveParam(m_EmployeeTimeClockList));
+                string billSerialNo = (gvEmployeeTimeClock.GetFocusedRow() as EmployeeTimeClock)?.BillSerialNo;
                 
                 new DataLayer.CDataLayerBase().ExecProc(ref param);
 
                 // This runs only after ExecProc returns without throwing; if the save fails, the
                 // catch skips it and the rows keep the states they had before the save.
                 new DLEmployeeTimeClock().SetSaveParam(m_EmployeeTimeClockList);
-                // The deleted days and breaks have left the lists: the grids read them again.
-                gvEmployeeTimeClock.ReLoadData();
-                TimeBreakBinding();
+                // The minutes are the procedure's: the days are read again and the focused one focused again, with its breaks.
+                EmployeeBinding();
+                gvEmployeeTimeClock.FocusedRowHandle = gvEmployeeTimeClock.LocateByValue("BillSerialNo", billSerialNo);
                 
                 UMessageBox.SaveOKMessage();
             }

@@ -681,7 +681,7 @@ namespace Retail.Tests
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                     Assert.Equal(steps[0].Time, Convert.ToDateTime(Db.Scalar("SELECT ApplyHolidayStartTime FROM PB_EmployeeTimeBreak WHERE BillSerialNo = 'TKC1'")));
                     // A new break typed 13:00-13:30 (its start first) is saved; the saved one deleted (Yes) leaves the list, and after
-                    // the Save the grid lists the new one; the next search shows TKC1 (09:00-18:00) with it.
+                    // the Save the grid lists the new one, TKC1 (09:00-18:00) shows the stored 510 / 30 and the break footer 30.
                     steps = new[] { ("mcApplyStart", new DateTime(2041, 3, 5, 13, 0, 0)), ("mcApplyEnd", new DateTime(2041, 3, 5, 13, 30, 0)) };
                     App.Call(screen, "gvEmployeeTimeBreak_OnNewClick", null, EventArgs.Empty);
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
@@ -690,10 +690,8 @@ namespace Retail.Tests
                     Assert.Equal(new[] { "2" }, Rows(breaks, "SerialNo"));
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                     Assert.Equal(new[] { "2" }, Rows(breaks, "SerialNo"));
-                    App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
-                    employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).Single(h => (string)employees.GetRowCellValue(h, "Employee_CODE") == "TK01");
-                    App.Call(screen, "gvEmployee_OnFocusedRowChangedEvent", null, null);
                     Assert.Contains("TKC1|510|30", Rows(clock, "BillSerialNo", "TotalWorkingTime", "TotalHolidayTime"));
+                    Assert.Equal("30", Text(((DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colApplyHolidayTime")).SummaryItem.SummaryValue));
 
                     // A new break of TKC2 (09:00-17:00) typed 12:00-12:30 (its end first) is taken and saved; its end moved to 17:00
                     // and saved again, it is changed in place.
@@ -711,8 +709,8 @@ namespace Retail.Tests
                 Assert.Equal(new[] { "1|12:00|17:00" }, StoredBreaks("TKC2"));
                 App.Run(() =>
                 {
-                    // TKC1 deleted (Yes) leaves the list, and after the Save the grids list TKC2 and its break; then TK02 with no days:
-                    // its new day (the dialog saved as it opens), focused, shows no breaks, and its new break is listed under it.
+                    // TKC1 deleted (Yes) leaves the list and the break grid lists TKC2's break, as the grids do after the Save; then TK02
+                    // with no days: its new day (the dialog saved as it opens), focused, shows no breaks, and its new break is listed under it.
                     Db.Execute("REPLACE INTO PB_Employee (Employee_CODE, Store_CODE, Name, LoginID, HIDE) VALUES ('TK02', '1000', 'TK porter', 'tk02', '0')");
                     App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
                     UGridView employees = (UGridView)App.Field(screen, "gvEmployee"), clock = (UGridView)App.Field(screen, "gvEmployeeTimeClock"), breaks = (UGridView)App.Field(screen, "gvEmployeeTimeBreak");
@@ -721,6 +719,7 @@ namespace Retail.Tests
                     clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC1");
                     App.Call(screen, "gvEmployeeTimeClock_OnDeleteClick", null, EventArgs.Empty);
                     Assert.Equal(new[] { "TKC2" }, Rows(clock, "BillSerialNo"));
+                    Assert.Equal(new[] { "TKC2" }, Rows(breaks, "BillSerialNo"));
                     App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
                     Assert.Equal(new[] { "TKC2|180|300" }, Rows(clock, "BillSerialNo", "TotalWorkingTime", "TotalHolidayTime"));
                     Assert.Equal(new[] { "TKC2" }, Rows(breaks, "BillSerialNo"));
