@@ -378,6 +378,60 @@ namespace Retail.Tests
             Clean();
         }
 
+        // Sold Qty. counts what the sales reports count: a quotation TBI1 x 3 + TBI2 x 2 made on frmSalesQuotation and a receipt of
+        // TBI1 x 5 still Status '0' are no sale; approved, the quotation's invoice is sold once. Beginning Qty is the stock less them.
+        [Fact]
+        public void ItemInformation_SoldQtyLeavesOutQuotationsAndUnfinishedReceipts_AndCountsTheInvoiceOnce()
+        {
+            Clean();
+            Db.Execute("INSERT INTO PB_StoreItem (Store_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TBI1', 10), ('1000', 'TBI2', 20)");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, Total, Status) VALUES ('1000', '01', @D, '10', 9803, 'TBC1', 50, '0')", "@D", DateTime.Today.ToString("yyyyMMdd"));
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, Amount) VALUES ('1000', '01', @D, '10', 9803, 1, 'TBI1', 5, 10, 50)", "@D", DateTime.Today.ToString("yyyyMMdd"));
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemInformation"));
+            Func<string> figures = () => App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).ItemText = "TBI%";
+                App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(screen, "gvItemInformationList");
+                return string.Join(" ", new[] { "TBI1", "TBI2" }.Select(c => Convert.ToDecimal(grid.GetRowCellValue(RowOf(grid, c), "SaleTotal")).ToString("0") + "/" +
+                    Convert.ToDecimal(grid.GetRowCellValue(RowOf(grid, c), "BeginQty")).ToString("0")));
+            });
+            try
+            {
+                App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
+                {
+                    ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue("TBC1", "TB customer");
+                    App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                    App.Call(f, "SearchItems", true, false, 0, "TBI");
+                    UGridView lines = (UGridView)App.Field(f, "gvPOItem");
+                    lines.RefreshData();
+                    for (int i = 0; i < 2; i++) Edit(lines, f, "OrderQuantity", i, i == 0 ? "3" : "2", "gvPOItem_ValidatingEditor");
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    f.FormClosing += (s, e) => e.Cancel = false;
+                    f.Close();
+                });
+                App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
+                App.DialogAnswer = f => DialogResult.Yes;
+                Assert.Equal("0/10 0/20", figures());
+                App.Run(() =>
+                {
+                    App.Call(list, "Refresh_Data");
+                    UGridView grid = (UGridView)App.Field(list, "gvPO");
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TBC1");
+                    App.Call(list, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
+                });
+                Assert.Equal("3/10 2/20", figures());
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => { list.Close(); screen.Close(); });
+                Clean();
+            }
+        }
+
         // A ticked parent hides its children, another ticked item itself; no other field of any of them changes.
         [Fact]
         public void ItemInformation_DeleteChangesOnlyTheHideOfTheItems()
