@@ -287,7 +287,7 @@ BEGIN
                         MAX(CASE WHEN d.Direction > 0 THEN STR_TO_DATE(d.HDATE, '%Y%m%d') END) AS LastSold
                    FROM PB_POSD d
                    JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType
-                                 AND h.HNO = d.HNO AND h.Status = '1' AND h.BillType <> '21' AND NOT (h.BillType = '22' AND h.OrderStatus = 'Cancel')
+                                 AND h.HNO = d.HNO AND h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel'
                   WHERE d.Store_CODE = Store_CODE
                   GROUP BY d.Item_CODE) sa ON sa.Item_CODE = i.Item_CODE
       LEFT JOIN (SELECT d.Item_CODE,
