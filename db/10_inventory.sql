@@ -481,7 +481,8 @@ END //
 
 -- Fills tmp_InventoryMove with every stock movement of a store (of one warehouse; '' or '%' all) up to EndDate: opening
 -- stock carried over (BillType '0'), receiving ('1', returns negative), KIT slips ('2' make, '3' break up), adjustments ('4'), moves out ('5') and in ('6') and
--- sales ('7', read from the sales tables PB_POSH/PB_POSD: POS receipts, BillType '10', and sales invoices not cancelled, '22').
+-- sales ('7', read from the sales tables PB_POSH/PB_POSD: POS receipts, BillType '10', and sales invoices not cancelled, '22';
+-- and the closed lines of sales bills, PB_SalesBill/PB_SalesBillDetail).
 -- Qty is signed (+ in, - out).
 DROP PROCEDURE IF EXISTS sp_PB_InventoryMove_Fill //
 CREATE PROCEDURE sp_PB_InventoryMove_Fill(IN Store_CODE VARCHAR(20), IN Warehouse_CODE VARCHAR(10), IN EndDate VARCHAR(8))
@@ -544,6 +545,15 @@ BEGIN
      WHERE d.Store_CODE = Store_CODE AND (v_All = 1 OR d.Warehouse_CODE = Warehouse_CODE)
        AND (d.BillType = '10' OR d.BillType = '22' AND p.OrderStatus <> 'Cancel')
        AND d.HDATE <= EndDate AND d.Item_CODE <> '';
+
+    -- closed lines of shown sales bills, out of stock as sp_PB_SalesBillDetail_Post (12_sales.sql) takes them
+    INSERT INTO tmp_InventoryMove
+    SELECT d.Store_CODE, IFNULL(NULLIF(d.Warehouse_CODE, ''), b.Warehouse_CODE), d.Item_CODE, d.HDATE, CAST(d.HNO AS CHAR), d.INO, '7',
+           CONCAT(d.HDATE, '-', d.HNO), '', b.Customer_CODE, -d.Quantity, d.Price, 0, '', d.Note, d.REG_DATE
+      FROM PB_SalesBillDetail d
+      JOIN PB_SalesBill b ON b.Store_CODE = d.Store_CODE AND b.HDATE = d.HDATE AND b.HNO = d.HNO AND b.HIDE = '0'
+     WHERE d.Store_CODE = Store_CODE AND (v_All = 1 OR IFNULL(NULLIF(d.Warehouse_CODE, ''), b.Warehouse_CODE) = Warehouse_CODE)
+       AND d.Status = 'C' AND d.HDATE <= EndDate AND d.Item_CODE <> '';
 END //
 
 -- Movement rows of tmp_InventoryMove from StartDate on (with one opening row per item before them), for the items kept in

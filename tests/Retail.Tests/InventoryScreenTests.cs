@@ -226,15 +226,40 @@ namespace Retail.Tests
             Clean();
         }
 
+        /// <summary>An invoice saved today and a sales bill of 2025-03-04 closed on its screen are each a sale out, once.</summary>
         [Fact]
-        public void LedgerAndFlow_ASalesInvoiceSavedFromItsScreenIsASaleOut()
+        public void LedgerAndFlow_ASalesInvoiceAndAClosedSalesBillSavedFromTheirScreensAreSalesOut()
         {
             Clean();
             SalesInvoiceTests.Clean();
             MakeMoves();
             UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            UForm bills = App.Open<UForm>("101216");
             UForm ledger = App.Open<UForm>(Ledger);
             UForm day = App.Open<UForm>(Flow);
+            App.DialogAnswer = f => f is frmSalesBillDetail ? App.Drive(f, () =>
+            {
+                ((ucCustomerSearchBase)App.Field(f, "ucCustomerSearch1")).SetObjectValue("TC3C1", "TC3 invoice customer");
+                ((UMonthCalender)App.Field(f, "dtcHDate")).DateTime = new DateTime(2025, 3, 4);
+                ((ucQuickFindWarehouse)App.Field(f, "ucQuickFindWarehouse1")).WarehouseCode = "001";
+                App.Call(f, "SearchItems", true, false, 0, "T9IL1");
+                App.Call(f, "RefreshData");
+                UGridView lines = (UGridView)App.Field(f, "gvSalesBillDetail");
+                lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(f, "colQuantity");
+                lines.FocusedRowHandle = 0;
+                App.Call(f, "gvSalesBillDetail_ValidatingEditor", lines, new BaseContainerValidateEditorEventArgs("2"));
+                App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
+                f.DialogResult = DialogResult.OK;
+            }) : DialogResult.Yes;
+            try
+            {
+                App.Run(() => { App.Call(bills, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); bills.Close(); });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.Equal("C", Db.Scalar("SELECT d.Status FROM PB_SalesBillDetail d WHERE d.Item_CODE = 'T9IL1' AND d.HDATE = '20250304' AND d.Quantity = 2"));
             App.Run(() =>
             {
                 SalesInvoiceTests.MakeInvoice(invoices, ("T9IL1", "3"));
@@ -246,10 +271,13 @@ namespace Retail.Tests
                 ((Control)App.Field(ledger, "ucItemSearch1")).Text = "T9IL1";
                 App.Call(ledger, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                 var rows = (List<InventoryLedger>)App.Field(ledger, "m_InventoryLedgerList");
-                Assert.Equal(new[] { "0:20", "4:17", "7:12", "7:9" }, rows.Select(r => r.BillType + ":" + Convert.ToDecimal(r.InventoryQty).ToString("0")).ToArray());
+                Assert.Equal(new[] { "0:20", "4:17", "7:12", "7:10", "7:7" }, rows.Select(r => r.BillType + ":" + Convert.ToDecimal(r.InventoryQty).ToString("0")).ToArray());
+                ((UMonthCalender)App.Field(day, "uMonthCalender1")).DateTime = new DateTime(2025, 3, 4);
+                Search(day, "ucCommandBarExt1_onSearchEvent");
+                Assert.Equal(new[] { "T9 ledger one:7:10" }, Rows(day));
                 ((UMonthCalender)App.Field(day, "uMonthCalender1")).DateTime = DateTime.Today;
                 Search(day, "ucCommandBarExt1_onSearchEvent");
-                Assert.Equal(new[] { "T9 ledger one:7:9" }, Rows(day));
+                Assert.Equal(new[] { "T9 ledger one:7:7" }, Rows(day));
                 ledger.Close();
                 day.Close();
             });
@@ -326,6 +354,8 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_PurchaseBill WHERE HNO = '909901'");
             Db.Execute("DELETE FROM PB_POSD WHERE Item_CODE LIKE 'T9I%'");
             Db.Execute("DELETE FROM PB_POSH WHERE POS_CODE = '00' AND HNO = 9901");
+            Db.Execute("DELETE b FROM PB_SalesBill b JOIN PB_SalesBillDetail d ON d.Store_CODE = b.Store_CODE AND d.HDATE = b.HDATE AND d.HNO = b.HNO WHERE d.Item_CODE LIKE 'T9I%'");
+            Db.Execute("DELETE FROM PB_SalesBillDetail WHERE Item_CODE LIKE 'T9I%'");
             Db.Execute("DELETE h FROM PB_InventoryTrans h JOIN PB_InventoryTransDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE d.Item_CODE LIKE 'T9I%'");
             Db.Execute("DELETE FROM PB_InventoryTransDetail WHERE Item_CODE LIKE 'T9I%'");
             Db.Execute("DELETE FROM PB_Inventory WHERE Item_CODE LIKE 'T9I%'");
