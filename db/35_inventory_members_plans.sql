@@ -109,8 +109,9 @@ CREATE TABLE IF NOT EXISTS PB_MemberPointReset (
 
 DELIMITER //
 
--- The movements of the store's members on account (tmp_MemberMove): sales on credit (TotalAmount), collections (POS account
--- entries of type 16, CollectAmount), what was received from the member (its receiving bills less returns, InAmount) and paid
+-- The movements of the store's members on account (tmp_MemberMove): sales on credit and sales invoices not cancelled
+-- (TotalAmount), collections (POS account entries of type 16 and the invoice payments taken on frmPayment, not cancelled,
+-- CollectAmount), what was received from the member (its receiving bills less returns, InAmount) and paid
 -- to it (type 17, PaymentAmount), before a day (yyyyMMdd); of one member or all ('' or '%').
 DROP PROCEDURE IF EXISTS sp_PB_MemberMove_Fill //
 CREATE PROCEDURE sp_PB_MemberMove_Fill(IN StoreCode VARCHAR(20), IN CustomerCode VARCHAR(20), IN EndBefore VARCHAR(8))
@@ -119,10 +120,17 @@ BEGIN
     CREATE TEMPORARY TABLE tmp_MemberMove (Customer_CODE VARCHAR(20), HDATE VARCHAR(8), TotalAmount DECIMAL(18,4), CollectAmount DECIMAL(18,4),
         InAmount DECIMAL(18,4), PaymentAmount DECIMAL(18,4));
     INSERT INTO tmp_MemberMove
-    SELECT h.Customer_CODE, h.HDATE, h.CreditAmount, 0, 0, 0
+    SELECT h.Customer_CODE, h.HDATE, IF(h.BillType = '22', h.Total, h.CreditAmount), 0, 0, 0
       FROM PB_POSH h JOIN PB_Member m ON m.Member_CODE = h.Customer_CODE
-     WHERE h.Store_CODE = StoreCode AND h.Status = '1' AND h.CreditAmount <> 0 AND h.HDATE < EndBefore
+     WHERE h.Store_CODE = StoreCode AND h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel'
+       AND IF(h.BillType = '22', h.Total, h.CreditAmount) <> 0 AND h.HDATE < EndBefore
        AND h.Customer_CODE LIKE IFNULL(NULLIF(CustomerCode, ''), '%');
+    INSERT INTO tmp_MemberMove
+    SELECT p.Customer_CODE, p.HDATE, 0, d.Amount, 0, 0
+      FROM PB_SalesPaymentDetails d JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber
+      JOIN PB_Member m ON m.Member_CODE = p.Customer_CODE
+     WHERE p.Store_CODE = StoreCode AND d.Hide = '0' AND d.OrderStatus <> 'Cancel' AND p.HDATE < EndBefore
+       AND p.Customer_CODE LIKE IFNULL(NULLIF(CustomerCode, ''), '%');
     INSERT INTO tmp_MemberMove
     SELECT a.Customer_CODE, a.HDATE, 0, IF(a.BillType = '16', a.CurrencyAmount, 0), 0, IF(a.BillType = '17', a.CurrencyAmount, 0)
       FROM PB_POSAcount a JOIN PB_Member m ON m.Member_CODE = a.Customer_CODE
@@ -171,7 +179,8 @@ BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmp_MemberMove;
 END //
 
--- The ledger moves of the store's members (Kind 'M': credit sales, less collections of type 16) or vendors (Kind 'V': their
+-- The ledger moves of the store's members (Kind 'M': credit sales and sales invoices not cancelled, less collections of type 16
+-- and the invoice payments taken on frmPayment, not cancelled) or vendors (Kind 'V': their
 -- receiving bills less returns, less payments of type 17) up to a day (tmp_LedgerMove: SalesAmount, CollectAmount).
 DROP PROCEDURE IF EXISTS sp_PB_LedgerMove_Fill //
 CREATE PROCEDURE sp_PB_LedgerMove_Fill(IN Kind VARCHAR(1), IN StoreCode VARCHAR(20), IN CustomerCode VARCHAR(20), IN EndDate VARCHAR(8))
@@ -180,10 +189,17 @@ BEGIN
     CREATE TEMPORARY TABLE tmp_LedgerMove (Customer_CODE VARCHAR(20), HDATE VARCHAR(8), SalesAmount DECIMAL(18,4), CollectAmount DECIMAL(18,4));
     IF Kind = 'M' THEN
         INSERT INTO tmp_LedgerMove
-        SELECT h.Customer_CODE, h.HDATE, h.CreditAmount, 0
+        SELECT h.Customer_CODE, h.HDATE, IF(h.BillType = '22', h.Total, h.CreditAmount), 0
           FROM PB_POSH h JOIN PB_Member m ON m.Member_CODE = h.Customer_CODE
-         WHERE h.Store_CODE = StoreCode AND h.Status = '1' AND h.CreditAmount <> 0 AND h.HDATE <= EndDate
+         WHERE h.Store_CODE = StoreCode AND h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel'
+           AND IF(h.BillType = '22', h.Total, h.CreditAmount) <> 0 AND h.HDATE <= EndDate
            AND h.Customer_CODE LIKE IFNULL(NULLIF(CustomerCode, ''), '%');
+        INSERT INTO tmp_LedgerMove
+        SELECT p.Customer_CODE, p.HDATE, 0, d.Amount
+          FROM PB_SalesPaymentDetails d JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber
+          JOIN PB_Member m ON m.Member_CODE = p.Customer_CODE
+         WHERE p.Store_CODE = StoreCode AND d.Hide = '0' AND d.OrderStatus <> 'Cancel' AND p.HDATE <= EndDate
+           AND p.Customer_CODE LIKE IFNULL(NULLIF(CustomerCode, ''), '%');
         INSERT INTO tmp_LedgerMove
         SELECT a.Customer_CODE, a.HDATE, 0, a.CurrencyAmount
           FROM PB_POSAcount a JOIN PB_Member m ON m.Member_CODE = a.Customer_CODE

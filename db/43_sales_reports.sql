@@ -9,8 +9,9 @@ DELIMITER //
 
 -- A member's ledger at a store (StoreCode '%': every store) for a period. Table 0: the member's name, address, phone and the
 -- balance on account at EndDate. Table 1: the balance carried over (SortIndex 0, BillType 0), then in date order each receipt
--- (BillType 1: its amounts and tenders; Payment is what was paid at once, the rest went on account) and each collection on
--- account (BillType 2, the POS account entries of type 16). The screen runs the balance on from the first row.
+-- (BillType 1: its amounts and tenders; Payment is what was paid at once, the rest went on account; a sales invoice, BillType
+-- 22, is owed in full) and each collection on account (BillType 2: the POS account entries of type 16 and the invoice payments
+-- taken on frmPayment, not cancelled). The screen runs the balance on from the first row.
 DROP PROCEDURE IF EXISTS spView_PB_MemberSaleList_Get //
 CREATE PROCEDURE spView_PB_MemberSaleList_Get(IN StoreCode VARCHAR(20), IN CustomerCode VARCHAR(20), IN StartDate VARCHAR(8),
     IN EndDate VARCHAR(8), IN LanguageField VARCHAR(20))
@@ -27,8 +28,8 @@ BEGIN
     SELECT r.HDATE, CONCAT(r.HDATE, '1', r.POS_CODE, LPAD(r.HNO, 10, '0')), '1', IF(r.BillNumber <> '', r.BillNumber, CAST(r.HNO AS CHAR)),
            r.ItemAmount, r.DiscountAmount, r.ItemAmount - r.DiscountAmount, r.Tax, r.VoucherAmount, r.ShipAmount, r.Total, 0, r.Deposit,
            r.PaymentCash, r.PaymentCard, r.PaymentETC + r.PaymentExtra + r.PaymentOfflineCredit, r.PaymentCheck, r.PaymentDebit,
-           r.PaymentHouseAcct, r.PaymentStoreCredit, r.PaymentPoint, r.PaymentGift, r.PaymentEBT, r.PaymentBank, r.TenderAmount,
-           r.Total - r.CreditAmount
+           r.PaymentHouseAcct, r.PaymentStoreCredit, r.PaymentPoint, r.PaymentGift, r.PaymentEBT, r.PaymentBank,
+           IF(r.BillType = '22', 0, r.TenderAmount), IF(r.BillType = '22', 0, r.Total - r.CreditAmount)
       FROM PB_vwRptReceipt r
      WHERE PB_fnRptIn(r.Store_CODE, StoreCode) = 1 AND r.Customer_CODE = CustomerCode AND r.HDATE <= EndDate;
     INSERT INTO tmp_MemberSale
@@ -38,6 +39,12 @@ BEGIN
       FROM PB_POSAcount a
      WHERE PB_fnRptIn(a.Store_CODE, StoreCode) = 1 AND a.Customer_CODE = CustomerCode AND a.BillType = '16' AND a.HIDE = '0'
        AND a.HDATE <= EndDate;
+    INSERT INTO tmp_MemberSale
+    SELECT p.HDATE, CONCAT(p.HDATE, '2', p.POS_CODE, LPAD(p.HNo, 10, '0'), LPAD(d.SNO, 4, '0')), '2', p.PaymentReceiptNumber,
+           0, 0, 0, 0, 0, 0, 0, d.Amount, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, d.Amount, d.Amount
+      FROM PB_SalesPaymentDetails d JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber
+     WHERE PB_fnRptIn(p.Store_CODE, StoreCode) = 1 AND p.Customer_CODE = CustomerCode AND d.Hide = '0' AND d.OrderStatus <> 'Cancel'
+       AND p.HDATE <= EndDate;
 
     SELECT c.NAME AS Name, TRIM(CONCAT(IFNULL(c.Address1, ''), ' ', IFNULL(c.Address2, ''))) AS Address,
            IFNULL(NULLIF(c.Mobile, ''), c.Phone) AS Phone,

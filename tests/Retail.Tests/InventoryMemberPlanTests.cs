@@ -163,6 +163,81 @@ namespace Retail.Tests
             CleanParties();
         }
 
+        // The invoice tests' customer TC3C1 as a member: two sales invoices (50 and 110) made on the invoice list are owed in full
+        // on the member balances, the member ledger and the member's sales ledger; a payment of 40 taken on the payment dialog of
+        // the sales payments list is collected on all three.
+        [Fact]
+        public void MemberScreens_SalesInvoicesOwedInFull_LessThePaymentTakenOnThePaymentDialog()
+        {
+            SalesInvoiceTests.Clean();
+            Db.Execute("INSERT IGNORE INTO PB_Member (Member_CODE, ManagerStore, REG_DATE) VALUES ('TC3C1', '1000', NOW())");
+            UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            UForm payments = App.Open<UForm>(App.MenuOf("frmSalesPayment"));
+            string[] owed = App.Run(() =>
+            {
+                QuotationPurchaseOrder first = SalesInvoiceTests.MakeInvoice(invoices, ("TC3I2", "1"));
+                SalesInvoiceTests.MakeInvoice(invoices, ("TC3I1", "1"));
+                invoices.Close();
+                DateTime today = DateTime.Today;
+                // the member's balance on 101166, 101165 (summary and daily ledger) and 100203, and the payments on 100203
+                string Owed()
+                {
+                    UForm balances = App.Open<UForm>(App.MenuOf("frmBalanceByMember"));
+                    ((ucCommandBarExt)App.Field(balances, "ucCommandBarExt1")).StoreCode = "1000";
+                    ((UMonthCalender)App.Field(balances, "uMonthCalender1")).DateTime = today;
+                    ((ucCustomerSearchBase)App.Field(balances, "ucCustomerSearch1")).CustomerCode = "TC3C1";
+                    App.Call(balances, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    string shown = string.Join(",", Table(App.Field(balances, "gridBalanceByMember")).Rows.Cast<DataRow>().Select(r => Amount(r["Balance"])));
+                    balances.Close();
+
+                    UForm ledger = App.Open<UForm>(App.MenuOf("frmMemberVendorLedger"));
+                    ((ucCommandBarExt)App.Field(ledger, "ucCommandBarExt1")).StoreCode = "1000";
+                    ucDateBetween dates = (ucDateBetween)App.Field(ledger, "ucDateBetween1");
+                    dates.StartDate = dates.EndDate = today.ToString("yyyy-MM-dd");
+                    ((ucCustomerSearchBase)App.Field(ledger, "ucCustomerSearch1")).SetObjectValue("TC3C1", "TC3 invoice customer");
+                    App.Call(ledger, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    shown += "|" + string.Join(",", Table(App.Field(ledger, "gridCreditTotal")).Rows.Cast<DataRow>().Select(r => Amount(r["Balance"])));
+                    ((UTabControl)App.Field(ledger, "uTabControl1")).SelectedTabPageIndex = 1;
+                    App.Call(ledger, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView days = (UGridView)App.Field(ledger, "gvCreditTotalDetail");
+                    shown += "|" + string.Join(",", Enumerable.Range(0, days.RowCount).Select(h => days.GetRow(h)).Where(r => (int)Prop(r, "SortIndex") == 1)
+                        .Select(r => Amount(Prop(r, "Balance"))));
+                    ledger.Close();
+
+                    UForm sales = App.Open<UForm>(App.MenuOf("frmMemberVendorLedgerDetail"));
+                    ((ucCommandBarExt)App.Field(sales, "ucCommandBarExt1")).StoreCode = "1000";
+                    dates = (ucDateBetween)App.Field(sales, "ucDateBetween1");
+                    dates.StartDate = dates.EndDate = today.ToString("yyyy-MM-dd");
+                    ((ucCustomerSearchBase)App.Field(sales, "ucCustomerSearch1")).CustomerCode = "TC3C1";
+                    App.Call(sales, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    shown += "|" + Amount(((Control)App.Field(sales, "lbBalance")).Text) + "|" + string.Join(",", ((System.Collections.IEnumerable)((UGridControl)App.Field(sales, "gridList")).DataSource)
+                        .Cast<object>().Where(r => "12".Contains((string)Prop(r, "BillType"))).Select(r => Prop(r, "BillType") + ":" + Amount(Prop(r, "Payment"))));
+                    sales.Close();
+                    return shown;
+                }
+                string before = Owed();
+                App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
+                {
+                    ((ucCustomerSearchBase)App.Field(f, "ucCustomerSearch1")).CustomerCode = "TC3C1";
+                    App.Call(f, "onCustomerChange", null, EventArgs.Empty);
+                    POSAcount row = ((Retail.BusinessLayer.BLPOSAcount)App.Field(f, "m_BLPOSAccount")).m_POSAcountList.Single(r => r.InvoiceNo == first.BillNumber);
+                    row.isPaid = true;
+                    row.ACCOUNT_CODE = "TC3A";
+                    row.CurrencyAmount = 40m;
+                    App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    f.FormClosing += (o, e) => e.Cancel = false;
+                    f.Close();
+                });
+                try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
+                finally { App.DialogAnswer = f => DialogResult.Yes; }
+                payments.Close();
+                return new[] { before, Owed() };
+            });
+            SalesInvoiceTests.Clean();
+            Db.Execute("DELETE FROM PB_Member WHERE Member_CODE = 'TC3C1'");
+            Assert.Equal(new[] { "160|160|160|160|1:0,1:0", "120|120|120|120|1:0,1:0,2:40" }, owed);
+        }
+
         [Fact]
         public void CustomerItemPaymentLedger_VendorsReceivedLinesLessPayments_WithOpeningAndClosingBalance()
         {
