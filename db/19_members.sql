@@ -397,7 +397,7 @@ BEGIN
             HIDE = VALUES(HIDE), Reg_Employee = VALUES(Reg_Employee), REG_DATE = NOW();
 END //
 
--- Every locker (item of type I0110), hidden ones too, with how often it was rented (sold on a completed bill) and whether a
+-- Every locker (item of type I0110), hidden ones too, with how often it was rented (sold on a counted sale) and whether a
 -- rental runs now (a sale of the locker within the days of its store's longest plan).
 DROP PROCEDURE IF EXISTS sp_PB_LockerD_GetList //
 CREATE PROCEDURE sp_PB_LockerD_GetList()
@@ -405,10 +405,10 @@ BEGIN
     SELECT i.Item_CODE, i.ItemName, i.Barcode, i.AdminStore, i.HIDE,
            (SELECT COUNT(*) FROM PB_POSD d JOIN PB_POSH x ON x.Store_CODE = d.Store_CODE AND x.POS_CODE = d.POS_CODE AND x.HDATE = d.HDATE
                                                   AND x.BillType = d.BillType AND x.HNO = d.HNO
-             WHERE d.Item_CODE = i.Item_CODE AND x.Status = '1') AS NumberOfRentals,
+             WHERE d.Item_CODE = i.Item_CODE AND x.Status = '1' AND x.BillType <> '21' AND x.OrderStatus <> 'Cancel') AS NumberOfRentals,
            EXISTS (SELECT 1 FROM PB_POSD d JOIN PB_POSH x ON x.Store_CODE = d.Store_CODE AND x.POS_CODE = d.POS_CODE AND x.HDATE = d.HDATE
                                               AND x.BillType = d.BillType AND x.HNO = d.HNO
-                    WHERE d.Item_CODE = i.Item_CODE AND x.Status = '1'
+                    WHERE d.Item_CODE = i.Item_CODE AND x.Status = '1' AND x.BillType <> '21' AND x.OrderStatus <> 'Cancel'
                       AND d.HDATE >= DATE_FORMAT(DATE_SUB(CURDATE(), INTERVAL (SELECT IFNULL(MAX(h.LockerH_Period_ByDay), 0) FROM PB_LockerH h
                                                                                     WHERE h.LockerH_Store_CODE = i.AdminStore AND h.HIDE = '0') DAY), '%Y%m%d')) AS IsCurrentlyRented
       FROM PB_Item i
@@ -445,13 +445,13 @@ END //
 DROP PROCEDURE IF EXISTS sp_PB_LockersMembers_Get //
 CREATE PROCEDURE sp_PB_LockersMembers_Get(IN CODE VARCHAR(20), IN LanguageField VARCHAR(20))
 BEGIN
-    SELECT h.Customer_CODE, IFNULL(NULLIF(h.MemberName, ''), IFNULL(c.NAME, '')) AS CustomerName, i.Item_CODE, i.ItemName, i.Barcode,
+    SELECT h.Customer_CODE, IFNULL(c.NAME, IFNULL(h.MemberName, '')) AS CustomerName, i.Item_CODE, i.ItemName, i.Barcode,
            d.HDATE AS RentalDate, d.Store_CODE, d.Total AS Amount
       FROM PB_POSD d
       JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType AND h.HNO = d.HNO
       JOIN PB_Item i ON i.Item_CODE = d.Item_CODE AND i.ItemType = 'I0110'
-      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE
-     WHERE h.Status = '1'
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE AND h.Customer_CODE <> ''
+     WHERE h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel'
        AND (IFNULL(CODE, '') = '' OR i.Item_CODE = CODE OR i.AdminStore = (SELECT l.LockerH_Store_CODE FROM PB_LockerH l WHERE l.LockerH_Code = CODE))
      ORDER BY d.HDATE DESC, i.Item_CODE;
 END //
@@ -527,14 +527,14 @@ END //
 DROP PROCEDURE IF EXISTS sp_PB_SubscriptionMembers_Get //
 CREATE PROCEDURE sp_PB_SubscriptionMembers_Get(IN CODE VARCHAR(10), IN LanguageField VARCHAR(20))
 BEGIN
-    SELECT h.Customer_CODE, IFNULL(NULLIF(h.MemberName, ''), IFNULL(c.NAME, '')) AS CustomerName, b.Item_CODE, b.ItemName, b.UserGroup,
+    SELECT h.Customer_CODE, IFNULL(c.NAME, IFNULL(h.MemberName, '')) AS CustomerName, b.Item_CODE, b.ItemName, b.UserGroup,
            d.HDATE AS StartDate, DATE_FORMAT(DATE_ADD(STR_TO_DATE(d.HDATE, '%Y%m%d'), INTERVAL b.Period_ByDay DAY), '%Y%m%d') AS EndDate,
            d.Store_CODE, d.Total AS Amount
       FROM PB_POSD d
       JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType AND h.HNO = d.HNO
       JOIN PB_Subscription b ON b.Item_CODE = d.Item_CODE
-      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE
-     WHERE h.Status = '1'
+      LEFT JOIN PB_Customer c ON c.CUSTOMER_CODE = h.Customer_CODE AND h.Customer_CODE <> ''
+     WHERE h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel'
        AND (IFNULL(CODE, '') IN ('', '%') OR b.UserGroup = CODE)
      ORDER BY d.HDATE DESC, b.Item_CODE;
 END //

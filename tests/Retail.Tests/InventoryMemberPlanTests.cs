@@ -475,6 +475,95 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_Subscription WHERE Item_CODE = 'TFSB1'");
         }
 
+        // A quotation of locker TFW1 (30) and plan TFW2 (45) for customer TFWC, made on frmSalesQuotation, is no rental nor
+        // subscription; approved, its invoice counts once, named after the customer; cancelled on frmSalesInvoice, it counts nowhere.
+        [Fact]
+        public void LockerAndSubscriptionReports_AQuotationIsNoSale_ItsInvoiceCountsOnceUnderTheCustomer_NoneOnceCancelled()
+        {
+            Action clear = () =>
+            {
+                Db.Execute("DELETE d FROM PB_POSD d JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE " +
+                           "AND h.BillType = d.BillType AND h.HNO = d.HNO WHERE h.Customer_CODE = 'TFWC'");
+                Db.Execute("DELETE FROM PB_POSH WHERE Customer_CODE = 'TFWC'");
+                Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('TFW1', 'TFW2')");
+                Db.Execute("DELETE FROM PB_Subscription WHERE Item_CODE = 'TFW2'");
+            };
+            clear();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, NAME) VALUES ('TFWC', 'TF locker customer')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, ItemType, AdminStore, OutPrice, InRateBracket, OutRateBracket) VALUES " +
+                       "('TFW1', 'TF locker W', 'TFW01', 'I0110', '1000', 30, '000', '000'), ('TFW2', 'TF plan W', 'TFW02', '', '1000', 45, '000', '000')");
+            Db.Execute("INSERT INTO PB_Subscription (Item_CODE, ItemName, UserGroup, AdminStore, OutPrice, Period_ByDay) VALUES ('TFW2', 'TF plan W', 'AG100', '1000', 45, 30)");
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
+            Func<string> shown = () =>
+            {
+                UForm lockers = App.Open<UForm>(App.MenuOf("frmucLockerMemberSaleReport")), plans = App.Open<UForm>(App.MenuOf("frmucSubscriptionMemberSaleReport"));
+                UForm rentals = App.Open<UForm>(App.MenuOf("frmLockerD"));
+                return App.Run(() =>
+                {
+                    App.Call(lockers, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    App.Call(plans, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    App.Call(rentals, "ucBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView view = (UGridView)App.Field(rentals, "gvLockers");
+                    LockerD locker = Enumerable.Range(0, view.RowCount).Select(h => (LockerD)view.GetRow(h)).Single(l => l.Item_CODE == "TFW1");
+                    string text = string.Join(" ", MembersList(lockers, "ucLockersMembers1").Rows.Cast<DataRow>().Concat(MembersList(plans, "ucSubscriptionMembers1").Rows.Cast<DataRow>())
+                        .Where(r => ((string)r["Item_CODE"]).StartsWith("TFW")).Select(r => r["CustomerName"] + ":" + Amount(r["Amount"]))) + " | " + locker.NumberOfRentals + " " + locker.IsCurrentlyRented;
+                    lockers.Close();
+                    plans.Close();
+                    rentals.Close();
+                    return text;
+                });
+            };
+            try
+            {
+                bool done = false;
+                App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
+                {
+                    f.FormClosing += (s, e) => e.Cancel &= !done;
+                    ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue("TFWC", "TF locker customer");
+                    App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                    App.Call(f, "SearchItems", true, false, 0, "TFW");
+                    UGridView lines = (UGridView)App.Field(f, "gvPOItem");
+                    lines.RefreshData();
+                    lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(f, "colOrderQuantity");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        lines.FocusedRowHandle = i;
+                        App.Call(f, "gvPOItem_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("1"));
+                    }
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    done = true;
+                    f.Close();
+                });
+                App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
+                App.DialogAnswer = f => DialogResult.Yes;
+                Assert.Equal(75m, Convert.ToDecimal(Db.Scalar("SELECT Total FROM PB_POSH WHERE Customer_CODE = 'TFWC' AND BillType = '21'")));
+                Assert.Equal(" | 0 False", shown());
+                // Approved from the quotation list (Approve), then the invoice cancelled on frmSalesInvoice (Delete).
+                UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+                foreach (var step in new[] { Tuple.Create(list, "UcCommandBarExt1_onbtnUser4Event", "TF locker customer:30 TF locker customer:45 | 1 True"),
+                                             Tuple.Create(invoices, "ucCommandBar1_onDeleteEvent", " | 0 False") })
+                {
+                    App.Run(() =>
+                    {
+                        ((ucDateBetween)App.Field(step.Item1, "ucDateBetween1")).StartDate = ((ucDateBetween)App.Field(step.Item1, "ucDateBetween1")).EndDate = DateTime.Now.ToString("yyyy-MM-dd");
+                        App.Call(step.Item1, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                        UGridView grid = (UGridView)App.Field(step.Item1, "gvPO");
+                        grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((QuotationPurchaseOrder)grid.GetRow(h)).Customer_CODE == "TFWC");
+                        App.Call(step.Item1, step.Item2, null, EventArgs.Empty);
+                    });
+                    Assert.Equal(step.Item3, shown());
+                }
+                App.Run(() => invoices.Close());
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+                App.Run(() => list.Close());
+                clear();
+                Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE = 'TFWC'");
+            }
+        }
+
         [Fact]
         public void CustomerHouseAccountReport_MembersWithTheirHouseAccountAndLastVisit()
         {
