@@ -781,7 +781,7 @@ BEGIN
      ORDER BY d.SNO;
 END //
 
--- Sets a document's order state (AllReceived once paid).
+-- Sets a document's order state ('All Received' once paid).
 DROP PROCEDURE IF EXISTS sp_PB_POSH_OrderStatusUpdate //
 CREATE PROCEDURE sp_PB_POSH_OrderStatusUpdate(IN Store_CODE VARCHAR(20), IN POS_CODE VARCHAR(10), IN HDATE VARCHAR(8), IN BillType VARCHAR(2),
                                               IN HNO VARCHAR(20), IN OrderStatus VARCHAR(20))
@@ -943,7 +943,7 @@ BEGIN
                   WHERE d.Hide = '0' AND d.OrderStatus <> 'Cancel'
                   GROUP BY d.BillNumber) x ON x.BillNumber = h.BillNumber
      WHERE h.Store_CODE = Store_CODE AND h.POS_CODE = Pos_Code AND h.BillType = billType AND h.Customer_CODE = Customer_CODE
-       AND h.Status <> '9' AND h.OrderStatus NOT IN ('AllReceived', 'Close', 'Cancel')
+       AND h.Status <> '9' AND h.OrderStatus NOT IN ('All Received', 'Close', 'Cancel')
        AND (IFNULL(HNO, '') = '' OR (h.HDATE = HDATE AND h.HNO = CAST(HNO AS INT)))
      ORDER BY h.HDATE, h.HNO;
 END //
@@ -959,7 +959,7 @@ BEGIN
     IF OrderStatus = 'Cancel' THEN
         UPDATE PB_POSH h
            SET h.OrderStatus = 'Pending'
-         WHERE h.BillNumber = BillNumber AND h.OrderStatus = 'AllReceived';
+         WHERE h.BillNumber = BillNumber AND h.OrderStatus = 'All Received';
     END IF;
 END //
 

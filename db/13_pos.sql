@@ -1049,7 +1049,7 @@ BEGIN
         'SELECT A.Store_CODE, IFNULL(S.NAME, '''') AS StoreName, A.POS_CODE, IFNULL(U.POSName, A.POS_CODE) AS POSName, ',
         'A.HDATE, A.BillType, A.HNO, A.LINK_ID, IFNULL(NULLIF(A.BillNumber, ''''), CONCAT(A.HDATE, ''-'', A.POS_CODE, ''-'', A.HNO)) AS BillNumber, ',
         'DATE_FORMAT(A.REG_DATE, ''%Y-%m-%d %H:%i:%s'') AS SaleDate, A.Customer_CODE, ',
-        'IFNULL(NULLIF(A.MemberName, ''''), IFNULL(C.NAME, '''')) AS CustomerName, A.Employee_CODE, A.Reg_Employee, ',
+        'IFNULL(C.NAME, IFNULL(A.MemberName, '''')) AS CustomerName, A.Employee_CODE, A.Reg_Employee, ',
         'IFNULL(E.Name, A.Reg_Employee) AS Reg_EmployeeName, A.Status, A.Total AS TotalAmount, A.Tax, A.DiscountAmount, ',
         'fn_PB_POSACTypeAmount(A.Store_CODE, A.POS_CODE, A.HDATE, A.BillType, A.HNO, ''T'') AS PaymentHouseAcct, ',
         'fn_PB_POSACTypeAmount(A.Store_CODE, A.POS_CODE, A.HDATE, A.BillType, A.HNO, ''P'') AS PaymentPoint, ',

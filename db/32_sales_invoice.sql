@@ -35,7 +35,7 @@ BEGIN
       LEFT JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber
      WHERE (IFNULL(Store_CODE, '') = '' OR h.Store_CODE = Store_CODE) AND h.POS_CODE = IFNULL(Pos_Code, '00')
        AND h.BillType = BillType AND h.Customer_CODE = Customer_CODE AND h.Status <> '9'
-       AND h.OrderStatus NOT IN ('AllReceived', 'Close', 'Cancel')
+       AND h.OrderStatus NOT IN ('All Received', 'Close', 'Cancel')
      ORDER BY h.HDATE, h.HNO, p.HDATE, p.HNo, d.SNO;
 END //
 

@@ -57,7 +57,7 @@ namespace Retail.Object
             public static readonly UnitCodeValue New = new UnitCodeValue(1, "New", "New");
             public static readonly UnitCodeValue Edit = new UnitCodeValue(2, "Edit", "Edit");
             public static readonly UnitCodeValue Pending = new UnitCodeValue(3, "Pending", "Pending");
-            public static readonly UnitCodeValue AllReceived = new UnitCodeValue(4, "All Received", "AllReceived");
+            public static readonly UnitCodeValue AllReceived = new UnitCodeValue(4, "All Received", "All Received");
             public static readonly UnitCodeValue Close = new UnitCodeValue(5, "Close", "Close");
             public static readonly UnitCodeValue Cancel = new UnitCodeValue(6, "Cancel", "Cancel");
         }

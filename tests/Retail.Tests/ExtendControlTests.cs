@@ -148,10 +148,16 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_POSH WHERE BillNumber LIKE 'T9PL-%'");
             WriteReceipt("1000", "00", today, 9311, "T9PL-RECEIPT1");
             WriteReceipt("1000", "00", today, 9312, "T9PL-RECEIPT2");
-            WriteReceipt("1000", "00", today, 9313, "T9PL-ORDER", "22", "All Received");
             WriteReceipt("1000", "00", today, 9314, "T9PL-OPENORDER", "22", "Ordered");
             WriteReceipt("1000", "00", today, 9315, "T9PL-CREDIT", "12");
+            // an invoice of the customer "TC3 invoice customer", paid in full on the payment dialog of the sales payments list
+            SalesInvoiceTests.Clean();
+            UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            QuotationPurchaseOrder invoice = App.Run(() => { QuotationPurchaseOrder made = SalesInvoiceTests.MakeInvoice(invoices, ("TC3I2", "1")); invoices.Close(); return made; });
+            UForm payments = App.Open<UForm>(App.MenuOf("frmSalesPayment"));
+            App.Run(() => { SalesInvoiceTests.NewPayment(payments, invoice, 50m); payments.Close(); });
             UForm screen = App.Open<UForm>(ReceiptsByBill);
+            UForm byEmployee = null;
             try
             {
                 App.Run(() =>
@@ -160,8 +166,7 @@ namespace Retail.Tests
                     ((Control)App.Field(screen, "txtBillNumber")).Text = "T9PL-";
                     ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).SearchButton.PerformClick();
                     List<string> bills = Bills(list);
-                    Assert.Equal(new[] { "T9PL-RECEIPT1", "T9PL-RECEIPT2" }, bills.Take(2).OrderBy(b => b));
-                    Assert.Equal(new[] { "T9PL-ORDER" }, bills.Skip(2));
+                    Assert.Equal(new[] { "T9PL-RECEIPT1", "T9PL-RECEIPT2" }, bills.OrderBy(b => b));
 
                     Func<decimal> cost = () => Convert.ToDecimal(list.gvList.GetRowCellValue(0, list.gvList.Columns["Cost"]));
                     Assert.Equal(10m, cost());
@@ -171,12 +176,37 @@ namespace Retail.Tests
                     Assert.Equal(11m, cost());
                     options.Single(o => o.Name == "rdoLastCost").Checked = true;
                     Assert.Equal(12m, cost());
+
+                    // the paid invoice is listed after the receipts, named after its customer
+                    ((Control)App.Field(screen, "txtBillNumber")).Text = invoice.BillNumber;
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).SearchButton.PerformClick();
+                    Assert.Equal(new[] { invoice.BillNumber }, Bills(list));
+                    Assert.Equal("TC3 invoice customer", list.gvList.GetRowCellValue(0, list.gvList.Columns["CustomerName"]));
+                });
+
+                // and so in the receipts of its employee, opened from the sales by employee
+                byEmployee = App.Open<UForm>(App.MenuOf("frmDetailSalesReportByEmployee"));
+                App.Run(() =>
+                {
+                    ((UCheckBox)App.Field(byEmployee, "chkIncludeBO")).Checked = true;
+                    ((ucCommandBarExt)App.Field(byEmployee, "ucCommandBarExt1")).SearchButton.PerformClick();
+                    UGridView employees = (UGridView)App.Field(byEmployee, "gvList");
+                    string employee = (string)Db.Scalar("SELECT Employee_CODE FROM PB_POSH WHERE BillNumber = @B", "@B", invoice.BillNumber);
+                    employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).Single(h => (string)employees.GetRowCellValue(h, "Employee_CODE") == employee);
+                    List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+                    App.Call(byEmployee, "gvList_DoubleClick", employees, EventArgs.Empty);
+                    Form detail = Application.OpenForms.Cast<Form>().Except(before).Single();
+                    UGridView receipts = ((ucPOSHList)App.Field(detail, "ucPOSHList1")).gvList;
+                    int row = Enumerable.Range(0, receipts.RowCount).Single(h => (string)receipts.GetRowCellValue(h, "BillNumber") == invoice.BillNumber);
+                    Assert.Equal("TC3 invoice customer", receipts.GetRowCellValue(row, "CustomerName"));
+                    detail.Close();
                 });
             }
             finally
             {
-                App.Run(() => screen.Close());
+                App.Run(() => { screen.Close(); byEmployee?.Close(); });
                 Db.Execute("DELETE FROM PB_POSH WHERE BillNumber LIKE 'T9PL-%'");
+                SalesInvoiceTests.Clean();
             }
         }
 

@@ -193,6 +193,24 @@ namespace Retail.Tests
             App.Call(pay, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
         }
 
+        /// <summary>New on the sales payments list: the payment dialog's previous balance, then a payment on the invoice when one is given.</summary>
+        internal static decimal NewPayment(UForm payments, QuotationPurchaseOrder invoice, decimal pay)
+        {
+            string balance = null;
+            App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
+            {
+                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucCustomerSearch1")).CustomerCode = Customer;
+                App.Call(f, "onCustomerChange", null, EventArgs.Empty);
+                balance = ((Control)App.Field(f, "txtPrevBalance")).Text;
+                if (pay > 0) PayIn((frmPayment)f, invoice, pay);
+                f.FormClosing += (s, e) => e.Cancel = false;
+                f.Close();
+            });
+            try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
+            finally { App.DialogAnswer = f => DialogResult.Yes; }
+            return Convert.ToDecimal(balance);
+        }
+
         private static decimal Owed(string billNumber)
         {
             return Convert.ToDecimal(Db.Scalar("SELECT MIN(RemainingAmount) FROM PB_SalesPaymentDetails WHERE BillNumber = @B", "@B", billNumber));
@@ -220,7 +238,7 @@ namespace Retail.Tests
                 Pay(invoice, 40m);
                 Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
                 Assert.Equal(0m, Owed(invoice.BillNumber));
-                Assert.Equal("AllReceived", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE BillNumber = @B", "@B", invoice.BillNumber));
+                Assert.Equal("All Received", Db.Scalar("SELECT OrderStatus FROM PB_POSH WHERE BillNumber = @B", "@B", invoice.BillNumber));
                 Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT SUM(TotalAmount) FROM PB_SalesPayment WHERE Customer_CODE = @C", "@C", Customer)));
             });
             Clean();
@@ -267,23 +285,7 @@ namespace Retail.Tests
                 quotations.Close();
 
                 ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(payments, "ucCustomerSearch1")).CustomerCode = Customer;
-                // New on the list: the payment dialog's previous balance, then a payment on the first invoice when one is given
-                decimal NewPayment(decimal pay)
-                {
-                    string balance = null;
-                    App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
-                    {
-                        ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucCustomerSearch1")).CustomerCode = Customer;
-                        App.Call(f, "onCustomerChange", null, EventArgs.Empty);
-                        balance = ((Control)App.Field(f, "txtPrevBalance")).Text;
-                        if (pay > 0) PayIn((frmPayment)f, invoice, pay);
-                        f.FormClosing += (s, e) => e.Cancel = false;
-                        f.Close();
-                    });
-                    try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
-                    finally { App.DialogAnswer = f => DialogResult.Yes; }
-                    return Convert.ToDecimal(balance);
-                }
+                decimal NewPayment(decimal pay) => SalesInvoiceTests.NewPayment(payments, invoice, pay);
                 // the ledger's lines of a bill type (item:amount:tax:amount with tax:collected) and its balance
                 string[] Ledger(string billType, out decimal balance)
                 {
