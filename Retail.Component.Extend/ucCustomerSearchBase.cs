@@ -78,7 +78,7 @@ namespace Retail.Component.Extend
         public Customer Customer
         {
             get { return m_Customer; }
-            set { this.SetCustomer(value, true); }
+            set { this.SetCustomer(value, true, false); }
         }
 
         public string CustomerCode
@@ -86,8 +86,8 @@ namespace Retail.Component.Extend
             get { return m_Customer != null ? m_Customer.Customer_CODE : m_txtCode.Text.Trim(); }
             set
             {
-                if (string.IsNullOrEmpty(value)) this.SetCustomer(null, true);
-                else this.SetCustomer(this.Find(value) ?? new Customer { Customer_CODE = value }, true);
+                if (string.IsNullOrEmpty(value)) this.SetCustomer(null, true, false);
+                else this.SetCustomer(this.Find(value) ?? new Customer { Customer_CODE = value }, true, false);
             }
         }
 
@@ -326,7 +326,7 @@ namespace Retail.Component.Extend
             }
         }
 
-        private void SetCustomer(Customer customer, bool raise)
+        private void SetCustomer(Customer customer, bool raise, bool byUser = true)
         {
             string before = m_Customer?.Customer_CODE ?? string.Empty;
             m_Setting = true;
@@ -340,10 +340,13 @@ namespace Retail.Component.Extend
             {
                 m_Setting = false;
             }
-            if (raise && before != (customer?.Customer_CODE ?? string.Empty)) this.RaiseChanged(EventArgs.Empty);
+            if (raise && before != (customer?.Customer_CODE ?? string.Empty)) this.RaiseChanged(EventArgs.Empty, byUser);
         }
 
-        protected virtual void RaiseChanged(EventArgs e)
+        /// <summary>
+        /// byUser: the user typed or picked the customer; false when the screen set CustomerCode or Customer.
+        /// </summary>
+        protected virtual void RaiseChanged(EventArgs e, bool byUser)
         {
             OnTextValueChanged?.Invoke(this, e);
             OnCodeChanged?.Invoke(this, e);

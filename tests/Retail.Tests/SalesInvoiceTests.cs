@@ -344,6 +344,69 @@ namespace Retail.Tests
             DocumentTests.DropLayout("TC3P");
             Clean();
         }
+
+        [Fact]
+        public void PaidInvoice_PaymentButton_ListsItsPayments_AndCancelPaymentRaisesTheBalance()
+        {
+            Clean();
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            App.Dialogs.Clear();
+            List<string> seen = new List<string>();
+            bool cancelled = false;
+            App.Run(() =>
+            {
+                QuotationPurchaseOrder invoice = MakeInvoice(list, ("TC3I2", "1"));
+                MakeInvoice(list, ("TC3I1", "1"));
+                Pay(invoice, 40m);
+                Pay(invoice, 10m);
+                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(list, "ucCustomerSearch1")).CustomerCode = Customer;
+                App.Call(list, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView grid = (UGridView)App.Field(list, "gvPO");
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((QuotationPurchaseOrder)grid.GetRow(h)).BillNumber == invoice.BillNumber);
+                // the paid invoice opened, its Payment button: its two payments listed, the one of 10 cancelled; then the invoice
+                // is partly paid and its Payment button gives the customer's balance raised by the 10 again (110 + 10)
+                App.DialogAnswer = f => f is frmInvoicePurchaseOrderDetail ? App.Drive(f, () =>
+                {
+                    try
+                    {
+                        for (int i = 0; i < 2; i++)
+                        {
+                            seen.Add(((Control)App.Field(f, "uPaymentStatus")).Text);
+                            App.Call(f, "ShowPaymentFormDetails", null, EventArgs.Empty);
+                        }
+                    }
+                    finally
+                    {
+                        f.FormClosing += (s, e) => e.Cancel = false;
+                        f.Close();
+                    }
+                }) : !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
+                {
+                    try
+                    {
+                        UGridView rows = (UGridView)App.Field(f, "gvPurchasePaymentList");
+                        POSAcount[] listed = Enumerable.Range(0, rows.RowCount).Select(h => (POSAcount)rows.GetRow(h)).ToArray();
+                        seen.Add(Convert.ToDecimal(((Control)App.Field(f, "txtPrevBalance")).Text).ToString("0.##") + " " +
+                            string.Join(" ", listed.Select(r => (r.InvoiceNo == invoice.BillNumber ? "" : "other") + ":" + r.CurrencyAmount.ToString("0.##") + ":" + r.OrderStatus)));
+                        rows.FocusedRowHandle = Array.FindIndex(listed, r => r.InvoiceNo == invoice.BillNumber && r.CurrencyAmount == 10m);
+                        if (!cancelled && rows.FocusedRowHandle >= 0) cancelled = App.Call(f, "btnCancelPayment_Click", null, EventArgs.Empty) == null;
+                    }
+                    finally
+                    {
+                        f.FormClosing += (s, e) => e.Cancel = false;
+                        f.Close();
+                    }
+                });
+                App.Dialogs.Clear();
+                try { App.Call(list, "gvPO_DoubleClick", null, EventArgs.Empty); }
+                finally { App.DialogAnswer = f => DialogResult.Yes; }
+                list.Close();
+            });
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("9001")));
+            Assert.Equal(new[] { "Paid", "0 :40: :10:", "Partially Paid", "120 :10: other:110:" }, seen);
+            Clean();
+        }
         [Fact]
         public void Invoice_WithZeroQuantityOrDiscountAboveLine_IsNotSaved()
         {

@@ -7,7 +7,8 @@ using DevExpress.XtraEditors.Controls;
 namespace Retail.Component.Extend.Backoffice_Control.Customer
 {
     /// <summary>
-    /// The customer code box of the back-office detail screens; raises onCustomerChange when the customer changes.
+    /// The customer code box of the back-office detail screens; raises onCustomerChange when the user picks
+    /// another customer (as a lookup's popup closes), not when the screen sets CustomerCode or Customer.
     /// </summary>
     [ToolboxItem(true)]
     public class SearchCustomer : ucCustomerSearchBase
@@ -119,10 +120,10 @@ namespace Retail.Component.Extend.Backoffice_Control.Customer
             }
         }
 
-        protected override void RaiseChanged(EventArgs e)
+        protected override void RaiseChanged(EventArgs e, bool byUser)
         {
-            base.RaiseChanged(e);
-            onCustomerChange?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal));
+            base.RaiseChanged(e, byUser);
+            if (byUser) onCustomerChange?.Invoke(this, new ClosedEventArgs(PopupCloseMode.Normal));
         }
     }
 }
