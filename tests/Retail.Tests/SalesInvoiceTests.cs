@@ -389,7 +389,11 @@ namespace Retail.Tests
                         seen.Add(Convert.ToDecimal(((Control)App.Field(f, "txtPrevBalance")).Text).ToString("0.##") + " " +
                             string.Join(" ", listed.Select(r => (r.InvoiceNo == invoice.BillNumber ? "" : "other") + ":" + r.CurrencyAmount.ToString("0.##") + ":" + r.OrderStatus)));
                         rows.FocusedRowHandle = Array.FindIndex(listed, r => r.InvoiceNo == invoice.BillNumber && r.CurrencyAmount == 10m);
-                        if (!cancelled && rows.FocusedRowHandle >= 0) cancelled = App.Call(f, "btnCancelPayment_Click", null, EventArgs.Empty) == null;
+                        if (!cancelled && rows.FocusedRowHandle >= 0)
+                        {
+                            cancelled = true;
+                            App.Call(f, "btnCancelPayment_Click", null, EventArgs.Empty);
+                        }
                     }
                     finally
                     {
