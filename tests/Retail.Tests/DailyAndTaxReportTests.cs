@@ -446,27 +446,7 @@ namespace Retail.Tests
             UForm list = App.Open<UForm>(App.MenuOf("frmSalesQuotation"));
             try
             {
-                bool done = false;
-                App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
-                {
-                    f.FormClosing += (s, e) => e.Cancel &= !done;
-                    ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue("TGQC", "TGQ customer");
-                    App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
-                    App.Call(f, "SearchItems", true, false, 0, "TGQ");
-                    UGridView lines = (UGridView)App.Field(f, "gvPOItem");
-                    lines.RefreshData();
-                    lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(f, "colOrderQuantity");
-                    for (int i = 0; i < 2; i++)
-                    {
-                        lines.FocusedRowHandle = i;
-                        App.Call(f, "gvPOItem_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(i == 0 ? "3" : "2"));
-                    }
-                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
-                    done = true;
-                    f.Close();
-                });
-                App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
-                App.DialogAnswer = f => DialogResult.Yes;
+                QuotationBillAndItemTests.NewQuotation(list, "TGQC", "TGQ customer", "TGQ", "3", "2");
                 Assert.Equal(47m, Convert.ToDecimal(Db.Scalar("SELECT Total FROM PB_POSH WHERE Customer_CODE = 'TGQC' AND BillType = '21'")));
                 Assert.Equal(before, TodaysFigures());
                 App.Run(() =>

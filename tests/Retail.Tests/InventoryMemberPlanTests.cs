@@ -216,20 +216,7 @@ namespace Retail.Tests
                     return shown;
                 }
                 string before = Owed();
-                App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
-                {
-                    ((ucCustomerSearchBase)App.Field(f, "ucCustomerSearch1")).CustomerCode = "TC3C1";
-                    App.Call(f, "onCustomerChange", null, EventArgs.Empty);
-                    POSAcount row = ((Retail.BusinessLayer.BLPOSAcount)App.Field(f, "m_BLPOSAccount")).m_POSAcountList.Single(r => r.InvoiceNo == first.BillNumber);
-                    row.isPaid = true;
-                    row.ACCOUNT_CODE = "TC3A";
-                    row.CurrencyAmount = 40m;
-                    App.Call(f, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
-                    f.FormClosing += (o, e) => e.Cancel = false;
-                    f.Close();
-                });
-                try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
-                finally { App.DialogAnswer = f => DialogResult.Yes; }
+                SalesInvoiceTests.NewPayment(payments, first, 40m);
                 payments.Close();
                 return new[] { before, Owed() };
             });
@@ -590,27 +577,7 @@ namespace Retail.Tests
             };
             try
             {
-                bool done = false;
-                App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
-                {
-                    f.FormClosing += (s, e) => e.Cancel &= !done;
-                    ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue("TFWC", "TF locker customer");
-                    App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
-                    App.Call(f, "SearchItems", true, false, 0, "TFW");
-                    UGridView lines = (UGridView)App.Field(f, "gvPOItem");
-                    lines.RefreshData();
-                    lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(f, "colOrderQuantity");
-                    for (int i = 0; i < 2; i++)
-                    {
-                        lines.FocusedRowHandle = i;
-                        App.Call(f, "gvPOItem_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("1"));
-                    }
-                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
-                    done = true;
-                    f.Close();
-                });
-                App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
-                App.DialogAnswer = f => DialogResult.Yes;
+                QuotationBillAndItemTests.NewQuotation(list, "TFWC", "TF locker customer", "TFW", "1", "1");
                 Assert.Equal(75m, Convert.ToDecimal(Db.Scalar("SELECT Total FROM PB_POSH WHERE Customer_CODE = 'TFWC' AND BillType = '21'")));
                 Assert.Equal(" | 0 False", shown());
                 // Approved from the quotation list (Approve), then the invoice cancelled on frmSalesInvoice (Delete).

@@ -299,6 +299,25 @@ namespace Retail.Tests
             App.Call(screen, handler, grid, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(value));
         }
 
+        /// <summary>New on the quotation list: the customer, the items the search text finds with their quantities typed in turn, saved.</summary>
+        internal static void NewQuotation(UForm list, string customer, string name, string items, params string[] quantities)
+        {
+            App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
+            {
+                ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue(customer, name);
+                App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                App.Call(f, "SearchItems", true, false, 0, items);
+                UGridView lines = (UGridView)App.Field(f, "gvPOItem");
+                lines.RefreshData();
+                for (int i = 0; i < quantities.Length; i++) Edit(lines, f, "OrderQuantity", i, quantities[i], "gvPOItem_ValidatingEditor");
+                App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                f.FormClosing += (s, e) => e.Cancel = false;
+                f.Close();
+            });
+            try { App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty)); }
+            finally { App.DialogAnswer = f => DialogResult.Yes; }
+        }
+
         private static int RowOf(UGridView grid, string itemCode) =>
             Enumerable.Range(0, grid.RowCount).Single(h => Convert.ToString(grid.GetRow(h).GetType().GetProperty("Item_CODE").GetValue(grid.GetRow(h))) == itemCode);
 
@@ -400,20 +419,7 @@ namespace Retail.Tests
             });
             try
             {
-                App.DialogAnswer = f => !(f is frmSalesQuotationPurchaseOrderDetail) ? DialogResult.Yes : App.Drive(f, () =>
-                {
-                    ((ucCustomerSearchBase)App.Field(f, "ucVendor")).SetObjectValue("TBC1", "TB customer");
-                    App.Call(f, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
-                    App.Call(f, "SearchItems", true, false, 0, "TBI");
-                    UGridView lines = (UGridView)App.Field(f, "gvPOItem");
-                    lines.RefreshData();
-                    for (int i = 0; i < 2; i++) Edit(lines, f, "OrderQuantity", i, i == 0 ? "3" : "2", "gvPOItem_ValidatingEditor");
-                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
-                    f.FormClosing += (s, e) => e.Cancel = false;
-                    f.Close();
-                });
-                App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
-                App.DialogAnswer = f => DialogResult.Yes;
+                NewQuotation(list, "TBC1", "TB customer", "TBI", "3", "2");
                 Assert.Equal("0/10 0/20", figures());
                 App.Run(() =>
                 {
