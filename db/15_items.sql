@@ -250,7 +250,8 @@ END //
 -- Item activity of a store over a period (frmItemInformation): stock at the start (stock now less the receipts, sales and stock
 -- slips since), received, sold and moved in/out from other stores in the period, stock now, still on order (open and partly
 -- received orders), last receipt and sale, prices and tax groups, and the item's own fields that its save (sp_PB_Item_Update, on Delete)
--- writes back. Sales are what the sales reports count: finished receipts and invoices, no quotation (21) nor cancelled invoice.
+-- writes back. Sales are what the sales reports count: finished receipts and invoices, no quotation (21) nor cancelled invoice;
+-- and the closed lines of shown sales bills, which sp_PB_SalesBillDetail_Post takes out of stock.
 -- Dates are yyyyMMdd; SearchField '0'/'1' name, '2' barcode, '3' standard, else code.
 DROP PROCEDURE IF EXISTS spView_PB_ItemInformation_GetList //
 CREATE PROCEDURE spView_PB_ItemInformation_GetList(IN Store_CODE VARCHAR(20), IN StartHDATE VARCHAR(8), IN EndHDATE VARCHAR(8),
@@ -285,10 +286,13 @@ BEGIN
                         SUM(CASE WHEN d.HDATE BETWEEN StartHDATE AND EndHDATE THEN d.Quantity * d.Direction ELSE 0 END) AS PeriodQty,
                         SUM(CASE WHEN d.HDATE >= StartHDATE THEN d.Quantity * d.Direction ELSE 0 END) AS AfterQty,
                         MAX(CASE WHEN d.Direction > 0 THEN STR_TO_DATE(d.HDATE, '%Y%m%d') END) AS LastSold
-                   FROM PB_POSD d
+                   FROM (SELECT d.Item_CODE, d.HDATE, d.Quantity, d.Direction FROM PB_POSD d
                    JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType
                                  AND h.HNO = d.HNO AND h.Status = '1' AND h.BillType <> '21' AND h.OrderStatus <> 'Cancel'
                   WHERE d.Store_CODE = Store_CODE
+                  UNION ALL SELECT d.Item_CODE, d.HDATE, d.Quantity, 1 FROM PB_SalesBillDetail d
+                   JOIN PB_SalesBill b ON b.Store_CODE = d.Store_CODE AND b.HDATE = d.HDATE AND b.HNO = d.HNO AND b.HIDE = '0'
+                  WHERE d.Store_CODE = Store_CODE AND d.Status = 'C') d
                   GROUP BY d.Item_CODE) sa ON sa.Item_CODE = i.Item_CODE
       LEFT JOIN (SELECT d.Item_CODE,
                         SUM(CASE WHEN h.HDATE BETWEEN StartHDATE AND EndHDATE AND h.BillSection = '83' AND h.Status = 'RC'

@@ -234,31 +234,9 @@ namespace Retail.Tests
             SalesInvoiceTests.Clean();
             MakeMoves();
             UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
-            UForm bills = App.Open<UForm>("101216");
             UForm ledger = App.Open<UForm>(Ledger);
             UForm day = App.Open<UForm>(Flow);
-            App.DialogAnswer = f => f is frmSalesBillDetail ? App.Drive(f, () =>
-            {
-                ((ucCustomerSearchBase)App.Field(f, "ucCustomerSearch1")).SetObjectValue("TC3C1", "TC3 invoice customer");
-                ((UMonthCalender)App.Field(f, "dtcHDate")).DateTime = new DateTime(2025, 3, 4);
-                ((ucQuickFindWarehouse)App.Field(f, "ucQuickFindWarehouse1")).WarehouseCode = "001";
-                App.Call(f, "SearchItems", true, false, 0, "T9IL1");
-                App.Call(f, "RefreshData");
-                UGridView lines = (UGridView)App.Field(f, "gvSalesBillDetail");
-                lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(f, "colQuantity");
-                lines.FocusedRowHandle = 0;
-                App.Call(f, "gvSalesBillDetail_ValidatingEditor", lines, new BaseContainerValidateEditorEventArgs("2"));
-                App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
-                f.DialogResult = DialogResult.OK;
-            }) : DialogResult.Yes;
-            try
-            {
-                App.Run(() => { App.Call(bills, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); bills.Close(); });
-            }
-            finally
-            {
-                App.DialogAnswer = f => DialogResult.Yes;
-            }
+            QuotationBillAndItemTests.CloseSalesBill("TC3C1", "TC3 invoice customer", new DateTime(2025, 3, 4), "T9IL1", "2");
             Assert.Equal("C", Db.Scalar("SELECT d.Status FROM PB_SalesBillDetail d WHERE d.Item_CODE = 'T9IL1' AND d.HDATE = '20250304' AND d.Quantity = 2"));
             App.Run(() =>
             {

@@ -318,6 +318,28 @@ namespace Retail.Tests
             finally { App.DialogAnswer = f => DialogResult.Yes; }
         }
 
+        /// <summary>New on the sales bill list (frmSalesBill): the customer, the date, warehouse 001, the item's line of the quantity, closed.</summary>
+        internal static void CloseSalesBill(string customer, string name, DateTime date, string item, string qty)
+        {
+            UForm bills = App.Open<UForm>(App.MenuOf("frmSalesBill"));
+            App.DialogAnswer = f => !(f is frmSalesBillDetail) ? DialogResult.Yes : App.Drive(f, () =>
+            {
+                ((ucCustomerSearchBase)App.Field(f, "ucCustomerSearch1")).SetObjectValue(customer, name);
+                ((UMonthCalender)App.Field(f, "dtcHDate")).DateTime = date;
+                ((ucQuickFindWarehouse)App.Field(f, "ucQuickFindWarehouse1")).WarehouseCode = "001";
+                App.Call(f, "SearchItems", true, false, 0, item);
+                App.Call(f, "RefreshData");
+                UGridView lines = (UGridView)App.Field(f, "gvSalesBillDetail");
+                lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(f, "colQuantity");
+                lines.FocusedRowHandle = 0;
+                App.Call(f, "gvSalesBillDetail_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(qty));
+                App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
+                f.DialogResult = DialogResult.OK;
+            });
+            try { App.Run(() => { App.Call(bills, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); bills.Close(); }); }
+            finally { App.DialogAnswer = f => DialogResult.Yes; }
+        }
+
         private static int RowOf(UGridView grid, string itemCode) =>
             Enumerable.Range(0, grid.RowCount).Single(h => Convert.ToString(grid.GetRow(h).GetType().GetProperty("Item_CODE").GetValue(grid.GetRow(h))) == itemCode);
 
@@ -398,9 +420,10 @@ namespace Retail.Tests
         }
 
         // Sold Qty. counts what the sales reports count: a quotation TBI1 x 3 + TBI2 x 2 made on frmSalesQuotation and a receipt of
-        // TBI1 x 5 still Status '0' are no sale; approved, the quotation's invoice is sold once. Beginning Qty is the stock less them.
+        // TBI1 x 5 still Status '0' are no sale; approved, the quotation's invoice is sold once, and so is a line of TBI1 x 2 closed on a
+        // sales bill made on frmSalesBill (issue 69 item 3). Beginning Qty is the stock less them.
         [Fact]
-        public void ItemInformation_SoldQtyLeavesOutQuotationsAndUnfinishedReceipts_AndCountsTheInvoiceOnce()
+        public void ItemInformation_SoldQtyLeavesOutQuotationsAndUnfinishedReceipts_AndCountsTheInvoiceOnceAndAClosedSalesBillLine()
         {
             Clean();
             Db.Execute("INSERT INTO PB_StoreItem (Store_CODE, Item_CODE, InventoryQty) VALUES ('1000', 'TBI1', 10), ('1000', 'TBI2', 20)");
@@ -429,6 +452,8 @@ namespace Retail.Tests
                     App.Call(list, "UcCommandBarExt1_onbtnUser4Event", null, EventArgs.Empty);
                 });
                 Assert.Equal("3/10 2/20", figures());
+                CloseSalesBill("TBC1", "TB customer", DateTime.Today, "TBI1", "2");
+                Assert.Equal("5/10 2/20", figures());
             }
             finally
             {
