@@ -99,7 +99,7 @@ BEGIN
 END //
 
 -- The counted receipts of a period that a sales tax invoice can be written for: table 0 the receipts, table 1 their lines.
--- SearchType: '%' all, 'MM' receipts without a customer, else the customer's type (Z member, C account, S store, E employee;
+-- SearchType: '%' all, 'MM' receipts without a customer, else the customer's type (Z member 'M', C account 'V', S store, E employee;
 -- 'M', the general member, comes as Customer_CODE); Gubun: 'A' all, else the receipt's TMStatus: B when every line is declared
 -- by a shown invoice, D when some are, else C. A declared line's POSD_TMID is its invoice's number.
 DROP PROCEDURE IF EXISTS sp_PB_POSH_GetListTM //
@@ -129,7 +129,7 @@ BEGIN
        AND h.HDATE BETWEEN StartDate AND EndDate
        AND (IFNULL(Customer_CODE, '') = '' OR h.Customer_CODE = Customer_CODE)
        AND (IFNULL(SearchType, '%') IN ('%', '', 'M') OR (SearchType = 'MM' AND h.Customer_CODE = '')
-            OR IFNULL(c.CustomerType, '') = SearchType)
+            OR IF(c.CustomerType = 'V', 'C', IF(c.CustomerType = 'M', 'Z', c.CustomerType)) = SearchType)
        AND (IFNULL(Gubun, 'A') IN ('A', '')
             OR CASE WHEN IFNULL(s.Declared, 0) = 0 THEN 'C' WHEN s.Declared = s.LineCount THEN 'B' ELSE 'D' END = Gubun);
 

@@ -810,6 +810,52 @@ namespace Retail.Tests
             }
         }
 
+        // A trading partner made on frmVendor with an invoice of today made on frmSalesInvoice, and a member made on frmMember with a
+        // POS bill of today: the search types trading partner ('C') and member ('Z') list each one's bill under its own type alone.
+        [Fact]
+        public void DeclareTaxSales_ListsATradingPartnersInvoiceUnderC_AndAMembersBillUnderZ()
+        {
+            SalesInvoiceTests.Clean();
+            UForm vendors = App.Open<UForm>("101155"), members = App.Open<UForm>("101156");
+            string[] made = App.Run(() => new[] { vendors, members }.Select(screen =>
+            {
+                App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                object record = App.Field(screen, screen == vendors ? "m_Vendor" : "m_Member");
+                record.GetType().GetProperty("Name").SetValue(record, "TGZC partner");
+                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+                return (string)Prop(App.Field(screen, screen == vendors ? "m_Vendor" : "m_Member"), screen == vendors ? "Vendor_CODE" : "Member_CODE");
+            }).ToArray());
+            UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            UForm screen = null;
+            try
+            {
+                App.Run(() => { SalesInvoiceTests.MakeInvoice(invoices, made[0], ("TC3I1", "1")); invoices.Close(); });
+                Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Employee_CODE, ItemAmount, Amount, Total, REG_DATE) " +
+                           "VALUES ('1000', '01', @D, '1', 9790, 'TG9790', @M, '0001', 30, 30, 30, NOW())", "@D", DateTime.Today.ToString("yyyyMMdd"), "@M", made[1]);
+                screen = App.Open<UForm>(App.MenuOf("frmDeclareTaxSales"));
+                string listed = App.Run(() => string.Join(" | ", new[] { "C", "Z" }.Select(type =>
+                {
+                    SetDates(screen, DateTime.Today, DateTime.Today);
+                    ((UComboBox)App.Field(screen, "cboSearchType")).MovebyValue(type);
+                    App.Call(screen, "ucCmdBar_onSearchEvent", null, EventArgs.Empty);
+                    return type + ": " + string.Join(",", ((List<Retail.Object.POSH>)App.Field(screen, "m_POSHList"))
+                        .Where(h => made.Contains(h.Customer_CODE)).Select(h => (h.Customer_CODE == made[0] ? "partner " : "member ") + h.BillType));
+                })));
+                Assert.Equal("C: partner 22 | Z: member 1", listed);
+            }
+            finally
+            {
+                if (screen != null) App.Run(() => screen.Close());
+                foreach (string table in new[] { "PB_POSD", "PB_POSTAX" })
+                    Db.Execute("DELETE d FROM " + table + " d JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE " +
+                               "AND h.BillType = d.BillType AND h.HNO = d.HNO WHERE h.Customer_CODE IN (@V, @M)", "@V", made[0], "@M", made[1]);
+                foreach (string table in new[] { "PB_POSH WHERE Customer_CODE", "PB_Vendor WHERE Vendor_CODE", "PB_Member WHERE Member_CODE",
+                                                 "PB_MemberShippingAddress WHERE Member_CODE", "PB_Customer WHERE CUSTOMER_CODE" })
+                    Db.Execute("DELETE FROM " + table + " IN (@V, @M)", "@V", made[0], "@M", made[1]);
+            }
+        }
+
         /// <summary>The new invoice, opened in the smallest main window (1024 x 768) and in one of 1400 x 900, shows every box of its date,
         /// lines and amounts whole and high enough for a line of text.</summary>
         [Fact]

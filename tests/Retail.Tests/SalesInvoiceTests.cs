@@ -33,9 +33,11 @@ namespace Retail.Tests
                 "('TC3I1', 'TC3 taxed item', 'TC3B1', 60, 100, '001', '001'), ('TC3I2', 'TC3 untaxed item', 'TC3B2', 20, 50, '000', '000')");
         }
 
-        /// <summary>A new invoice made the way the invoice list makes one, with items picked as the item search hands them
-        /// back (item, quantity), saved as a sales bill.</summary>
-        internal static QuotationPurchaseOrder MakeInvoice(UForm list, params (string code, string qty)[] lines)
+        internal static QuotationPurchaseOrder MakeInvoice(UForm list, params (string code, string qty)[] lines) => MakeInvoice(list, Customer, lines);
+
+        /// <summary>A new invoice of the customer made the way the invoice list makes one, with items picked as the item search hands
+        /// them back (item, quantity), saved as a sales bill.</summary>
+        internal static QuotationPurchaseOrder MakeInvoice(UForm list, string customer, params (string code, string qty)[] lines)
         {
             QuotationPurchaseOrder order = null;
             App.DialogAnswer = f =>
@@ -56,7 +58,7 @@ namespace Retail.Tests
             detail.Show();
             try
             {
-                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(detail, "ucVendor")).CustomerCode = Customer;
+                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(detail, "ucVendor")).CustomerCode = customer;
                 App.Call(detail, "CheckCustomer");
                 List<Item> items = lines.Select(l =>
                 {
