@@ -122,12 +122,13 @@ namespace Retail.BusinessLayer
             }
         }
 
-        /// <summary>The slip's total amount (its entries that are not hidden).</summary>
+        /// <summary>The slip's total amount (its entries that are not hidden; of open invoices listed for a payment, those ticked as paid).</summary>
         public decimal CurrencyAmountChange(decimal exchangeRate)
         {
             try
             {
-                return m_POSAcountList.Where(p => p.HIDE != "1").Sum(p => p.CurrencyAmount);
+                bool ticked = m_POSAcountList.Any(p => p.isPaid);
+                return m_POSAcountList.Where(p => p.HIDE != "1" && (p.isPaid || !ticked)).Sum(p => p.CurrencyAmount);
             }
             catch
             {

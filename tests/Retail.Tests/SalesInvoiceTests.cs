@@ -193,8 +193,9 @@ namespace Retail.Tests
             App.Call(pay, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
         }
 
-        /// <summary>New on the sales payments list: the payment dialog's previous balance, then a payment on the invoice when one is given.</summary>
-        internal static decimal NewPayment(UForm payments, QuotationPurchaseOrder invoice, decimal pay)
+        /// <summary>New on the sales payments list: the payment dialog's previous balance, then a payment on the invoice when one is given
+        /// (the dialog's previous, settled and current balances after its save added to boxes).</summary>
+        internal static decimal NewPayment(UForm payments, QuotationPurchaseOrder invoice, decimal pay, List<string> boxes = null)
         {
             string balance = null;
             App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
@@ -203,12 +204,37 @@ namespace Retail.Tests
                 App.Call(f, "onCustomerChange", null, EventArgs.Empty);
                 balance = ((Control)App.Field(f, "txtPrevBalance")).Text;
                 if (pay > 0) PayIn((frmPayment)f, invoice, pay);
+                boxes?.Add(string.Join(" ", new[] { "txtPrevBalance", "txtSettledBalance", "txtCurrentBalance" }.Select(b => Convert.ToDecimal(((Control)App.Field(f, b)).Text).ToString("0.##"))));
                 f.FormClosing += (s, e) => e.Cancel = false;
                 f.Close();
             });
             try { App.Call(payments, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); }
             finally { App.DialogAnswer = f => DialogResult.Yes; }
             return Convert.ToDecimal(balance);
+        }
+
+        [Fact]
+        public void NewPayment_OfOneOfTwoOpenInvoices_BoxesGiveTheBalanceThePaymentAndTheBalanceLeft()
+        {
+            Clean();
+            UForm list = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            App.Dialogs.Clear();
+            List<string> boxes = new List<string>();
+            App.Run(() =>
+            {
+                QuotationPurchaseOrder invoice = MakeInvoice(list, ("TC3I2", "1"));
+                MakeInvoice(list, ("TC3I1", "1"));
+                list.Close();
+                UForm payments = App.Open<UForm>(App.MenuOf("frmSalesPayment"));
+                // 50 + 110 owed, 40 paid on the 50: the other invoice's 110 is no part of what was settled
+                Assert.Equal(160m, NewPayment(payments, invoice, 40m, boxes));
+                Assert.Equal(10m, Owed(invoice.BillNumber));
+                Assert.Equal(120m, NewPayment(payments, invoice, 0m));
+                payments.Close();
+            });
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal(new[] { "160 40 120" }, boxes);
+            Clean();
         }
 
         private static decimal Owed(string billNumber)
