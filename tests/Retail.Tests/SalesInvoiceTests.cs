@@ -187,11 +187,11 @@ namespace Retail.Tests
 
         private static void PayIn(frmPayment pay, QuotationPurchaseOrder invoice, decimal amount)
         {
-            List<POSAcount> rows = ((BLPOSAcount)App.Field(pay, "m_BLPOSAccount")).m_POSAcountList;
-            POSAcount row = rows.Single(r => r.InvoiceNo == invoice.BillNumber);
-            row.isPaid = true;
-            row.ACCOUNT_CODE = "TC3A";
-            row.CurrencyAmount = amount;
+            UGridView grid = (UGridView)App.Field(pay, "gvPurchasePaymentList");
+            grid.FocusedRowHandle = Enumerable.Range(0, grid.DataRowCount).Single(i => ((POSAcount)grid.GetRow(i)).InvoiceNo == invoice.BillNumber);
+            grid.SetFocusedRowCellValue("isPaid", true);
+            grid.SetFocusedRowCellValue("ACCOUNT_CODE", "TC3A");
+            grid.SetFocusedRowCellValue("CurrencyAmount", amount);
             App.Call(pay, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
         }
 
