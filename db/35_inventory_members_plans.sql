@@ -372,10 +372,10 @@ BEGIN
     DROP TEMPORARY TABLE IF EXISTS tmp_PointReset;
 END //
 
--- A vendor's (InOutCheck '0') or customer's ('1') item ledger of a period at a store: its name, account and balance at the
+-- A vendor's (InOutCheck '1') or customer's ('0') item ledger of a period at a store: its name, account and balance at the
 -- end; then the balance carried over (BillType 0) and each line in date order: a vendor's receiving lines (1, returns
--- negative) and the payments to it (2, InPayment), a customer's invoice lines and shipping (3) and its collections and
--- the payments taken on frmPayment, not cancelled (4, OutPayment).
+-- negative) and the payments to it (2, OutPayment), a customer's invoice lines and shipping (3) and its collections and
+-- the payments taken on frmPayment, not cancelled (4, InPayment).
 DROP PROCEDURE IF EXISTS spView_PB_CustomerItemPaymentList_Get //
 CREATE PROCEDURE spView_PB_CustomerItemPaymentList_Get(IN StoreCode VARCHAR(20), IN CustomerCode VARCHAR(20), IN StartDate VARCHAR(8),
     IN EndDate VARCHAR(8), IN InOutCheck VARCHAR(1), IN LanguageField VARCHAR(20))
@@ -384,7 +384,7 @@ BEGIN
     CREATE TEMPORARY TABLE tmp_ItemLedger (HDATE VARCHAR(8), SortIndex INT, BillType VARCHAR(1), Item_CODE VARCHAR(30), Qty DECIMAL(18,4),
         Price DECIMAL(18,4), Amount DECIMAL(18,4), Tax DECIMAL(18,4), AmountTax DECIMAL(18,4), InPayment DECIMAL(18,4),
         OutPayment DECIMAL(18,4), Note VARCHAR(1000));
-    IF IFNULL(InOutCheck, '0') = '0' THEN
+    IF IFNULL(InOutCheck, '0') = '1' THEN
         INSERT INTO tmp_ItemLedger
         SELECT d.HDATE, 1, '1', d.Item_CODE, IF(b.Bill_Type IN ('1', '4'), -d.InQty, d.InQty), d.Price,
                IF(b.Bill_Type IN ('1', '4'), -d.Amount, d.Amount), IF(b.Bill_Type IN ('1', '4'), -d.Tax, d.Tax),
@@ -393,7 +393,7 @@ BEGIN
           JOIN PB_PurchaseBill b ON b.Store_CODE = d.Store_CODE AND b.HDATE = d.HDATE AND b.HNO = d.HNO
          WHERE b.Store_CODE = StoreCode AND b.Customer_CODE = CustomerCode AND b.HIDE = '0' AND b.HDATE <= EndDate;
         INSERT INTO tmp_ItemLedger
-        SELECT a.HDATE, 2, '2', '', 0, 0, 0, 0, 0, a.CurrencyAmount, 0, a.CommonMemo
+        SELECT a.HDATE, 2, '2', '', 0, 0, 0, 0, 0, 0, a.CurrencyAmount, a.CommonMemo
           FROM PB_POSAcount a
          WHERE a.Store_CODE = StoreCode AND a.Customer_CODE = CustomerCode AND a.BillType = '17' AND a.HIDE = '0' AND a.HDATE <= EndDate;
     ELSE
@@ -409,11 +409,11 @@ BEGIN
          WHERE h.Store_CODE = StoreCode AND h.Customer_CODE = CustomerCode AND h.BillType = '22' AND h.OrderStatus <> 'Cancel' AND h.HDATE <= EndDate
            AND h.ShipAmount + h.ShipTax <> 0;
         INSERT INTO tmp_ItemLedger
-        SELECT a.HDATE, 2, '4', '', 0, 0, 0, 0, 0, 0, a.CurrencyAmount, a.CommonMemo
+        SELECT a.HDATE, 2, '4', '', 0, 0, 0, 0, 0, a.CurrencyAmount, 0, a.CommonMemo
           FROM PB_POSAcount a
          WHERE a.Store_CODE = StoreCode AND a.Customer_CODE = CustomerCode AND a.BillType = '16' AND a.HIDE = '0' AND a.HDATE <= EndDate;
         INSERT INTO tmp_ItemLedger
-        SELECT p.HDATE, 2, '4', '', 0, 0, 0, 0, 0, 0, d.Amount, p.Note
+        SELECT p.HDATE, 2, '4', '', 0, 0, 0, 0, 0, d.Amount, 0, p.Note
           FROM PB_SalesPaymentDetails d
           JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber
          WHERE p.Store_CODE = StoreCode AND p.Customer_CODE = CustomerCode AND d.Hide = '0' AND d.OrderStatus <> 'Cancel' AND p.HDATE <= EndDate;

@@ -225,34 +225,60 @@ namespace Retail.Tests
             Assert.Equal(new[] { "160|160|160|160|1:0,1:0", "120|120|120|120|1:0,1:0,2:40" }, owed);
         }
 
+        // A trading partner made on frmVendor, with two sales invoices (50 and 110) made on the invoice list and a payment of 40 taken
+        // on the payment dialog: typed in the box, it owes its invoice lines (160), then less the payment it made (120).
         [Fact]
-        public void CustomerItemPaymentLedger_VendorsReceivedLinesLessPayments_WithOpeningAndClosingBalance()
+        public void CustomerItemPaymentLedger_PartnersInvoiceLinesLessItsPayment_ForThePartnerTypedInTheBox()
         {
-            CleanParties();
-            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME, CEOName) VALUES ('TFV1', 'V', 'TF vendor', 'TF boss')");
-            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName) VALUES ('TFI1', 'TF item') ON DUPLICATE KEY UPDATE ItemName = 'TF item'");
-            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Customer_CODE, Bill_Type, TotalAmount) VALUES ('1000', '20460201', 'TF1', 'TFV1', '0', 11), " +
-                       "('1000', '20460302', 'TF2', 'TFV1', '0', 22)");
-            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, Price, Amount, Tax, TotalAmount) VALUES " +
-                       "('1000', '20460201', 'TF1', 1, 'TFI1', 1, 10, 10, 1, 11), ('1000', '20460302', 'TF2', 1, 'TFI1', 2, 10, 20, 2, 22)");
-            Db.Execute("INSERT INTO PB_POSAcount (Store_CODE, POS_CODE, HDATE, HNO, SNO, BillType, Customer_CODE, CurrencyAmount) VALUES ('1000', 'TF', '20460305', 3, 1, '17', 'TFV1', 15)");
-            UForm screen = App.Open<UForm>(App.MenuOf("frmCustomerItemPaymentLedger"));
-            App.Run(() =>
+            void Clean()
             {
-                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
-                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
-                dates.StartDate = "2046-03-01";
-                dates.EndDate = "2046-03-31";
-                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).CustomerCode = "TFV1";
-                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
-                UGridView grid = (UGridView)App.Field(screen, "gvList");
-                Assert.Equal(new[] { "0:11", "1:33", "2:18" }, Enumerable.Range(0, grid.RowCount).Select(h => grid.GetRow(h))
-                    .Where(r => "012".Contains((string)Prop(r, "BillType"))).Select(r => Prop(r, "BillType") + ":" + Amount(Prop(r, "Balance"))).ToArray());
-                Assert.Equal("TF boss", ((Control)App.Field(screen, "lblCEOName")).Text);
-                Assert.Equal(18m, Convert.ToDecimal(((Control)App.Field(screen, "lbBalance")).Text));
-                screen.Close();
+                foreach (DataRow row in Db.Query("SELECT CUSTOMER_CODE FROM PB_Customer WHERE NAME = 'TF partner'").Rows)
+                {
+                    SalesInvoiceTests.Clean((string)row[0]);
+                    Db.Execute("DELETE FROM PB_Vendor WHERE Vendor_CODE = @C", "@C", row[0]);
+                    Db.Execute("DELETE FROM PB_Customer WHERE CUSTOMER_CODE = @C", "@C", row[0]);
+                }
+            }
+            Clean();
+            UForm vendors = App.Open<UForm>(App.MenuOf("frmVendor"));
+            UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
+            UForm payments = App.Open<UForm>(App.MenuOf("frmSalesPayment"));
+            string[] owed = App.Run(() =>
+            {
+                App.Call(vendors, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                Vendor partner = (Vendor)App.Field(vendors, "m_Vendor");
+                partner.Name = "TF partner";
+                App.Call(vendors, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                vendors.Close();
+                SalesInvoiceTests.Clean(partner.Vendor_CODE);
+                QuotationPurchaseOrder first = SalesInvoiceTests.MakeInvoice(partner.Vendor_CODE, invoices, ("TC3I2", "1"));
+                SalesInvoiceTests.MakeInvoice(partner.Vendor_CODE, invoices, ("TC3I1", "1"));
+                invoices.Close();
+                // the balance, the last line's balance and the lines (type:amount with tax:collected) of today's ledger
+                string Ledger()
+                {
+                    UForm screen = App.Open<UForm>(App.MenuOf("frmCustomerItemPaymentLedger"));
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.StartDate = dates.EndDate = DateTime.Today.ToString("yyyy-MM-dd");
+                    ucCustomerSearchBase box = (ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1");
+                    box.txtSearch.Text = partner.Vendor_CODE;
+                    App.Call(box.txtSearch, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                    App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView grid = (UGridView)App.Field(screen, "gvList");
+                    var lines = Enumerable.Range(0, grid.RowCount).Select(h => (frmCustomerItemPaymentLedger.ValueObjectPurchase)grid.GetRow(h)).Where(r => "01234".Contains(r.BillType)).ToList();
+                    string shown = Amount(((Control)App.Field(screen, "lbBalance")).Text) + "|" + Amount(lines.Last().Balance) + "|"
+                        + string.Join(",", lines.Select(r => r.BillType + ":" + Amount(r.AmountTax) + ":" + Amount(r.InPayment)).OrderBy(l => l));
+                    screen.Close();
+                    return shown;
+                }
+                string before = Ledger();
+                SalesInvoiceTests.NewPayment(payments, first, 40m);
+                payments.Close();
+                return new[] { before, Ledger() };
             });
-            CleanParties();
+            Clean();
+            Assert.Equal(new[] { "160|160|0:0:0,3:110:0,3:50:0", "120|120|0:0:0,3:110:0,3:50:0,4:0:40" }, owed);
         }
 
         [Fact]

@@ -21,21 +21,23 @@ namespace Retail.Tests
     {
         private const string Customer = "TC3C1";
 
-        internal static void Clean()
+        internal static void Clean(string customer = Customer)
         {
-            Db.Execute("DELETE d FROM PB_SalesPaymentDetails d JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber WHERE p.Customer_CODE = @C", "@C", Customer);
-            Db.Execute("DELETE FROM PB_SalesPayment WHERE Customer_CODE = @C", "@C", Customer);
-            Db.Execute("DELETE d FROM PB_POSD d JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType AND h.HNO = d.HNO WHERE h.Customer_CODE = @C", "@C", Customer);
-            Db.Execute("DELETE t FROM PB_POSTAX t JOIN PB_POSH h ON h.Store_CODE = t.Store_CODE AND h.POS_CODE = t.POS_CODE AND h.HDATE = t.HDATE AND h.BillType = t.BillType AND h.HNO = t.HNO WHERE h.Customer_CODE = @C", "@C", Customer);
-            Db.Execute("DELETE FROM PB_POSH WHERE Customer_CODE = @C", "@C", Customer);
-            Db.Execute("INSERT IGNORE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES (@C, 'C', 'TC3 invoice customer')", "@C", Customer);
+            Db.Execute("DELETE d FROM PB_SalesPaymentDetails d JOIN PB_SalesPayment p ON p.PaymentReceiptNumber = d.PaymentReceiptNumber WHERE p.Customer_CODE = @C", "@C", customer);
+            Db.Execute("DELETE FROM PB_SalesPayment WHERE Customer_CODE = @C", "@C", customer);
+            Db.Execute("DELETE d FROM PB_POSD d JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE AND h.BillType = d.BillType AND h.HNO = d.HNO WHERE h.Customer_CODE = @C", "@C", customer);
+            Db.Execute("DELETE t FROM PB_POSTAX t JOIN PB_POSH h ON h.Store_CODE = t.Store_CODE AND h.POS_CODE = t.POS_CODE AND h.HDATE = t.HDATE AND h.BillType = t.BillType AND h.HNO = t.HNO WHERE h.Customer_CODE = @C", "@C", customer);
+            Db.Execute("DELETE FROM PB_POSH WHERE Customer_CODE = @C", "@C", customer);
+            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES (@C, 'V', 'TC3 invoice customer') ON DUPLICATE KEY UPDATE CustomerType = 'V'", "@C", customer);
             Db.Execute("INSERT IGNORE INTO PB_Item (Item_CODE, ItemName, Barcode, InPrice, OutPrice, InRateBracket, OutRateBracket) VALUES " +
                 "('TC3I1', 'TC3 taxed item', 'TC3B1', 60, 100, '001', '001'), ('TC3I2', 'TC3 untaxed item', 'TC3B2', 20, 50, '000', '000')");
         }
 
         /// <summary>A new invoice made the way the invoice list makes one, with items picked as the item search hands them
         /// back (item, quantity), saved as a sales bill.</summary>
-        internal static QuotationPurchaseOrder MakeInvoice(UForm list, params (string code, string qty)[] lines)
+        internal static QuotationPurchaseOrder MakeInvoice(UForm list, params (string code, string qty)[] lines) => MakeInvoice(Customer, list, lines);
+
+        internal static QuotationPurchaseOrder MakeInvoice(string customer, UForm list, params (string code, string qty)[] lines)
         {
             QuotationPurchaseOrder order = null;
             App.DialogAnswer = f =>
@@ -56,7 +58,7 @@ namespace Retail.Tests
             detail.Show();
             try
             {
-                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(detail, "ucVendor")).CustomerCode = Customer;
+                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(detail, "ucVendor")).CustomerCode = customer;
                 App.Call(detail, "CheckCustomer");
                 List<Item> items = lines.Select(l =>
                 {
@@ -199,7 +201,7 @@ namespace Retail.Tests
             string balance = null;
             App.DialogAnswer = f => !(f is frmPayment) ? DialogResult.Yes : App.Drive(f, () =>
             {
-                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucCustomerSearch1")).CustomerCode = Customer;
+                ((Retail.Component.Extend.Backoffice_Control.Customer.SearchCustomer)App.Field(f, "ucCustomerSearch1")).CustomerCode = invoice.Customer_CODE;
                 App.Call(f, "onCustomerChange", null, EventArgs.Empty);
                 balance = ((Control)App.Field(f, "txtPrevBalance")).Text;
                 if (pay > 0) PayIn((frmPayment)f, invoice, pay);
@@ -298,7 +300,7 @@ namespace Retail.Tests
                     UGridView lines = (UGridView)App.Field(ledger, "gvList");
                     balance = Convert.ToDecimal(((Control)App.Field(ledger, "lbBalance")).Text);
                     string[] listed = Enumerable.Range(0, lines.RowCount).Select(h => (frmCustomerItemPaymentLedger.ValueObjectPurchase)lines.GetRow(h)).Where(r => r.BillType == billType)
-                        .Select(r => r.Item_CODE + ":" + string.Join(":", new[] { r.Amount, r.Tax, r.AmountTax, r.OutPayment }.Select(v => Convert.ToDecimal(v).ToString("0.##")))).OrderBy(l => l).ToArray();
+                        .Select(r => r.Item_CODE + ":" + string.Join(":", new[] { r.Amount, r.Tax, r.AmountTax, r.InPayment }.Select(v => Convert.ToDecimal(v).ToString("0.##")))).OrderBy(l => l).ToArray();
                     ledger.Close();
                     return listed;
                 }
