@@ -226,7 +226,8 @@ namespace Retail.Tests
         }
 
         // A trading partner made on frmVendor, with two sales invoices (50 and 110) made on the invoice list and a payment of 40 taken
-        // on the payment dialog: typed in the box, it owes its invoice lines (160), then less the payment it made (120).
+        // on the payment dialog: typed in the box, it owes its invoice lines (160), then less the payment it made (120), carried over
+        // to a period that starts tomorrow.
         [Fact]
         public void CustomerItemPaymentLedger_PartnersInvoiceLinesLessItsPayment_ForThePartnerTypedInTheBox()
         {
@@ -254,13 +255,13 @@ namespace Retail.Tests
                 QuotationPurchaseOrder first = SalesInvoiceTests.MakeInvoice(invoices, partner.Vendor_CODE, ("TC3I2", "1"));
                 SalesInvoiceTests.MakeInvoice(invoices, partner.Vendor_CODE, ("TC3I1", "1"));
                 invoices.Close();
-                // the balance, the last line's balance and the lines (type:amount with tax:collected) of today's ledger
-                string Ledger()
+                // the balance, the last line's balance and the lines (type:amount with tax:collected) of the day's ledger
+                string Ledger(DateTime day)
                 {
                     UForm screen = App.Open<UForm>(App.MenuOf("frmCustomerItemPaymentLedger"));
                     ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
                     ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
-                    dates.StartDate = dates.EndDate = DateTime.Today.ToString("yyyy-MM-dd");
+                    dates.StartDate = dates.EndDate = day.ToString("yyyy-MM-dd");
                     ucCustomerSearchBase box = (ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1");
                     box.txtSearch.Text = partner.Vendor_CODE;
                     App.Call(box.txtSearch, "OnKeyDown", new KeyEventArgs(Keys.Enter));
@@ -272,13 +273,13 @@ namespace Retail.Tests
                     screen.Close();
                     return shown;
                 }
-                string before = Ledger();
+                string before = Ledger(DateTime.Today);
                 SalesInvoiceTests.NewPayment(payments, first, 40m);
                 payments.Close();
-                return new[] { before, Ledger() };
+                return new[] { before, Ledger(DateTime.Today), Ledger(DateTime.Today.AddDays(1)) };
             });
             Clean();
-            Assert.Equal(new[] { "160|160|0:0:0,3:110:0,3:50:0", "120|120|0:0:0,3:110:0,3:50:0,4:0:40" }, owed);
+            Assert.Equal(new[] { "160|160|0:0:0,3:110:0,3:50:0", "120|120|0:0:0,3:110:0,3:50:0,4:0:40", "120|120|0:0:0" }, owed);
         }
 
         [Fact]
