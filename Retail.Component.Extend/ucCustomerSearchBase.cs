@@ -107,7 +107,8 @@ namespace Retail.Component.Extend
         }
 
         /// <summary>
-        /// The kind of customer looked up when none of the IsUse flags is set.
+        /// The kind of customer looked up when none of the IsUse flags is set; Z (member), C (trading partner), S (store) or
+        /// E (employee) is looked up alone, whatever the flags.
         /// </summary>
         public E_CustomerType CustomerType { get; set; }
 
@@ -279,6 +280,15 @@ namespace Retail.Component.Extend
 
         private void GetKinds(out bool store, out bool vendor, out bool member, out bool employee)
         {
+            E_CustomerType only = this.CustomerType;
+            if (only == E_CustomerType.Z || only == E_CustomerType.C || only == E_CustomerType.S || only == E_CustomerType.E)
+            {
+                store = only == E_CustomerType.S;
+                vendor = only == E_CustomerType.C;
+                member = only == E_CustomerType.Z;
+                employee = only == E_CustomerType.E;
+                return;
+            }
             store = this.IsUseStore;
             vendor = this.IsUseVendor;
             member = this.IsUseMember;

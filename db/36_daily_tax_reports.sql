@@ -99,8 +99,8 @@ BEGIN
 END //
 
 -- The counted receipts of a period that a sales tax invoice can be written for: table 0 the receipts, table 1 their lines.
--- SearchType: '%' all, 'MM' receipts without a customer, else the customer's type (Z member 'M', C account 'V', S store, E employee;
--- 'M', the general member, comes as Customer_CODE); Gubun: 'A' all, else the receipt's TMStatus: B when every line is declared
+-- SearchType: '%' all, 'MM' receipts without a customer, else the customer's type (Z member 'M', C account 'V', S store, E employee
+-- of PB_Employee; 'M', the general member, comes as Customer_CODE); Gubun: 'A' all, else the receipt's TMStatus: B when every line is declared
 -- by a shown invoice, D when some are, else C. A declared line's POSD_TMID is its invoice's number.
 DROP PROCEDURE IF EXISTS sp_PB_POSH_GetListTM //
 CREATE PROCEDURE sp_PB_POSH_GetListTM(IN Store_CODE VARCHAR(4000), IN POS_CODE VARCHAR(4000), IN StartDate VARCHAR(8),
@@ -129,7 +129,9 @@ BEGIN
        AND h.HDATE BETWEEN StartDate AND EndDate
        AND (IFNULL(Customer_CODE, '') = '' OR h.Customer_CODE = Customer_CODE)
        AND (IFNULL(SearchType, '%') IN ('%', '', 'M') OR (SearchType = 'MM' AND h.Customer_CODE = '')
-            OR IF(c.CustomerType = 'V', 'C', IF(c.CustomerType = 'M', 'Z', c.CustomerType)) = SearchType)
+            OR IF(c.CustomerType = 'V', 'C', IF(c.CustomerType = 'M', 'Z', c.CustomerType)) = SearchType
+            OR (SearchType = 'E' AND c.CUSTOMER_CODE IS NULL
+                AND EXISTS (SELECT 1 FROM PB_Employee pe WHERE pe.Employee_CODE = h.Customer_CODE)))
        AND (IFNULL(Gubun, 'A') IN ('A', '')
             OR CASE WHEN IFNULL(s.Declared, 0) = 0 THEN 'C' WHEN s.Declared = s.LineCount THEN 'B' ELSE 'D' END = Gubun);
 

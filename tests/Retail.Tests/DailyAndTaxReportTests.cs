@@ -810,49 +810,60 @@ namespace Retail.Tests
             }
         }
 
-        // A trading partner made on frmVendor with an invoice of today made on frmSalesInvoice, and a member made on frmMember with a
-        // POS bill of today: the search types trading partner ('C') and member ('Z') list each one's bill under its own type alone.
+        // A trading partner made on frmVendor with an invoice of today made on frmSalesInvoice, two members made on frmMember with a
+        // POS bill of today each, and a bill of the employee 0001: the search types trading partner ('C') and member ('Z') list each
+        // one's bills under its own type alone; a member typed in the box under 'Z', or the employee under 'E', lists its bill alone.
         [Fact]
-        public void DeclareTaxSales_ListsATradingPartnersInvoiceUnderC_AndAMembersBillUnderZ()
+        public void DeclareTaxSales_ListsEachTypesBills_AndOnlyThoseOfTheMemberOrEmployeeTypedInTheBox()
         {
             SalesInvoiceTests.Clean();
-            UForm vendors = App.Open<UForm>("101155"), members = App.Open<UForm>("101156");
-            string[] made = App.Run(() => new[] { vendors, members }.Select(screen =>
+            string[] made = new[] { "101155", "101156", "101156" }.Select((menu, i) =>
             {
-                App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
-                object record = App.Field(screen, screen == vendors ? "m_Vendor" : "m_Member");
-                record.GetType().GetProperty("Name").SetValue(record, "TGZC partner");
-                App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
-                screen.Close();
-                return (string)Prop(App.Field(screen, screen == vendors ? "m_Vendor" : "m_Member"), screen == vendors ? "Vendor_CODE" : "Member_CODE");
-            }).ToArray());
+                UForm screen = App.Open<UForm>(menu);
+                string field = menu == "101155" ? "Vendor" : "Member";
+                return App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBar1_onNewEvent", null, EventArgs.Empty);
+                    object record = App.Field(screen, "m_" + field);
+                    record.GetType().GetProperty("Name").SetValue(record, "TGZC party " + i);
+                    App.Call(screen, "ucCommandBar1_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                    return (string)Prop(App.Field(screen, "m_" + field), field + "_CODE");
+                });
+            }).ToArray();
             UForm invoices = App.Open<UForm>(App.MenuOf("frmSalesInvoice"));
             UForm screen = null;
             try
             {
                 App.Run(() => { SalesInvoiceTests.MakeInvoice(invoices, made[0], ("TC3I1", "1")); invoices.Close(); });
-                Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Employee_CODE, ItemAmount, Amount, Total, REG_DATE) " +
-                           "VALUES ('1000', '01', @D, '1', 9790, 'TG9790', @M, '0001', 30, 30, 30, NOW())", "@D", DateTime.Today.ToString("yyyyMMdd"), "@M", made[1]);
+                foreach (var bill in new[] { (9790, made[1]), (9791, made[2]), (9792, "0001") })
+                    Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Employee_CODE, ItemAmount, Amount, Total, REG_DATE) " +
+                               "VALUES ('1000', '01', @D, '1', @H, CONCAT('TG', @H), @M, '0001', 30, 30, 30, NOW())",
+                               "@D", DateTime.Today.ToString("yyyyMMdd"), "@H", bill.Item1, "@M", bill.Item2);
                 screen = App.Open<UForm>(App.MenuOf("frmDeclareTaxSales"));
-                string listed = App.Run(() => string.Join(" | ", new[] { "C", "Z" }.Select(type =>
+                ucCustomerSearch box = (ucCustomerSearch)App.Field(screen, "ucCustomerSearch1");
+                string listed = App.Run(() => string.Join(" | ", new[] { ("C", ""), ("Z", ""), ("Z", made[1]), ("E", "0001") }.Select(step =>
                 {
                     SetDates(screen, DateTime.Today, DateTime.Today);
-                    ((UComboBox)App.Field(screen, "cboSearchType")).MovebyValue(type);
+                    ((UComboBox)App.Field(screen, "cboSearchType")).MovebyValue(step.Item1);
+                    if (step.Item2 != "") PurchaseSalesDocumentFaultTests.TypeCustomer(box, step.Item2);
                     App.Call(screen, "ucCmdBar_onSearchEvent", null, EventArgs.Empty);
-                    return type + ": " + string.Join(",", ((List<Retail.Object.POSH>)App.Field(screen, "m_POSHList"))
-                        .Where(h => made.Contains(h.Customer_CODE)).Select(h => (h.Customer_CODE == made[0] ? "partner " : "member ") + h.BillType));
+                    return (step.Item1 + " " + box.CustomerName).Trim() + ": " + string.Join(",", ((List<Retail.Object.POSH>)App.Field(screen, "m_POSHList"))
+                        .Where(h => h.Customer_CODE == made[0] || h.BillNumber.StartsWith("TG979"))
+                        .Select(h => h.Customer_CODE == made[0] ? "partner " + h.BillType : h.BillNumber));
                 })));
-                Assert.Equal("C: partner 22 | Z: member 1", listed);
+                Assert.Equal("C: partner 22 | Z: TG9790,TG9791 | Z TGZC party 1: TG9790 | E Administrator: TG9792", listed);
             }
             finally
             {
                 if (screen != null) App.Run(() => screen.Close());
+                Db.Execute("DELETE FROM PB_POSH WHERE BillNumber IN ('TG9790', 'TG9791', 'TG9792')");
                 foreach (string table in new[] { "PB_POSD", "PB_POSTAX" })
                     Db.Execute("DELETE d FROM " + table + " d JOIN PB_POSH h ON h.Store_CODE = d.Store_CODE AND h.POS_CODE = d.POS_CODE AND h.HDATE = d.HDATE " +
-                               "AND h.BillType = d.BillType AND h.HNO = d.HNO WHERE h.Customer_CODE IN (@V, @M)", "@V", made[0], "@M", made[1]);
+                               "AND h.BillType = d.BillType AND h.HNO = d.HNO WHERE h.Customer_CODE = @V", "@V", made[0]);
                 foreach (string table in new[] { "PB_POSH WHERE Customer_CODE", "PB_Vendor WHERE Vendor_CODE", "PB_Member WHERE Member_CODE",
                                                  "PB_MemberShippingAddress WHERE Member_CODE", "PB_Customer WHERE CUSTOMER_CODE" })
-                    Db.Execute("DELETE FROM " + table + " IN (@V, @M)", "@V", made[0], "@M", made[1]);
+                    Db.Execute("DELETE FROM " + table + " IN (@V, @M, @N)", "@V", made[0], "@M", made[1], "@N", made[2]);
             }
         }
 
