@@ -36,9 +36,9 @@ namespace Retail.Main.BackOffice
                     }
 
                     // In the custom format string, \\ writes one literal backslash, so the name
-                    // becomes {StartupPath}\Backup\\UTONG_DB_20240105_031502.bak. Because hh is
-                    // the 12-hour clock, 3 AM and 3 PM both give 03.
-                    strBackupFile = string.Format("{0}\\{1}", strBackupPath, DateTime.Now.ToString(@"\\UTONG_DB_yyyyMMdd_hhmmss"));
+                    // becomes {StartupPath}\Backup\\UTONG_DB_20240105_031502.bak. Because HH is
+                    // the 24-hour clock, 3 AM gives 03 and 3 PM gives 15.
+                    strBackupFile = string.Format("{0}\\{1}", strBackupPath, DateTime.Now.ToString(@"\\UTONG_DB_yyyyMMdd_HHmmss"));
                     strBackupFile += ".bak";
                     // The backup would otherwise write into an existing file of the same name, so
                     // that file is removed first.
