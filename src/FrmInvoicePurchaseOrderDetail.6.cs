@@ -51,10 +51,10 @@ namespace Retail.Main.BackOffice
                 List<POSTAX> postaxList = new List<POSTAX>();
                 List<CommandParameter> cmdParamList = new List<CommandParameter>();
                 num = 0M;
-                // The item cost sums each item's InPrice once, without multiplying by quantity.
+                // The item cost sums each item's InPrice multiplied by its quantity.
                 this.puchaseItemsList.ForEach(item1 =>
                 {
-                    num += ConvertUtil.Instance.ToDecimal(item1.InPrice);
+                    num += ConvertUtil.Instance.ToDecimal(item1.InPrice) * ConvertUtil.Instance.ToDecimal(item1.Quantity);
                 });
                 data.ItemCost = ConvertUtil.Instance.ToString(num);
                 data.Note = this.rtbMemo.Text;
