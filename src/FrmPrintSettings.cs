@@ -56,8 +56,8 @@ namespace Retail.Main.BackOffice
                 // The initial store is the login store. The command bar's store change replaces it
                 // later.
                 StoreCode = LoginStore.Instance.Store_CODE;
-                Refresh_Data();
                 SetPropertyBox();
+                Refresh_Data();
             }
             catch { throw; }
         }
@@ -163,8 +163,8 @@ namespace Retail.Main.BackOffice
                         {
                             //create new file setting in back office table
                             ReportFormat r = new ReportFormat();
-                            r.Store_CODE = Retail.Object.LoginStore.Instance.Store_CODE;
-                            r.StoreName = Retail.Object.LoginStore.Instance.Name;
+                            r.Store_CODE = this.StoreCode;
+                            r.StoreName = ucCmdBar.StoreName;
                             // get full path of the receipt file
                             r.ReceiptPath = file.FullName;
                             // The name is the text before the first dot, so "inv.en.ar.rdlc"
@@ -364,11 +364,12 @@ namespace Retail.Main.BackOffice
                 }
                 this.m_BLReportFormat.SaveBackOfficeData(rec);
                 UMessageBox.SaveOKMessage();
-                // Refresh_Data rebuilds the grid from the database and from disk, then selection
-                // is restored to the edited row.
+                // Refresh_Data rebuilds the grid from the database and from disk in the same order,
+                // then the row at the edited row's place is selected again.
+                int edited = gvReceipt.FocusedRowHandle;
                 Refresh_Data();
 
-                gvReceipt.SelectObject = reportFormat;
+                gvReceipt.SelectObject = gvReceipt.GetRow(edited);
                 gvReceipt.ReLoadData();
             }
             catch (Exception error)
@@ -503,7 +504,7 @@ namespace Retail.Main.BackOffice
 
                     this.txtTopMargin.Text = reportFormat?.TopMargin.ToString();
                     this.txtBottomMargin.Text = reportFormat?.BottomMargin.ToString();
-                    this.txtReportTitle.Text = reportFormat?.ReciptTitle.ToString();
+                    this.txtReportTitle.Text = reportFormat?.ReciptTitle?.ToString();
                     this.uCkUseSeqNo.Checked = ConvertUtil.Instance.ToBoolean(reportFormat?.UseSequenceNo);
                     this.chkUseCustomReceiptNo.Checked = ConvertUtil.Instance.ToBoolean( reportFormat?.UseCustomReceiptNo);
                     // For engine value 1 the margins are forced to 0 and locked.
