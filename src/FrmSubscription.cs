@@ -397,6 +397,9 @@ namespace Retail.Main.BackOffice
         {
             try
             {
+                // Hiding a group applies only in group mode.
+                if (this.cboGroupCheck.EditValue.Equals("1")) return;
+
                 if (!VarObject.g_EmployeeInfo.m_LoginEmployee.Store_CODE.Equals("1000"))
                 {
                     UMessageBox.ErrorMessage("3108");
@@ -559,10 +562,12 @@ namespace Retail.Main.BackOffice
                 {
                     string storeCode = this.gvSubscriptionGroup.GetFocusedRowCellDisplayText(this.colStore_CODE);
 
-                    // An empty store code returns here with gvSubscription.IsRefreshRowStop still
-                    // true.
+                    // An empty store code turns gvSubscription's row refresh back on and returns here.
                     if (string.IsNullOrEmpty(storeCode))
+                    {
+                        this.gvSubscription.IsRefreshRowStop = false;
                         return;
+                    }
 
                     string filter = string.Format("[AdminStore] = '{0}'", storeCode);
 
@@ -659,7 +664,7 @@ namespace Retail.Main.BackOffice
 
                     // Group에 설정되지 않으면 전체에서 찾기
                     if (findHandle < 0)
-                        this.gvSubscription.RowFilterClear("Store_CODE");
+                        this.gvSubscription.RowFilterClear("AdminStore");
                     else
                         this.gvSubscriptionGroup.SetFocusedRow = findHandle;
                 }
