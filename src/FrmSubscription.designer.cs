@@ -569,6 +569,12 @@ namespace Retail.Main.BackOffice
             this.gridBand2.Columns.Add(this.colUserGroup);
             this.gridBand2.Columns.Add(this.colRowState1);
             this.gridBand2.Columns.Add(this.colHIDE1);
+            this.gridBand2.Columns.Add(this.colPeriod_ByDay);
+            this.gridBand2.Columns.Add(this.colPrice);
+            this.gridBand2.Columns.Add(this.colCanBe_Paused);
+            this.gridBand2.Columns.Add(this.colMaximum_PauseCount);
+            this.gridBand2.Columns.Add(this.colMaximum_TotalPauseDays);
+            this.gridBand2.Columns.Add(this.colNote);
             this.gridBand2.MinWidth = 20;
             this.gridBand2.Name = "gridBand2";
             this.gridBand2.VisibleIndex = 0;
