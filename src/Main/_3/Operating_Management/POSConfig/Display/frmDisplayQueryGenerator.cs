@@ -78,8 +78,8 @@ namespace Retail.Main.BackOffice.Main._3.Operating_Management.POSConfig.Display
                 StringBuilder query = new StringBuilder();
 
                 // The variable name is built from the code itself, so "SHOP1" yields @SHOP1_Code.
-                // Unlike the insert path, no "_D" or "_F" suffix is added here.
-                query.AppendLine("declare @" + posBankCode + "_Code nvarchar(50) = '" + posBankCode + "'");
+                // As in the insert path, the stored value carries the "_F" section suffix.
+                query.AppendLine("declare @" + posBankCode + "_Code nvarchar(50) = '" + posBankCode + "_F'");
                 query.AppendLine("");
                 // The F-section update touches only DisplayClass, and only when a row with that
                 // code already exists.
@@ -125,7 +125,7 @@ namespace Retail.Main.BackOffice.Main._3.Operating_Management.POSConfig.Display
             query.AppendLine("");
             query.AppendLine("declare @" + prefix + "_CodeOut varchar(3)");
             query.AppendLine("declare @" + prefix + "_group_code varchar(5)");
-            query.AppendLine("declare @" + prefix + "_group_name nvarchar(250) = N'" + pOSWork.UserGroupName + "'");
+            query.AppendLine("declare @" + prefix + "_group_name nvarchar(250) = N'" + SqlText(pOSWork.UserGroupName) + "'");
             query.AppendLine("declare @" + prefix + "_Section char(1) = '" + pOSWork.DisplaySection + "'");
 
             query.AppendLine("");
@@ -187,7 +187,7 @@ namespace Retail.Main.BackOffice.Main._3.Operating_Management.POSConfig.Display
                 query.AppendLine("exec sp_PB_POSWorkDisplay_Insert ");
                 query.AppendLine("@DisplayCode=@" + prefix + "_CodeOut output");
                 query.AppendLine(",@POSBank_Code = @" + prefix + "_POSBAK_CODE");
-                query.AppendLine(",@DisplayName=N'" + pOSWork.DisplayName + "'");
+                query.AppendLine(",@DisplayName=N'" + SqlText(pOSWork.DisplayName) + "'");
                 query.AppendLine(",@UserGroup=@" + prefix + "_group_code ");
                 query.AppendLine(",@DisableUserEdit='" + ConvertUtil.Instance.ToBoolString(chkDisableUserEdit.Checked) + "'");
                 query.AppendLine(",@DisplaySection=@" + prefix + "_Section");
@@ -273,6 +273,11 @@ namespace Retail.Main.BackOffice.Main._3.Operating_Management.POSConfig.Display
                 query.AppendLine(" WHERE POSBank_Code = @" + prefix + "_POSBAK_CODE ");
             }
             return query.ToString();
+        }
+
+        private static string SqlText(string s)
+        {
+            return s == null ? null : s.Replace("'", "''");
         }
 
         private string ConvertObjectToXmlStringWithoutIndents(POSButtonLayout obj)
