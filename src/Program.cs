@@ -103,6 +103,8 @@ namespace Retail.Main.BackOffice
 
         static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
+            LoginSystem.Instance.WriteErrorLog(e.Exception);
+            UMessageBox.NotifyErrorStatus(e.Exception);
         }
 
         private static void Program_Start()
@@ -214,8 +216,10 @@ namespace Retail.Main.BackOffice
                     /// Windows 시작 Registry에 등록
                     try
                     {
-                        RegistryKey registryKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-                        registryKey.SetValue("AutoMailSenderApp",$@"{AppDomain.CurrentDomain.BaseDirectory}AutoMailSenderApp.exe");
+                        using (RegistryKey registryKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true))
+                        {
+                            registryKey.SetValue("AutoMailSenderApp",$@"{AppDomain.CurrentDomain.BaseDirectory}AutoMailSenderApp.exe");
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -228,7 +232,10 @@ namespace Retail.Main.BackOffice
                         /// POSRetailService 등록 상태 확인
                         if (VarDataLayer.IsServer)
                         {
-                            ServiceController serviceController = ServiceController.GetServices().FirstOrDefault(s => s.ServiceName == "POPsRetailService");
+                            ServiceController[] services = ServiceController.GetServices();
+                            ServiceController serviceController = services.FirstOrDefault(s => s.ServiceName == "POPsRetailService");
+                            foreach (ServiceController s in services)
+                                s.Dispose();
 
                             if (serviceController != null)
                             {
@@ -468,7 +475,7 @@ namespace Retail.Main.BackOffice
         private static void ConfigureSSLForWebRequests()
         {
             ServicePointManager.Expect100Continue = true;
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
         }
     }
 }

@@ -372,7 +372,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             // While the rows are rebuilt (a CustomRowFilter handler) the handle is the data source row.
             if (m_Rebuilding) return m_List != null && rowHandle >= 0 && rowHandle < m_List.Count ? m_List[rowHandle] : null;
-            if (IsDataRow(rowHandle)) return m_List[m_Rows[rowHandle]];
+            // A row painted before the rows are rebuilt after a delete may point past the list's end.
+            if (IsDataRow(rowHandle)) return m_Rows[rowHandle] < m_List.Count ? m_List[m_Rows[rowHandle]] : null;
             if (rowHandle == GridControl.NewItemRowHandle && m_NewRow != null) return m_NewRow;
             // The new-item row has its object (added to the list, counted once posted) once its editor is changed.
             if (rowHandle == GridControl.NewItemRowHandle && m_AddingRowKey == null && m_EditRowHandle == rowHandle && m_ActiveEditor != null && m_ActiveEditor.IsModified)
