@@ -346,7 +346,7 @@ namespace Retail.Main.BackOffice
         }
 
         /// <summary>
-        /// Checks the expiry and production dates of every line whose item is received with an
+        /// Checks the expiry and production dates of every line not marked Deleted whose item is received with an
         /// expiry. Each failing line shows its own message. Any failure makes the result false.
         /// </summary>
         private bool DataValidate(BLReceivingRegister m)
@@ -354,7 +354,7 @@ namespace Retail.Main.BackOffice
             bool result = true;
             foreach (PurchaseBillDetail c in m.PurchaseBill.PurchaseBillDetailList)
             {
-                if (c.ExpiryAddReceiving == true)
+                if (c.ExpiryAddReceiving == true && c.RowState != E_RowState.Deleted)
                 {
                     // A missing date skips the remaining date checks for this line, but checking
                     // continues with the next line.
