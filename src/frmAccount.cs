@@ -154,7 +154,7 @@ namespace Retail.Main.BackOffice
 				this.TxtACCOUNTCODE.Text = "";
 				this.MmbName.Text = "";
 				this.ChkUSECHK.Checked = false;
-				this.CboCustomerType.Text = "";
+				this.CboCustomerType.SelectedIndex = 0;
 				this.ChkFIXMM.Checked = false;
 				this.ExpenseCheckBox.Checked = false;
 				this.TxtREMA.Text = "";
@@ -190,7 +190,7 @@ namespace Retail.Main.BackOffice
 				this.m_Account.Name = this.MmbName.Text;
 				this.m_Account.USECHK = ConvertUtil.Instance.ToBoolString(this.ChkUSECHK.Checked);
 				// CustomerType must have a selected value, because a null EditValue throws here.
-				// This can happen after Init_Input clears the text.
+				// Init_Input resets the combo to its first item for this reason.
 				this.m_Account.CustomerType = this.CboCustomerType.EditValue.ToString();
 				this.m_Account.FIXMM = ConvertUtil.Instance.ToBoolString(this.ChkFIXMM.Checked);
 				this.m_Account.POSUse = ConvertUtil.Instance.ToString(this.cboPOSUse.EditValue);
