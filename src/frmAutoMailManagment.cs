@@ -24,6 +24,7 @@ namespace Retail.Main.BackOffice
         private BASD m_BASD;
         private BLAutoMailLayoutOptionsGroup m_BLAutoMailLayoutOptionsGroup;
         private AutoMailLayoutOptionsGroup m_AutoMailLayoutOptionsGroup;
+        private bool m_SaveSucceeded;
 
         /// <summary>
         /// 생성자입니다.<br>
@@ -163,10 +164,11 @@ namespace Retail.Main.BackOffice
                 ucAutoMailMenus1.SetData(m_AutoMailLayoutOptionsGroup);
 
 
-                // Filling the panels marks the object Modified, which also applies to a fresh item
-                // from NewItem. The Send Now check against Created relies on the RowState the
+                // Filling the panels marks a saved object Modified; a fresh item from NewItem
+                // keeps Created. The Send Now check against Created relies on the RowState the
                 // object holds at the time of the click.
-                m_AutoMailLayoutOptionsGroup.RowState = E_RowState.Modified;
+                if (m_AutoMailLayoutOptionsGroup.RowState != E_RowState.Created)
+                    m_AutoMailLayoutOptionsGroup.RowState = E_RowState.Modified;
              }
             catch 
             {
@@ -274,6 +276,7 @@ namespace Retail.Main.BackOffice
         {
             try
             {
+                m_SaveSucceeded = false;
                 if (m_AutoMailLayoutOptionsGroup == null) return;
 
                 SaveEmailServiceEmployee();
@@ -283,6 +286,7 @@ namespace Retail.Main.BackOffice
                 // gets saved.
                 LoginSystem.Instance.HideRevertCheck(m_AutoMailLayoutOptionsGroup, true);
                 m_BLAutoMailLayoutOptionsGroup.SaveData(m_AutoMailLayoutOptionsGroup);
+                m_SaveSucceeded = true;
 
 
                 gvLayoutOptions.ReLoadData(m_AutoMailLayoutOptionsGroup);
@@ -308,21 +312,26 @@ namespace Retail.Main.BackOffice
                 // for the same layout. A missing Name or CommandLine counts as no match.
                 if (!SystemUtil.Instance.CheckProcess("AutoMailSenderApp",2))
                 {
-                    ManagementClass mgmt = new ManagementClass("Win32_Process");
-                    foreach (ManagementObject process in mgmt.GetInstances())
+                    using (ManagementClass mgmt = new ManagementClass("Win32_Process"))
+                    using (ManagementObjectCollection processes = mgmt.GetInstances())
+                    foreach (ManagementObject process in processes)
                     {
-                        if (process["Name"]?.ToString().Contains("AutoMailSenderApp") ?? false)
+                        using (process)
                         {
-                            if (process["CommandLine"]?.ToString().Contains(m_AutoMailLayoutOptionsGroup.Group_Code) ?? false)
-                                throw new UTongException(LoginLanguage.Instance.GetValue("7820"));
+                            if (process["Name"]?.ToString().Contains("AutoMailSenderApp") ?? false)
+                            {
+                                if (process["CommandLine"]?.ToString().Contains(m_AutoMailLayoutOptionsGroup.Group_Code) ?? false)
+                                    throw new UTongException(LoginLanguage.Instance.GetValue("7820"));
+                            }
                         }
                     }
                 }
 
                 // The layout is saved before the sender starts so the program reads current
-                // settings. A null sender suppresses the save message. Because the save handler
-                // catches its own errors, a failed save does not stop the launch.
+                // settings. A null sender suppresses the save message. The save handler catches
+                // its own errors, so a failed save is detected by its result and stops the launch.
                 ucBar1_onSaveEvent(null, null);
+                if (!m_SaveSucceeded) return;
 
                
 
@@ -545,9 +554,13 @@ namespace Retail.Main.BackOffice
 
                 string type = gvExportOptonsGroup.GetFocusedRowCellDisplayText(colOptionsGroup_Code);
 
-                // For an empty code the filter stays cleared and IsRefreshRowStop stays true, so
-                // the lower grid's focus is not reset here.
-                if (string.IsNullOrEmpty(type)) return;
+                // For an empty code the filter stays cleared and the row refresh is turned back on,
+                // but the lower grid's focus is not reset here.
+                if (string.IsNullOrEmpty(type))
+                {
+                    gvLayoutOptions.IsRefreshRowStop = false;
+                    return;
+                }
                 // The code is put inside quotes in the filter text, so the lower grid shows only
                 // layouts whose OptionsGroup_Code equals the focused group's.
                 gvLayoutOptions.RowFiltering("OptionsGroup_Code", "[OptionsGroup_Code] = '" + type + "'");
