@@ -127,6 +127,8 @@ namespace Retail.Main.BackOffice
                 // Clearing first means a search that returns no rows leaves the grid empty instead
                 // of showing the previous results.
                 gridDailySalesDetail.DataClear();
+                // Footers go back to client-side sums until a new summary row arrives.
+                GroupSummary();
 
                 //Procedure 설정
                 CommandParameter cmd = new CommandParameter(StoredProcedure.sp_PB_BackOfficeSales.ToString());

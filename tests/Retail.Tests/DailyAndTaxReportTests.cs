@@ -125,6 +125,11 @@ namespace Retail.Tests
                 DataRow row = Rows(screen, "gridDailySalesDetail").Single();
                 Assert.Equal("TG9702", row["BillNumber"]);
                 Assert.Equal(50m, Dec(row, "BackOfficePayment"));
+                // A search that finds nothing leaves no footer showing the last search's totals.
+                SetDates(screen, Day1.AddDays(10), Day1.AddDays(10));
+                App.Call(screen, "RefreshData");
+                Assert.Empty(Rows(screen, "gridDailySalesDetail"));
+                Assert.Equal("{0:" + Retail.Object.LoginSystem.Instance.AmountPoint + "}", ((DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "col_BackOfficePayment")).SummaryItem.DisplayFormat);
             });
         }
 
