@@ -396,6 +396,11 @@ namespace Retail.Main.BackOffice
         {
             try
             {
+                if (null == this.m_BASD)
+                {
+                    return;
+                }
+
                 // Fields 1 to 7 are written in the same order ReadValueObject reads them; any
                 // change to the mapping must be made in both places.
                 this.m_BASD.Field1 = this.numericMaxFileCount.Text;
