@@ -456,6 +456,8 @@ namespace Retail.Main.BackOffice
                     BarcodePrinterData newdata = newdatalist.Find(p2 => p2.Store_CODE == data.Store_CODE && p2.Item_CODE == data.Item_CODE);
                     if (newdata == null) continue;
                     data.ParentItemCode = newdata.ParentItemCode;
+                    data.ItemType = newdata.ItemType;
+                    data.ParentsItemSection = newdata.ParentsItemSection;
                     data.ParentItemName = newdata.ParentItemName;
                     data.ParentItemStandard = newdata.ParentItemStandard;
                     data.ItemName = newdata.ItemName;

@@ -91,6 +91,8 @@ namespace Retail.Tests
             });
             Assert.StartsWith("Print to PDF |", Assert.Single(App.Dialogs));
 
+            // an item of type I0107 outside a parent section is left out of the labels, also when handed in by the inventory list
+            Db.Execute("UPDATE PB_Item SET ItemType = 'I0107', ParentsItemSection = '0' WHERE Item_CODE = 'TQ01'");
             List<BarcodePrinterData> handed = null;
             UForm list = App.Open<UForm>(App.MenuOf("frmInventoryList"));
             App.DialogAnswer = f =>
@@ -107,7 +109,8 @@ namespace Retail.Tests
                     App.Call(list, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
                     UGridView report = (UGridView)App.Field(list, "gvReport");
                     report.ClearSelection();
-                    report.SelectRow(Enumerable.Range(0, report.RowCount).Single(h => (string)report.GetRowCellValue(h, "Item_CODE") == "TQ02"));
+                    foreach (string code in new[] { "TQ01", "TQ02" })
+                        report.SelectRow(Enumerable.Range(0, report.RowCount).Single(h => (string)report.GetRowCellValue(h, "Item_CODE") == code));
                     App.Call(list, "subMenu_Click", null, EventArgs.Empty);
                     list.Close();
                 });
