@@ -175,11 +175,11 @@ namespace Retail.Main.BackOffice
                     Name = "{BatchDetails}",
                     Enabled = uCboBatchDetails.Checked
                 };
-                // This name has no braces, unlike the loaded-template path, and the font size is
+                // This name has braces, like the loaded-template path, and the font size is
                 // taken from the ItemCode font editor.
                 LabelSlip.BatchExpiryDate = new BarcodeSlipLabel
                 {
-                    Name = "BatchExpiryDate", Enabled = uCboBatchExpiryDate.Checked,
+                    Name = "{BatchExpiryDate}", Enabled = uCboBatchExpiryDate.Checked,
                     FontSize = (float)Math.Round(ConvertUtil.Instance.ToDouble(uItemCodeFont.Text), 2),
                     X = ConvertUtil.Instance.ToInt32(uBatchExpiryDateX.Text),
                     Y = ConvertUtil.Instance.ToInt32(uBatchExpiryDateY.Text)
@@ -187,12 +187,12 @@ namespace Retail.Main.BackOffice
             }
             else
             {
-                // Only the first template's element rows are used. CopyToDataTable throws
-                // InvalidOperationException when no rows match, so a template with no element rows
-                // stops the form from loading.
+                // Only the first template's element rows are used. When no rows match, slipData is
+                // an empty table with the same columns.
                 var slipData = barcodeSlips.Tables[1].Rows.Cast<DataRow>()
                     .Where(x => x["TemplateId"].ToString().Equals(barcodeSlips.Tables[0].Rows[0]["Id"].ToString(),
-                        StringComparison.InvariantCultureIgnoreCase)).CopyToDataTable();
+                        StringComparison.InvariantCultureIgnoreCase))
+                    .Aggregate(barcodeSlips.Tables[1].Clone(), (t, r) => { t.ImportRow(r); return t; });
                 var loadLabel = new BarcodeSlip();
                 // dpi and the label size come from the template row, and the element placement
                 // comes from slipData.

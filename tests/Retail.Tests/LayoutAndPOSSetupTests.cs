@@ -266,6 +266,35 @@ namespace Retail.Tests
                                  "In 2.50 x 1.25", "mm 63.50 x 31.75", "stored 240 x 90", "", "TD label 43 unchanged" }, shown);
         }
 
+        /// <summary>A template kept with no element rows, listed first, neither stops the screen opening nor its click: it shows its
+        /// name with every element off.</summary>
+        [Fact]
+        public void BarcodeSlip_ATemplateWithNoElementRows_OpensAndIsShown()
+        {
+            DeleteSlip();
+            Db.Execute("INSERT INTO PB_BarcodeSlips (TemplateName, LabelPrintDensity, LabelWidth, LabelHeight) VALUES ('TD label 43', '203', 200, 100), ('TD label 44', '203', 200, 100)");
+            Db.Execute("INSERT INTO PB_BarcodeSlipProperties (TemplateId, DataFor, Enabled) SELECT Id, 'ItemPrice', '1' FROM PB_BarcodeSlips WHERE TemplateName = 'TD label 44'");
+            App.Dialogs.Clear();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmBarcodeSlip"));
+            try
+            {
+                App.Run(() =>
+                {
+                    UGridView list = (UGridView)App.Field(screen, "uBarcodeSlipGridView");
+                    list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(h => Convert.ToString(list.GetRowCellValue(h, "TemplateName")) == "TD label 43");
+                    App.Call(App.AllControls((Control)App.Field(screen, "BarcodeSlipGrd")).OfType<DataGridView>().First(), "OnClick", EventArgs.Empty);
+                    Assert.Equal("TD label 43", ((UTextBox)App.Field(screen, "utxtBarcodeSlipName")).Text);
+                    Assert.False(((UCheckBox)App.Field(screen, "uCboItemPrice")).Checked);
+                });
+                Assert.Empty(App.Dialogs);
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                DeleteSlip();
+            }
+        }
+
         /// <summary>In the smallest main window (1024 x 768) the screen's split fits the screen: the label settings on its right are in view;
         /// New / Delete / Save under the list, below the window's bottom, come into view when a scroll bar is dragged to its end.</summary>
         [Fact]
