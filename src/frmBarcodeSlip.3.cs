@@ -127,15 +127,13 @@ namespace Retail.Main.BackOffice
             // template field comes from the property rows whose TemplateId matches the template
             // Id, compared case-insensitively as strings.
             DataRow drTemplate = barcodeSlips.Tables[0].Rows[this.uBarcodeSlipGridView.GetFocusedDataSourceRowIndex()];
-            // CopyToDataTable throws InvalidOperationException when no property row matches the
-            // template, so a template with no saved properties fails here before any field is
-            // read.
-            DataTable dtTemplateProps = barcodeSlips.Tables[1].Rows.Cast<DataRow>().Where(x => x["TemplateId"].ToString().Equals(drTemplate["Id"].ToString(), StringComparison.InvariantCultureIgnoreCase)).CopyToDataTable<DataRow>();
+            // When no property row matches the template, dtTemplateProps is an empty table with
+            // the same columns.
+            DataTable dtTemplateProps = barcodeSlips.Tables[1].Rows.Cast<DataRow>().Where(x => x["TemplateId"].ToString().Equals(drTemplate["Id"].ToString(), StringComparison.InvariantCultureIgnoreCase)).Aggregate(barcodeSlips.Tables[1].Clone(), (t, r) => { t.ImportRow(r); return t; });
             // Each field is found by a substring match on DataFor, and FirstOrDefault takes the
             // first match. A DataFor value that contains another field's name would be picked up
-            // by that field too. StoreName through ItemBarcode index the result without a null
-            // check, so each of those needs a matching row. BatchDetails and BatchExpiryDate use
-            // ?[] and so still load when their rows are absent.
+            // by that field too. Every field uses ?[], so a field whose row is absent loads as
+            // empty.
             return new BarcodeSlip
             {
                 dpi = ConvertUtil.Instance.ToInt32(drTemplate["LabelPrintDensity"].ToString().Replace(" dpi", "")),
@@ -144,59 +142,59 @@ namespace Retail.Main.BackOffice
                 LabelHeight = (float)ConvertUtil.Instance.ToDouble(drTemplate["LabelHeight"].ToString()),
                 StoreName = new BarcodeSlipLabel
                 {
-                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StoreName")).FirstOrDefault()["Enabled"].ToString()),
+                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StoreName")).FirstOrDefault()?["Enabled"].ToString()),
                     Name = "{StoreName}",
-                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StoreName")).FirstOrDefault()["Xposition"].ToString()),
-                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StoreName")).FirstOrDefault()["Yposition"].ToString()),
-                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StoreName")).FirstOrDefault()["FontSize"])
+                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StoreName")).FirstOrDefault()?["Xposition"].ToString()),
+                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StoreName")).FirstOrDefault()?["Yposition"].ToString()),
+                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StoreName")).FirstOrDefault()?["FontSize"])
                 },
                 StorePhone = new BarcodeSlipLabel
                 {
-                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StorePhone")).FirstOrDefault()["Enabled"].ToString()),
+                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StorePhone")).FirstOrDefault()?["Enabled"].ToString()),
                     Name = "{StorePhone}",
-                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StorePhone")).FirstOrDefault()["Xposition"].ToString()),
-                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StorePhone")).FirstOrDefault()["Yposition"].ToString()),
-                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StorePhone")).FirstOrDefault()["FontSize"])
+                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StorePhone")).FirstOrDefault()?["Xposition"].ToString()),
+                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StorePhone")).FirstOrDefault()?["Yposition"].ToString()),
+                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("StorePhone")).FirstOrDefault()?["FontSize"])
                 },
                 ItemDesc1 = new BarcodeSlipLabel
                 {
-                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc1")).FirstOrDefault()["Enabled"].ToString()),
+                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc1")).FirstOrDefault()?["Enabled"].ToString()),
                     Name = "{ItemDesc1}",
-                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc1")).FirstOrDefault()["Xposition"].ToString()),
-                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc1")).FirstOrDefault()["Yposition"].ToString()),
-                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc1")).FirstOrDefault()["FontSize"])
+                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc1")).FirstOrDefault()?["Xposition"].ToString()),
+                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc1")).FirstOrDefault()?["Yposition"].ToString()),
+                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc1")).FirstOrDefault()?["FontSize"])
                 },
                 ItemDesc2 = new BarcodeSlipLabel
                 {
-                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc2")).FirstOrDefault()["Enabled"].ToString()),
+                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc2")).FirstOrDefault()?["Enabled"].ToString()),
                     Name = "{ItemDesc2}",
-                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc2")).FirstOrDefault()["Xposition"].ToString()),
-                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc2")).FirstOrDefault()["Yposition"].ToString()),
-                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc2")).FirstOrDefault()["FontSize"])
+                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc2")).FirstOrDefault()?["Xposition"].ToString()),
+                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc2")).FirstOrDefault()?["Yposition"].ToString()),
+                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemDesc2")).FirstOrDefault()?["FontSize"])
                 },
                 ItemPrice = new BarcodeSlipLabel
                 {
-                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemPrice")).FirstOrDefault()["Enabled"].ToString()),
+                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemPrice")).FirstOrDefault()?["Enabled"].ToString()),
                     Name = "{ItemPrice}",
-                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemPrice")).FirstOrDefault()["Xposition"].ToString()),
-                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemPrice")).FirstOrDefault()["Yposition"].ToString()),
-                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemPrice")).FirstOrDefault()["FontSize"])
+                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemPrice")).FirstOrDefault()?["Xposition"].ToString()),
+                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemPrice")).FirstOrDefault()?["Yposition"].ToString()),
+                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemPrice")).FirstOrDefault()?["FontSize"])
                 },
                 ItemCode = new BarcodeSlipLabel
                 {
-                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemCode")).FirstOrDefault()["Enabled"].ToString()),
+                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemCode")).FirstOrDefault()?["Enabled"].ToString()),
                     Name = "{ItemCode}",
-                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemCode")).FirstOrDefault()["Xposition"].ToString()),
-                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemCode")).FirstOrDefault()["Yposition"].ToString()),
-                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemCode")).FirstOrDefault()["FontSize"])
+                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemCode")).FirstOrDefault()?["Xposition"].ToString()),
+                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemCode")).FirstOrDefault()?["Yposition"].ToString()),
+                    FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemCode")).FirstOrDefault()?["FontSize"])
                 },
                 ItemBarcode = new BarcodeSlipBarcode
                 {
-                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemBarcode")).FirstOrDefault()["Enabled"].ToString()),
+                    Enabled = ConvertUtil.Instance.ToBoolean(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemBarcode")).FirstOrDefault()?["Enabled"].ToString()),
                     BarcodeValue = "{ItemBarcode}",
-                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemBarcode")).FirstOrDefault()["Xposition"].ToString()),
-                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemBarcode")).FirstOrDefault()["Yposition"].ToString()),
-                    Height = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemBarcode")).FirstOrDefault()["Height"].ToString())
+                    X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemBarcode")).FirstOrDefault()?["Xposition"].ToString()),
+                    Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemBarcode")).FirstOrDefault()?["Yposition"].ToString()),
+                    Height = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("ItemBarcode")).FirstOrDefault()?["Height"].ToString())
                 },
 
                 BatchDetails = new BarcodeSlipLabel
@@ -212,7 +210,7 @@ namespace Retail.Main.BackOffice
                     X = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("BatchExpiryDate")).FirstOrDefault()?["Xposition"].ToString()),
                     Y = ConvertUtil.Instance.ToInt32(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("BatchExpiryDate")).FirstOrDefault()?["Yposition"].ToString()),
                     FontSize = (float)ConvertUtil.Instance.ToDouble(dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("BatchExpiryDate")).FirstOrDefault()?["FontSize"]),
-                    IsNewProp = !dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("BatchDetails")).Any()
+                    IsNewProp = !dtTemplateProps.Rows.Cast<DataRow>().Where(m => m["DataFor"].ToString().Contains("BatchExpiryDate")).Any()
                 }
             };
         }
