@@ -239,9 +239,9 @@ namespace Retail.Main.BackOffice
                 // row is focused.
                 if (row == null || isNew)
                 {
-                    // Names must be unique. This comparison is case-sensitive, so "Shelf" and
-                    // "shelf" both pass here.
-                    if ((barcodeSlips.Tables[0]?.Rows.Count > 0) && (barcodeSlips.Tables[0].Rows.Cast<DataRow>().Any(m => m["TemplateName"].ToString().Equals(utxtBarcodeSlipName.Text))))
+                    // Names must be unique. This comparison ignores case, so "Shelf" and
+                    // "shelf" count as the same name.
+                    if ((barcodeSlips.Tables[0]?.Rows.Count > 0) && (barcodeSlips.Tables[0].Rows.Cast<DataRow>().Any(m => m["TemplateName"].ToString().Equals(utxtBarcodeSlipName.Text, StringComparison.InvariantCultureIgnoreCase))))
                     {
                         throw new JalvaNiaException(LoginLanguage.Instance.GetValue("7652"));
                     }
@@ -279,8 +279,7 @@ namespace Retail.Main.BackOffice
                     exec.ExecProc(ref cmdbarcodeSlips);
                     // Reloads the table so the new row and its generated Id can be found by name.
                     refreshData();
-                    // This lookup ignores case while the duplicate check above does not. If two
-                    // names differ only by case, the first one in the table is taken.
+                    // This lookup ignores case, the same as the duplicate check above.
                     DataRow dr = barcodeSlips.Tables[0].Rows.Cast<DataRow>().Where(m => m["TemplateName"].ToString().Equals(_templateName, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
                     var templateId = ConvertUtil.Instance.ToInt32(dr["Id"].ToString());
                     index = barcodeSlips.Tables[0].Rows.IndexOf(dr);
@@ -598,8 +597,8 @@ namespace Retail.Main.BackOffice
         }
 
         /// <summary>
-        /// Rebuilds the grid from the database. When the query returns no rows the grid is not
-        /// rebound, so it keeps its previous contents.
+        /// Rebuilds the grid from the database. When the query returns no rows the grid is
+        /// rebound to an empty list.
         /// </summary>
         private void refreshData()
         {
@@ -607,7 +606,7 @@ namespace Retail.Main.BackOffice
             if (barcodeSlips != null)
             {
                 // Tables[0] is read without checking that the set has any tables.
-                if (barcodeSlips.Tables[0]?.Rows.Count > 0)
+                if (barcodeSlips.Tables[0] != null)
                 {
                     uBarcodeSlipGridView.IsRefreshRowStop = true;
                     List<BarcodeView> views = new List<BarcodeView>();
@@ -628,7 +627,7 @@ namespace Retail.Main.BackOffice
                         views.Add(view);
                     }
                     BarcodeSlipGrd.DataBinding(views);
-                    uBarcodeSlipGridView.IsRefreshRowStop = true;
+                    uBarcodeSlipGridView.IsRefreshRowStop = false;
                 }
             }
         }
