@@ -211,7 +211,7 @@ namespace Retail.Main.BackOffice
                 // was never saved is lost when the user picks another row.
                 m_BASD = null;
                 UCBasD.ClearData( );
-                if ( GridviewBASH.FocusedRowHandle < 0 )
+                if ( GridviewBASD.FocusedRowHandle < 0 )
                 {
                     return;
                 }
@@ -261,7 +261,7 @@ namespace Retail.Main.BackOffice
                 UCBasD.ControlCreate( m_BASH );
 
                 //기본정보
-                string strFilter = string.Format( "[BASH_CODE] LIKE '%{0}%'", m_BASH.BASH_CODE );
+                string strFilter = string.Format( "[BASH_CODE] = '{0}'", m_BASH.BASH_CODE );
 
                 GridviewBASD.RowFiltering( "BASH_CODE", strFilter );
 
