@@ -149,6 +149,7 @@ namespace Retail.Main.BackOffice
            
         }
         BatchExpiry EB = new BatchExpiry();
+        private bool batchMatched;
         private void uTextBoxbatchDetails_EditValueChanged(object sender, EventArgs e)
         {
             try
@@ -170,11 +171,18 @@ namespace Retail.Main.BackOffice
                     uTextBoxProduction.Enabled = false;
                     uTextBoxExpiration.Enabled = false;
                     uTextName.Enabled = false;
+                    batchMatched = true;
                 }
                 else
                 {
-                    // Unlocking leaves whatever dates were last shown, so dates from an earlier
-                    // match stay until the user changes them.
+                    // Dates copied from an earlier match are cleared on unlocking; dates entered
+                    // by hand for a new batch stay.
+                    if (batchMatched)
+                    {
+                        uTextBoxProduction.EditValue = null;
+                        uTextBoxExpiration.EditValue = null;
+                        batchMatched = false;
+                    }
                     uTextBoxProduction.Enabled = true;
                     uTextBoxExpiration.Enabled = true;
                 }
