@@ -109,15 +109,19 @@ namespace Retail.Main.BackOffice
                 cmd.AddParameter("@Employee", this.ucCustomerSearch2.CustomerCode);
                 cmd.AddParameter("@POS_CODE", this.ucQuickFindPOS1.POSUnitCode);
                 DataSet ds = new CDataLayerBase(base.IAccessLayer).GetProc(ref cmd);
-                // The grid is rebound and the footers are reset only when at least one detail row
-                // comes back.
+                // The grid is rebound on every search. The footers take the server totals when at
+                // least one detail row comes back, and the grid's own sums otherwise.
+                this.gridDailySalesDetail.DataBinding(ds.Tables[0]);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
-                    this.gridDailySalesDetail.DataBinding(ds.Tables[0]);
                     // The procedure returns two tables: the detail rows first, then a single
                     // summary row that feeds the footer totals. This step assumes the second table
                     // has at least one row whenever the first one does.
                     this.SubGroupSummary(ds.Tables[1].Rows[0]);
+                }
+                else
+                {
+                    this.GroupSummary();
                 }
             }
             catch

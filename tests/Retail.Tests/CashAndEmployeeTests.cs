@@ -251,6 +251,13 @@ namespace Retail.Tests
                         Rows(view, "BillNumber", "ItemName", "Quantity", "SalesPrice", "TotalAmt", "PaymentCash", "PaymentCard", "EmployeeName"));
                     Assert.Equal(new[] { "50", "30", "20" }, new[] { "colTotalAmt", "colPaymentCash", "colPaymentCard" }
                         .Select(c => Text(Property(Property(App.Field(screen, c), "SummaryItem"), "DisplayFormat"))));
+
+                    // A search of a day with no openings lists nothing, and the footers no longer show the last search's totals.
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                    dates.mcStart.DateTime = dates.mcEnd.DateTime = Day.AddDays(1);
+                    App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    Assert.Empty(Rows(view, "BillNumber"));
+                    Assert.Equal("{0:" + LoginSystem.Instance.AmountPoint + "}", Property(Property(App.Field(screen, "colTotalAmt"), "SummaryItem"), "DisplayFormat"));
                 });
             }
             finally
