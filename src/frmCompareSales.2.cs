@@ -306,11 +306,11 @@ namespace Retail.Main.BackOffice
                 string yDates = (x[0] + 1).ToString();
                 // Rows 0 to 8 are days 1 to 9 and are padded. For example, row 4 gives "05".
                 if (x[0] < 9)
-                    gridBand3.Caption = uMonthCalender1.Text + " " + LoginLanguage.Instance.GetValue("3948") + " 0" + m_FirstMonth + " " + LoginLanguage.Instance.GetValue("3447") + " 0" + yDates + " " + LoginLanguage.Instance.GetValue("3312");
+                    gridBand3.Caption = uMonthCalender1.Text + " " + LoginLanguage.Instance.GetValue("3948") + " " + m_FirstMonth.PadLeft(2, '0') + " " + LoginLanguage.Instance.GetValue("3447") + " 0" + yDates + " " + LoginLanguage.Instance.GetValue("3312");
                 // Rows 9 to 31 take the number as is. For example, row 14 gives "15". For a row
                 // index of 32 or more, the caption is not changed.
                 if ((x[0] < 32) && (x[0] > 8))
-                    gridBand3.Caption = uMonthCalender1.Text + " " + LoginLanguage.Instance.GetValue("3948") + " 0" + m_FirstMonth + " " + LoginLanguage.Instance.GetValue("3447") + " " + yDates + " " + LoginLanguage.Instance.GetValue("3312");
+                    gridBand3.Caption = uMonthCalender1.Text + " " + LoginLanguage.Instance.GetValue("3948") + " " + m_FirstMonth.PadLeft(2, '0') + " " + LoginLanguage.Instance.GetValue("3447") + " " + yDates + " " + LoginLanguage.Instance.GetValue("3312");
             }
             catch (Exception exc)
             {
@@ -330,9 +330,9 @@ namespace Retail.Main.BackOffice
                 string yDates = (x[0] + 1).ToString();
                 // Rows 0 to 8 are days 1 to 9 and get a leading zero.
                 if (x[0] < 9)
-                    gridBand4.Caption = uMonthCalender2.Text + " " + LoginLanguage.Instance.GetValue("3948") + " 0" + m_SecondMonth + " " + LoginLanguage.Instance.GetValue("3447") + " 0" + yDates + " " + LoginLanguage.Instance.GetValue("3312");
+                    gridBand4.Caption = uMonthCalender2.Text + " " + LoginLanguage.Instance.GetValue("3948") + " " + m_SecondMonth.PadLeft(2, '0') + " " + LoginLanguage.Instance.GetValue("3447") + " 0" + yDates + " " + LoginLanguage.Instance.GetValue("3312");
                 if ((x[0] < 32) && (x[0] > 8))
-                    gridBand4.Caption = uMonthCalender2.Text + " " + LoginLanguage.Instance.GetValue("3948") + " 0" + m_SecondMonth + " " + LoginLanguage.Instance.GetValue("3447") + " " + yDates + " " + LoginLanguage.Instance.GetValue("3312");
+                    gridBand4.Caption = uMonthCalender2.Text + " " + LoginLanguage.Instance.GetValue("3948") + " " + m_SecondMonth.PadLeft(2, '0') + " " + LoginLanguage.Instance.GetValue("3447") + " " + yDates + " " + LoginLanguage.Instance.GetValue("3312");
             }
             catch (Exception exc)
             {
