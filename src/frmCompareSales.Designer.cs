@@ -1811,9 +1811,9 @@ namespace Retail.Main.BackOffice
             this.colPaymentCard1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.colPaymentCard1.AppearanceHeader.Options.UseTextOptions = true;
             this.colPaymentCard1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.colPaymentCard1.Caption = "Check";
+            this.colPaymentCard1.Caption = "Credit Card";
             this.colPaymentCard1.FieldName = "PaymentCard1";
-            this.colPaymentCard1.ImageIndex = 5473;
+            this.colPaymentCard1.ImageIndex = 4104;
             this.colPaymentCard1.Name = "colPaymentCard1";
             this.colPaymentCard1.OptionsColumn.AllowEdit = false;
             this.colPaymentCard1.Visible = true;
