@@ -278,12 +278,16 @@ namespace Retail.Main.BackOffice
 				colPaymentCheck1.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
 				colPaymentCheck2.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
 				colPaymentCheck3.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
-				// These lines give the card columns the same editor a second time. The later
-				// assignment replaces the earlier one, so the format shown is the same either way.
-				colPaymentCard.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
-				colPaymentCard1.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
-				colPaymentCard2.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
-				colPaymentCard3.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
+				// The store-credit and extra payment columns of all four grids use the same
+				// money format as the other payment columns.
+				colPaymentStoreCredit.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
+				colPaymentStoreCredit1.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
+				colPaymentStoreCredit2.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
+				colPaymentStoreCredit3.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
+				colPaymentExtra.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
+				colPaymentExtra1.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
+				colPaymentExtra2.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
+				colPaymentExtra3.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
 				colPaymentHouseAcct.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
 				colPaymentHouseAcct1.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
 				colPaymentHouseAcct2.ColumnEdit = gvFirstYearSales.CreateNumericPoint(E_NumericPoint.Money_3);
