@@ -59,12 +59,10 @@ namespace Retail.Main.BackOffice
                     {
                         //ลบ รายการเก่า
                         DLVoucherEntry dl = new DLVoucherEntry();
-                        // The delete runs at once, before any insert is built; it is not part of
-                        // the batch sent later.
-                        cmdPar = dl.sp_VoucherEntry_Delete("%", "%", "%", "10", "");
-                        dl.ExecProc(ref cmdPar);
-
+                        // The delete is the first command of the batch sent later, so it runs
+                        // together with the inserts.
                         List<CommandParameter> lstCmdPar = new List<CommandParameter>();
+                        lstCmdPar.Add(dl.sp_VoucherEntry_Delete("%", "%", "%", "10", ""));
                         int iPoint = 0;
 
                         //Save รายการ POSDiscount to VoucherEntry
@@ -124,8 +122,8 @@ namespace Retail.Main.BackOffice
                         m_Voucher.CouponBackQty = iPoint.ToString();
                         lstCmdPar.Add(dlVoucher.sp_Voucher_Update(m_Voucher));
 
-                        // The inserts and the voucher update run only here, after the old entries
-                        // were deleted at line 59, so a failure here leaves the old entries gone.
+                        // The delete, the inserts and the voucher update all run only here, in one
+                        // batch.
                         dl.ExecProc(ref lstCmdPar);
                     }
                 }
