@@ -425,9 +425,12 @@ namespace Retail.Main.BackOffice
                 }
                 else
                 {
-                    // In single mode the result of SaveCoupon is ignored. The grid is reloaded and
-                    // the save message appears even when a duplicate code stopped the save.
-                    SaveCoupon(m_Voucher);
+                    // In single mode a refused save stops here, so the grid is not reloaded and
+                    // the save message does not appear.
+                    if (!SaveCoupon(m_Voucher))
+                    {
+                        return;
+                    }
                     ReloadData();
                 }
 
@@ -516,6 +519,7 @@ namespace Retail.Main.BackOffice
                 if (t.ShowDialog(this.Owner).Equals(DialogResult.OK))
                 {
                     Memo = t.Reason;
+                    frm.Dispose();
 
                     // An OK with an empty reason stops the cancellation, so a cancelled coupon
                     // always carries a memo.
@@ -528,6 +532,7 @@ namespace Retail.Main.BackOffice
                 }
                 else
                 {
+                    frm.Dispose();
                     return;
                 }
 
