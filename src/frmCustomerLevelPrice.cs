@@ -140,7 +140,7 @@ namespace Retail.Main.BackOffice
                 m_CustomerLevelPriceList = null;
 
                 // 매장코드 체크
-                if (ucCmdBar.StoreCode == "" || ucCmdBar.StoreCode.Equals(null))
+                if (ucCmdBar.StoreCode == null || ucCmdBar.StoreCode == "")
                 {
                     throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6435"));
                 }
@@ -278,6 +278,12 @@ namespace Retail.Main.BackOffice
         {
             try
             {
+                if (optCustomerLevelPrice.Checked.Equals(true) && gvCustomerLevelPriceList.FocusedColumn.FieldName == "Level0")
+                {
+                    UMessageBox.ErrorMessage("4675");
+                    return;
+                }
+
                 foreach (CustomerLevelPrice customerLevelPrice in m_CustomerLevelPriceList)
                 {
                     // The base price is chosen per row from the option boxes. If more than one is
@@ -439,7 +445,7 @@ namespace Retail.Main.BackOffice
                         }
                         else
                         {
-                            finalroundval = Math.Floor(OutPrice / finalroundval) * finalroundval;
+                            finalroundval = (double)(Math.Floor((decimal)OutPrice / (decimal)finalroundval) * (decimal)finalroundval);
                         }
                         
                         break;
@@ -465,7 +471,7 @@ namespace Retail.Main.BackOffice
                         }
                         else
                         {
-                            finalroundval = Math.Ceiling(OutPrice / finalroundval) * finalroundval;
+                            finalroundval = (double)(Math.Ceiling((decimal)OutPrice / (decimal)finalroundval) * (decimal)finalroundval);
                         }                 
                         break;
                 }

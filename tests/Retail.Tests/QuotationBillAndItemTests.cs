@@ -610,6 +610,35 @@ namespace Retail.Tests
             Clean();
         }
 
+        /// <summary>F4 on a level gives every listed row the amount typed, rounded down to the 0.01 unit chosen: 0.29 stays 0.29.</summary>
+        [Fact]
+        public void CustomerLevelPrice_F4SetsTheTypedAmountRoundedDownToTheUnit()
+        {
+            Clean();
+            Db.Execute("DELETE FROM PB_CustomerLevelPrice WHERE Item_CODE LIKE 'TB%'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmCustomerLevelPrice"));
+            App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCmdBar")).StoreCode = "1000";
+                ((ucItemCategorySearch)App.Field(screen, "ucItemCategorySearch1")).QuickSearchText = "TB item one";
+                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                ((UComboBox)App.Field(screen, "cboPriceType")).SelectedIndex = 1;
+                ((UComboBox)App.Field(screen, "cboItemOutPriceFinalDigitProcess")).SelectedIndex = 0;
+                ((UComboBox)App.Field(screen, "cboItemOutPriceFinalDigitSetting")).SelectedIndex = 1;
+                UGridView grid = (UGridView)App.Field(screen, "gvCustomerLevelPriceList");
+                grid.FocusedRowHandle = RowOf(grid, "TBI1");
+                grid.FocusedColumn = grid.Columns["Level1"];
+                grid.ShowEditor();
+                grid.EditingValue = "0.29";
+                App.Call(screen, "OnKeyDown", new KeyEventArgs(Keys.F4));
+                App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(0.29m, Convert.ToDecimal(Db.Scalar("SELECT Level1 FROM PB_CustomerLevelPrice WHERE Store_CODE = '1000' AND Item_CODE = 'TBI1'")));
+            Db.Execute("DELETE FROM PB_CustomerLevelPrice WHERE Item_CODE LIKE 'TB%'");
+            Clean();
+        }
+
         [Fact]
         public void StoreItemPromotion_F4CopiesTheFocusedPriceToEveryRow_AndSaves()
         {
