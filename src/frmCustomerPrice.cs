@@ -164,7 +164,7 @@ namespace Retail.Main.BackOffice
 
                 // All three requests (vendor details, the price panel's init queries and the price
                 // list) go in one GetDataSetProc batch; each result is then found by command text.
-                parameter = dlVendor.sp_Vendor_Search(LoginEmployee.Instance.Store_CODE, m_Vendor.Vendor_CODE);
+                parameter = dlVendor.sp_Vendor_Search(this.ucCommandBarExt1.StoreCode, m_Vendor.Vendor_CODE);
                 parameters.Add(parameter);
 
                 parameters.AddRange(this.ucCustomerPrice1.GetParamInit());
@@ -504,10 +504,11 @@ namespace Retail.Main.BackOffice
                 m_Vendor = (Vendor)ObjectUtil.Instance.CopyObject(this.gvVendor.GetFocusedRow() as Vendor);
 
                 // No focused row (for example after a group filter leaves no vendors) still calls
-                // CustomerPriceFill so the price panel is refilled from the current list instead
+                // CustomerPriceFill so the price panel is refilled with an empty list instead
                 // of keeping the previous vendor's prices on screen.
                 if (m_Vendor == null)
                 {
+                    m_CustomerPriceList = new BindingList<CustomerPrice>();
                     CustomerPriceFill();
                     return;
                 }
