@@ -39,6 +39,7 @@ namespace Retail.Main.BackOffice
         DataTable m_MasterTable = null;
         DataTable m_ChildHouseAccountCollectionTable = null;
         DataTable m_ChildStoreCridtCollectionTable = null;
+        Task m_SortTask = Task.FromResult(0);
         /// <summary>
         ///  
         /// </summary>
@@ -256,6 +257,7 @@ namespace Retail.Main.BackOffice
                         SortNumber = ConvertUtil.Instance.ToInt32(row["SortNumber"]),
                         Quantity = ConvertUtil.Instance.ToString(row["Quantity"]),
                         Amount = ConvertUtil.Instance.ToString(row["Amount"]),
+                        Note = ConvertUtil.Instance.ToString(row["Note"]),
                     };
                     m_SalesReportList.Add(salesReport);
                 }
@@ -460,6 +462,12 @@ namespace Retail.Main.BackOffice
 
                 bindDs.Tables.AddRange(new DataTable[] { m_MasterTable, m_ChildHouseAccountCollectionTable, m_ChildStoreCridtCollectionTable });
 
+                foreach (GridLevelNode oldNode in this.gridList.LevelTree.Nodes.OfType<GridLevelNode>().Where(n => n.RelationName == "PrentChiledRows1" || n.RelationName == "PrentChiledRows2").ToList())
+                {
+                    this.gridList.LevelTree.Nodes.Remove(oldNode);
+                    oldNode.LevelTemplate?.Dispose();
+                }
+
                 // Only the master table is bound. The child tables reach the grid through the
                 // relations added below.
                 this.gridList.DataSource = bindDs.Tables[0];
@@ -644,21 +652,30 @@ namespace Retail.Main.BackOffice
             {
                 if (this.gvList.DataRowCount < 0) return;
 
-                // The update runs on a worker task. An exception thrown inside it does not reach
-                // the catch block below, which covers only starting the task.
-                Task.Run(() =>
+                int rowCount = this.gvList.DataRowCount;
+                object[] rowNumbers = new object[rowCount];
+                object[] sortNumbers = new object[rowCount];
+                for (int r = 0; r < rowCount; r++)
+                {
+                    rowNumbers[r] = this.gvList.GetRowCellValue(r, "RowNumber");
+                    sortNumbers[r] = this.gvList.GetRowCellValue(r, "SortNumber");
+                }
+
+                // The rows are read here on the UI thread; the update runs on a worker task after
+                // the previous one, and an exception thrown inside it is reported back on the UI thread.
+                m_SortTask = m_SortTask.ContinueWith(prevTask =>
                 {
                     bool bFirsetEntrySmallRow = false;
                     bool bFirsetEntryBigRow = false;
                     StringBuilder smallSortBuilder = new StringBuilder();
                     StringBuilder bigSortBuilder = new StringBuilder();
 
-                    for (int i = 0; i < this.gvList.DataRowCount; i++)
+                    for (int i = 0; i < rowCount; i++)
                     {
-                        int rowNumber = ConvertUtil.Instance.ToInt32(this.gvList.GetRowCellValue(i, "RowNumber").ToString());
+                        int rowNumber = ConvertUtil.Instance.ToInt32(rowNumbers[i].ToString());
                         // Single quotes are doubled because the value is placed inside a quoted
                         // SQL literal.
-                        string sortNumber = Convert.ToString(this.gvList.GetRowCellValue(i, "SortNumber")).Replace("'", "''");
+                        string sortNumber = Convert.ToString(sortNumbers[i]).Replace("'", "''");
                         // Rows 1..20 map one-to-one onto Field1..Field20 of the A0214 record.
                         if (rowNumber <= 20)
                         {
@@ -702,7 +719,11 @@ namespace Retail.Main.BackOffice
                         // in 1..36.
                         VarDataLayer.AccessBackoffice.ExecuteScalar(smallSortBuilder.Append(bigSortBuilder).ToString());
                     }
-                });
+                }, TaskScheduler.Default);
+                m_SortTask.ContinueWith(t =>
+                {
+                    if (t.IsFaulted) UMessageBox.NotifyErrorStatus(t.Exception.GetBaseException());
+                }, TaskScheduler.FromCurrentSynchronizationContext());
             }
             catch (Exception ex) { UMessageBox.NotifyErrorStatus(ex); }
         }
