@@ -564,7 +564,7 @@ namespace Retail.Main.BackOffice
 
             this.colSaleDate.Caption = "SaleDate";
 
-            this.colSaleDate.ColumnEdit = this.repositoryItemTimeEdit1;
+            this.colSaleDate.ColumnEdit = this.repositoryItemDateEdit1;
 
             this.colSaleDate.FieldName = "SaleDate";
 
