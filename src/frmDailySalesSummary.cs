@@ -114,9 +114,8 @@ namespace Retail.Main.BackOffice
                 GroupSummary();
                 ucQuickFindPOS1.StoreCode = ucCommandBarExt1.StoreCode;
                 
-                // Choosing a till reloads the data at once, without pressing Search. This handler
-                // has no try/catch of its own, so errors from RefreshData go up to the picker's
-                // caller.
+                // Choosing a till reloads the data at once, without pressing Search. The handler
+                // reports errors from RefreshData in a message box, as the search handler does.
                 ucQuickFindPOS1.onChangeEvent += new EventHandler(storeChangeEvent);
                  
                 this.ucCustomerSearch2.LanguageCode = "2611";
@@ -512,7 +511,14 @@ namespace Retail.Main.BackOffice
                 col_AccountName.Visible = true;
                 col_BackOfficePayment.Visible = true;
             }
-            RefreshData();
+            try
+            {
+                RefreshData();
+            }
+            catch (Exception ex)
+            {
+                UMessageBox.NotifyErrorStatus(ex);
+            }
         }
         private void ucCommandBarExt1_onSearchEvent(object sender, EventArgs e)
         {
