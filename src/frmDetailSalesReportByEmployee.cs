@@ -321,7 +321,14 @@ namespace Retail.Main.BackOffice
                 this.col_Backofficepayment.Visible = true;
             }
 
-            RefreshData();
+            try
+            {
+                RefreshData();
+            }
+            catch (Exception exception)
+            {
+                UMessageBox.NotifyErrorStatus(exception);
+            }
         }
         private void gvList_DoubleClick(object sender, System.EventArgs e)
         {
