@@ -122,7 +122,7 @@ namespace Retail.Main.BackOffice
             this.uLayoutTable1.ColumnCount = 1;
             this.uLayoutTable1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.uLayoutTable1.Controls.Add(this.ucCommandBarExt1, 0, 0);
-            this.uLayoutTable1.Controls.Add(this.uLayoutSplit1, 1, 0);
+            this.uLayoutTable1.Controls.Add(this.uLayoutSplit1, 0, 1);
             this.uLayoutTable1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.uLayoutTable1.IsDock = false;
             this.uLayoutTable1.IsInitiate = true;
