@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Retail.Component.Base;
@@ -182,11 +183,11 @@ namespace Retail.Main.BackOffice
             try
             {
 
-                // If the table is empty, this returns before rebinding, so the grid, its footer
-                // and its band caption keep the previous search's results.
+                // If the table is empty, the total is cleared and the grid, its footer and its
+                // band caption are rebound with no rows.
                 if (datatable.Rows.Count == 0)
                 {
-                    return;
+                    m_SumThird = "";
                 }
                 List<ValueObjectTime> newObject = FillData(datatable);
                 // This must run after FillData, because the footer text comes from m_SumThird,
@@ -210,11 +211,11 @@ namespace Retail.Main.BackOffice
             try
             {
 
-                // If the table is empty, this returns before rebinding, so the grid, its footer
-                // and its band caption keep the previous search's results.
+                // If the table is empty, the total is cleared and the grid, its footer and its
+                // band caption are rebound with no rows.
                 if (datatable.Rows.Count == 0)
                 {
-                    return;
+                    m_SumFourth = "";
                 }
                 List<ValueObjectTimes> newObject = FillDatas(datatable);
                 // This must run after FillDatas, because m_SumFourth is set only there.
@@ -340,12 +341,11 @@ namespace Retail.Main.BackOffice
                             valueObject.Time = sumIndex;
                         }
                     }
-                    // Formats the running total as currency and drops the first character, which
-                    // is taken to be the currency symbol. With a one-character symbol, 1234.5
-                    // becomes "$1,234.50" and then "1,234.50". Each row overwrites the value, so
+                    // Formats the running total as currency without the currency symbol, so
+                    // 1234.5 becomes "1,234.50". Each row overwrites the value, so
                     // after the loop it holds the last row's running total, which is the day's
                     // grand total.
-                    m_SumThird = String.Format("{0:c}", Convert.ToDecimal(valueObject.SumSale)).Remove(0,1);
+                    m_SumThird = FormatSum(Convert.ToDecimal(valueObject.SumSale));
                     newObj.Add(valueObject);
                 }
                 return newObj;
@@ -390,9 +390,9 @@ namespace Retail.Main.BackOffice
                             valueObject.Time = sumIndex;
                         }
                     }
-                    // After the loop this holds the last row's running total with its first
-                    // character removed, and it becomes the footer text of the fourth grid.
-                    m_SumFourth = String.Format("{0:c}", Convert.ToDecimal(valueObject.SumSales)).Remove(0,1);
+                    // After the loop this holds the last row's running total without the currency
+                    // symbol, and it becomes the footer text of the fourth grid.
+                    m_SumFourth = FormatSum(Convert.ToDecimal(valueObject.SumSales));
                     newObj.Add(valueObject);
                 }
                 return newObj;
@@ -401,6 +401,12 @@ namespace Retail.Main.BackOffice
             {
                 throw;
             }
+        }
+        private string FormatSum(decimal value)
+        {
+            NumberFormatInfo format = (NumberFormatInfo)CultureInfo.CurrentCulture.NumberFormat.Clone();
+            format.CurrencySymbol = "";
+            return value.ToString("c", format).Trim();
         }
         #region - Event -
         protected override void OnLoad(EventArgs e)

@@ -593,6 +593,19 @@ namespace Retail.Tests
             });
         }
 
+        // A day whose returns exceed its sales (9720 on the 8th: -20) shows its total in the hourly footer with its sign.
+        [Fact]
+        public void DetailSalesReportByTimeSec_ADayOfReturnsShowsItsNegativeTotal()
+        {
+            Search("frmDetailSalesReportByTimeSec", "RefrashData", screen =>
+            {
+                Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, ItemAmount, Amount, Total, TenderAmount, REG_DATE) " +
+                           "VALUES ('1000', '01', '20470308', '1', 9720, 'TG9720', -20, -20, -20, -20, '2047-03-08 11:00')");
+                SetMonth(screen, "uMonthCalender1", Day1.AddDays(3));
+                SetMonth(screen, "uMonthCalender3", Day1.AddDays(3));
+            }, screen => Assert.Equal("(20.00)", ((DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colSumSale")).SummaryItem.DisplayFormat));
+        }
+
         [Fact]
         public void DetailSalesTotalReportByOfflineCredit_TheOfflineCreditCardsInThePie()
         {
