@@ -77,7 +77,7 @@ namespace Retail.Main.BackOffice
             try
             {
                 this.colQuantity.ColumnEdit = this.gvList.CreateNumericPoint(E_NumericPoint.Quantity, true, false);
-                this.colTax.ColumnEdit = this.gvList.CreateNumericPoint(E_NumericPoint.Rate, true, false);
+                this.colTax.ColumnEdit = this.gvList.CreateNumericPoint(E_NumericPoint.Amount, true, false);
                 this.colSupplyPrice.ColumnEdit = this.gvList.CreateNumericPoint(E_NumericPoint.Amount, true, false);
                 // One numeric repository item is shared by every amount column, so all amounts
                 // show the same decimal places.
