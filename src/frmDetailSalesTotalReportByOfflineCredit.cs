@@ -102,7 +102,7 @@ namespace Retail.Main.BackOffice
                 this.series = new Series(null, ViewType.Pie);
                 pieChart.Series.Add(series);
 
-                series.Label.PointOptions.Pattern = "{A} {V}";
+                series.Label.PointOptions.Pattern = "{A} {VP:P}";
                 // Label and legend fonts are enlarged by 3 points over the chart defaults, keeping
                 // the default family.
                 series.Label.Font = new Font(series.Label.Font.FontFamily, series.Label.Font.Size + 3);
@@ -142,8 +142,8 @@ namespace Retail.Main.BackOffice
                 {
                     // Overwrites the argument column in place, so each slice label and legend
                     // entry already shows the amount and currency code. For example, type "Card"
-                    // with 1500 becomes "Card: 1500 KRW  - ". The label pattern "{A} {V}" then
-                    // appends the value again.
+                    // with 1500 becomes "Card: 1500 KRW  - ". The label pattern "{A} {VP:P}" then
+                    // appends the slice's percentage share.
                     dr["OfflineCreditPayType"] = string.Format("{0}: {1} {2}  - ", dr["OfflineCreditPayType"], dr["TotalPayAmount"], VarObject.g_BasInfo.GetBASD(LoginSystem.Instance.DefaultCurrencyBAS).Field6);
                 });
 
