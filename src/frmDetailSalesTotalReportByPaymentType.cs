@@ -305,9 +305,9 @@ namespace Retail.Main.BackOffice
                                     {
                                         resultDt.Columns.Add(tempColumnName, typeof(System.String));
                                     }
-                                    // The company cell takes this row's PaymentOfflineCredit as
-                                    // is.
-                                    tempRow[tempColumnName] = Util.ConvertUtil.Instance.ToString(dr["PaymentOfflineCredit"]);
+                                    // The company cell adds this row's PaymentOfflineCredit to
+                                    // its total.
+                                    tempRow[tempColumnName] = Util.ConvertUtil.Instance.ToString(Util.ConvertUtil.Instance.ToDecimal(tempRow[tempColumnName]) + Util.ConvertUtil.Instance.ToDecimal(dr["PaymentOfflineCredit"]));
                                 }
 
                             }
@@ -348,8 +348,8 @@ namespace Retail.Main.BackOffice
                                 tempRow[tempColumnName] = Util.ConvertUtil.Instance.ToString(Util.ConvertUtil.Instance.ToDecimal(tempRow[tempColumnName]) + Util.ConvertUtil.Instance.ToDecimal(dr[tempColumnName]));
                             }
                         }
-                        // tempDate is set only here, on the first row. Later rows compare against
-                        // it, and it is not updated when a new date starts.
+                        // tempDate is set here on the first row, and again when a new date starts.
+                        // Later rows compare against it.
                         tempDate = date;
 
                         if (ds.Tables[0].Rows.Count == 0)
