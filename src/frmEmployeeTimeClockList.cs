@@ -180,8 +180,8 @@ namespace Retail.Main.BackOffice
                 {
                     HDATE = clockrow.HDATE,
                     BillSerialNo = clockrow.BillSerialNo,
-                    ModifyEmployee = clockrow.ModifyEmployee,
-                    ModifyEmployeeName = clockrow.MODIFYEMPLOYEENAME,
+                    ModifyEmployee = LoginEmployee.Instance.Employee_CODE,
+                    ModifyEmployeeName = LoginEmployee.Instance.Name,
                     HolidayStartTime = DateTime.Parse("1900-01-01"),
                     HolidayEndTime = DateTime.Parse("1900-01-01"),
                     ApplyHolidayStartTime = clockrow.WorkingStartTime > clockrow.ApplyWorkingStartTime ? clockrow.WorkingStartTime : clockrow.ApplyWorkingStartTime,
@@ -381,7 +381,9 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // Without a focused record, the break grid keeps whatever it was last bound to.
+                // The break grid is cleared first, so without a focused record it shows no breaks.
+                gvEmployeeTimeBreak.Clear();
+
                 if (this.gvEmployeeTimeClock.FocusedRowHandle < 0)
                     return;
 
