@@ -146,7 +146,7 @@ namespace Retail.Main.BackOffice
 
         /// <summary>
         /// Marks each edited row for saving: a row with no month is new, so it gets the selected
-        /// month and is flagged Inserted; any other row is flagged Updated. The current employee is
+        /// month and is flagged Inserted; any other row not yet saved as Inserted is flagged Updated. The current employee is
         /// stamped on both.
         /// </summary>
         private void gvExpense_ValidateRow( object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e )
@@ -169,7 +169,7 @@ namespace Retail.Main.BackOffice
                 else
                 {
                     expense.Reg_Employee = LoginEmployee.Instance.Employee_CODE;
-                    expense.RowState     = E_RowState.Updated;
+                    expense.RowState     = expense.RowState == E_RowState.Inserted ? E_RowState.Inserted : E_RowState.Updated;
                 }
             }
             catch ( Exception ex )
