@@ -737,7 +737,7 @@ namespace Retail.Main.BackOffice
             this.colFreeSetValueName.AppearanceCell.Options.UseTextOptions = true;
             this.colFreeSetValueName.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.colFreeSetValueName.Caption = "Key설정명";
-            this.colFreeSetValueName.ColumnEdit = this.repositoryItemSpinEdit3;
+            this.colFreeSetValueName.ColumnEdit = null;
             this.colFreeSetValueName.FieldName = "FreeSetValueName";
             this.colFreeSetValueName.Name = "colFreeSetValueName";
             this.colFreeSetValueName.OptionsColumn.AllowEdit = false;
