@@ -336,9 +336,9 @@ namespace Retail.Main.BackOffice
                 m_FreeSetKey.FreeSetValueName = txtFreeSetValueName.Text.Trim();
                 m_FreeSetKey.FreeSetKeyValue = txtFreeSetKeyValue.Text.Trim();
             }
-            catch( Exception ex )
+            catch
             {
-                UMessageBox.NotifyErrorStatus( ex );
+                throw;
             }
         }
         #endregion
@@ -395,6 +395,7 @@ namespace Retail.Main.BackOffice
             try
             {
                 Initiate( this );
+                m_FreeSetKey = new FreeSetKey();
                 // The state ends as NewRow, which the save handler leaves untouched, so the next
                 // save inserts the cleared form as a new key instead of updating the last focused
                 // one.
@@ -509,9 +510,8 @@ namespace Retail.Main.BackOffice
                     m_FreeSetKey.RowState = E_RowState.Modified;
                 }
 
-                // Exceptions while reading the form, such as an empty type combo, are reported
-                // inside SetDetailData and not rethrown, so saving continues with whatever fields
-                // were already copied.
+                // Exceptions while reading the form, such as an empty type combo, are passed on
+                // from SetDetailData, so nothing is saved.
                 SetDetailData( m_FreeSetKey );    //폼에 표시된 Detail정보를 Object에 저장하는 함수 
 
                 if( m_FreeSetKey == null )
