@@ -507,7 +507,8 @@ namespace Retail.Main.BackOffice
                 if (basd.BASD_CODE != "%") return;
 
                 e.Appearance.ForeColor = Color.DarkGray;
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                if (m_GroupBoldFont == null) m_GroupBoldFont = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = m_GroupBoldFont;
                 e.Appearance.BackColor = Color.LightGray;
             }
             catch (Exception ex)
@@ -523,7 +524,7 @@ namespace Retail.Main.BackOffice
                 ColumnView gridview = (ColumnView)sender;
                 if (!gridview.IsValidRowHandle(e.RowHandle)) return;
                 if (e.RowHandle < 0) return;
-                if (gvGroup.IsRefreshRowStop) return;
+                if (gvDisplay.IsRefreshRowStop) return;
 
                 POSWorkDisplay basd = gridview.GetRow(e.RowHandle) as POSWorkDisplay;
                 if (basd == null) return;
@@ -531,7 +532,8 @@ namespace Retail.Main.BackOffice
                 if (basd.DisableUserEdit != "1") return;
 
                 e.Appearance.ForeColor = Color.DarkGreen;
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                if (m_DisplayBoldFont == null) m_DisplayBoldFont = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = m_DisplayBoldFont;
                 e.Appearance.BackColor = Color.LightGreen;
             }
             catch (Exception ex)
@@ -540,6 +542,9 @@ namespace Retail.Main.BackOffice
             }
         }
 
+        private Font m_GroupBoldFont;
+        private Font m_DisplayBoldFont;
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -547,6 +552,11 @@ namespace Retail.Main.BackOffice
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                if (m_GroupBoldFont != null) { m_GroupBoldFont.Dispose(); m_GroupBoldFont = null; }
+                if (m_DisplayBoldFont != null) { m_DisplayBoldFont.Dispose(); m_DisplayBoldFont = null; }
+            }
         }
     }
 }
