@@ -227,7 +227,7 @@ namespace Retail.Main.BackOffice
             this.uLayoutTable2.Controls.Add(this.btnOpenXML, 0, 3);
             this.uLayoutTable2.Controls.Add(this.gridDisplay, 0, 1);
             this.uLayoutTable2.Controls.Add(this.tabLayoutSetting, 0, 2);
-            this.uLayoutTable2.Controls.Add(this.btnApply, 4, 3);
+            this.uLayoutTable2.Controls.Add(this.btnApply, 3, 3);
             this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.uLayoutTable2.IsDock = false;
             this.uLayoutTable2.IsInitiate = true;
