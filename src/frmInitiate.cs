@@ -247,8 +247,8 @@ namespace Retail.Main.BackOffice
                     }
 
                     // In a custom format, "\\" yields a literal backslash, so the name part
-                    // becomes "\JALVANIA_DB_" followed by the date and a 12-hour "hhmmss" time.
-                    savePath = path + "\\" + DateTime.Now.ToString("\\\\JALVANIA_DB_yyyyMMdd_hhmmss");
+                    // becomes "\JALVANIA_DB_" followed by the date and a 24-hour "HHmmss" time.
+                    savePath = path + "\\" + DateTime.Now.ToString("\\\\JALVANIA_DB_yyyyMMdd_HHmmss");
                 }
                 else
                 {
@@ -287,10 +287,10 @@ namespace Retail.Main.BackOffice
                 {
                     // USE switches to the chosen database so that sp_AllTableData_Delete is
                     // resolved and runs there, not in master.
-                    this.ExecuteSQLCommand(string.Format(" USE [{0}]; EXEC [dbo].[sp_AllTableData_Delete]; ", databaseName.Replace("]", "]]")));
+                    return this.ExecuteSQLCommand(string.Format(" USE [{0}]; EXEC [dbo].[sp_AllTableData_Delete]; ", databaseName.Replace("]", "]]")));
                 }
 
-                return true;
+                return false;
             }
             catch
             {
@@ -431,6 +431,16 @@ namespace Retail.Main.BackOffice
             this.lytBody.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 40F));
             this.lytBody.Controls.Add(this.uLayoutTable5, 0, 5);
             this.lytBody.Controls.Add(this.btnBackupPathFind, 2, 2);
+            this.lytBody.Controls.Add(this.uLabel1, 0, 0);
+            this.lytBody.Controls.Add(this.cboBackupDatabase, 1, 0);
+            this.lytBody.Controls.Add(this.chkDefaultPath, 1, 1);
+            this.lytBody.Controls.Add(this.uLabel3, 0, 2);
+            this.lytBody.Controls.Add(this.txtBackupPath, 1, 2);
+            this.lytBody.Controls.Add(this.uLabel2, 0, 3);
+            this.lytBody.Controls.Add(this.txtBackupFileName, 1, 3);
+            this.lytBody.SetColumnSpan(this.cboBackupDatabase, 2);
+            this.lytBody.SetColumnSpan(this.chkDefaultPath, 2);
+            this.lytBody.SetColumnSpan(this.txtBackupFileName, 2);
             this.lytBody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lytBody.IsDock = true;
             this.lytBody.IsInitiate = true;
@@ -624,6 +634,8 @@ namespace Retail.Main.BackOffice
             this.uLayoutTable2.CausesValidation = false;
             this.uLayoutTable2.ColumnCount = 1;
             this.uLayoutTable2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTable2.Controls.Add(this.uLabel7, 0, 0);
+            this.uLayoutTable2.Controls.Add(this.lblIPValidate, 0, 1);
             this.uLayoutTable2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.uLayoutTable2.IsDock = true;
             this.uLayoutTable2.IsInitiate = true;

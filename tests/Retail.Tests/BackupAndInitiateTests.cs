@@ -267,5 +267,35 @@ namespace Retail.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        /// <summary>A backup that can't be written (its folder missing) stops the initiate: the failure is told and no row is wiped.</summary>
+        [Fact]
+        public void Initiate_BackupFailing_IsToldAsFailed_AndWipesNothing()
+        {
+            Db.Execute("DROP DATABASE IF EXISTS TJ_init");
+            Db.Execute("CREATE DATABASE TJ_init");
+            Db.Execute("CREATE TABLE TJ_init.TJ_Rows (Code VARCHAR(10) NOT NULL)");
+            Db.Execute("INSERT INTO TJ_init.TJ_Rows (Code) VALUES ('TJ2049')");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInitiate"));
+            App.Dialogs.Clear();
+            try
+            {
+                App.Run(() =>
+                {
+                    ((UComboBox)App.Field(screen, "cboBackupDatabase")).EditValue = "tj_init";
+                    ((UCheckBox)App.Field(screen, "chkDefaultPath")).Checked = false;
+                    ((Control)App.Field(screen, "txtBackupPath")).Text = "/tmp/TJinit_missing";
+                    ((Control)App.Field(screen, "txtBackupFileName")).Text = "TJ2049";
+                    App.Call(screen, "btnInitiate_Click", null, EventArgs.Empty);
+                });
+                Assert.Contains("The data could not be initialized.", Assert.Single(App.Dialogs));
+                Assert.Equal(1L, Count("SELECT COUNT(*) FROM TJ_init.TJ_Rows"));
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                Db.Execute("DROP DATABASE IF EXISTS TJ_init");
+            }
+        }
     }
 }
