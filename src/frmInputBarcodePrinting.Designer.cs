@@ -585,6 +585,7 @@ namespace Retail.Main.BackOffice
             this.colAmount.Caption = "Total Amount";
             this.colAmount.FieldName = "Amount";
             this.colAmount.ImageIndex = 4046;
+            this.colAmount.Name = "colAmount";
             this.colAmount.OptionsColumn.AllowEdit = false;
             this.colAmount.OptionsColumn.AllowFocus = false;
             // 
