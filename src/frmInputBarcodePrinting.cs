@@ -289,7 +289,7 @@ namespace Retail.Main.BackOffice
                 else
                 {
                     // In single-select mode only the first match is used, even if more came back.
-                    return GetBarcodePrinterData(hlist[0]);
+                    return hlist.Count < 1 ? null : GetBarcodePrinterData(hlist[0]);
                 }
 
                 // In multi-select mode the rows are added straight to the list, so the caller gets
@@ -550,7 +550,7 @@ namespace Retail.Main.BackOffice
 
                     // 일괄적용
                     case Keys.F4:
-                        if (this.gvList.FocusedColumn == colPrintCount)
+                        if (this.gvList.FocusedColumn == colPrintCount && view.FocusedRowHandle >= 0)
                         {
                             object val = view.GetFocusedRowCellValue(this.gvList.FocusedColumn);
                             // F4 copies the focused row's count to the focused row and every row
