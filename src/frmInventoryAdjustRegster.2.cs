@@ -200,6 +200,7 @@ namespace Retail.Main.BackOffice
 
                     item.RowState = E_RowState.Unchanged;
                     item.RowState = E_RowState.New;
+                    item.InventoryTransDetailList.Clear();
                     foreach (var detailitem in inventorytransdetaillist)
                     {
                         // A detail row joins only the master with both the same store and the same
