@@ -34,7 +34,7 @@ namespace Retail.Main.BackOffice
                     // always limited to the store of the row being edited.
                     m_DataView = new DataView(m_WarehouseTable);
                     editor.Properties.DataSource = m_DataView;
-                    m_DataView.RowFilter = String.Format("Store_CODE = {0}", _GridView.GetFocusedRowCellValue("Store_CODE"));
+                    m_DataView.RowFilter = String.Format("Store_CODE = '{0}'", Convert.ToString(_GridView.GetFocusedRowCellValue("Store_CODE")).Replace("'", "''"));
                 }
 
             }
