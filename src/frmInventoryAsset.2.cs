@@ -57,8 +57,8 @@ namespace Retail.Main.BackOffice
                 gvItemInventoryAsset.ShowGrandTotal(colSalesProfitAmt, SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 gvItemInventoryAsset.ShowGrandTotal(colEndingInventoryQty, SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.QuantityPoint));
                 gvItemInventoryAsset.ShowGrandTotal(colEndingInventoryAmt, SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
-                // This total is a plain sum of each row's rate, formatted with the rate precision.
-                gvItemInventoryAsset.ShowGrandTotal(colSalesProfitPer, SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.TaxRatePoint));
+                // This total is a plain average of each row's rate, formatted with the rate precision.
+                gvItemInventoryAsset.ShowGrandTotal(colSalesProfitPer, SummaryItemType.Average, string.Format("{{0:{0}}}", LoginSystem.Instance.TaxRatePoint));
 
                 // The category grid repeats the item grid's set of totals, one for one.
                 gvLargeCategoryInventoryAsset.GroupFooterShowMode = GroupFooterShowMode.VisibleIfExpanded;
@@ -86,7 +86,7 @@ namespace Retail.Main.BackOffice
                 gvLargeCategoryInventoryAsset.ShowGrandTotal(colSalesProfitAmt1, SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 gvLargeCategoryInventoryAsset.ShowGrandTotal(colEndingInventoryQty1, SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.QuantityPoint));
                 gvLargeCategoryInventoryAsset.ShowGrandTotal(colEndingInventoryAmt1, SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
-                gvLargeCategoryInventoryAsset.ShowGrandTotal(colSalesProfitPer1, SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.TaxRatePoint));
+                gvLargeCategoryInventoryAsset.ShowGrandTotal(colSalesProfitPer1, SummaryItemType.Average, string.Format("{{0:{0}}}", LoginSystem.Instance.TaxRatePoint));
             }
             catch
             {
@@ -181,7 +181,7 @@ namespace Retail.Main.BackOffice
                 }
                 else
                 {
-                    if (this.ucCommandBarExt1.StoreCode == "" || this.ucCommandBarExt1.StoreCode.Equals(null))
+                    if (this.ucCommandBarExt1.StoreCode == null || this.ucCommandBarExt1.StoreCode == "")
                         throw new UTongException(LoginLanguage.Instance.GetValue("6435"));
                 }
 
@@ -358,7 +358,7 @@ namespace Retail.Main.BackOffice
                 // nothing is written and no message is shown.
                 if (this.m_ItemInventoryAssetList.Count == 0)
                     return;
-                if (this.ucCommandBarExt1.StoreCode == "" || this.ucCommandBarExt1.StoreCode.Equals(null))
+                if (this.ucCommandBarExt1.StoreCode == null || this.ucCommandBarExt1.StoreCode == "")
                     throw new UTongException(LoginLanguage.Instance.GetValue("6435"));
 
                 // The success message is shown only if SaveData returned without throwing.
