@@ -437,9 +437,9 @@ namespace Retail.Main.BackOffice
                 }
 
                 // The dialog receives the copy, so edits made during copy-new do not touch the
-                // focused row; only the source row's RowState is changed to Insert.
+                // focused row; only the copy's RowState is changed to Insert.
                 InventoryTrans pInventoryTrans = ObjectUtil.Instance.CopyObject(m_InventoryTrans) as InventoryTrans;
-                m_InventoryTrans.RowState = E_RowState.Insert;
+                pInventoryTrans.RowState = E_RowState.Insert;
 
                 BindData(pInventoryTrans, true);
             }
