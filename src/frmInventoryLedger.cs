@@ -396,15 +396,21 @@ namespace Retail.Main.BackOffice
                 {
                     // Store values are set before the item and warehouse values. With the
                     // two-argument constructor they are null, so the command bar store is
-                    // overwritten with null.
-                    ucCommandBarExt1.StoreCode = m_Store_CODE;
-                    ucCommandBarExt1.StoreName = m_Store_Name;
+                    // left as it is.
+                    if (m_Store_CODE != null)
+                    {
+                        ucCommandBarExt1.StoreCode = m_Store_CODE;
+                        ucCommandBarExt1.StoreName = m_Store_Name;
+                    }
                     ucItemSearch1.Caption = m_ItemName;
                     ucItemSearch1.Text = m_Item_CODE;
                     // The warehouse text and code are both set, because validation and the search
                     // read WarehouseCode, not the text.
-                    ucQuickFindWarehouse1.Text = m_Warehouse_CODE;
-                    ucQuickFindWarehouse1.WarehouseCode = m_Warehouse_CODE;
+                    if (m_Warehouse_CODE != null)
+                    {
+                        ucQuickFindWarehouse1.Text = m_Warehouse_CODE;
+                        ucQuickFindWarehouse1.WarehouseCode = m_Warehouse_CODE;
+                    }
                     RefreshData();
                 }
             }
