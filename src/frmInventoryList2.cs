@@ -348,7 +348,7 @@ namespace Retail.Main.BackOffice
                         // A style code is appended only when it is not already found in the
                         // accumulated string. This keeps style groups in the order they first
                         // appear in the result.
-                        if (strStyleCode.IndexOf(ds.Tables[0].Rows[i].ItemArray[0].ToString()) < 0)
+                        if ((";" + strStyleCode + ";").IndexOf(";" + ds.Tables[0].Rows[i].ItemArray[0].ToString() + ";") < 0)
                         {
                             // The first code starts the list without a leading ';'. Later codes
                             // are joined with ';' so both lists can be split back into arrays in
@@ -368,7 +368,7 @@ namespace Retail.Main.BackOffice
 
                     // 스타일별 조합 DataTable 정보
                     string[] aStrStyleCode = strStyleCode.Split(new char[] { ';', ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                    string[] aStrStyleName = strStyleName.Split(new char[] { ';', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] aStrStyleName = strStyleName.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
 
                     DataTable dataTable = new DataTable();
                     dataTable.Columns.Add(new DataColumn("Barcode", typeof(string)));
@@ -477,7 +477,7 @@ namespace Retail.Main.BackOffice
                     string[] arrStyleName = new string[10];
                     // This split repeats the one used to size the table, so band index and column
                     // suffix line up with aStrStyleName.
-                    arrStyleName = strStyleName.Split(new char[] { ';', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    arrStyleName = strStyleName.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (DevExpress.XtraGrid.Views.BandedGrid.GridBand gridband in gvList.Bands)
                     {
                         int styleNo = 0;
@@ -515,6 +515,10 @@ namespace Retail.Main.BackOffice
                             }
                         }
                     }
+                }
+                else
+                {
+                    gridList.DataClear();
                 }
             }
             catch

@@ -85,6 +85,36 @@ namespace Retail.Tests
             }
         }
 
+        [Fact]
+        public void Search_AStyleCodeInsideAnEarlierOneGetsItsOwnColumn()
+        {
+            Cleanup();
+            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME, HIDE) VALUES ('TL', 'S', 'TL store', '0')");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, InPrice, OutPrice, StyleCode, HIDE) VALUES " +
+                       "('TLI1', 'TL shirt', 'TL01', 1, 2, 'TLS10', '0'), ('TLI2', 'TL cap', 'TL02', 1, 2, 'TLS1', '0')");
+            Db.Execute("INSERT INTO PB_StoreItem (Store_CODE, Item_CODE, InventoryQty, StoreInPrice, StoreOutPrice) VALUES ('TL', 'TLI1', 4, 0, 0), ('TL', 'TLI2', 2, 0, 0)");
+            try
+            {
+                ReloadStores();
+                UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryList2"));
+                App.Run(() =>
+                {
+                    ucCommandBarExt bar = (ucCommandBarExt)App.Field(screen, "ucCmdBar");
+                    ComboBox stores = (ComboBox)App.Field(bar, "m_cboStore");
+                    stores.SelectedIndex = stores.Items.Cast<object>().ToList().FindIndex(i => (string)i.GetType().GetProperty("Code").GetValue(i) == "TL");
+                    App.Call(screen, "ucCmdBar_onRefreshEvent", bar, EventArgs.Empty);
+                    DataTable rows = (DataTable)((UGridControl)App.Field(screen, "gridList")).DataSource;
+                    Assert.Equal(new[] { 4m, 2m }, new[] { "TL01", "TL02" }.Select(b => Convert.ToDecimal(rows.Select("Barcode = '" + b + "'").Single()["TotalCurrentStock"])).ToArray());
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                Cleanup();
+                ReloadStores();
+            }
+        }
+
         private static void Cleanup()
         {
             Db.Execute("DELETE FROM PB_POSD WHERE POS_CODE = 'TL' AND HDATE LIKE '2050%'");
