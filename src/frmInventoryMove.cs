@@ -607,11 +607,10 @@ namespace Retail.Main.BackOffice
                     return;
                 }
 
-                // The copy is taken before the focused row's RowState is changed. The dialog
-                // therefore receives the row's state as loaded, and the copy flag tells BindData
-                // to append the result.
+                // The copy is marked for insert and the focused row keeps its loaded state. The
+                // copy flag tells BindData to append the result.
                 InventoryTrans inventoryTransCopy = ObjectUtil.Instance.CopyObject(m_InventoryTrans) as InventoryTrans;
-                m_InventoryTrans.RowState = E_RowState.Insert;
+                inventoryTransCopy.RowState = E_RowState.Insert;
 
                 BindData(inventoryTransCopy, true);
             }
