@@ -592,9 +592,9 @@ namespace Retail.Main.BackOffice
             // 
             this.colStoreName.AppearanceHeader.Options.UseTextOptions = true;
             this.colStoreName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.colStoreName.Caption = "아이템코드";
+            this.colStoreName.Caption = "매장명";
             this.colStoreName.FieldName = "StoreName";
-            this.colStoreName.ImageIndex = 2642;
+            this.colStoreName.ImageIndex = 1854;
             this.colStoreName.Name = "colStoreName";
             this.colStoreName.OptionsColumn.AllowEdit = false;
             this.colStoreName.OptionsColumn.AllowFocus = false;
