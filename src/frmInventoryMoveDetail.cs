@@ -721,7 +721,7 @@ namespace Retail.Main.BackOffice
 					this.m_BLThis.InventoryTrans.HDATE = this.dtcInventoryTrans.DateTime.ToString("yyyyMMdd");
 				}
 				this.m_BLThis.InventoryTrans.FormatHDATE = this.dtcInventoryTrans.DateTime.ToShortDateString();
-				this.m_BLThis.InventoryTrans.Store_CODE = (!this.txtStore.Tag.Equals(null)) ? this.txtStore.Tag.ToString() : this.m_BLThis.StoreCode;
+				this.m_BLThis.InventoryTrans.Store_CODE = (this.txtStore.Tag != null) ? this.txtStore.Tag.ToString() : this.m_BLThis.StoreCode;
 				this.m_BLThis.InventoryTrans.StoreName = this.txtStore.Text;
 				this.m_BLThis.InventoryTrans.Warehouse_CODE = this.ucWarehouse.WarehouseCode;
 				this.m_BLThis.InventoryTrans.WareHouseName = this.ucWarehouse.WarehouseName;
@@ -1111,19 +1111,21 @@ namespace Retail.Main.BackOffice
                 string total1 = ConvertUtil.Instance.RoundAmount(total, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
 
                 Store store = VarObject.g_StoreInfo.m_StoreList.Find(S => S.Store_CODE == m_BLThis.InventoryTrans.CurrentStoreCode);
-                store.Address = string.Format("{0} {1}", store.Address1.Trim(), store.Address2.Trim());
+                if (store != null)
+                    store.Address = string.Format("{0} {1}", store.Address1.Trim(), store.Address2.Trim());
                 Store afterStore = VarObject.g_StoreInfo.m_StoreList.Find(S => S.Store_CODE == m_BLThis.InventoryTrans.AfterStore_CODE);
-                afterStore.Address = string.Format("{0} {1}", afterStore.Address1.Trim(), afterStore.Address2.Trim());
+                if (afterStore != null)
+                    afterStore.Address = string.Format("{0} {1}", afterStore.Address1.Trim(), afterStore.Address2.Trim());
 
                 PrintBase printBase = new PrintBase();
                 // Report parameter names must match those in the embedded report definition.
                 printBase.LoadParameters("Report_StoreName", LoginStore.Instance.Name);
 
                 printBase.LoadParameters("Report_FromStoreName", m_BLThis.InventoryTrans.StoreName);
-                printBase.LoadParameters("Report_FromStoreAddress", store.Address);
+                printBase.LoadParameters("Report_FromStoreAddress", store != null ? store.Address : "");
 
                 printBase.LoadParameters("Report_TargetStoreName", m_BLThis.InventoryTrans.AfterStoreName);
-                printBase.LoadParameters("Report_AfterStoreAddress", afterStore.Address);
+                printBase.LoadParameters("Report_AfterStoreAddress", afterStore != null ? afterStore.Address : "");
                 
                 printBase.LoadParameters("Report_Date", BizUtil.Instance.ConvertBillDate(this.m_BLThis.InventoryTrans.HDATE).ToString("dd-MM-yyyy"));
                 printBase.LoadParameters("Report_BillDate", BizUtil.Instance.ConvertBillDate(this.m_BLThis.InventoryTrans.HDATE).ToString("dd-MM-yyyy"));
