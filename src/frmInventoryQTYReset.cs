@@ -15,7 +15,7 @@ namespace Retail.Main.BackOffice
     public partial class frmInventoryQTYReset : UForm, IBarcode
     {
         InventoryTrans m_InventoryTrans = null;
-        List<InventoryTrans> m_InventoryTransList = null;
+        List<InventoryTrans> m_InventoryTransList = new List<InventoryTrans>();
         List<InventoryTransDetail> m_InventoryTransDetailList = null;
         List<WareHouse> m_WarehouseList = null;
         DataTable m_WarehouseTable = null;
