@@ -476,9 +476,9 @@ namespace Retail.Main.BackOffice
             }
             catch
             {
-                // On an exception the form's result becomes Cancel before the exception is passed
-                // on.
-                DialogResult = DialogResult.Cancel;
+                // On an exception the form's result is reset to None before the exception is passed
+                // on, so a failed save does not close the form.
+                DialogResult = DialogResult.None;
                 throw;
             }
         }
@@ -604,6 +604,7 @@ namespace Retail.Main.BackOffice
                 // it.
                 posD.Cost = ConvertUtil.Instance.ToDecimal(ItemInPrice(posD.INO));
                 posD.StandardCost = posD.Cost;
+                posh_m.POSDList.Add(posD);
 
             }
             // Line amounts are recalculated before ChangePOSH adds them up into the header totals.
@@ -826,7 +827,7 @@ namespace Retail.Main.BackOffice
                     CalculateUnitSum(tmp);
                     posD.Tax = (tmp.Tax).ToString();
                     posD.Amount = (tmp.Amount).ToString();
-                    posD.SalesFullPrice = (tmp.Amount + tmp.Tax) .ToString();
+                    posD.SalesFullPrice = (ConvertUtil.Instance.ToDecimal(tmp.Amount) + ConvertUtil.Instance.ToDecimal(tmp.Tax)).ToString();
                     // An open-price item whose computed amount is zero takes its default price as
                     // both amount and sales price.
                     if (ConvertUtil.Instance.ToDecimal(posD.Amount) == 0 && posD.Item.OpenPrice)
