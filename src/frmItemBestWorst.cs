@@ -80,6 +80,7 @@ namespace Retail.Main.BackOffice
 
                 cboSortAmtQty.SelectedIndexChanged += new EventHandler(iniValue_Changed);
                 cboSortBestWorst.SelectedIndexChanged += new EventHandler(iniValue_Changed);
+                cboSearchType.SelectedIndexChanged += new EventHandler(iniValue_Changed);
                 numTopRow.ValueChanged += new EventHandler(iniValue_Changed);
             }
             catch
