@@ -79,7 +79,8 @@ namespace Retail.BusinessLayer
                     CategoryCode = next.ToString(),
                     ViewSection = string.IsNullOrEmpty(viewSection) ? "0" : viewSection,
                     HIDE = "0",
-                    RowState = E_RowState.Insert
+                    // Undefined until saved: the screen's delete drops such a path instead of hiding it.
+                    RowState = E_RowState.Undefined
                 };
                 paths.Add(category);
                 return category;

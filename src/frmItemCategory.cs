@@ -148,9 +148,9 @@ namespace Retail.Main.BackOffice
             try
             {
                 m_BLItemCategory.GetData();
+                m_IsHideValue = false;
                 FillData();
 
-                m_IsHideValue = false;
                 m_ItemCategoryCopyList.Clear();
                 m_CopyCategory = null;
             }
@@ -417,7 +417,6 @@ namespace Retail.Main.BackOffice
                             if (isMiddle == false || itemcategory.SmallCategory.Equals(smallcategory))
                             {
                                 itemcategory.HIDE = hide;
-                                itemcategory.RowState = E_RowState.ModifiedRow;
                                 if (itemcategory.RowState == E_RowState.Undefined)
                                 {
 
@@ -427,6 +426,7 @@ namespace Retail.Main.BackOffice
                                     if (GridMiddleCategory.Focused) gvMiddleCategory.DeleteRow(gvMiddleCategory.FocusedRowHandle);
                                     if (GridSmallCategory.Focused) gvSmallCategory.DeleteRow(gvSmallCategory.FocusedRowHandle);
                                 }
+                                else itemcategory.RowState = E_RowState.ModifiedRow;
                             }
                         }
                     }
@@ -570,7 +570,7 @@ namespace Retail.Main.BackOffice
 
                 BindingItem bindingItem = (BindingItem)e.Row;
                 // A blank or whitespace-only name keeps the row in edit mode.
-                if (bindingItem == null || string.IsNullOrEmpty(bindingItem.ItemName.Trim()))
+                if (bindingItem == null || string.IsNullOrEmpty(bindingItem.ItemName) || string.IsNullOrEmpty(bindingItem.ItemName.Trim()))
                 {
                     e.Valid = false;
                     return;

@@ -894,6 +894,31 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void ItemCategory_ANewLargeCategoryDeletedBeforeSavingIsNotSaved()
+        {
+            Db.Execute("DELETE c FROM PB_ItemCategory c JOIN PB_CategoryItem n ON n.CategoryItemCode = c.LargeCategory WHERE n.CategoryItemName = 'TB dropped'");
+            Db.Execute("DELETE FROM PB_CategoryItem WHERE CategoryItemName = 'TB dropped'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemCategory"));
+            App.Run(() =>
+            {
+                UGridView large = (UGridView)App.Field(screen, "gvLargeCategory");
+                large.AddNewRow();
+                BindingItem row = (BindingItem)large.GetFocusedRow();
+                row.ItemName = "TB dropped";
+                App.Call(screen, "gvCategory_ValidateRow", large, new DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs(DevExpress.XtraGrid.GridControl.NewItemRowHandle, row));
+                // the posted row keeps the focus: its middle and small categories are listed
+                App.Call(screen, "gvLargeCategory_OnFocusedRowChangedEvent", large, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(DevExpress.XtraGrid.GridControl.InvalidRowHandle, large.FocusedRowHandle));
+                ((Control)App.Field(screen, "GridLargeCategory")).Focus();
+                App.Call(screen, "gvCategory_OnDeleteClick", null, EventArgs.Empty);
+                App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal("0 1", Db.Scalar("SELECT CONCAT(COUNT(c.CategoryCode), ' ', COUNT(DISTINCT n.CategoryItemCode)) FROM PB_CategoryItem n LEFT JOIN PB_ItemCategory c ON c.LargeCategory = n.CategoryItemCode WHERE n.CategoryItemName = 'TB dropped'"));
+            Db.Execute("DELETE FROM PB_CategoryItem WHERE CategoryItemName = 'TB dropped'");
+            App.Run(() => new Retail.BusinessLayer.BLItemCategory().GetData());
+        }
+
+        [Fact]
         public void CustomerPrice_TheVendorsPriceListIsShownAndAChangedPriceSaved()
         {
             Clean();
