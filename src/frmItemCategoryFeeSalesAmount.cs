@@ -92,13 +92,13 @@ namespace Retail.Main.BackOffice
                 gvCategoryFeeSales.ShowSubTotal(colCommissionAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
                 gvCategoryFeeSales.ShowSubTotal(colCost, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
                 gvCategoryFeeSales.ShowSubTotal(colSalesProfit, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
-                gvCategoryFeeSales.ShowSubTotal(colProfitPercent, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
+                gvCategoryFeeSales.ShowSubTotal(colProfitPercent, DevExpress.Data.SummaryItemType.Average, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
 
                 // The grand totals below are drawn in the view footer, so the footer must be
                 // visible for them to show.
                 gvCategoryFeeSales.OptionsView.ShowFooter = true;
 
-                // Grand totals sum over all bound rows, whether or not category grouping is
+                // Grand totals cover all bound rows, whether or not category grouping is
                 // active.
                 gvCategoryFeeSales.ShowGrandTotal(colQuantity, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
                 gvCategoryFeeSales.ShowGrandTotal(colSalesPrice, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
@@ -106,7 +106,7 @@ namespace Retail.Main.BackOffice
                 gvCategoryFeeSales.ShowGrandTotal(colCommissionAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
                 gvCategoryFeeSales.ShowGrandTotal(colCost, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
                 gvCategoryFeeSales.ShowGrandTotal(colSalesProfit, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
-                gvCategoryFeeSales.ShowGrandTotal(colProfitPercent, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
+                gvCategoryFeeSales.ShowGrandTotal(colProfitPercent, DevExpress.Data.SummaryItemType.Average, string.Format("{{0:{0}}}", Retail.Object.LoginSystem.Instance.AmountPoint));
             }
             catch
             {
