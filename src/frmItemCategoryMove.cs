@@ -19,6 +19,7 @@ namespace Retail.Main.BackOffice
         #region 필드 및 프로퍼티
 
 		private GridHitInfo m_downHitInfo = null;
+        private Control m_dragSourceGrid = null;
         private Retail.DataLayer.DLItemCategoryMove m_DLItemCategoryMove;
         private ItemCategoryMove m_ItemCategoryMove;
         private List<ItemCategoryMove> m_ItemCategoryMoveList;
@@ -395,7 +396,9 @@ namespace Retail.Main.BackOffice
 
                     if (!dragRect.Contains(new Point(e.X, e.Y)))
                     {
+                        m_dragSourceGrid = view.GridControl;
                         view.GridControl.DoDragDrop(GetDragData(view), DragDropEffects.All);
+                        m_dragSourceGrid = null;
                         // Clears the stored hit so one press starts only one drag.
                         this.m_downHitInfo = null;
                     }
@@ -434,9 +437,9 @@ namespace Retail.Main.BackOffice
         {            
             try
             {
-                // Copy is accepted on both grids, including a drop onto the grid the drag came
+                // Copy is accepted on both grids, except a drop onto the grid the drag came
                 // from.
-                e.Effect = DragDropEffects.Copy;
+                e.Effect = (sender == m_dragSourceGrid) ? DragDropEffects.None : DragDropEffects.Copy;
             }
             catch (Exception ex)
             {
