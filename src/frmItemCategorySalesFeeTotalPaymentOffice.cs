@@ -84,13 +84,11 @@ namespace Retail.Main.BackOffice
             {
                 this.colQuantity.ColumnEdit = gvItemCategorySalesFee.CreateNumericPoint(E_NumericPoint.Quantity);
                 this.colSalesPrice.ColumnEdit = gvItemCategorySalesFee.CreateNumericPoint(E_NumericPoint.Amount);
-                // Amount, Total, CommissionAmount, DiscountAmount, FixAmount and MaxAmount all
-                // share the one repository item created for SalesPrice, so a change to that
+                // Amount, Tax, Total, CommissionAmount, DiscountAmount, FixAmount and MaxAmount
+                // all share the one repository item created for SalesPrice, so a change to that
                 // editor's format reaches every money column at once.
                 this.colAmount.ColumnEdit = this.colSalesPrice.ColumnEdit;
-                // Tax uses the TaxRate precision rather than the Amount precision that the other
-                // money columns use.
-                this.colTax.ColumnEdit = gvItemCategorySalesFee.CreateNumericPoint(E_NumericPoint.TaxRate);
+                this.colTax.ColumnEdit = this.colSalesPrice.ColumnEdit;
                 this.colTotal.ColumnEdit = this.colSalesPrice.ColumnEdit;
                 this.colCommissionAmount.ColumnEdit = this.colSalesPrice.ColumnEdit;
                 this.colDiscountAmount.ColumnEdit = this.colSalesPrice.ColumnEdit;
@@ -120,13 +118,11 @@ namespace Retail.Main.BackOffice
                 gvItemCategorySalesFee.ShowSubTotal(this.colTax, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.AmountPoint + "}");
                 gvItemCategorySalesFee.ShowSubTotal(this.colTotal, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.AmountPoint + "}");
                 gvItemCategorySalesFee.ShowSubTotal(this.colCommissionAmount, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.AmountPoint + "}");
-                // FeeRate is an unbound column computed as CommissionAmount / Total * 100 for each
-                // row, so this Sum adds the percentages of the rows rather than recomputing the
-                // rate from the group totals. For example, rows of 10% and 20% show 30% in the
-                // subtotal.
-                gvItemCategorySalesFee.ShowSubTotal(this.colFeeRate, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.TaxRatePoint + "}");
-                // Categoryshare and Storeshare are summed the same way, so a subtotal shows the
-                // sum of the shares of the rows in that group.
+                // FeeRate is each row's CommissionAmount / Total * 100, so the subtotal shows the
+                // average of the rows' rates. For example, rows of 10% and 20% show 15%.
+                gvItemCategorySalesFee.ShowSubTotal(this.colFeeRate, DevExpress.Data.SummaryItemType.Average, "{0:" + LoginSystem.Instance.TaxRatePoint + "}");
+                // Categoryshare and Storeshare are summed, so a subtotal shows the sum of the
+                // shares of the rows in that group.
                 gvItemCategorySalesFee.ShowSubTotal(this.colCategoryshare, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.TaxRatePoint + "}");
                 gvItemCategorySalesFee.ShowSubTotal(this.colStoreshare, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.TaxRatePoint + "}");
 
@@ -136,7 +132,7 @@ namespace Retail.Main.BackOffice
                 gvItemCategorySalesFee.ShowGrandTotal(this.colTax, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.AmountPoint + "}");
                 gvItemCategorySalesFee.ShowGrandTotal(this.colTotal, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.AmountPoint + "}");
                 gvItemCategorySalesFee.ShowGrandTotal(this.colCommissionAmount, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.AmountPoint + "}");
-                gvItemCategorySalesFee.ShowGrandTotal(this.colFeeRate, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.TaxRatePoint + "}");
+                gvItemCategorySalesFee.ShowGrandTotal(this.colFeeRate, DevExpress.Data.SummaryItemType.Average, "{0:" + LoginSystem.Instance.TaxRatePoint + "}");
                 gvItemCategorySalesFee.ShowGrandTotal(this.colCategoryshare, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.TaxRatePoint + "}");
                 gvItemCategorySalesFee.ShowGrandTotal(this.colStoreshare, DevExpress.Data.SummaryItemType.Sum, "{0:" + LoginSystem.Instance.TaxRatePoint + "}");
             }
