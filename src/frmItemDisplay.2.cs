@@ -63,6 +63,20 @@ namespace Retail.Main.BackOffice
         #endregion
         #endregion
 
+        private System.Drawing.Font m_GroupBoldFont;
+        private System.Drawing.Font m_DisplayBoldFont;
+        /// <summary>
+        /// GetBoldFont
+        /// </summary>
+        private static System.Drawing.Font GetBoldFont(ref System.Drawing.Font cache, System.Drawing.Font baseFont)
+        {
+            if (cache == null || cache.Name != baseFont.Name || cache.Size != baseFont.Size)
+            {
+                cache = new System.Drawing.Font(baseFont, System.Drawing.FontStyle.Bold);
+            }
+            return cache;
+        }
+
         #region [Event]
         #region [OnLoad]
         /// <summary>
@@ -188,7 +202,7 @@ namespace Retail.Main.BackOffice
             {
                 // A layout that was never saved has nothing stored to delete, so Delete does
                 // nothing for it.
-                if (this.m_POSWorkDisplay.RowState == Retail.Object.E_RowState.New) return;
+                if (this.m_POSWorkDisplay == null || this.m_POSWorkDisplay.RowState == Retail.Object.E_RowState.New) return;
                 // Deletion marks the item hidden and then writes it through the normal save path.
                 Retail.Object.LoginSystem.Instance.SetHide(this.m_POSWorkDisplay);
                 this.SaveData(); //Delete
@@ -677,8 +691,10 @@ namespace Retail.Main.BackOffice
                         if (System.IO.File.Exists(dlg.FileName) == false) { return; }
                         // An imported file replaces the whole layout being edited; it is stored in
                         // the item only when it is applied and saved.
-                        this.m_POSMenuButtonLayout = (Retail.Object.POSMenuButtonLayout)Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(Retail.Object.POSMenuButtonLayout), sr.ReadToEnd());
+                        Retail.Object.POSMenuButtonLayout layout = (Retail.Object.POSMenuButtonLayout)Retail.Util.ObjectUtil.Instance.ConvertXmlString(typeof(Retail.Object.POSMenuButtonLayout), sr.ReadToEnd());
                         sr.Close();
+                        if (layout == null) { return; }
+                        this.m_POSMenuButtonLayout = layout;
                     }
                 }
                 // The imported values are copied into the grid, colour and size controls so they
@@ -854,7 +870,7 @@ namespace Retail.Main.BackOffice
                 // Only the "%" all-groups row gets the grey bold style.
                 if (tparameter.BASD_CODE != "%") { return; }
                 e.Appearance.ForeColor = System.Drawing.Color.DarkGray;
-                e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Bold);
+                e.Appearance.Font = GetBoldFont(ref this.m_GroupBoldFont, e.Appearance.Font);
                 e.Appearance.BackColor = System.Drawing.Color.LightGray;
             }
             catch (Exception ex)
@@ -882,7 +898,7 @@ namespace Retail.Main.BackOffice
                 // told apart from editable ones.
                 if (tparameter.DisableUserEdit != "1") { return; }
                 e.Appearance.ForeColor = System.Drawing.Color.DarkGreen;
-                e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Bold);
+                e.Appearance.Font = GetBoldFont(ref this.m_DisplayBoldFont, e.Appearance.Font);
                 e.Appearance.BackColor = System.Drawing.Color.LightGreen;
             }
             catch (Exception ex)
@@ -903,6 +919,11 @@ namespace Retail.Main.BackOffice
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing)
+            {
+                if (this.m_GroupBoldFont != null) this.m_GroupBoldFont.Dispose();
+                if (this.m_DisplayBoldFont != null) this.m_DisplayBoldFont.Dispose();
             }
             base.Dispose(disposing);
         }
