@@ -368,9 +368,10 @@ namespace Retail.Main.BackOffice
                 // drawn layout.
                 SetLayoutResize();
 
-                // The row is marked Modified whenever a layout is drawn, so the next save treats
-                // it as changed.
-                m_POSWorkDisplay.RowState = E_RowState.Modified;
+                // An existing row is marked Modified whenever a layout is drawn, so the next save
+                // treats it as changed. A new row stays Added so it is still inserted.
+                if (m_POSWorkDisplay.RowState != E_RowState.Added)
+                    m_POSWorkDisplay.RowState = E_RowState.Modified;
                 uLayoutTable5.ResumeLayout();
             }
             catch
@@ -456,8 +457,8 @@ namespace Retail.Main.BackOffice
                         (int)numMenuColumns.Value));
                 });
 
-                // The new layout is pushed to the designer control, which also marks the row
-                // Modified.
+                // The new layout is pushed to the designer control, which also marks an existing
+                // row Modified.
                 ApplyLayoutDesign();
             }
             catch
