@@ -590,9 +590,12 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // Every drag over either grid is shown as Copy, whatever the data is. The drop
-                // handlers decide what actually moves.
-                e.Effect = DragDropEffects.Copy;
+                // A drag back onto the grid it started from is refused; any other drag over either
+                // grid is shown as Copy. The drop handlers decide what actually moves.
+                if (m_downHitInfo != null && m_downHitInfo.View != null && m_downHitInfo.View.GridControl == sender)
+                    e.Effect = DragDropEffects.None;
+                else
+                    e.Effect = DragDropEffects.Copy;
             }
             catch (Exception ex)
             {

@@ -778,6 +778,7 @@ namespace DevExpress.XtraGrid
             GridControl g = Route(view);
             if (g != null && g != this) return g.CalcHitInfo(view, pt);
             GridHitInfo hi = view is BandedGridView ? new BandedGridHitInfo(pt) : new GridHitInfo(pt);
+            hi.View = view;
             if (view != DisplayView) return hi;
             DataGridView.HitTestInfo t = m_Grid.HitTest(pt.X - m_Grid.Left, pt.Y - m_Grid.Top);
             if (t.ColumnIndex >= 0 && t.ColumnIndex < m_DisplayColumns.Count) hi.Column = m_DisplayColumns[t.ColumnIndex];

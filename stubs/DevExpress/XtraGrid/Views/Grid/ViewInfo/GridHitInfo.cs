@@ -18,6 +18,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; internal set; }
         public int RowHandle { get; internal set; }
         public GridColumn Column { get; internal set; }
+        public GridView View { get; internal set; }
         public bool InRow { get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.GroupRow || HitTest == GridHitTest.RowGroupButton; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
         public bool InGroupRow { get { return HitTest == GridHitTest.GroupRow || HitTest == GridHitTest.RowGroupButton; } }
