@@ -532,7 +532,7 @@ namespace Retail.Main.BackOffice
 				aDPLayer.ExecProc(ref aSaveParamList);
 
 				m_DLDisplayLocation.SetSaveParam(this.m_DisplayLocation);
-				m_DLItemLocation.GetSaveParam(this.m_ItemLocationList);
+				this.m_ItemLocationList.ForEach(p => p.RowState = E_RowState.Unchanged);
 
 				// Only a location that was new before the save is appended to the list, so
 				// re-saving an existing one adds no duplicate row.
