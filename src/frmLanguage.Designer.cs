@@ -246,6 +246,7 @@ namespace Retail.Main.BackOffice
             this.gridBand1.Columns.Add(this.colItalian);
             this.gridBand1.Columns.Add(this.colJapanese);
             this.gridBand1.Columns.Add(this.colChinese);
+            this.gridBand1.Columns.Add(this.colThai);
             this.gridBand1.Columns.Add(this.colReg_Employee);
             this.gridBand1.Columns.Add(this.colUserDefine);
             this.gridBand1.Columns.Add(this.colRowState);
