@@ -193,6 +193,8 @@ namespace Retail.Main.BackOffice
             try
             {
                 Language_Change();
+                if (m_LanguagePack != null)
+                    TxtLanguage.Text = cbLanguage.EditValue == null ? "" : m_LanguagePack[cbLanguage.EditValue.ToString()];
             }
             catch (Exception ex)
             {

@@ -400,6 +400,35 @@ namespace Retail.Tests
                 Db.Execute("DELETE FROM PB_LanguagePack WHERE ID = 'TE01'");
             }
         }
+        /// <summary>Another language chosen for the focused text shows that language's own text, and Save keeps both texts.</summary>
+        [Fact]
+        public void Language_AnotherLanguageChosen_ShowsAndSavesItsOwnText()
+        {
+            Db.Execute("DELETE FROM PB_LanguagePack WHERE ID = 'TE02'");
+            Db.Execute("INSERT INTO PB_LanguagePack (ID, TYPE, English, Korean) VALUES ('TE02', 'T', 'TE text', 'TE korean')");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmLanguage"));
+            try
+            {
+                string shown = App.Run(() =>
+                {
+                    UComboBox language = (UComboBox)App.Field(screen, "cbLanguage");
+                    language.EditValue = "English";
+                    UGridView grid = (UGridView)App.Field(screen, "gvLanguage");
+                    grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(r => ((LanguagePack)grid.GetRow(r)).ID == "TE02");
+                    language.EditValue = "Korean";
+                    string text = ((Control)App.Field(screen, "TxtLanguage")).Text;
+                    App.Call(screen, "BtnSave_Click", null, EventArgs.Empty);
+                    screen.Close();
+                    return text;
+                });
+                DataRow row = Db.Query("SELECT English, Korean FROM PB_LanguagePack WHERE ID = 'TE02'").Rows[0];
+                Assert.Equal(new object[] { "TE korean", "TE text", "TE korean" }, new[] { shown, row["English"], row["Korean"] });
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_LanguagePack WHERE ID = 'TE02'");
+            }
+        }
         private static void CleanHidden()
         {
             Db.Execute("DELETE FROM PB_Item WHERE Item_CODE IN ('TEI4', 'TEI5')");
