@@ -541,6 +541,8 @@ namespace Retail.Main.BackOffice
             this.gridBand2.Caption = "gridBand2";
             this.gridBand2.Columns.Add(this.colLockerH_Name);
             this.gridBand2.Columns.Add(this.colLockerH_Price);
+            this.gridBand2.Columns.Add(this.colLockerH_Period_ByDay);
+            this.gridBand2.Columns.Add(this.colLockerH_Memo);
             this.gridBand2.Columns.Add(this.colLockerH_Store_CODE);
             this.gridBand2.Columns.Add(this.colLockerH_Code);
             this.gridBand2.Columns.Add(this.colRowState1);
