@@ -271,7 +271,7 @@ namespace Retail.Main.BackOffice
                 if (gvLockerH.Columns.Count <= 0) return;
 
                 // Row refresh stays stopped while the filter is rebuilt; an empty store code
-                // returns early and leaves it stopped.
+                // turns it back on and returns early.
                 gvLockerH.IsRefreshRowStop = true;
                 gvLockerH.Columns["LockerH_Store_CODE"].ClearFilter();
 
@@ -279,7 +279,10 @@ namespace Retail.Main.BackOffice
                 {
                     string m_LockerHcode = gvLockerHgroup.GetFocusedRowCellDisplayText(colStore_CODE);
                     if (String.IsNullOrEmpty(m_LockerHcode))
+                    {
+                        gvLockerH.IsRefreshRowStop = false;
                         return;
+                    }
                     // Single quotes are doubled so a store code containing one cannot end the
                     // filter literal early; a code of A'B becomes [LockerH_Store_CODE] = 'A''B'.
                     string m_Filter = String.Format("[LockerH_Store_CODE] = '{0}'", m_LockerHcode.Replace("'", "''"));
