@@ -109,6 +109,7 @@ namespace Retail.Main.BackOffice
             try
             {
                 cboStoreCODE.Properties.Items.Clear();
+                repoCboStore.Items.Clear();
                 // With no stores, the method returns before SelectedIndex is set, so no store
                 // filter is applied.
                 if (VarObject.g_StoreInfo.m_StoreList.Count.Equals(0)){return;}
@@ -143,6 +144,7 @@ namespace Retail.Main.BackOffice
 
                 // The grid editor values are bool, matching the IsCurrentlyRented field, while the
                 // filter combo uses text keys.
+                repoCboStatus.Items.Clear();
                 repoCboStatus.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LoginLanguage.Instance.GetValue("7681"), true));
                 repoCboStatus.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LoginLanguage.Instance.GetValue("7682"), false));
             }
@@ -489,7 +491,7 @@ namespace Retail.Main.BackOffice
                 }
                 // Reached only when the edited value was accepted, or the column is neither
                 // ItemName nor Barcode.
-                vLockerD.RowState = E_RowState.Modified;
+                if (vLockerD.RowState != E_RowState.New) { vLockerD.RowState = E_RowState.Modified; }
             }
             catch (Exception vEx) { UMessageBox.NotifyErrorStatus(vEx); }
         }
@@ -567,7 +569,7 @@ namespace Retail.Main.BackOffice
                 gvLockers.Columns["AdminStore"].ClearFilter();
 
                 string vStoreFilter = ConvertUtil.Instance.ToString(this.cboStoreCODE.EditValue);
-                if (string.IsNullOrEmpty(vStoreFilter)) {return;}
+                if (string.IsNullOrEmpty(vStoreFilter)) { gvLockers.IsRefreshRowStop = false; return; }
                 string vStringFilter = string.Format("[AdminStore] = '{0}'", vStoreFilter);
                 gvLockers.RowFiltering("AdminStore", vStringFilter);
                 gvLockers.IsRefreshRowStop = false;
@@ -584,7 +586,7 @@ namespace Retail.Main.BackOffice
 
                 string vSelectedStauts = ConvertUtil.Instance.ToString(this.cboStatus.EditValue);
                 // "All" or an empty selection leaves the status filter cleared.
-                if (string.IsNullOrEmpty(vSelectedStauts) || vSelectedStauts == "All"){ return; }
+                if (string.IsNullOrEmpty(vSelectedStauts) || vSelectedStauts == "All"){ gvLockers.IsRefreshRowStop = false; return; }
                 bool vIsCurrentlyRented = vSelectedStauts == "Rented";
                 // The bool is formatted as "True" or "False" to match the IsCurrentlyRented column
                 // values.

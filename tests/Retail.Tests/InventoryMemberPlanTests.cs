@@ -633,6 +633,33 @@ namespace Retail.Tests
             }
         }
 
+        // A locker added and typed in, then deleted before any save, is dropped: the save stores nothing for it.
+        [Fact]
+        public void Lockers_NewLockerTypedInThenDeleted_IsNotSaved()
+        {
+            Action clear = () => Db.Execute("DELETE FROM PB_Item WHERE ItemName = 'TF new locker'");
+            clear();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmLockerD"));
+            try
+            {
+                App.Run(() =>
+                {
+                    UGridView view = (UGridView)App.Field(screen, "gvLockers");
+                    view.AddNewRow();
+                    LockerD locker = (LockerD)view.GetFocusedRow();
+                    locker.Barcode = "TFNEW01";
+                    view.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colItemName");
+                    App.Call(screen, "gvLockers_ValidatingEditor", view, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("TF new locker"));
+                    locker.ItemName = "TF new locker";
+                    App.Call(screen, "gvLockers_OnDeleteClick", null, EventArgs.Empty);
+                    App.Call(screen, "ucBar1_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_Item WHERE ItemName = 'TF new locker'")));
+            }
+            finally { clear(); }
+        }
+
         [Fact]
         public void CustomerHouseAccountReport_MembersWithTheirHouseAccountAndLastVisit()
         {
