@@ -691,6 +691,11 @@ namespace Retail.Main.BackOffice
         {
             msrCardNo += e.KeyChar.ToString();
 
+            if (msrCardNo.Length >= m_StartMSRString.Length && msrCardNo.StartsWith(m_StartMSRString) == false)
+            {
+                msrCardNo = m_StartMSRString.StartsWith(e.KeyChar.ToString()) ? e.KeyChar.ToString() : "";
+            }
+
             if (msrCardNo.Length < m_StartMSRString.Length + m_EndMSRString.Length) { return; }
 
             string checkstring = msrCardNo.Substring(0, m_StartMSRString.Length);
@@ -703,7 +708,14 @@ namespace Retail.Main.BackOffice
                 {
                     txtUserID.Text = msrCardNo;
                     msrCardNo = "";
-                    this.LoginProcess();
+                    try
+                    {
+                        this.LoginProcess();
+                    }
+                    catch (Exception ex)
+                    {
+                        UMessageBox.NotifyErrorStatus(ex);
+                    }
                 }
             }
         }
