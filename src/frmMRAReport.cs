@@ -172,12 +172,18 @@ namespace Retail.Main.BackOffice
         }
 
         private POSH m_POSH;
+        private bool m_IsSending;
         /// <summary>
         /// Send handler for one focused receipt. It runs only when UserButton1 is enabled, which
         /// the focus handler allows only after m_POSH has loaded and its report status is not "1".
         /// </summary>
         private async void UcBar1_onbtnUser1Event(object sender, EventArgs e)
         {
+            if (m_IsSending)
+            {
+                return;
+            }
+            m_IsSending = true;
             try
             {
                 // Loads the einvoice row for this receipt and creates it first if it does not
@@ -198,15 +204,16 @@ namespace Retail.Main.BackOffice
                 {
                     return;
                 }
-                var mraServiceProvider = new MRA_ServiceProvider(m_POSH.Store_CODE, m_POSH.POS_CODE, VarDataLayer.AccessBackoffice);
+                var posh = m_POSH;
+                var mraServiceProvider = new MRA_ServiceProvider(posh.Store_CODE, posh.POS_CODE, VarDataLayer.AccessBackoffice);
                 InvoiceResponse invoiceResponse = null;
                 try
                 {
                     UWaitMessageBoxThread.Show("Sending ...");
                     // RepeatSubmission is awaited on the UI thread. The continuation updates
-                    // m_POSH after the wait, so a focus change during the send clears or replaces
-                    // m_POSH underneath it.
-                    invoiceResponse = await mraServiceProvider.RepeatSubmission(Retail.BusinessLayer.Commincations.BLPOSH_EINVOICE.ConvertPOSHToMRAInvoie(m_POSH, Retail.Object.VarObject.g_StoreInfo.GetStore(m_POSH.Store_CODE)));
+                    // the receipt captured before the wait, so a focus change during the send
+                    // does not affect it.
+                    invoiceResponse = await mraServiceProvider.RepeatSubmission(Retail.BusinessLayer.Commincations.BLPOSH_EINVOICE.ConvertPOSHToMRAInvoie(posh, Retail.Object.VarObject.g_StoreInfo.GetStore(posh.Store_CODE)));
                     string errorMessage = null;
                     if (invoiceResponse != null)
                     {
@@ -215,24 +222,24 @@ namespace Retail.Main.BackOffice
                         // the error branch.
                         if (invoiceResponse.FiscalisedInvoices?.FirstOrDefault()?.status?.Equals("SUCCESS", StringComparison.OrdinalIgnoreCase) == true)
                         {
-                            m_POSH.POSH_EINVOICE.IRN = invoiceResponse.FiscalisedInvoices[0]?.IRN;
-                            m_POSH.POSH_EINVOICE.QR = invoiceResponse.FiscalisedInvoices[0]?.QRCode;
-                            m_POSH.POSH_EINVOICE.ReportStatus = ((int)E_ReportStatus.Reported).ToString();
-                            m_POSH.POSH_EINVOICE.Status = "1";
+                            posh.POSH_EINVOICE.IRN = invoiceResponse.FiscalisedInvoices[0]?.IRN;
+                            posh.POSH_EINVOICE.QR = invoiceResponse.FiscalisedInvoices[0]?.QRCode;
+                            posh.POSH_EINVOICE.ReportStatus = ((int)E_ReportStatus.Reported).ToString();
+                            posh.POSH_EINVOICE.Status = "1";
                         }
                         else
                         {
                             errorMessage = string.Join("\n", InvoiceResponse.GetErrorMessagesIfExists(invoiceResponse));
-                            m_POSH.POSH_EINVOICE.ReportStatus = (int)E_ReportStatus.Error + "";
-                            m_POSH.POSH_EINVOICE.Status = "0";
+                            posh.POSH_EINVOICE.ReportStatus = (int)E_ReportStatus.Error + "";
+                            posh.POSH_EINVOICE.Status = "0";
                         }
                         // On success errorMessage is still null here, so this clears any error
                         // stored by an earlier attempt.
-                        m_POSH.POSH_EINVOICE.Errors = errorMessage;
-                        m_POSH.POSH_EINVOICE.SetModify();
+                        posh.POSH_EINVOICE.Errors = errorMessage;
+                        posh.POSH_EINVOICE.SetModify();
                         // The einvoice row is saved only when a response arrived. A null response
                         // leaves the stored row as it was and only reports the message.
-                        new DLPOSH_EINVOICE().SaveData(m_POSH.POSH_EINVOICE);
+                        new DLPOSH_EINVOICE().SaveData(posh.POSH_EINVOICE);
                     }
                     else
                     {
@@ -264,6 +271,10 @@ namespace Retail.Main.BackOffice
             catch (Exception ex)
             {
                 UMessageBox.NotifyErrorStatus(ex);
+            }
+            finally
+            {
+                m_IsSending = false;
             }
         }
 
