@@ -430,7 +430,7 @@ namespace Retail.Main.BackOffice
                         // 차세대 프로젝트 재고조정 BO 사용불가능
                         if (menuManager.MenuID == "100636") continue;
 
-                        m_SearchList.Add(menuManager);
+                        if (bVisible && menuManager.m_MenuFormManager.MenuSection != "1") m_SearchList.Add(menuManager);
 
                         BarSubItem barItem;
 
@@ -540,7 +540,8 @@ namespace Retail.Main.BackOffice
 
             bool IsVisible(string menuID) => m_ListMenuManager.Any(
                                                 M => M.MenuID == menuID &&
-                                                VarObject.g_EmployeeInfo.m_RoleMenuControlList.Find(p => p.MenuID.Equals(menuID))?.UseLevel.Equals("0") != true
+                                                LoginSystem.Instance.CheckMenuByExpansionCode(M.ExpansionCode) &&
+                                                VarObject.g_EmployeeInfo.m_RoleMenuControlList.Find(p => p.MenuID.Equals(menuID))?.UseLevel.Equals("0") == false
                                             );
         }
 
