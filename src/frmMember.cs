@@ -688,7 +688,6 @@ namespace Retail.Main.BackOffice
                     //회원그룹
                     case E_MemberSearch.Group:
                         {
-                            MemberAllSearch();
                             // A selected value of "%" means every group, and it is only a wildcard
                             // under LIKE; with "=" it would match only a group literally coded
                             // "%".
