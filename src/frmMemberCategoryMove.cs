@@ -148,7 +148,7 @@ namespace Retail.Main.BackOffice
                     return true;
                 }
 
-                if (memberCategoryMove.Member_CODE.Equals(userGroupCode))
+                if (userGroupCode.Equals(memberCategoryMove.UserGroup_CODE))
                 {
                     return true;
                 }
