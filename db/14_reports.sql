@@ -500,7 +500,7 @@ BEGIN
     SELECT r.Customer_CODE, r.MemberName AS Name, r.MemberPhone, IFNULL(m.Mobile, '') AS Mobile, IFNULL(m.Fax, '') AS Fax,
            IFNULL(m.Mail, '') AS Mail, IFNULL(TRIM(CONCAT(m.Address1, ' ', m.Address2, ' ', m.City)), '') AS Address,
            r.StoreName, l.SaleDate, l.Item_CODE, l.ItemName, l.Barcode, l.Standard, l.UnitName, l.ItemTypeName, l.DESC1, l.DESC2,
-           l.Quantity, l.SalesPrice, l.TotalSales AS Amount, l.NetSales AS SalesAmt, l.Tax, l.Tax AS TaxAmt, l.TotalAmt AS Amt,
+           l.DESC3, l.Quantity, l.SalesPrice, l.TotalSales AS Amount, l.NetSales AS SalesAmt, l.Tax, l.Tax AS TaxAmt, l.TotalAmt AS Amt,
            l.TotalAmt, l.DiscountAmount, IF(r.PaymentCash <> 0, '1', '0') AS CashCHK,
            IF(l.SNO <> f.SNO, 0, r.ShipAmount) AS ShipAmount, IF(l.SNO <> f.SNO, 0, r.PaymentCash) AS PaymentCash,
            IF(l.SNO <> f.SNO, 0, r.PaymentCard) AS PaymentCard, IF(l.SNO <> f.SNO, 0, r.PaymentCardTotal) AS PaymentCardTotal,

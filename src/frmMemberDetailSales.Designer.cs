@@ -937,7 +937,7 @@ namespace Retail.Main.BackOffice
             this.colDESC3.AppearanceHeader.Options.UseTextOptions = true;
             this.colDESC3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colDESC3.Caption = "DESC3";
-            this.colDESC3.FieldName = "DESC2";
+            this.colDESC3.FieldName = "DESC3";
             this.colDESC3.ImageIndex = 3211;
             this.colDESC3.Name = "colDESC3";
             this.colDESC3.OptionsColumn.AllowEdit = false;
