@@ -256,32 +256,31 @@ namespace Retail.Main.BackOffice
             try
             {
 
-                // "{0:c}" formats in the current culture's currency style, and Remove(0, 1) drops
-                // the first character. Where the symbol is a single leading character, 1234.5
-                // becomes "$1,234.50" and then "1,234.50".
-                m_TotalAmt        = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["TotalAmt"])).Remove(0, 1);
-                m_ShipAmount      = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["ShipAmount"])).Remove(0, 1);
-                m_CreditAmount    = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["CreditAmount"])).Remove(0, 1);
-                m_VoucherAmount   = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["VoucherAmount"])).Remove(0, 1);
-                m_DEPOSIT         = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["DEPOSIT"])).Remove(0, 1);
+                // Amounts are formatted in the current culture's currency style with an empty
+                // currency symbol, so 1234.5 becomes "1,234.50" and negatives keep their sign.
+                m_TotalAmt        = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["TotalAmt"]));
+                m_ShipAmount      = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["ShipAmount"]));
+                m_CreditAmount    = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["CreditAmount"]));
+                m_VoucherAmount   = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["VoucherAmount"]));
+                m_DEPOSIT         = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["DEPOSIT"]));
 
                 //정산
-                m_PaymentCash             = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentCash"])).Remove(0, 1);
-                m_PaymentCheck            = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentCheck"])).Remove(0, 1);
-                m_PaymentCard             = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentCard"])).Remove(0, 1);
-                m_PaymentDebit            = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentDebit"])).Remove(0, 1);
-                m_PaymentStoreCredit      = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentStoreCredit"])).Remove(0, 1);
-                m_PaymentPoint            = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentPoint"])).Remove(0, 1);
-                m_PaymentGift             = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentGift"])).Remove(0, 1);
-                m_PaymentEBT              = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentEBT"])).Remove(0, 1);
-                m_PaymentBank             = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentBank"])).Remove(0, 1);
-                m_PaymentHouseAcct        = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentHouseAcct"])).Remove(0, 1);
-                m_PaymentExtra            = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentExtra"])).Remove(0, 1);
-                m_PaymentOfflineCredit    = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentOfflineCredit"])).Remove(0, 1);
-                m_PaymentETC              = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentETC"])).Remove(0, 1);
-                m_PaymentCardTotal        = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["PaymentCardTotal"])).Remove(0, 1);
-                m_StoreCreditPayment      = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["StoreCreditPayment"])).Remove(0, 1);
-                m_DiscountAmount          = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(dr["DiscountAmount"])).Remove(0, 1);
+                m_PaymentCash             = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentCash"]));
+                m_PaymentCheck            = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentCheck"]));
+                m_PaymentCard             = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentCard"]));
+                m_PaymentDebit            = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentDebit"]));
+                m_PaymentStoreCredit      = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentStoreCredit"]));
+                m_PaymentPoint            = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentPoint"]));
+                m_PaymentGift             = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentGift"]));
+                m_PaymentEBT              = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentEBT"]));
+                m_PaymentBank             = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentBank"]));
+                m_PaymentHouseAcct        = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentHouseAcct"]));
+                m_PaymentExtra            = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentExtra"]));
+                m_PaymentOfflineCredit    = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentOfflineCredit"]));
+                m_PaymentETC              = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentETC"]));
+                m_PaymentCardTotal        = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["PaymentCardTotal"]));
+                m_StoreCreditPayment      = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["StoreCreditPayment"]));
+                m_DiscountAmount          = FormatAmount(ConvertUtil.Instance.ToDecimal(dr["DiscountAmount"]));
 
 
                 // Both colAmt and colTotalAmt show the TotalAmt figure from the totals row, so
@@ -315,6 +314,16 @@ namespace Retail.Main.BackOffice
             }
             catch { throw; }
 
+        }
+
+        /// <summary>
+        /// 통화 기호 없이 금액 포맷
+        /// </summary>
+        private static string FormatAmount(decimal value)
+        {
+            System.Globalization.NumberFormatInfo nfi = (System.Globalization.NumberFormatInfo)System.Globalization.NumberFormatInfo.CurrentInfo.Clone();
+            nfi.CurrencySymbol = "";
+            return value.ToString("c", nfi).Trim();
         }
 
         #endregion

@@ -375,6 +375,31 @@ namespace Retail.Tests
             Assert.Equal(0m, Dec(Row(rows, "Item_CODE", "TH02"), "PaymentCash"));
         }
 
+        // A month holding only a member's return: the footer shows its negative total with the sign.
+        [Fact]
+        public void MemberDetailSales_AReturnsNegativeTotalKeepsItsSignInTheFooter()
+        {
+            Action clean = () =>
+            {
+                Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9803 AND HDATE = '20480505'");
+                Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9803 AND HDATE = '20480505'");
+            };
+            clean();
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, ItemAmount, DiscountAmount, Amount, Tax, Total, TenderAmount) " +
+                       "VALUES ('1000', '01', '20480505', '10', 9803, 'THC1', -45, 0, -45, -4.5, -49.5, -49.5)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Direction, Quantity, SalesPrice, Amount, " +
+                       "DiscountAmount, Tax, Total, Cost, AvgCost, StandardCost, CommissionAmount, Memo) " +
+                       "VALUES ('1000', '01', '20480505', '10', 9803, 1, 'TH01', -1, 1, 50, 45, 0, 4.5, 49.5, 20, 30, 25, 0, '001')");
+            string footer = null;
+            try
+            {
+                Search("frmMemberDetailSales", "gridMemberDetailSales", start: new DateTime(2048, 5, 1), end: new DateTime(2048, 5, 31),
+                    after: s => footer = ((DevExpress.XtraGrid.Columns.GridColumn)App.Field(s, "colTotalAmt")).SummaryText);
+            }
+            finally { clean(); }
+            Assert.Equal(-49.5m, decimal.Parse(footer, System.Globalization.NumberStyles.Currency));
+        }
+
         [Fact]
         public void ItemSalesAnalysis_ItemsWithTheirShareOfTheCategory()
         {
