@@ -522,6 +522,8 @@ namespace Retail.Main.BackOffice
 
                 //회원정보 가져오기.
                 GetMemberInfo();
+                // A member the lookup no longer finds leaves the form in new-member mode.
+                if (m_Member.RowState == E_RowState.Inserted) return;
                 MemberRowState(E_RowState.Changed);
                 TabContents.SelectedTabPageIndex = handle;
             }

@@ -339,8 +339,13 @@ namespace Retail.Main.BackOffice
                 // this lookup.
                 CommandParameter member = _CommandList.Find(p => p.CommandText == "sp_PB_Member_GetNew");                
                 List<Member> _list  = (List<Member>)_DLMember.FillData(member);
-                    // The first row is taken without a count check, so an empty result from the
-                    // procedure throws here and the screen keeps the previous member.
+                    // An empty result from the procedure puts the form into new-member mode.
+                    if (_list == null || _list.Count == 0)
+                    {
+                        this.ucMemberBase1.ClearData();
+                        SetInfoNewMember();
+                        return;
+                    }
                     m_Member = _list[0];
 
 
