@@ -108,6 +108,7 @@ namespace Retail.Main.BackOffice
                 ucCommandBarExt1.OnStoreChanged += new EventHandler(ucCommandBarExt1_OnStoreChanged);
                 ucCommandBarExt1.onSearchEvent += new EventHandler(ucCommandBarExt1_onSearchEvent);
                 ucCommandBarExt1.onSaveEvent += new EventHandler(ucCommandBarExt1_onSaveEvent);
+                gvList.DoubleClick += new EventHandler(gvCustomerSaleTotalList_DoubleClick);
             }
             catch
             {
