@@ -477,6 +477,7 @@ namespace Retail.Main.BackOffice
 
                 string currdate = string.Empty;
                 decimal ldecTotal = 0;
+                decimal ldecCollectTotal = 0;
 
                 List<ValueObjectCredit> listTapping = new List<ValueObjectCredit>();
 
@@ -537,6 +538,7 @@ namespace Retail.Main.BackOffice
                         // The grand-total sales is the sum of every month subtotal's sales. It is
                         // parsed back from the decimal string that AddStringValue produced.
                         ldecTotal += decimal.Parse(subtotal.SalesAmount);
+                        ldecCollectTotal += decimal.Parse(subtotal.CollectAmount);
                         listTapping.Add(subtotal);
 
                         // The subtotal just added to the list is swapped for a copy, so later
@@ -564,10 +566,10 @@ namespace Retail.Main.BackOffice
 
                     if (i + 1 == datatable.Rows.Count)
                     {
-                        // Collect and balance come from the last month subtotal only, not from a
+                        // Balance comes from the last month subtotal only, not from a
                         // sum across months.
                         total.SalesAmount = ldecTotal.ToString();
-                        total.CollectAmount = subtotal.CollectAmount;
+                        total.CollectAmount = ldecCollectTotal.ToString();
                         total.Balance = subtotal.Balance;
 
                         listTapping.Add(total);

@@ -163,6 +163,31 @@ namespace Retail.Tests
             CleanParties();
         }
 
+        // Over January and February with a payment in each month, the daily ledger's grand total collects both payments.
+        [Fact]
+        public void MemberVendorLedger_GrandTotalOfTwoMonths_CollectsThePaymentsOfBoth()
+        {
+            WriteMemberAccounts();
+            Db.Execute("INSERT INTO PB_POSAcount (Store_CODE, POS_CODE, HDATE, HNO, SNO, BillType, Customer_CODE, CurrencyAmount) VALUES ('1000', 'TF', '20460120', 3, 1, '16', 'TFM2', 10)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmMemberVendorLedger"));
+            string[] total = App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2046-01-01";
+                dates.EndDate = "2046-02-28";
+                ((UTabControl)App.Field(screen, "uTabControl1")).SelectedTabPageIndex = 1;
+                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).SetObjectValue("TFM2", "TFM2 member");
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                UGridView ledger = (UGridView)App.Field(screen, "gvCreditTotalDetail");
+                object row = Enumerable.Range(0, ledger.RowCount).Select(h => ledger.GetRow(h)).Single(r => (int)Prop(r, "SortIndex") == 9);
+                screen.Close();
+                return new[] { "SalesAmount", "CollectAmount", "Balance" }.Select(p => Amount(Prop(row, p))).ToArray();
+            });
+            CleanParties();
+            Assert.Equal(new[] { "150", "40", "110" }, total);
+        }
+
         // The invoice tests' customer TC3C1 as a member: two sales invoices (50 and 110) made on the invoice list are owed in full
         // on the member balances, the member ledger and the member's sales ledger; a payment of 40 taken on the payment dialog of
         // the sales payments list is collected on all three.
