@@ -478,6 +478,7 @@ namespace Retail.Main.BackOffice
                         // The month total must be folded into the subtotal before both are added.
                         // Otherwise the subtotal row would lag one month behind.
                         AddSubTotal(subtotal, monthtotal);
+                        monthtotal.Balance = valueobject.Balance;
 
                         list.Add(monthtotal);
                         list.Add(subtotal);

@@ -188,6 +188,29 @@ namespace Retail.Tests
             Assert.Equal(new[] { "150", "40", "110" }, total);
         }
 
+        // Over January and February, each month's total on the member's sales ledger ends at the running balance of its last line.
+        [Fact]
+        public void MemberVendorLedgerDetail_EachMonthsTotalEndsAtTheRunningBalance()
+        {
+            WriteMemberAccounts();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmMemberVendorLedgerDetail"));
+            string[] balances = App.Run(() =>
+            {
+                ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2046-01-01";
+                dates.EndDate = "2046-02-28";
+                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).CustomerCode = "TFM2";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                string[] shown = ((System.Collections.IEnumerable)((UGridControl)App.Field(screen, "gridList")).DataSource).Cast<object>()
+                    .Where(r => (string)Prop(r, "BillType") == "8").Select(r => Amount(Prop(r, "Balance"))).ToArray();
+                screen.Close();
+                return shown;
+            });
+            CleanParties();
+            Assert.Equal(new[] { "100", "120" }, balances);
+        }
+
         // The invoice tests' customer TC3C1 as a member: two sales invoices (50 and 110) made on the invoice list are owed in full
         // on the member balances, the member ledger and the member's sales ledger; a payment of 40 taken on the payment dialog of
         // the sales payments list is collected on all three.
