@@ -403,10 +403,10 @@ namespace Retail.Main.BackOffice
                     ucCommandBarExt1.StoreCode = m_Store_CODE;
                     ucCommandBarExt1.StoreName = m_Store_Name;
 
-                    // This fills ucQuickFindWarehouse1. The search, close and cancel read their
-                    // warehouse from ucQuickFindWarehouse2.
-                    ucQuickFindWarehouse1.Text = m_Warehouse_CODE;
-                    ucQuickFindWarehouse1.WarehouseCode = m_Warehouse_CODE;
+                    // This fills ucQuickFindWarehouse2, the finder from which the search, close
+                    // and cancel read their warehouse.
+                    ucQuickFindWarehouse2.Text = m_Warehouse_CODE;
+                    ucQuickFindWarehouse2.WarehouseCode = m_Warehouse_CODE;
                 }
                 # endregion
             }
