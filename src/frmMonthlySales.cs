@@ -142,7 +142,7 @@ namespace Retail.Main.BackOffice {
 
         /// <summary>
         /// This writes the edited SortNumber of every grid row back as one or two UPDATE batches.
-        /// It runs on a worker thread, so a failure there is not caught by this handler's catch.
+        /// The database call runs on a worker thread, and a failure there is reported on the UI thread.
         /// </summary>
         private void UpdateSorting() {
             try {
@@ -151,7 +151,6 @@ namespace Retail.Main.BackOffice {
                 if (gvList.DataRowCount < 0) {
                     return;
                 }
-                Task.Run(() =>
                 {
                     bool isColumn1 = false;
                     bool isColumn2 = false;
@@ -192,9 +191,14 @@ namespace Retail.Main.BackOffice {
                     if (isColumn1 || isColumn2) {
                         // Both statements are sent in one call. colStr1 is empty when only rows
                         // 21..36 exist.
-                        VarDataLayer.AccessBackoffice.ExecuteScalar(colStr1.Append(colStr2).ToString());
+                        string sql = colStr1.Append(colStr2).ToString();
+                        Task.Run(() => VarDataLayer.AccessBackoffice.ExecuteScalar(sql)).ContinueWith(t => {
+                            if (t.IsFaulted) {
+                                UMessageBox.NotifyErrorStatus(t.Exception.GetBaseException());
+                            }
+                        }, TaskScheduler.FromCurrentSynchronizationContext());
                     }
-                });
+                }
             }
             catch (Exception ex) {
                 UMessageBox.NotifyErrorStatus(ex);
@@ -456,6 +460,8 @@ namespace Retail.Main.BackOffice {
                 m_ChildStoreCridtCollectionTable = rows.Any() ? rows.CopyToDataTable() : new DataTable();
                 ds.Tables.AddRange(new DataTable[] { m_MasterTable, m_ChildHouseAccountCollectionTable, m_ChildStoreCridtCollectionTable });
                                 
+                gridList.LevelTree.Nodes.Clear();
+                gridList.ViewCollection.OfType<UGridView>().Where(v => !ReferenceEquals(v, gvList)).ToList().ForEach(v => v.Dispose());
                 gridList.DataSource = ds.Tables[0];
                 gridList.ForceInitialize();
                
@@ -829,7 +835,7 @@ namespace Retail.Main.BackOffice {
                     }
                 }
                 else {
-                    btnNext.Enabled = false;
+                    btnPrev.Enabled = false;
                 }
             }
             catch (Exception ex) {
