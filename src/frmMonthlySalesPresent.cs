@@ -142,10 +142,16 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // If the month has no rows, the method returns before binding. The grid and
-                // footers keep whatever was shown before.
+                // If the month has no rows, the grid is cleared and the custom footers are reset
+                // to plain sums before returning.
                 if (datatable.Rows.Count == 0)
+                {
+                    gvMonthlySalesPresent.ShowGrandTotal(colDirectPercent, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Object.LoginSystem.Instance.TaxRatePoint));
+                    gvMonthlySalesPresent.ShowGrandTotal(colFeePercent, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Object.LoginSystem.Instance.TaxRatePoint));
+                    gvMonthlySalesPresent.ShowGrandTotal(colSumSales, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", Object.LoginSystem.Instance.AmountPoint));
+                    gridMonthlySalesPresent.DataBinding(new List<ValueObjectSales>());
                     return;
+                }
 
                 List<ValueObjectSales> objectList = FillData(datatable);
                 // The rate footers are replaced with the month-level rates computed in FillData,
@@ -154,11 +160,11 @@ namespace Retail.Main.BackOffice
                 gvMonthlySalesPresent.ShowGrandTotals(colDirectPercent, DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", Util.ConvertUtil.Instance.RoundAmount(m_DirectPercent,Object.LoginSystem.Instance.TaxRatePointCount,Object.LoginSystem.Instance.RountType1)));
                 gvMonthlySalesPresent.ShowGrandTotals(colFeePercent, DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", Util.ConvertUtil.Instance.RoundAmount(m_FeePercent, Object.LoginSystem.Instance.TaxRatePointCount, Object.LoginSystem.Instance.RountType1)));
                 // The Subtotal footer shows the last row's running subtotal, not a sum of the
-                // running values. It is formatted as currency and then drops the first character,
-                // which is the currency symbol in cultures that put a one-character symbol first.
+                // running values. It is formatted as a number with the culture's currency decimal
+                // digits and no currency symbol.
                 // m_subTotal is always set here, since this line is reached only when there is at
                 // least one row.
-                gvMonthlySalesPresent.ShowGrandTotals(colSumSales, DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", string.Format("{0:c}",Convert.ToDecimal(m_subTotal)).Remove(0,1)));
+                gvMonthlySalesPresent.ShowGrandTotals(colSumSales, DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", Convert.ToDecimal(m_subTotal).ToString("N" + System.Globalization.NumberFormatInfo.CurrentInfo.CurrencyDecimalDigits)));
                 gridMonthlySalesPresent.DataBinding(objectList);
             }
             catch
