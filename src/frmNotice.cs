@@ -90,10 +90,16 @@ namespace Retail.Main.BackOffice
                 this.AddDateConditions("EndDate", BizUtil.Instance.ConvertBillDate(this.ucDateBetweenNotice.EndDate), FormatConditionEnum.Greater);
 
                 // IsRefreshRowStop is held true only while the data is bound and set back to false
-                // straight after. An exception in GetData skips the reset and leaves the flag set.
+                // straight after. An exception in GetData still resets the flag.
                 gvNotice.IsRefreshRowStop = true;
-                this.gridNotice.DataBinding(m_BLNotice.GetData(this.ucDateBetweenNotice.StartDate, this.ucDateBetweenNotice.EndDate));
-                gvNotice.IsRefreshRowStop = false;
+                try
+                {
+                    this.gridNotice.DataBinding(m_BLNotice.GetData(this.ucDateBetweenNotice.StartDate, this.ucDateBetweenNotice.EndDate));
+                }
+                finally
+                {
+                    gvNotice.IsRefreshRowStop = false;
+                }
 
                 this.gvNotice.SetFocusedRow = 0;
 
