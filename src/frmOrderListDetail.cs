@@ -124,14 +124,21 @@ namespace Retail.Main.BackOffice
                 cmd.AddParameter("@Customer_CODE", ucCustomerSearch1.CustomerCode);
                 cmd.AddParameter("@Employee_CODE", ucCustomerSearch2.CustomerCode);
                 DataSet ds = new Retail.DataLayer.CDataLayerBase(IAccessLayer).GetProc(ref cmd);
-                // When the first table is empty, nothing is rebound. The grid and the m_ fields
-                // keep the results of the previous search.
+                // When the first table is empty, the grid is bound to the empty table and the m_
+                // fields are cleared.
+                gridDailySalesDetail.DataBinding(ds.Tables[0]);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
-                    gridDailySalesDetail.DataBinding(ds.Tables[0]);
                     // Rows[0] assumes table 1 has a row whenever table 0 does. An empty second
                     // table would throw here.
                     SubGroupSummary(ds.Tables[1].Rows[0]);
+                }
+                else
+                {
+                    m_TotalAmt = m_ShipAmount = m_CreditAmount = m_VoucherAmount = m_DEPOSIT = m_PaymentCash = m_PaymentCheck
+                        = m_PaymentCard = m_PaymentDebit = m_PaymentStoreCredit = m_PaymentPoint = m_PaymentGift = m_PaymentEBT
+                        = m_PaymentBank = m_PaymentHouseAcct = m_PaymentExtra = m_PaymentOfflineCredit = m_PaymentETC
+                        = m_PaymentCardTotal = m_StoreCreditPayment = m_DiscountAmount = "";
                 }
 			}
 			catch

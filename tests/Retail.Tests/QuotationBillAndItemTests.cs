@@ -258,6 +258,12 @@ namespace Retail.Tests
                 App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
                 rows = (DataTable)((UGridControl)App.Field(screen, "gridDailySalesDetail")).DataSource;
                 Assert.Equal(new[] { "TB9802" }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["BillNumber"])).Where(b => b.StartsWith("TB")));
+
+                // a period with no orders lists none, and no total
+                dates.StartDate = dates.EndDate = "1990-01-01";
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                Assert.Equal(0, ((UGridView)App.Field(screen, "gvDailySalesDetail")).RowCount);
+                Assert.Equal("", App.Field(screen, "m_TotalAmt"));
                 screen.Close();
             });
             Clean();
