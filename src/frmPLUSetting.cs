@@ -180,11 +180,13 @@ namespace Retail.Main.BackOffice
                 // from the key code in KeyUp, not from a control character.
                 if (IsCtrl || IsAlt) return;
 
-                // Only printable characters outside the digit range are kept: 33 to 47 and 58 to
-                // 126. Space (32) and digits 48 to 57 fall through and are taken from the key code
-                // in KeyUp instead.
+                // Only printable symbols are kept: 33 to 47, 58 to 64, 91 to 96 and 123 to
+                // 126. Space (32), digits 48 to 57 and letters fall through and are taken from the
+                // key code in KeyUp instead.
                 if ((e.KeyChar >= (char)33 && e.KeyChar <= (char)47) || //!"#$%&\'()*+,-./
-                     (e.KeyChar >= (char)58 && e.KeyChar <= (char)126)) //:;<=>?@[\]^_`{|}~
+                     (e.KeyChar >= (char)58 && e.KeyChar <= (char)64) || //:;<=>?@
+                     (e.KeyChar >= (char)91 && e.KeyChar <= (char)96) || //[\]^_`
+                     (e.KeyChar >= (char)123 && e.KeyChar <= (char)126)) //{|}~
                 {
                     Ascii = e.KeyChar.ToString();
                 }
