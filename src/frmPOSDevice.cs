@@ -309,13 +309,14 @@ namespace Retail.Main.BackOffice
                 }
 
                 // The target's device list is replaced wholesale by the copied devices.
+                List<POSDevice> existingDevices = new List<POSDevice>(m_POSUnit.POSDeviceList);
                 m_POSUnit.POSDeviceList.Clear();
 
                 (gvPOSUnit.m_CopyValue as POSUnit).POSDeviceList.ForEach((POSDevice pOSDevice) => 
                 {
                     E_RowState target = E_RowState.New;
 
-                    POSDevice checkPOSUnit = m_POSUnit.POSDeviceList.Find((POSDevice p) => { return p.SettingType == pOSDevice.SettingType; });
+                    POSDevice checkPOSUnit = existingDevices.Find((POSDevice p) => { return p.SettingType == pOSDevice.SettingType; });
                     if(checkPOSUnit != null)
                     {
                         target = checkPOSUnit.RowState;
@@ -502,9 +503,9 @@ namespace Retail.Main.BackOffice
                 
                 string Store_CODE = ConvertUtil.Instance.ToString(gridview.GetFocusedRowCellValue("Store_CODE"));
 
-                // The terminal grid is narrowed to the focused store by the same contains-match on
+                // The terminal grid is narrowed to the focused store by an exact match on
                 // Store_CODE. Focusing row 0 afterwards loads that store's first terminal.
-                gvPOSUnit.RowFiltering("Store_CODE", string.Format("[Store_CODE] LIKE '%{0}%'", Store_CODE));
+                gvPOSUnit.RowFiltering("Store_CODE", string.Format("[Store_CODE] = '{0}'", Store_CODE));
 
                 gvPOSUnit.IsRefreshRowStop = false;
 
