@@ -95,6 +95,11 @@ namespace Retail.Main.BackOffice
                         //조회 된 옵션별 탭 설정
                         GetFormTabPages(menu.MenuID, options);
                     }
+                    else
+                    {
+                        lytContents.Controls.Clear();
+                        lytContents.RowStyles.Clear();
+                    }
                 }
             }
             catch (Exception ex)
@@ -185,6 +190,7 @@ namespace Retail.Main.BackOffice
             try
             {
                 // Each report menu maps to one row of the shared "CF" settings list.
+                options = null;
                 switch (menu)
                 {
 
