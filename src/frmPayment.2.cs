@@ -455,9 +455,9 @@ namespace Retail.Main.BackOffice
                         {
                             this.txtPrevBalance.Text = ConvertUtil.Instance.RoundAmount(m_BLPOSAccount.m_CustomerList[0].BalanceOutIn.ToDecimal(), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                             this.txtSettledBalance.Text = ConvertUtil.Instance.RoundAmount(CurrencyAmount.ToDecimal(), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
-                            // In this branch the settled amount is added to the previous balance
-                            // rather than subtracted.
-                            this.txtCurrentBalance.Text = ConvertUtil.Instance.RoundAmount(this.txtPrevBalance.Text.ToDecimal() +
+                            // In this branch the settled amount is subtracted from the previous
+                            // balance, as in the other branches.
+                            this.txtCurrentBalance.Text = ConvertUtil.Instance.RoundAmount(this.txtPrevBalance.Text.ToDecimal() -
                                                                       this.txtSettledBalance.Text.ToDecimal(), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                         }
                     }
