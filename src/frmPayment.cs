@@ -186,16 +186,16 @@ namespace Retail.Main.BackOffice
                     // The image index and the language key use the same number, so a caption key
                     // can only be changed together with its icon.
                     this.TabContents.TabPages[0].ImageIndex = 6798;
-                    this.TabContents.TabPages[0].Name = LoginLanguage.Instance.GetValue("6798"); //수금내역 추가 -> 고객수금내역 추가
+                    this.TabContents.TabPages[0].Text = LoginLanguage.Instance.GetValue("6798"); //수금내역 추가 -> 고객수금내역 추가
                     this.TabContents.TabPages[1].ImageIndex = 3750;
-                    this.TabContents.TabPages[1].Name = LoginLanguage.Instance.GetValue("3750");  //수금내역 -> 고객수금내역
+                    this.TabContents.TabPages[1].Text = LoginLanguage.Instance.GetValue("3750");  //수금내역 -> 고객수금내역
                 }
                 else
                 { 
                     this.TabContents.TabPages[0].ImageIndex = 2935;
-                    this.TabContents.TabPages[0].Name = LoginLanguage.Instance.GetValue("2935"); // 지급내역 추가 -> 고객지급내역 추가
+                    this.TabContents.TabPages[0].Text = LoginLanguage.Instance.GetValue("2935"); // 지급내역 추가 -> 고객지급내역 추가
                     this.TabContents.TabPages[1].ImageIndex = 6799;
-                    this.TabContents.TabPages[1].Name = LoginLanguage.Instance.GetValue("6799");//지급내역 -> 고객지급내역 추가
+                    this.TabContents.TabPages[1].Text = LoginLanguage.Instance.GetValue("6799");//지급내역 -> 고객지급내역 추가
 
                 }
 
