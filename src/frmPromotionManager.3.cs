@@ -453,8 +453,8 @@ namespace Retail.Main.BackOffice
             {
                 bool isWarning = false;
 
-                // Index 0 is taken to be the daily code, which is checked for start hour before
-                // end hour. Every other code needs a value to be chosen.
+                // Index 0 is taken to be the daily code, which is checked for start time before
+                // end time. Every other code needs a value to be chosen.
                 if (this.cboCycleCode.SelectedIndex < 0)
                 {
                     isWarning = true;
@@ -462,7 +462,8 @@ namespace Retail.Main.BackOffice
                 else if (this.cboCycleCode.SelectedIndex == 0)
                 {
                     // 일인 경우 시작시간 < 종료시간인지 확인한다.
-                    isWarning = txtCycleStartHour.Value > txtCycleEndHour.Value;
+                    isWarning = txtCycleStartHour.Value > txtCycleEndHour.Value
+                        || (txtCycleStartHour.Value == txtCycleEndHour.Value && txtCycleStartMin.Value > txtCycleEndMin.Value);
                 }
                 else
                 {
