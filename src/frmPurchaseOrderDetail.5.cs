@@ -190,8 +190,8 @@ namespace Retail.Main.BackOffice
                 nudAmount.Text = ConvertUtil.Instance.RoundAmount(amount, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 // The currency amount is the base amount divided by the exchange rate and rounded
                 // like the other amounts. For example, 1000 at a rate of 4 gives 250. A zero
-                // exchange rate makes this division throw.
-                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(amount / ucCurrency1.ExchangeRate), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                // exchange rate leaves the amount as it is.
+                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(ucCurrency1.ExchangeRate == 0 ? amount : amount / ucCurrency1.ExchangeRate), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 // Quantity is rounded to QuantityPointCount, not to the amount precision.
                 lblQuantity.Text = ConvertUtil.Instance.RoundAmount(quantity, LoginSystem.Instance.QuantityPointCount, LoginSystem.Instance.RountType1);
                 nudTax.Text = ConvertUtil.Instance.RoundAmount(tax, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
@@ -326,12 +326,15 @@ namespace Retail.Main.BackOffice
                             }
                         });
                         // After the user agrees to drop the zero-quantity rows, this path runs the
-                        // form-level SaveValidate and then the expiry checks. It returns without
-                        // checking the invoice number further down.
-                        return SaveValidate() && DataValidateParchaseBill(m_BLThis);
+                        // form-level SaveValidate and then goes on to the invoice number check and
+                        // the expiry checks further down.
+                        if (!SaveValidate())
+                            return false;
                     }
-
-                    return false;
+                    else
+                    {
+                        return false;
+                    }
                 }
                 // The invoice number must contain something other than whitespace.
                 if (string.IsNullOrWhiteSpace(m_BLThis.PurchaseBill.Inv_No))
@@ -353,10 +356,10 @@ namespace Retail.Main.BackOffice
             DateTime date = DateTime.Today;
             foreach (PurchaseBillDetail detail in m.PurchaseBill.PurchaseBillDetailList)
             {
-                // Only items that require expiry data are checked. All failing rows are reported,
-                // one message per row, except for a future production date, which stops the loop
-                // at that row.
-                if (detail.ExpiryAddReceiving)
+                // Only items that require expiry data are checked, and no row marked Deleted. All
+                // failing rows are reported, one message per row, except for a future production
+                // date, which stops the loop at that row.
+                if (detail.ExpiryAddReceiving && detail.RowState != E_RowState.Deleted)
                 {
                     // Both dates must be present before they can be compared.
                     if(detail.ExpiryDate == null || detail.ProductionDate == null)
