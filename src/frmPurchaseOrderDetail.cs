@@ -392,9 +392,9 @@ namespace Retail.Main.BackOffice
             try
             {
                 decimal price = ConvertUtil.Instance.ToDecimal(purchaseorderdetail.Price);
-                // Any rate above -1 is applied, including zero, which makes the division throw
-                // DivideByZeroException. With a rate of 4, a price of 100 becomes 25.
-                if (exchangeRate > -1)
+                // Any rate above -1 is applied, except zero, which leaves the price as it is.
+                // With a rate of 4, a price of 100 becomes 25.
+                if (exchangeRate > -1 && exchangeRate != 0)
                 {
                     price /= exchangeRate;
                 }
