@@ -398,13 +398,16 @@ namespace Retail.Main.BackOffice
 
                 //선택한 매징처 데이터 조회
                 m_BLPOSAccount.GetData(customer.Customer_CODE, m_CustomerPaymentGubun, Retail.Util.BizUtil.Instance.MakeBillDate(this.dtcHDATE.DateTime), "%");
-                //매입/지급처 정보 보여주기
-                this.ucCustomerInformation1.SetData(m_BLPOSAccount.m_CustomerList[0]);
-                
-                //현금, 외상매출집계 금액 POS 같은 보여주기.
-                m_BLPOSAccount.m_CustomerList[0].POSAcountList.RemoveAll(p => p.BillType == "18" || p.HIDE == "1");
-                m_BLPOSAccount.m_CustomerList[0].POSAcountList.Sort((p1, p2) => p1.HDATE.CompareTo(p2.HDATE));
-                this.ucPOSAcount1.SetData(m_BLPOSAccount.m_CustomerList[0].POSAcountList);
+                if (m_BLPOSAccount.m_CustomerList.Count > 0)
+                {
+                    //매입/지급처 정보 보여주기
+                    this.ucCustomerInformation1.SetData(m_BLPOSAccount.m_CustomerList[0]);
+                    
+                    //현금, 외상매출집계 금액 POS 같은 보여주기.
+                    m_BLPOSAccount.m_CustomerList[0].POSAcountList.RemoveAll(p => p.BillType == "18" || p.HIDE == "1");
+                    m_BLPOSAccount.m_CustomerList[0].POSAcountList.Sort((p1, p2) => p1.HDATE.CompareTo(p2.HDATE));
+                    this.ucPOSAcount1.SetData(m_BLPOSAccount.m_CustomerList[0].POSAcountList);
+                }
                 
                 // Balances are worked out only after the customer data is loaded, since they read
                 // BalanceOutIn from that list.
