@@ -15,6 +15,7 @@ namespace Retail.Main.BackOffice
     {
         private void ucCommandBar1_onSaveEvent(object sender, EventArgs e)
         {
+            List<Action> restoreRemaining = new List<Action>();
             try
             {
                 if (m_BLPOSAccount.m_POSAcountList == null)
@@ -40,6 +41,8 @@ namespace Retail.Main.BackOffice
                     // RemainingAmount is reduced by this line's payment before saving, so the
                     // stored value is what is still owed after it. Example: 1,000 owed with 300
                     // paid gives 700.
+                    var oldRemaining = posacount.RemainingAmount;
+                    restoreRemaining.Add(() => posacount.RemainingAmount = oldRemaining);
                     posacount.RemainingAmount = ConvertUtil.Instance.ToDecimal(posacount.RemainingAmount) - ConvertUtil.Instance.ToDecimal(posacount.CurrencyAmount);
                     // Cheque (11106) and promissory note (21102) lines carry a linked cheque
                     // record. It must take the same bill key as its parent line and be marked for
@@ -120,6 +123,7 @@ namespace Retail.Main.BackOffice
             }
             catch (Exception ex)
             {
+                restoreRemaining.ForEach(r => r());
                 UMessageBox.NotifyErrorStatus(ex);
             }
         }
