@@ -172,12 +172,11 @@ namespace Retail.Main.BackOffice
                 // value, including an empty string, selects the customer-receipt ones.
                 if (m_CustomerPaymentGubun == "0")
                 {
-                    // ImageIndex is set to the same number as the language key, so both tabs show
-                    // the icon that matches their caption.
+                    // ImageIndex holds the language code of the caption, as in the designer.
                     this.TabContents.TabPages[0].ImageIndex = 6798;
-                    this.TabContents.TabPages[0].Name = LoginLanguage.Instance.GetValue("6798");
+                    this.TabContents.TabPages[0].Text = LoginLanguage.Instance.GetValue("6798");
                     this.TabContents.TabPages[1].ImageIndex = 3750;
-                    this.TabContents.TabPages[1].Name = LoginLanguage.Instance.GetValue("3750");
+                    this.TabContents.TabPages[1].Text = LoginLanguage.Instance.GetValue("3750");
 
                     ucCustomerSearch1.LabelLanguage = "2580";
                     ucCustomerSearch1.LabelText = LoginLanguage.Instance.GetValue("2580");
@@ -185,9 +184,9 @@ namespace Retail.Main.BackOffice
                 else
                 {
                     this.TabContents.TabPages[0].ImageIndex = 2935;
-                    this.TabContents.TabPages[0].Name = LoginLanguage.Instance.GetValue("2935");
+                    this.TabContents.TabPages[0].Text = LoginLanguage.Instance.GetValue("2935");
                     this.TabContents.TabPages[1].ImageIndex = 6799;
-                    this.TabContents.TabPages[1].Name = LoginLanguage.Instance.GetValue("6799");
+                    this.TabContents.TabPages[1].Text = LoginLanguage.Instance.GetValue("6799");
 
                     ucCustomerSearch1.LabelLanguage = "4581";
                     ucCustomerSearch1.LabelText = LoginLanguage.Instance.GetValue("4581");
