@@ -224,9 +224,7 @@ namespace Retail.Main.BackOffice
                 m_DLPOSAcount.SetSaveParam(postBill);
 
                 // Rows still marked "1" after the save are dropped from the kept list.
-                postBill.RemoveAll(p => p.HIDE == "1");
-
-                m_POSAcountList = postBill;
+                m_POSAcountList.RemoveAll(p => postBill.Contains(p) && p.HIDE == "1");
             }
             catch
             {
@@ -489,7 +487,7 @@ namespace Retail.Main.BackOffice
                         PrintHeader = format.PrintHeader,
                         TopMargin = format.TopMargin,
                         BottomMargin = format.BottomMargin,
-                        Memo = VendorPayment.CommonMemo,
+                        Memo = VendorPayment != null ? VendorPayment.CommonMemo : null,
                         ReceiptPath = format.ReceiptPath,
                         PrintTaxSummary = 0,
                         ReciptTitle = format.ReciptTitle
@@ -525,7 +523,7 @@ namespace Retail.Main.BackOffice
                         PrintHeader = format.PrintHeader,
                         TopMargin = format.TopMargin,
                         BottomMargin = format.BottomMargin,
-                        Memo = VendorPayment.CommonMemo,
+                        Memo = VendorPayment != null ? VendorPayment.CommonMemo : null,
                         ReceiptPath = format.ReceiptPath,
                         PrintTaxSummary = 0,
                         ReciptTitle = format.ReciptTitle

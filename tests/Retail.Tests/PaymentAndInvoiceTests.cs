@@ -144,6 +144,7 @@ namespace Retail.Tests
                 "@D", Today);
             UForm screen = App.Open<UForm>("101188");
             App.Dialogs.Clear();
+            List<decimal> printed = null;
             List<POSAcountHeader> listed = App.Run(() =>
             {
                 UGridView grid = (UGridView)App.Field(screen, "gvPurchasePaymentList");
@@ -153,10 +154,15 @@ namespace Retail.Tests
                 App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
                 FocusRow<POSAcountHeader>(grid, p => p.HNO == "9701" && p.HDATE == Today);
                 App.Call(screen, "ucCommandBarExt1_onDeleteEvent", null, EventArgs.Empty);
+                // the slip left, printed to PDF after the delete, still has its line
+                FocusRow<POSAcountHeader>(grid, p => p.HNO == "9702" && p.HDATE == Today);
+                App.Call(screen, "UcCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
+                printed = ((POSAcountHeader)App.Field(screen, "VendorPayment")).VendorPayments.Select(p => p.CurrencyAmount).ToList();
                 screen.Close();
                 return headers;
             });
             Assert.Equal(42m, listed.Single(p => p.HNO == "9701" && p.HDATE == Today).CurrencyAmountSum);
+            Assert.Equal(new[] { 8m }, printed);
             Assert.Contains(App.Dialogs, d => d.Contains(LoginLanguage.Instance.GetValue("6998")));
             Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
             Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_POSAcount WHERE CommonMemo = 'T971' AND HIDE = '1'")));
