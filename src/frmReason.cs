@@ -13,6 +13,8 @@ namespace Retail.Main.BackOffice
     {
         public string Reason { get; set; }
 
+        private string labelCode;
+
         [System.ComponentModel.Category("UTongProperty")]
         [System.ComponentModel.Description("라벨 문자열을 표시합니다.")]
         public string LabelText
@@ -24,7 +26,8 @@ namespace Retail.Main.BackOffice
             set
             {
                 // The setter stores a language code, not display text, and the getter returns
-                // lblReason.Text; Control_Init overwrites the code with "5209" on load.
+                // lblReason.Text; Control_Init uses "5209" on load only when no code was set.
+                labelCode = value;
                 lblReason.LanguageCode = value;
             }
         }
@@ -56,10 +59,11 @@ namespace Retail.Main.BackOffice
             {
                 Create_Events();
 
-                lblReason.LanguageCode = "5209";
+                string code = string.IsNullOrEmpty(labelCode) ? "5209" : labelCode;
+                lblReason.LanguageCode = code;
                 // The label text is looked up from the code at load time, so the designer caption
                 // is replaced.
-                lblReason.Text = LoginLanguage.Instance.GetValue("5209");
+                lblReason.Text = LoginLanguage.Instance.GetValue(code);
 
                 rtbReason.Text = string.Empty;
             }
