@@ -415,9 +415,13 @@ namespace Retail.Main.BackOffice
                             return;
                         }
                         uBarcodeLayoutLabel.Initiate();
-                        // The layout is deserialized without a null check, so an unreadable file
-                        // leaves m_ReceiptLabelLayout null and DisplayFill receives that value.
+                        // An unreadable file falls back to a fresh default layout, so DisplayFill
+                        // never receives a null layout.
                         m_ReceiptLabelLayout = (ReceiptLabelLayout)ObjectUtil.Instance.ConvertXmlString(typeof(ReceiptLabelLayout), streamReader.ReadToEnd());
+                        if (m_ReceiptLabelLayout == null)
+                        {
+                            m_ReceiptLabelLayout = m_BLReceiptFormat.NewReceiptLabelLayout();
+                        }
                         streamReader.Close();
                     }
                 }
