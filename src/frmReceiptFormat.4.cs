@@ -72,7 +72,7 @@ namespace Retail.Main.BackOffice
 
                 // While the Grouping tab is open and a FromRow or ToRow cell is focused, a click
                 // on an element sets that row bound instead of opening the element's properties.
-                if (tabLayoutSetting.SelectedTabPage == tabGrouping)
+                if (tabLayoutSetting.SelectedTabPage == tabGrouping && m_bPanelRefresh == false)
                 {
                     if (gvGrouping.FocusedColumn.FieldName.Equals("GroupCode") == false)
                     {
@@ -321,7 +321,15 @@ namespace Retail.Main.BackOffice
 
                 // Calling the click handler again refreshes the panel so the row fields show the
                 // moved position.
-                ucReceiptLabelLayout_OnObjectClick(m_uReceiptLabel, null);
+                m_bPanelRefresh = true;
+                try
+                {
+                    ucReceiptLabelLayout_OnObjectClick(m_uReceiptLabel, null);
+                }
+                finally
+                {
+                    m_bPanelRefresh = false;
+                }
             }
             catch (Exception exception)
             {
@@ -349,7 +357,15 @@ namespace Retail.Main.BackOffice
                 }
 
                 // The panel is refreshed again after a resize, as it is after a move.
-                ucReceiptLabelLayout_OnObjectClick(m_uReceiptLabel, null);
+                m_bPanelRefresh = true;
+                try
+                {
+                    ucReceiptLabelLayout_OnObjectClick(m_uReceiptLabel, null);
+                }
+                finally
+                {
+                    m_bPanelRefresh = false;
+                }
             }
             catch (Exception exception)
             {
@@ -507,6 +523,8 @@ namespace Retail.Main.BackOffice
         #endregion
 
         #region 함수
+
+        private bool m_bPanelRefresh = false;
 
         private Boolean CanDeleteObject(ReceiptLabel receiptLabel)
         {
