@@ -667,10 +667,10 @@ namespace Retail.Main.BackOffice
             m_PurchaseBill.PurchaseBillDetailList.ForEach(item => {
                 // The tax group is matched by code against the store's cached tax list.
                 var _TaxSalesH = StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).FirstOrDefault();
-                var _Tax = _TaxSalesH.TaxSalesDList.Select(m => m.Tax);
+                var _Tax = _TaxSalesH?.TaxSalesDList.Select(m => m.Tax);
                 // The rates of all taxes in the line's tax group are added together. Rates of 5
                 // and 8 give 13, and a group with no taxes gives 0.
-                double _Rate = _Tax.Select(m => Util.ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0).Sum();
+                double _Rate = _Tax?.Select(m => Util.ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0).Sum() ?? 0;
                 item.TaxRate = _Rate.ToString();
             });
 

@@ -130,6 +130,38 @@ namespace Retail.Tests
             DropLayout("T911");
         }
 
+        /// <summary>A receiving and a return whose line has no tax code still print (the line's tax rate is 0).</summary>
+        [Fact]
+        public void ReceivingAndReturn_LineWithoutTaxCode_Printed()
+        {
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE HNO IN ('T913', 'T932')");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE HNO IN ('T913', 'T932')");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, Status, Amount, Tax, TotalAmount) VALUES " +
+                "('1000', @D, 'T913', '0', '1000', 'O', 10, 0, 10), ('1000', @D, 'T932', '1', '1000', 'O', 10, 0, 10)", "@D", Today);
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, Price, TaxSalesH_CODE, Amount, Tax, TotalAmount) VALUES " +
+                "('1000', @D, 'T913', 1, 'T9ITEM', 1, 10, '', 10, 0, 10), ('1000', @D, 'T932', 1, 'T9ITEM', 1, 10, '', 10, 0, 10)", "@D", Today);
+            UseLayout("RE", "T913", "\\Reports\\receiving\\en\\Receiving.rdlc", "T913 Stock Receive");
+            UseLayout("PR", "T932", "\\Reports\\receiving\\en\\Receiving.rdlc", "T932 Stock Return");
+            string[] prefixes = { "RE_" + Today + "-T913", "PR_" + Today + "-T932" };
+            string[][] before = prefixes.Select(OutputFiles).ToArray();
+
+            foreach (string[] menuAndBill in new[] { new[] { "101184", "T913" }, new[] { "101185", "T932" } })
+            {
+                UForm screen = App.Open<UForm>(menuAndBill[0]);
+                App.Run(() =>
+                {
+                    App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                    FocusRow<PurchaseBill>((UGridView)App.Field(screen, "gvReceiving"), p => p.HNO == menuAndBill[1]);
+                    App.Call(screen, "UcCommandBarExt1_onbtnUser1Event", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+
+            Assert.Equal(new[] { 1, 1 }, prefixes.Select((prefix, i) => OutputFiles(prefix).Except(before[i]).Count()));
+            DropLayout("T913");
+            DropLayout("T932");
+        }
+
         [Fact]
         public void PrintSettings_ListsLayoutFiles_SavesAndPreviews()
         {
