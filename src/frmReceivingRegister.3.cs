@@ -155,6 +155,7 @@ namespace Retail.Main.BackOffice
                     else
                     {
                         DataSet dataset;
+                        txtContract9Price.Text = txtContract10Price.Text = txtContract8Price.Text = txtContract7Price.Text = txtContract6Price.Text = txtContract5Price.Text = txtContract4Price.Text = txtContract3Price.Text = txtContract2Price.Text = txtContract1Price.Text = txtDefualtPrice.Text = "0.000";
                         GetPrices(selectedItemCode, out dataset);
                         // Only the first row of the first table is read. If the item has no price
                         // row, this throws, and the catch below reports it. In that case the line
