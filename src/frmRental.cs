@@ -454,7 +454,7 @@ namespace Retail.Main.BackOffice
             {
                 // Row refresh is held off while the new list is bound, so the focused-row handler
                 // does not fire for every intermediate row. It is released right after binding. If
-                // binding throws, the flag stays set, because there is no finally.
+                // binding throws, the finally block still releases it.
                 this.gvPOSH.IsRefreshRowStop = true;
                 // cboStatus and cboDateOption must hold a value here, since ToString is called on
                 // EditValue directly. The store comes from the command bar and the date range from
@@ -470,6 +470,10 @@ namespace Retail.Main.BackOffice
             catch
             {
                 throw;
+            }
+            finally
+            {
+                this.gvPOSH.IsRefreshRowStop = false;
             }
         }
 
