@@ -81,9 +81,13 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // When there are no rows, the grid is not rebound, so the previous result stays on
-                // screen.
-                if (datatable.Rows.Count == 0) return;
+                // When there are no rows, the grid is bound to an empty list so the previous result
+                // is cleared.
+                if (datatable.Rows.Count == 0)
+                {
+                    this.gridCashInOut.DataBinding(new List<ValueObjectCash>());
+                    return;
+                }
                 List<ValueObjectCash> list = this.FillData(datatable);
                 this.gridCashInOut.DataBinding(list);
             }

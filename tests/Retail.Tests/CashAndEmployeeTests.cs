@@ -233,6 +233,34 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void ReportCashInOut_ADayWithoutEntries_ClearsTheEarlierResult()
+        {
+            Setup();
+            Account(9524, "11", "TK2", "", "D", 100);
+            UForm screen = Open<UForm>("frmReportCashInOut");
+            try
+            {
+                App.Run(() =>
+                {
+                    SetDates(screen, "ucDateBetween2");
+                    UGridView view = (UGridView)App.Field(screen, "gvCashInOut");
+                    App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                    Assert.NotEmpty(Rows(view, "AccountName"));
+
+                    ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween2");
+                    dates.mcStart.DateTime = dates.mcEnd.DateTime = Day.AddDays(-1);
+                    App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                    Assert.Empty(Rows(view, "AccountName"));
+                });
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                Clear();
+            }
+        }
+
+        [Fact]
         public void CashDrawerlogDetail_ListsEachDrawerOpeningWithItsSaleLinesAndPayments_AndTheTotals()
         {
             Setup();
