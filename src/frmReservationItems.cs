@@ -385,14 +385,19 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // Only the box that matches the stored type is checked here. Callers that need
-                // both cleared, such as the New handler, clear them before calling.
+                // Only the box that matches the stored type is checked here. With no stored
+                // type, both boxes are cleared.
                 if (m_Item.AutharizationType == "0") {
                     uWhiteList.Checked = true;
                 }
                 else if (m_Item.AutharizationType == "1")
                 {
                     uBlackList.Checked = true;
+                }
+                else
+                {
+                    uBlackList.Checked = false;
+                    uWhiteList.Checked = false;
                 }
                 ucReservationItemBase1.SetData(this.m_Item);
                 // With a new record Item_CODE may be empty; the report filter receives it as is.
