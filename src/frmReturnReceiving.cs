@@ -669,11 +669,10 @@ namespace Retail.Main.BackOffice
             this.m_PurchaseBill = new Retail.DataLayer.DLPurchaseBill().GetData(this.m_PurchaseBill);
             // Each detail's TaxRate becomes the sum of the rates of every tax in its matching tax
             // header, e.g. rates 5 and 2.5 give "7.5"; a header with no taxes gives "0".
-            // FirstOrDefault returns null when no header matches the code, so the next member
-            // access throws.
+            // When no header matches the code the rate is "0".
             this.m_PurchaseBill.PurchaseBillDetailList.ForEach(
                 item => item.TaxRate =
-                StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).FirstOrDefault().TaxSalesDList.Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0d).Sum().ToString()
+                StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).Take(1).SelectMany(h => h.TaxSalesDList).Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0d).Sum().ToString()
                 );
             // Vendor Information
             List<Vendor> vendorList = (List<Vendor>)new Retail.DataLayer.DLVendor().GetSimpleData(this.m_PurchaseBill.Store_CODE, this.m_PurchaseBill.Customer_CODE);
