@@ -384,9 +384,9 @@ namespace Retail.Main.BackOffice
                 colTotalAmountdecimal.ColumnEdit = gvReceiving.CreateNumericPoint(E_NumericPoint.UAmt, true);
                 colAmountdecimal.ColumnEdit = gvReceiving.CreateNumericPoint(E_NumericPoint.UAmt, true);
 
-                // The tax editor uses price precision, while its footer sums below use AmountPoint
+                // The tax editor uses amount precision, matching its footer sums below that use AmountPoint
                 // like the other columns.
-                colTaxdecimal.ColumnEdit = gvReceiving.CreateNumericPoint(E_NumericPoint.UPrc, true);
+                colTaxdecimal.ColumnEdit = gvReceiving.CreateNumericPoint(E_NumericPoint.UAmt, true);
             }
             catch
             {
