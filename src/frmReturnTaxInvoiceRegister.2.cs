@@ -607,9 +607,8 @@ public partial class frmReturnTaxInvoiceRegister : UForm, IBarcode
             print.LoadParameters("Report_HDATE",
                 BizUtil.Instance.ConvertBillDate(this.m_BLThis.PurchaseBill.HDATE).ToString("dd-MM-yyyy"));
             print.LoadParameters("Report_InvoiceNo", this.txtInvNo.Text);
-            // The invoice-date parameter is taken from the delivery-date picker, not dtInvDate.
             print.LoadParameters("Report_InvoiceDate",
-                BizUtil.Instance.ConvertBillDate(this.dtDelivery.DateTime.ToString("yyyyMMdd")).ToString("dd-MM-yyyy"));
+                BizUtil.Instance.ConvertBillDate(this.dtInvDate.DateTime.ToString("yyyyMMdd")).ToString("dd-MM-yyyy"));
             print.LoadParameters("Report_TaxTotal", this.nudTax.Text);
             print.LoadParameters("Report_GrandTotal", this.nudTotal.Text);
             print.LoadParameters("Report_RefNo", this.txtRefNo.Text);
