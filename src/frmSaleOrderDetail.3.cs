@@ -145,9 +145,9 @@ namespace Retail.Main.BackOffice
             }
             catch
             {
-                // DialogResult is set to Cancel before rethrowing so a failed save does not report
-                // success to the caller.
-                DialogResult = DialogResult.Cancel;
+                // DialogResult is reset to None before rethrowing so a failed save neither closes
+                // the form nor reports success to the caller.
+                DialogResult = DialogResult.None;
                 throw;
             }
         }
