@@ -571,8 +571,8 @@ namespace Retail.Main.BackOffice
 
                 dLSalesBill.SaveData(this.UsingSalesBill);
 
-                // The saved bill becomes the new baseline, and Delete rows are still in its list
-                // at this point.
+                // The saved bill becomes the new baseline; SaveData has taken the Delete rows out
+                // of its list.
                 this.SetUsingData(this.UsingSalesBill, false);
 
                 this.RefreshData();
@@ -978,6 +978,8 @@ namespace Retail.Main.BackOffice
             {
                 if (e.KeyCode == Keys.Delete)
                 {
+                    CheckStatus();
+
                     this.DeleteItem();
                 }
 

@@ -113,6 +113,38 @@ namespace Retail.Tests
             Clean();
         }
 
+        /// <summary>The Delete key on a line of a closed bill leaves the line: reopening the bill keeps both lines.</summary>
+        [Fact]
+        public void SalesBill_DeleteKeyOnClosedBill_LineKept()
+        {
+            Clean();
+            UForm bills = App.Open<UForm>(App.MenuOf("frmSalesBill"));
+            App.DialogAnswer = f => !(f is frmSalesBillDetail) ? DialogResult.Yes : App.Drive(f, () =>
+            {
+                ((ucCustomerSearchBase)App.Field(f, "ucCustomerSearch1")).SetObjectValue("TBC1", "TB customer");
+                ((ucQuickFindWarehouse)App.Field(f, "ucQuickFindWarehouse1")).WarehouseCode = "001";
+                App.Call(f, "SearchItems", true, false, 0, "TBI");
+                App.Call(f, "RefreshData");
+                UGridView lines = (UGridView)App.Field(f, "gvSalesBillDetail");
+                lines.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(f, "colQuantity");
+                foreach (string item in new[] { "TBI1", "TBI2" })
+                {
+                    lines.FocusedRowHandle = RowOf(lines, item);
+                    App.Call(f, "gvSalesBillDetail_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("1"));
+                }
+                App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
+                lines.FocusedRowHandle = RowOf(lines, "TBI2");
+                App.Call(f, "gvSalesBillDetail_KeyDown", lines, new KeyEventArgs(Keys.Delete));
+                App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
+                f.DialogResult = DialogResult.OK;
+            });
+            try { App.Run(() => { App.Call(bills, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); bills.Close(); }); }
+            finally { App.DialogAnswer = f => DialogResult.Yes; }
+            Assert.Equal("O", Db.Scalar("SELECT Status FROM PB_SalesBill WHERE Customer_CODE = 'TBC1'"));
+            Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PB_SalesBillDetail WHERE Item_CODE LIKE 'TB%'")));
+            Clean();
+        }
+
         [Fact]
         public void Quotation_MadeSavedAndFoundAgain_ThenApprovedIntoAnInvoiceTakingStockOut()
         {
