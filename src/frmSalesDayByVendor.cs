@@ -184,16 +184,15 @@ namespace Retail.Main.BackOffice
 				// totals of the other two columns, not a running per-row value.
 				if (e.SummaryProcess == CustomSummaryProcess.Finalize) {
 					if (sender as UGridView == gvList) {
-						// A zero profit total leaves TotalValue unset and ends early, which also
-						// covers the empty grid where both totals are zero.
-						if (ConvertUtil.Instance.ToDecimal(this.colProfit.SummaryText) == 0) {
+						// A zero profit or cost total leaves TotalValue unset and ends early, which
+						// also covers the empty grid where both totals are zero.
+						if (ConvertUtil.Instance.ToDecimal(this.colProfit.SummaryText) == 0 ||
+							ConvertUtil.Instance.ToDecimal(this.colSupplyPrice.SummaryText) == 0) {
 							return;
 						}
 						// Margin = summed Profit / summed Cost * 100, read back from the two
 						// footer texts rather than averaged per row, so it is weighted by cost.
-						// Example: profit 250 on cost 1000 gives 25. A zero cost total with
-						// nonzero profit throws DivideByZeroException, which the catch below
-						// reports.
+						// Example: profit 250 on cost 1000 gives 25.
 						e.TotalValue = ConvertUtil.Instance.ToDecimal(this.colProfit.SummaryText) / ConvertUtil.Instance.ToDecimal(this.colSupplyPrice.SummaryText) * 100;
 					}
 				}
