@@ -196,9 +196,10 @@ namespace Retail.Main.BackOffice
                 if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Finalize &&
                     (sender as Retail.Component.Base.UGridView) == this.gvList)
                 {
-                    // A zero profit total returns without setting TotalValue, so the margin footer
-                    // keeps whatever the grid gives it.
-                    if (Retail.Util.ConvertUtil.Instance.ToDecimal(colProfit.SummaryText) == 0) return;
+                    // A zero profit or cost total returns without setting TotalValue, so the margin
+                    // footer keeps whatever the grid gives it.
+                    if (Retail.Util.ConvertUtil.Instance.ToDecimal(colProfit.SummaryText) == 0 ||
+                        Retail.Util.ConvertUtil.Instance.ToDecimal(colSupplyPrice.SummaryText) == 0) return;
                     // The grand-total margin is worked out from the Profit and Cost footer totals,
                     // not summed row by row: margin = profit / cost * 100. For example, a profit
                     // of 250 on a cost of 1,000 gives 25, shown as 25.00%. The totals are read

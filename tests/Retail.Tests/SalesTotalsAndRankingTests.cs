@@ -199,6 +199,25 @@ namespace Retail.Tests
             Assert.Equal("TH02", items.Rows.Cast<DataRow>().Single()["Item_CODE"]);
         }
 
+        /// <summary>Vendor sales of June 2048 that cost nothing (receipt 9803): the day's vendor report lists them with no error box.</summary>
+        [Fact]
+        public void SalesDayByVendor_ZeroCostSales_ListedWithoutError()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9803 AND HDATE = '20480605'");
+            Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9803 AND HDATE = '20480605'");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, ItemAmount, DiscountAmount, Amount, Tax, Total, TenderAmount) " +
+                       "VALUES ('1000', '01', '20480605', '10', 9803, '', 30, 0, 30, 0, 30, 30)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Direction, Quantity, SalesPrice, Amount, " +
+                       "DiscountAmount, Tax, Total, Cost, AvgCost, StandardCost, CommissionAmount, Memo) VALUES " +
+                       "('1000', '01', '20480605', '10', 9803, 1, 'TH02', 1, 1, 30, 30, 0, 0, 30, 0, 0, 0, 0, '')");
+            App.Dialogs.Clear();
+            DataTable day = Search("frmSalesDayByVendor", "gridList", start: new DateTime(2048, 6, 5), end: new DateTime(2048, 6, 5));
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9803 AND HDATE = '20480605'");
+            Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9803 AND HDATE = '20480605'");
+            Assert.Equal(30m, Dec(Row(day, "VendorCODE", "THV2"), "NetSales"));
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+        }
+
         [Fact]
         public void SalesReturnByVendor_ReturnsCountedApartFromSales_WithTheVendorsItems()
         {
