@@ -175,6 +175,8 @@ namespace Retail.Main.BackOffice
                     // footer shows the summary's default instead of a computed percentage.
                     if (ConvertUtil.Instance.ToDecimal(this.colProfit.SummaryText) == 0)
                         return;
+                    if (ConvertUtil.Instance.ToDecimal(this.colAmount.SummaryText) == 0)
+                        return;
                     // Profit share as a percentage of the footer amount. For example, profit 250
                     // and amount 1000 give 250 / 1000 * 100 = 25. The inputs are parsed back from
                     // the footer SummaryText strings, so they carry the rounding of the display
@@ -186,6 +188,8 @@ namespace Retail.Main.BackOffice
                     if (gridView != this.gvList2)
                         return;
                     if (ConvertUtil.Instance.ToDecimal(this.colProfit2.SummaryText) == 0)
+                        return;
+                    if (ConvertUtil.Instance.ToDecimal(this.colAmount2.SummaryText) == 0)
                         return;
                     // Same calculation as the yearly view, using the monthly tab's columns.
                     e.TotalValue = (object)(ConvertUtil.Instance.ToDecimal(this.colProfit2.SummaryText) / ConvertUtil.Instance.ToDecimal(this.colAmount2.SummaryText) * 100);

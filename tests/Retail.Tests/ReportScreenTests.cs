@@ -80,6 +80,27 @@ namespace Retail.Tests
             });
         }
 
+        // A POS receipt of 2037-03-10 that sold an item costing 6 for nothing: the footer's margin is left out, with no error.
+        [Fact]
+        public void SalesProfit_AYearSoldForNothingShowsNoMarginAndNoError()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9104 AND HDATE = '20370310'");
+            Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9104 AND HDATE = '20370310'");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, ItemAmount, Total) VALUES ('1000', '01', '20370310', '10', 9104, 0, 0)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, Amount, Total, Cost) " +
+                       "VALUES ('1000', '01', '20370310', '10', 9104, 1, 'T9R01', 1, 0, 0, 6)");
+            UForm screen = App.Open<UForm>("101268");
+            App.Dialogs.Clear();
+            App.Run(() =>
+            {
+                ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2037, 3, 10);
+                App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                Assert.Equal(-6m, Convert.ToDecimal(((DataTable)((UGridControl)App.Field(screen, "gridList")).DataSource).Rows.Cast<DataRow>().Single()["Profit"]));
+                screen.Close();
+            });
+            Assert.DoesNotContain(App.Dialogs, d => d.Contains("divide"));
+        }
+
         [Fact]
         public void SalesDayByVendor_ListsTheVendorsSalesOfTheDay()
         {
