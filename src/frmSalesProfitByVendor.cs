@@ -286,9 +286,10 @@ namespace Retail.Main.BackOffice
                 {
                     if ((sender as UGridView) == gvList)
                     {
-                        // A zero profit total returns before anything is assigned, so the summary
-                        // keeps whatever TotalValue it already had.
-                        if (ConvertUtil.Instance.ToDecimal(colProfit.SummaryText) == decimal.Zero)
+                        // A zero profit total or a zero total cost returns before anything is
+                        // assigned, so the summary keeps whatever TotalValue it already had.
+                        if (ConvertUtil.Instance.ToDecimal(colProfit.SummaryText) == decimal.Zero
+                            || ConvertUtil.Instance.ToDecimal(colSupplyPrice.SummaryText) == decimal.Zero)
                         {
                             return;
                         }
