@@ -673,8 +673,8 @@ namespace Retail.Main.BackOffice
             condition3.Appearance.BackColor = System.Drawing.Color.Red;
             condition3.Appearance.Options.UseBackColor = true;
             condition3.Column = this.colOrderQuantity;
-            condition3.Condition = DevExpress.XtraGrid.FormatConditionEnum.LessOrEqual;
-            condition3.Expression = "[colOrderQuantity]<=0";
+            condition3.Condition = DevExpress.XtraGrid.FormatConditionEnum.Expression;
+            condition3.Expression = "[OrderQuantity]<=0";
             this.gvPOItem.FormatConditions.AddRange(new DevExpress.XtraGrid.StyleFormatCondition[] {
             condition3});
             this.gvPOItem.GridControl = this.gridPOItem;
