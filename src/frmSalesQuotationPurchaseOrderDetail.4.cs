@@ -184,7 +184,7 @@ namespace Retail.Main.BackOffice
                         this.CalculateUnitSum(pod);
                         posD.Tax = pod.Tax.ToString();
                         posD.Amount = pod.Amount.ToString();
-                        posD.SalesFullPrice = (pod.Amount + pod.Tax).ToString();
+                        posD.SalesFullPrice = (ConvertUtil.Instance.ToDecimal(pod.Amount) + ConvertUtil.Instance.ToDecimal(pod.Tax)).ToString();
                         // An open-price item whose computed amount is zero keeps its entered
                         // default price as both Amount and SalesPrice.
                         if (ConvertUtil.Instance.ToDecimal(posD.Amount) == 0 && posD.Item.OpenPrice == true)
@@ -425,11 +425,10 @@ namespace Retail.Main.BackOffice
                         m_PurchaseOrder.PurchaseOrderDetailList.ForEach(item =>
                         {
                             // The print tax rate is the sum of the rates of every tax under the
-                            // line's sales-tax code. FirstOrDefault returns null when no code
-                            // matches, and reading TaxSalesDList from it then throws.
+                            // line's sales-tax code. When no code matches, the rate is 0.
                             double totalrateoftaxamt = (from v in (from t in StoreTax.Instance.TaxSalesHList
                                                                    where t.TaxSalesH_CODE == item.TaxSalesH_CODE
-                                                                   select t).FirstOrDefault().TaxSalesDList
+                                                                   select t).Take(1).SelectMany(t => t.TaxSalesDList)
                                                         select ConvertUtil.Instance.ToDouble(v.Tax.Rate)).DefaultIfEmpty(0).Sum();
                             item.TaxRate = (totalrateoftaxamt).ToString();
                         });

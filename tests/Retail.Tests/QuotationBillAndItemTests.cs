@@ -183,6 +183,9 @@ namespace Retail.Tests
             Assert.Equal(44m + Convert.ToDecimal(head["Tax"]) + 2.5m, Convert.ToDecimal(head["Total"]));
             Assert.Equal(new[] { "TBI1:3", "TBI2:2" }, Db.Query("SELECT * FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
                 .Select(r => r["Item_CODE"] + ":" + Convert.ToDecimal(r["Quantity"]).ToString("0")).ToArray());
+            // each line's full price is its amount plus its tax
+            Assert.Equal(new[] { 0m, 0m }, Db.Query("SELECT SalesFullPrice - Amount - Tax FROM PB_POSD WHERE Item_CODE LIKE 'TB%' AND BillType = '21' ORDER BY SNO").Rows.Cast<DataRow>()
+                .Select(r => Convert.ToDecimal(r[0])).ToArray());
 
             Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, Barcode, OutPrice, InPrice, InRateBracket) VALUES ('TBI3', 'TB item three', 'TB0003', 7, 3, '000')");
             App.Run(() =>
