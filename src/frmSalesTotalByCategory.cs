@@ -281,7 +281,7 @@ namespace Retail.Main.BackOffice
                 this.gvCategoryTaxationTaxTotalList.OptionsView.ShowFooter = true;
 
                 this.gvCategoryTaxationTaxTotalList.ShowGrandTotal(colLargeCategoryName2, DevExpress.Data.SummaryItemType.Count, string.Format("{{0:{0}}}", LoginSystem.Instance.QuantityPoint));               
-                this.gvCategoryTaxationTaxTotalList.ShowGrandTotal(colTotalCost, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.QuantityPoint));
+                this.gvCategoryTaxationTaxTotalList.ShowGrandTotal(colTotalCost, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 this.gvCategoryTaxationTaxTotalList.ShowGrandTotal(colTax2, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 this.gvCategoryTaxationTaxTotalList.ShowGrandTotal(colTaxation, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 this.gvCategoryTaxationTaxTotalList.ShowGrandTotal(colTaxFree, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
