@@ -279,8 +279,8 @@ namespace Retail.Main.BackOffice
 				m_DicIndex = new Dictionary<string, string>();
 
 				int idx = 0;
-				// A range of up to ten years yields up to 11 slots (finish - start may equal 10),
-				// while the grid has only Band1..Band10.
+				// A range of up to ten years yields up to 10 slots (finish - start is at most 9),
+				// matching the grid's Band1..Band10.
 				for (int i = dtcStartYear.DateTime.Year; i <= dtcFinishYear.DateTime.Year; i++)
 				{
 					idx += 1;
@@ -432,7 +432,7 @@ namespace Retail.Main.BackOffice
 				{
 					// Cell values here come from the pivot table, where the off-season name was
 					// already replaced by its translated caption.
-					if (gvList.GetRowCellValue(i, colSeasonName).Equals("OFFSeason"))
+					if (gvList.GetRowCellValue(i, colSeasonName).Equals(LoginLanguage.Instance.GetValue("6084")))
 					{
 						gvList.SetRowCellValue(i, colRank, gvList.RowCount+1);
 					}
@@ -597,9 +597,9 @@ namespace Retail.Main.BackOffice
 		{
 			try
 			{				
-				// Accepts ranges from zero to ten years apart; a reversed or wider range resets
+				// Accepts ranges from zero to nine years apart; a reversed or wider range resets
 				// the pickers and reports an error.
-				if (((dtcFinishYear.DateTime.Year - dtcStartYear.DateTime.Year) <= 10) && ((dtcFinishYear.DateTime.Year - dtcStartYear.DateTime.Year) >= 0))
+				if (((dtcFinishYear.DateTime.Year - dtcStartYear.DateTime.Year) < 10) && ((dtcFinishYear.DateTime.Year - dtcStartYear.DateTime.Year) >= 0))
 				{
 					return;
 				}

@@ -699,7 +699,7 @@ namespace Retail.Tests
             UMonthCalender start = (UMonthCalender)App.Field(screen, "dtcStartYear"), finish = (UMonthCalender)App.Field(screen, "dtcFinishYear");
             while (start.DateTime.Year < year)
             {
-                finish.DateTime = new DateTime(Math.Min(year, start.DateTime.Year + 10), 1, 1);
+                finish.DateTime = new DateTime(Math.Min(year, start.DateTime.Year + 9), 1, 1);
                 start.DateTime = finish.DateTime;
             }
             finish.DateTime = start.DateTime;
@@ -719,6 +719,25 @@ namespace Retail.Tests
                 Db.Execute("DELETE FROM PB_Season WHERE SeasonCode = 'THS1'");
                 Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonCode = 'THS1'");
             }
+        }
+
+        // A finish year ten years after the start spans eleven years, one more than the screen's ten year bands: the range is reset.
+        [Fact]
+        public void SalesTotalBySeason_ElevenYearsAreRefused_TheRangeIsReset()
+        {
+            UForm screen = App.Open<UForm>(App.MenuOf("frmSalesTotalBySeason"));
+            try
+            {
+                int[] years = App.Run(() =>
+                {
+                    UMonthCalender start = (UMonthCalender)App.Field(screen, "dtcStartYear"), finish = (UMonthCalender)App.Field(screen, "dtcFinishYear");
+                    start.DateTime = DateTime.Today;
+                    finish.DateTime = DateTime.Today.AddYears(10);
+                    return new[] { start.DateTime.Year, finish.DateTime.Year };
+                });
+                Assert.Equal(new[] { DateTime.Today.Year, DateTime.Today.Year + 5 }, years);
+            }
+            finally { App.Run(() => screen.Close()); }
         }
 
         [Fact]

@@ -16,6 +16,7 @@ namespace DevExpress.XtraEditors
         private RepositoryItem m_Properties;
         private object m_EditValue;
         private object m_OldEditValue;
+        private string m_TextBeforeChange;
         private bool m_IsModified;
 
         public BaseEdit()
@@ -112,6 +113,7 @@ namespace DevExpress.XtraEditors
                 return false;
             }
             if (!m_IsModified) m_OldEditValue = m_EditValue;
+            m_TextBeforeChange = GetDisplayText();
             m_EditValue = changing.NewValue;
             m_IsModified = true;
             OnEditValueChanging(m_EditValue);
@@ -126,7 +128,8 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged()
         {
             m_Properties.RaiseEditValueChanged(this, EventArgs.Empty);
-            OnTextChanged(EventArgs.Empty);
+            // TextChanged follows a change of the shown text alone (a year picker moved within its year raises none).
+            if (GetDisplayText() != m_TextBeforeChange) OnTextChanged(EventArgs.Empty);
         }
 
         protected static bool ValuesEqual(object a, object b)
