@@ -186,10 +186,9 @@ namespace Retail.Main.BackOffice {
                 for (int i = 0; i < this.gvList.RowCount; i++) {
                     // Ranks are rewritten from the grid's current row order, so they follow
                     // whatever sort is applied when this runs. The off-season row is tested
-                    // against the raw name "OFFSeason", but BindingPivotTable has already replaced
-                    // that name with the localized caption. Whether this test still matches
-                    // depends on the text returned for "6084".
-                    if (!this.gvList.GetRowCellValue(i, this.colItemName).Equals("OFFSeason"))
+                    // against the localized caption for "6084", since BindingPivotTable has
+                    // already replaced the raw name "OFFSeason" with that caption.
+                    if (!this.gvList.GetRowCellValue(i, this.colItemName).Equals(LoginLanguage.Instance.GetValue("6084")))
                         this.gvList.SetRowCellValue(i, this.colRank, i + 1);
                     else
                         this.gvList.SetRowCellValue(i, this.colRank, this.gvList.RowCount + 1);
@@ -378,10 +377,10 @@ namespace Retail.Main.BackOffice {
         /// <param name="e"></param>
         private void dtcYear_TextChanged(object sender, EventArgs e) {
             try {
-                // A span of up to 10 years difference is accepted, which is 11 year bands
-                // including both ends. A span over 10, or a finish year before the start year,
+                // A span of up to 9 years difference is accepted, which is the 10 year bands
+                // including both ends. A span over 9, or a finish year before the start year,
                 // resets the range and reports message "6089" through the catch below.
-                if (this.dtcFinishYear.DateTime.Year - this.dtcStartYear.DateTime.Year > 10 ||
+                if (this.dtcFinishYear.DateTime.Year - this.dtcStartYear.DateTime.Year > 9 ||
                     this.dtcFinishYear.DateTime.Year - this.dtcStartYear.DateTime.Year < 0) {
                     // The reset itself changes both dates, so this handler runs again. The new
                     // range has a difference of 5 and passes the check.
