@@ -695,10 +695,10 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // The allowed span is finish minus start from 0 to 10 years. A reversed or wider
-                // range resets start to this year and finish to five years later, then reports the
-                // localized message.
-                if (dtcFinishYear.DateTime.Year - dtcStartYear.DateTime.Year > 10 || dtcFinishYear.DateTime.Year - dtcStartYear.DateTime.Year < 0)
+                // The allowed span is finish minus start from 0 to 9 years, that is at most ten
+                // years. A reversed or wider range resets start to this year and finish to five
+                // years later, then reports the localized message.
+                if (dtcFinishYear.DateTime.Year - dtcStartYear.DateTime.Year > 9 || dtcFinishYear.DateTime.Year - dtcStartYear.DateTime.Year < 0)
                 {
                     dtcStartYear.DateTime = DateTime.Now;
                     dtcFinishYear.DateTime = DateTime.Now.AddYears(5);
