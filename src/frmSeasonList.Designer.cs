@@ -1353,8 +1353,8 @@ namespace Retail.Main.BackOffice
             this.uLayoutTable4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
             this.uLayoutTable4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
             this.uLayoutTable4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.uLayoutTable4.Controls.Add(this.cboOneWeek, 0, 0);
-            this.uLayoutTable4.Controls.Add(this.cboWeeks, 0, 0);
+            this.uLayoutTable4.Controls.Add(this.cboOneWeek, 2, 0);
+            this.uLayoutTable4.Controls.Add(this.cboWeeks, 1, 0);
             this.uLayoutTable4.Controls.Add(this.cboMonth, 0, 0);
             this.uLayoutTable4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.uLayoutTable4.IsDock = false;
