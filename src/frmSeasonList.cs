@@ -320,11 +320,11 @@ namespace Retail.Main.BackOffice
                     {
                         // The day picked is read as a lunar month/day in the target year and
                         // converted to the solar date.
-                        returnValue = LuniSolarCalendar(new DateTime(year, this.dtcSpecifiedDate.DateTime.Month, this.dtcSpecifiedDate.DateTime.Day));
+                        returnValue = LuniSolarCalendar(new DateTime(year, this.dtcSpecifiedDate.DateTime.Month, Math.Min(this.dtcSpecifiedDate.DateTime.Day, DateTime.DaysInMonth(year, this.dtcSpecifiedDate.DateTime.Month))));
                     }
                     else
                     {
-                        returnValue = new DateTime(year, this.dtcSpecifiedDate.DateTime.Month, this.dtcSpecifiedDate.DateTime.Day);
+                        returnValue = new DateTime(year, this.dtcSpecifiedDate.DateTime.Month, Math.Min(this.dtcSpecifiedDate.DateTime.Day, DateTime.DaysInMonth(year, this.dtcSpecifiedDate.DateTime.Month)));
                     }                
                 }
                 else if (this.cboApplyDate.SelectedIndex == 1)    // 주가 설정일 경우
@@ -421,14 +421,14 @@ namespace Retail.Main.BackOffice
                     newDate = cal.AddWeeks(currDate, weekofmonth);
                 }
                 
+                // 해당 요일로 이동한다.
+                newDate = newDate.AddDays(Dath);
+
                 // 넘어가서 구해진 주가 다음달일 경우 마지막주로 설정.
-                if (newDate.Month > month)
+                if (newDate.Month != month)
                 {
                     newDate = cal.AddWeeks(newDate, -1);
                 }
-
-                // 해당 요일로 이동한다.
-                newDate = newDate.AddDays(Dath);
 
                 return newDate;
             }
@@ -448,6 +448,7 @@ namespace Retail.Main.BackOffice
             try
             {
                 int m_LeapMonth;
+                int lunarMonth = moon.Month;
                 System.Globalization.KoreanLunisolarCalendar KLC = new System.Globalization.KoreanLunisolarCalendar();
 
                 // Only lunisolar years with 13 months have a leap month. In other years the month
@@ -458,12 +459,12 @@ namespace Retail.Main.BackOffice
 
                     if (KLC.IsLeapMonth(moon.Year, moon.Month))
                     {
-                        moon.AddMonths(1);
+                        lunarMonth++;
                     }
 
                     if (moon.Month > m_LeapMonth)
                     {
-                        moon.AddMonths(1);
+                        lunarMonth++;
                     }
                 }
 
@@ -472,7 +473,7 @@ namespace Retail.Main.BackOffice
                 // with 13 months. The month given here is read as that running index and turned
                 // into a Gregorian date at midnight. It throws if year, month or day is out of the
                 // calendar's range.
-                return KLC.ToDateTime(moon.Year, moon.Month, moon.Day, 00, 00, 00, 00);
+                return KLC.ToDateTime(moon.Year, lunarMonth, moon.Day, 00, 00, 00, 00);
             }
             catch
             {

@@ -831,6 +831,33 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonName LIKE 'TB%'");
         }
 
+        // December's fifth-week Sunday is the month's last Sunday: 2042-12-28 and 2043-12-27, not a Sunday of the next January.
+        [Fact]
+        public void SeasonList_LastWeekSeasonOfDecemberStaysInDecember()
+        {
+            Db.Execute("DELETE s FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonName LIKE 'TB%'");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmSeasonList"));
+            App.Run(() =>
+            {
+                App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
+                ((Control)App.Field(screen, "txtSeasonName")).Text = "TB december season";
+                ((UComboBox)App.Field(screen, "cboApplyDate")).SelectedIndex = 1;
+                ((UComboBox)App.Field(screen, "cboMonth")).MovebyValue("12");
+                ((UComboBox)App.Field(screen, "cboWeeks")).MovebyValue("5");
+                ((UComboBox)App.Field(screen, "cboOneWeek")).MovebyValue("1");
+                ((UMonthCalender)App.Field(screen, "dtcStarYear")).DateTime = new DateTime(2042, 1, 1);
+                ((UMonthCalender)App.Field(screen, "dtcEndYear")).DateTime = new DateTime(2043, 1, 1);
+                App.Call(screen, "btnNew_Click", null, EventArgs.Empty);
+                App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                screen.Close();
+            });
+            Assert.Equal(new[] { "2042:20421228", "2043:20431227" }, Db.Query("SELECT s.YYYY, s.BasicDate FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName = 'TB december season' ORDER BY s.YYYY")
+                .Rows.Cast<DataRow>().Select(r => r["YYYY"] + ":" + r["BasicDate"]).ToArray());
+            Db.Execute("DELETE s FROM PB_Season s JOIN PB_SeasonSetting t ON t.SeasonCode = s.SeasonCode WHERE t.SeasonName LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_SeasonSetting WHERE SeasonName LIKE 'TB%'");
+        }
+
         [Fact]
         public void SeasonList_WeekSeasonIsListedWithItsWeekAndDay()
         {
