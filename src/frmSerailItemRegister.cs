@@ -580,7 +580,8 @@ namespace Retail.Main.BackOffice
 
                 // A duplicate is a row whose three parts all match exactly. This includes rows
                 // marked Delete, which are hidden in the grid but are still in the list.
-                if (this.m_SerialItemTransactionList.Exists(s => s.SerialNo1 == valueobject.SerialNo1 &&
+                if (this.m_SerialItemTransactionList.Exists(s => !ReferenceEquals(s, valueobject) &&
+                                                                  s.SerialNo1 == valueobject.SerialNo1 &&
                                                                   s.SerialNo2 == valueobject.SerialNo2 &&
                                                                   s.SerialNo3 == valueobject.SerialNo3))
                 {
