@@ -87,7 +87,7 @@ namespace Retail.Main.BackOffice
 
         /// <summary>
         /// Runs the report query for the selected store, date range and employee. The grid is
-        /// rebound only when the first result table has at least one row.
+        /// rebound with the first result table on every search, even when it has no rows.
         /// </summary>
         private void RefreshData()
         {
@@ -104,10 +104,7 @@ namespace Retail.Main.BackOffice
                 // Only the first table of the returned DataSet is read. Any further tables are
                 // ignored.
                 DataSet ds = new CDataLayerBase(this.IAccessLayer).GetProc(ref cpa);
-                if (ds.Tables[0].Rows.Count > 0)
-                {
-                    this.gridDailySalesDetail.DataBinding(ds.Tables[0]);
-                }
+                this.gridDailySalesDetail.DataBinding(ds.Tables[0]);
             }
             catch { throw; }
         }

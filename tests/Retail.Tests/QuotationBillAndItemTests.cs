@@ -326,6 +326,10 @@ namespace Retail.Tests
                 Assert.Equal("TB receiver", row["Customer"]);
                 Assert.Equal("TB street 1", row["Address"]);
                 Assert.Equal(5m, Convert.ToDecimal(row["ShipAmount"]));
+                // a period with no delivery lists none, not the last search's
+                dates.StartDate = dates.EndDate = "2042-04-01";
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                Assert.Empty(((DataTable)((UGridControl)App.Field(screen, "gridDailySalesDetail")).DataSource).Rows);
                 screen.Close();
             });
             Clean();
