@@ -16,6 +16,7 @@ namespace Retail.Main.BackOffice
         public static frmSplash m_Instance;
         private delegate void m_DelegateSetMessage(string message);
         private static Thread m_Thread;
+        private static ManualResetEvent m_Ready = new ManualResetEvent(false);
         #endregion
 
         #region --Function--
@@ -50,7 +51,11 @@ namespace Retail.Main.BackOffice
             try
             {
                 Application.DoEvents();
-                if (m_Instance.IsHandleCreated)
+                if (m_Thread != null)
+                {
+                    m_Ready.WaitOne();
+                }
+                if (m_Instance != null && m_Instance.IsHandleCreated)
                 {
                     // Close must run on the splash thread; BeginInvoke posts it there without
                     // waiting. The close is only sent once the window handle exists.
@@ -70,6 +75,7 @@ namespace Retail.Main.BackOffice
                 // The splash runs its own message loop on a separate background thread, so loading
                 // can continue on the calling thread, and this thread never keeps the process
                 // alive.
+                m_Ready.Reset();
                 m_Thread = new Thread(new ThreadStart(SplashFunction));
                 m_Thread.IsBackground = true;
                 m_Thread.Start();
@@ -90,6 +96,7 @@ namespace Retail.Main.BackOffice
             }
             catch
             {
+                m_Ready.Set();
             }
         }
 
@@ -99,6 +106,7 @@ namespace Retail.Main.BackOffice
             {
                 if (m_Instance != null)
                 {
+                    m_Ready.WaitOne();
                     if (m_Instance.ProgressBar.InvokeRequired)
                     {
                         // Re-enters this method on the splash thread; Invoke blocks the caller
@@ -121,6 +129,7 @@ namespace Retail.Main.BackOffice
         {
             try
             {
+                m_Ready.Set();
                 base.OnLoad(e);
                 // Skin registration is skipped inside the designer.
                 if (!DesignMode)
