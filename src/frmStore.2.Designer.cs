@@ -782,7 +782,7 @@ namespace Retail.Main.BackOffice
             this.gridColumn57.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumn57.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumn57.Caption = "매출계약등급";
-            this.gridColumn57.FieldName = "CustomerPolicy.";
+            this.gridColumn57.FieldName = "CustomerPolicy.ContractLevel";
             this.gridColumn57.Name = "gridColumn57";
             this.gridColumn57.OptionsColumn.AllowEdit = false;
             // 
