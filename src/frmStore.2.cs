@@ -303,12 +303,12 @@ namespace Retail.Main.BackOffice
                     return;
                 }
 
-                // This dialog is not put in a using block, unlike the group-modify dialog, so it
-                // is not disposed here.
-                Form frmBasd = new frmUserControl(new ucBasd("A1"));
-                frmBasd.ShowDialog(this);
-                if (frmBasd.DialogResult != DialogResult.OK)
-                    return;
+                using (Form frmBasd = new frmUserControl(new ucBasd("A1")))
+                {
+                    frmBasd.ShowDialog(this);
+                    if (frmBasd.DialogResult != DialogResult.OK)
+                        return;
+                }
 
                 SetStoreGroup();
                 StoreListFill();
