@@ -135,7 +135,7 @@ namespace Retail.Main.BackOffice
 
                 // An empty store code stops the query with a localized message instead of loading
                 // rows for no store.
-                if (this.ucCmdBar.StoreCode == "" || this.ucCmdBar.StoreCode.Equals(null))
+                if (this.ucCmdBar.StoreCode == null || this.ucCmdBar.StoreCode == "")
                     throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6435"));
 
                 List<CommandParameter> commandProcList = new List<CommandParameter>();
