@@ -102,7 +102,7 @@ namespace Retail.Main.BackOffice
 
                 // Loading without a selected store is refused with an exception. The event
                 // handlers catch it and show it as a message.
-                if (this.ucCmdBar.StoreCode == "" || this.ucCmdBar.StoreCode.Equals(null))
+                if (this.ucCmdBar.StoreCode == null || this.ucCmdBar.StoreCode == "")
                 {
                     throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6435")); // 매장을 선택하여 주세요.
                 }
@@ -196,18 +196,18 @@ namespace Retail.Main.BackOffice
                     return;
                 }
 
-                // A row that was already Modified is removed from the grid. Any other row is only
-                // hidden through SetHideValue, so RestoreHIDE can bring it back.
+                // Whether or not the row was already Modified, it is only hidden through
+                // SetHideValue, so RestoreHIDE can bring it back.
                 if (pStoreItem.RowState == E_RowState.Modified)
                 {
-                    this.gvStoreItemList.DeleteRow(this.gvStoreItemList.FocusedRowHandle);
+                    this.gvStoreItemList.SetHideValue(pStoreItem, true);
                 }
                 else
                 {
                     this.gvStoreItemList.SetHideValue(pStoreItem, true);
                 }
 
-                // The row object stays in m_StoreItemList after DeleteRow or hiding. HIDE = "1" is
+                // The row object stays in m_StoreItemList after hiding. HIDE = "1" is
                 // what a later save sends for it.
                 pStoreItem.HIDE = "1";
                 // Stamps the store chosen in the command bar, so the saved row carries that store
@@ -407,8 +407,7 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // Brings back rows hidden by SetHideValue. Rows removed with DeleteRow are not
-                // part of that.
+                // Brings back rows hidden by SetHideValue.
                 this.gvStoreItemList.RestoreHIDE();
             }
             catch (Exception ex)
