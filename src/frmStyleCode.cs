@@ -520,9 +520,9 @@ namespace Retail.Main.BackOffice
                     if (scBracket.DimensionCode == changedCategoryBracket.DimensionCode)
                         continue;
 
-                    // Existing names are trimmed before comparing, but the entered value is not,
-                    // so a value with surrounding spaces does not match.
-                    if (scBracket.DimensionName.Trim() == ConvertUtil.Instance.ToString(e.Value))
+                    // Existing names and the entered value are both trimmed before comparing,
+                    // so surrounding spaces do not hide a match.
+                    if (scBracket.DimensionName.Trim() == ConvertUtil.Instance.ToString(e.Value).Trim())
                     {
                         UMessageBox.ErrorMessage("2487");
 
