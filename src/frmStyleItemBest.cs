@@ -102,6 +102,8 @@ namespace Retail.Main.BackOffice
 				// unless it was opened with a style code.
 				if (m_StyleCode != string.Empty)
 				{
+					SearchObject(btnSearchStyleCode1, m_StyleCode);
+					cboDimensionLevel1.EditValue = m_DimensionCode;
 					RefreshData();
 				}
 			}
