@@ -206,7 +206,7 @@ try
 {
 this.colRate.ColumnEdit = gvTax.CreateNumericPoint(E_NumericPoint.Rate, true, false);
 this.colFixAmount.ColumnEdit = gvTax.CreateNumericPoint(E_NumericPoint.Gross_Pice, true, false);
-this.colMinAmount.ColumnEdit = this.colMinAmount.ColumnEdit;
+this.colMinAmount.ColumnEdit = this.colFixAmount.ColumnEdit;
 this.colMaxAmount.ColumnEdit = this.colFixAmount.ColumnEdit;
 }
 catch
