@@ -48,9 +48,8 @@ namespace Retail.Main.BackOffice
                                                                   LoginSystem.Instance.AmountPointCount,
                                                                   LoginSystem.Instance.RountType1);
                 // The currency amount is the local amount divided by the exchange rate, e.g. 1000
-                // / 4 = 250. ExchangeRate must be non-zero here, because decimal division by zero
-                // throws.
-                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(amount / ucCurrency1.ExchangeRate),
+                // / 4 = 250. A rate of zero leaves it as it is.
+                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(ucCurrency1.ExchangeRate == 0 ? amount : amount / ucCurrency1.ExchangeRate),
                                                                   LoginSystem.Instance.AmountPointCount,
                                                                   LoginSystem.Instance.RountType1);
                 lblQuantity.Text = ConvertUtil.Instance.RoundAmount(quantity,
@@ -566,7 +565,7 @@ namespace Retail.Main.BackOffice
                 print.LoadParameters("Report_HNo", m_BLThis.PurchaseBill.HNO);
                 print.LoadParameters("Report_HDATE", BizUtil.Instance.ConvertBillDate(m_BLThis.PurchaseBill.HDATE).ToString("dd-MM-yyyy"));
                 print.LoadParameters("Report_InvoiceNo", txtInvNo.Text);
-                print.LoadParameters("Report_InvoiceDate", BizUtil.Instance.ConvertBillDate(this.dtDelivery.DateTime.ToString("yyyyMMdd")).ToString("dd-MM-yyyy"));
+                print.LoadParameters("Report_InvoiceDate", BizUtil.Instance.ConvertBillDate(this.dtInvDate.DateTime.ToString("yyyyMMdd")).ToString("dd-MM-yyyy"));
                 print.LoadParameters("Report_TaxTotal", nudTax.Text);
                 print.LoadParameters("Report_GrandTotal", nudTotal.Text);
                 print.LoadParameters("Report_RefNo", txtRefNo.Text);
