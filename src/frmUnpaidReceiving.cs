@@ -93,8 +93,8 @@ namespace Retail.Main.BackOffice
                 gvBalanceByVendor.ShowGrandTotal(colAfterTotalAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
             
                 gvBalanceByVendor.ShowGrandTotal(colAfterCollectAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
-                // colAfterPaymentAmount gets no grand total, so its footer stays blank while every
-                // other amount column is summed.
+                // colAfterPaymentAmount gets a grand total like every other amount column.
+                gvBalanceByVendor.ShowGrandTotal(colAfterPaymentAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 gvBalanceByVendor.ShowGrandTotal(colAfterInAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 gvBalanceByVendor.ShowGrandTotal(colBalance, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
             
@@ -195,12 +195,10 @@ namespace Retail.Main.BackOffice
                 // Subtracting (Day - 1) days moves to the first of the chosen month, so 2024-03-17
                 // becomes 2024-03-01.
                 string StartDate = BizUtil.Instance.MakeBillDate(this.uMonthCalender1.DateTime.AddDays(1 - this.uMonthCalender1.DateTime.Day));
-                // Day-of-month arithmetic gives the last day of the chosen month: adding one month
-                // then subtracting the day number lands on the previous month's end. For
-                // 2024-01-15 it is 2024-02-15 minus 15 days, which is 2024-01-31. For 2024-01-31
-                // it is 2024-02-29 minus 31 days, still 2024-01-31, because AddMonths clamps to
-                // the shorter month first.
-                string EndDate = BizUtil.Instance.MakeBillDate(this.uMonthCalender1.DateTime.AddMonths(1).AddDays(0 - this.uMonthCalender1.DateTime.Day));
+                // Moving to the first of the chosen month, adding one month and then subtracting
+                // one day gives the last day of the chosen month. For 2024-01-31 it is 2024-02-01
+                // minus one day, which is 2024-01-31.
+                string EndDate = BizUtil.Instance.MakeBillDate(this.uMonthCalender1.DateTime.AddDays(1 - this.uMonthCalender1.DateTime.Day).AddMonths(1).AddDays(-1));
 
                 // Without a store code the detail form is not opened. The check comes after the
                 // dates are built, but nothing is shown before it.

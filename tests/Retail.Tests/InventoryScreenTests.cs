@@ -291,6 +291,34 @@ namespace Retail.Tests
             CleanVendor();
         }
 
+        [Fact]
+        public void UnpaidReceiving_OnTheMonthsLastDay_OpensTheVendorLedgerForTheWholeMonth()
+        {
+            CleanVendor();
+            UForm screen = App.Open<UForm>("101190");
+            string store = App.Run(() => ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode);
+            Db.Execute("INSERT INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T9VV', 'V', 'T9 vendor')");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Customer_CODE, Amount, Tax, TotalAmount) VALUES (@S, '20250130', '909904', 'T9VV', 100, 10, 110)", "@S", store);
+            string[] listed = App.Run(() =>
+            {
+                ((UMonthCalender)App.Field(screen, "uMonthCalender1")).DateTime = new DateTime(2025, 1, 31);
+                App.Call(screen, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                UGridView view = (UGridView)App.Field(screen, "gvBalanceByVendor");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => Convert.ToString(view.GetRowCellValue(h, "Customer_CODE")) == "T9VV");
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                App.Call(screen, "gvBalanceByMember_DoubleClick", view, EventArgs.Empty);
+                frmVendorLedger ledger = Application.OpenForms.Cast<Form>().Except(before).OfType<frmVendorLedger>().Single();
+                UGridView grid = (UGridView)App.Field(ledger, "gvList");
+                string[] rows = Enumerable.Range(0, grid.RowCount).Select(h => (frmVendorLedger.ValueObjectPurchase)grid.GetRow(h))
+                    .Select(r => r.BillType + ":" + Convert.ToDecimal(r.Balance).ToString("0")).ToArray();
+                ledger.Close();
+                screen.Close();
+                return rows;
+            });
+            Assert.Contains("1:110", listed);
+            CleanVendor();
+        }
+
         private static void CleanVendor()
         {
             Db.Execute("DELETE FROM PB_POSAcount WHERE Customer_CODE = 'T9VV'");
