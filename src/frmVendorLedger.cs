@@ -408,6 +408,7 @@ namespace Retail.Main.BackOffice
 
                         //소계작성후 월계추가
                         this.AddSubTotal(subtotal, monthtotal);
+                        monthtotal.Balance = subtotal.Balance;
                         list.Add(monthtotal);
                         list.Add(subtotal);
                         // The next month accumulates onto the object returned by CopyObject, not

@@ -284,6 +284,11 @@ namespace Retail.Tests
                 UGridView grid = (UGridView)App.Field(screen, "gvList");
                 Assert.Equal(new[] { "0:110", "1:330", "2:280", "8:280", "9:280" }, Enumerable.Range(0, grid.RowCount)
                     .Select(h => (frmVendorLedger.ValueObjectPurchase)grid.GetRow(h)).Select(r => r.BillType + ":" + Convert.ToDecimal(r.Balance).ToString("0")).ToArray());
+                // Over two months, the second month's total shows the balance at its end, as its last line does.
+                dates.StartDate = "2025-02-01";
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                Assert.Equal(new[] { "0:0", "1:110", "8:110", "9:110", "1:330", "2:280", "8:280", "9:280" }, Enumerable.Range(0, grid.RowCount)
+                    .Select(h => (frmVendorLedger.ValueObjectPurchase)grid.GetRow(h)).Select(r => r.BillType + ":" + Convert.ToDecimal(r.Balance).ToString("0")).ToArray());
                 Assert.Equal("T9 boss", ((Control)App.Field(screen, "lblCEOName")).Text);
                 screen.Close();
             });
