@@ -278,6 +278,7 @@ namespace Retail.Main.BackOffice
             try
             {
                 WorkChange workChange = GetCurrentWorkChange();
+                UWaitMessageBoxThread.Close(false);
                 if (workChange == null)
                 {
                     return;
@@ -296,6 +297,7 @@ namespace Retail.Main.BackOffice
             }
             catch (Exception ex)
             {
+                UWaitMessageBoxThread.Close(false);
                 UMessageBox.NotifyErrorStatus(ex);
             }
             finally
@@ -341,6 +343,7 @@ namespace Retail.Main.BackOffice
             try
             {
                 WorkChange workChange = GetCurrentWorkChange();
+                UWaitMessageBoxThread.Close(false);
                 if (workChange == null)
                 {
                     return;
@@ -353,6 +356,7 @@ namespace Retail.Main.BackOffice
             }
             catch (Exception ex)
             {
+                UWaitMessageBoxThread.Close(false);
                 UMessageBox.NotifyErrorStatus(ex);
             }
             finally
