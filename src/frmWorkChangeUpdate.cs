@@ -281,9 +281,13 @@ namespace Retail.Main.BackOffice
                             _inputcount.Visible = true;
                             if (_workchanged != null)
                             {
-                                // Text is assigned only when a saved detail exists. Otherwise the
-                                // previous value remains, which matters when Refresh reruns this.
+                                // Text is taken from the saved detail when one exists. Otherwise it
+                                // is reset to zero, which matters when Refresh reruns this.
                                 _inputcount.Text = _workchanged.InputCount;
+                            }
+                            else
+                            {
+                                _inputcount.Text = "0";
                             }
                         }
 
@@ -296,6 +300,10 @@ namespace Retail.Main.BackOffice
                             if (_workchanged != null)
                             {
                                 _inputamount.Text = _workchanged.InputAmount;
+                            }
+                            else
+                            {
+                                _inputamount.Text = "0";
                             }
                         }
                     }
@@ -390,6 +398,9 @@ namespace Retail.Main.BackOffice
             {
                 // 통화맞춤정산 자료를 생성한다.
                 m_WorkChange.CurrencyWorkCloseList = m_CurrencyWorkCloseList.FindAll(C => ConvertUtil.Instance.ToDecimal(C.InputCurrencyAmount) != 0);
+                m_WorkChange.CasherCashList.Clear();
+                m_WorkChange.CasherCashList.AddRange(m_CasherCashList.Where(cashList => cashList.CurrencyNational == Retail.Object.LoginSystem.Instance.DefaultCurrencyBAS || ConvertUtil.Instance.ToDecimal(cashList.Amount) != 0).OrderBy(cashList => cashList.CurrencyNational).ThenByDescending(cashList => cashList.SNO));
+                m_WorkChange.CasherCashList.ForEach(C => { if (C.InputQuantity == "") C.InputQuantity = "0"; });
                 m_WorkChange.Memo           = txtMemo.Text.Trim();
                 m_WorkChange.CasherCashTotal   = ConvertUtil.Instance.ToString(numCashSum.Text);
                 // Difference is counted cash minus system amount. For example, 105000 counted
@@ -490,6 +501,8 @@ namespace Retail.Main.BackOffice
                     });
 
                 CurrencyWorkClose _currencyworkclose = m_CurrencyWorkCloseList.Find(C => C.CurrencyBAS == cashercash.CurrencyNational);
+                if (_currencyworkclose == null)
+                    return;
                 _currencyworkclose.InputCurrencyAmount = _cashsum.ToString();
                 _currencyworkclose.ApplyCurrencyRate   = cashercash.ApplyCurrencyRate;
                 _cashsum *= ConvertUtil.Instance.ToDecimal(cashercash.ApplyCurrencyRate);

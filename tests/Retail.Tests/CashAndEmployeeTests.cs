@@ -783,7 +783,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void Currency_ChoiceSetsItsRate_AndTheShiftCorrectionCountsThatCurrencysNotes()
+        public void Currency_ChoiceSetsItsRate_AndTheShiftCorrectionCountsThatCurrencysNotes_AndSavesThem()
         {
             Setup();
             Db.Execute("INSERT INTO PB_WorkChange (Store_CODE, POS_CODE, HDATE, INO, BatchNumber, BussinessSection, ProcessType, StartTime, EndTime, CasherCashTotal, SystemAmount, Memo) " +
@@ -822,7 +822,10 @@ namespace Retail.Tests
                     cash.FocusedRowHandle = 0;
                     App.Call(update, "gvCash_ValidatingEditor", cash, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(3));
                     Assert.Equal(75m, Convert.ToDecimal(((UNumericUpDown)App.Field(update, "numCashSum")).EditValue));
+                    App.Call(update, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 });
+                // The save stores the notes counted there, a currency that had none at the start.
+                Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT InputQuantity FROM PB_CasherCash WHERE POS_CODE = 'TK1' AND HDATE = @D AND CurrencyCode = 'CB1TK'", "@D", D)));
             }
             finally
             {
