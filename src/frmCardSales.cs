@@ -85,10 +85,11 @@ namespace Retail.Main.BackOffice
 				// The procedure must return at least two tables. Table 0 feeds the grid and table
 				// 1 the card total (read before the footer shows it), and a missing table throws to the search handler.
 				FillData(ds.Tables[1]);
-                // {0:c} formats with the current culture's currency pattern, and Remove(0,1) drops
-                // its first character. This assumes a one-character symbol in front, e.g. 1234.5
-                // becomes "$1,234.50" and then "1,234.50".
-                m_TotalCard = string.Format("{0:c}", ConvertUtil.Instance.ToDecimal(m_TotalCard)).Remove(0,1);
+                // The total is formatted with the current culture's currency pattern without its
+                // symbol, e.g. 1234.5 becomes "1,234.50".
+                System.Globalization.NumberFormatInfo format = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.CurrentCulture.NumberFormat.Clone();
+                format.CurrencySymbol = "";
+                m_TotalCard = ConvertUtil.Instance.ToDecimal(m_TotalCard).ToString("c", format).Trim();
                 gvCardSales.ShowGrandTotals(this.colPaymentCardTotal, DevExpress.Data.SummaryItemType.Sum, string.Format("{0}", m_TotalCard));
                 gridCardSales.DataBinding(ds.Tables[0]);
             } catch {
