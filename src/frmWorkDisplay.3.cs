@@ -720,8 +720,7 @@ namespace Retail.Main.BackOffice
                     return;
                 }
 
-                // Row styling is paused while the filter changes. Both RowStyle handlers check
-                // gvGroup's flag, not gvDisplay's.
+                // The display grid's row styling is paused while the filter changes.
                 this.gvDisplay.IsRefreshRowStop = true;
 
                 this.gvDisplay.Columns["UserGroup"].ClearFilter();
@@ -877,7 +876,8 @@ namespace Retail.Main.BackOffice
                     return;
                 }
                 e.Appearance.ForeColor = Color.DarkGray;
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                if (m_GroupBoldFont == null) m_GroupBoldFont = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = m_GroupBoldFont;
                 e.Appearance.BackColor = Color.LightGray;
             }
             catch (Exception ex)
@@ -901,7 +901,7 @@ namespace Retail.Main.BackOffice
                     return;
                 }
 
-                if (gvGroup.IsRefreshRowStop)
+                if (gvDisplay.IsRefreshRowStop)
                 {
                     return;
                 }
@@ -918,7 +918,8 @@ namespace Retail.Main.BackOffice
                     return;
                 }
                 e.Appearance.ForeColor = Color.DarkGreen;
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                if (m_DisplayBoldFont == null) m_DisplayBoldFont = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = m_DisplayBoldFont;
                 e.Appearance.BackColor = Color.LightGreen;
             }
             catch (Exception ex)
@@ -927,6 +928,9 @@ namespace Retail.Main.BackOffice
             }
         }
 
+        private Font m_GroupBoldFont;
+        private Font m_DisplayBoldFont;
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -934,6 +938,11 @@ namespace Retail.Main.BackOffice
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                if (m_GroupBoldFont != null) { m_GroupBoldFont.Dispose(); m_GroupBoldFont = null; }
+                if (m_DisplayBoldFont != null) { m_DisplayBoldFont.Dispose(); m_DisplayBoldFont = null; }
+            }
         }
     }
 }
