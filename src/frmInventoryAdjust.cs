@@ -438,9 +438,9 @@ namespace Retail.Main.BackOffice
                 }               
 
                 Retail.Object.InventoryTrans copyobject = ObjectUtil.Instance.CopyObject(m_InventoryTrans) as Retail.Object.InventoryTrans;
-                // The Insert state goes on the focused grid row, not on the copy passed to the
-                // dialog. The copy keeps whatever RowState CopyObject gave it.
-                m_InventoryTrans.RowState = E_RowState.Insert;
+                // The Insert state goes on the copy passed to the dialog; the focused grid row
+                // keeps its loaded state.
+                copyobject.RowState = E_RowState.Insert;
                 BindData(copyobject, true);
             }
             catch (Exception ex)
