@@ -371,9 +371,9 @@ namespace Retail.Main.BackOffice
             {
                 decimal price = ConvertUtil.Instance.ToDecimal(SaleOrderDetail.Price);
 
-                // Any rate above -1 is applied, and that includes zero, so a rate of 0 makes this
-                // division throw. Example: a price of 100 at a rate of 25 gives 4.
-                if (exchangeRate > -1)
+                // Any rate above -1 is applied, except zero, which leaves the price as it is.
+                // Example: a price of 100 at a rate of 25 gives 4.
+                if (exchangeRate > -1 && exchangeRate != 0)
                 {
                     price /= exchangeRate;
                 }
