@@ -587,9 +587,8 @@ namespace Retail.Main.BackOffice
             try
             {
                 Decimal price = ConvertUtil.Instance.ToDecimal(purchaseorderdetail.Price);
-                // Any rate above -1 is applied, zero included. A rate of 0 throws
-                // DivideByZeroException, which is rethrown to the caller.
-                if (exchangeRate > (-1))
+                // Any rate above -1 is applied, except zero, which leaves the price as it is.
+                if (exchangeRate > (-1) && exchangeRate != 0)
                 {
                     price /= exchangeRate;
                 }
