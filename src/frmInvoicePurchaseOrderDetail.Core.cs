@@ -231,7 +231,7 @@ namespace Retail.Main.BackOffice
             try
             {
                 Decimal price = ConvertUtil.Instance.ToDecimal(purchaseorderdetail.Price);
-                if (exchangeRate > (-1))
+                if (exchangeRate > (-1) && exchangeRate != 0)
                 {
                     price /= exchangeRate;
                 }
