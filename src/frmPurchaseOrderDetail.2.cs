@@ -550,9 +550,8 @@ namespace Retail.Main.BackOffice
                 });
                 nudAmount.Text = ConvertUtil.Instance.RoundAmount(amount, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 // The foreign-currency amount is the local amount divided by the exchange rate.
-                // For example, 200 at a rate of 2 gives 100. A rate of zero makes decimal division
-                // throw.
-                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(amount / ucCurrency1.ExchangeRate), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                // For example, 200 at a rate of 2 gives 100. A rate of zero leaves it as it is.
+                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(ucCurrency1.ExchangeRate == 0 ? amount : amount / ucCurrency1.ExchangeRate), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 nudTax.Text = ConvertUtil.Instance.RoundAmount(tax, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 lblQuantity.Text = ConvertUtil.Instance.RoundAmount(quantity, LoginSystem.Instance.QuantityPointCount, LoginSystem.Instance.RountType1);
                 // The grand total adds shipping cost to net plus tax. For example, 100 + 8 + 5 =
