@@ -693,9 +693,9 @@ namespace Retail.Main.BackOffice
                 else { amount = amount - ConvertUtil.Instance.ToDecimal(discountAmount); }
                 this.nudAmount.Text = ConvertUtil.Instance.RoundAmount(amount
                     , LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
-                // The currency amount divides by ExchangeRate, so the rate has to be nonzero
-                // before this line runs.
-                this.nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(amount / ucCurrency1.ExchangeRate)
+                // The currency amount divides by ExchangeRate; a rate of zero leaves the amount
+                // as it is.
+                this.nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(ucCurrency1.ExchangeRate == 0 ? amount : amount / ucCurrency1.ExchangeRate)
                    , LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
 
                 this.nudTax.Text = ConvertUtil.Instance.RoundAmount(tax
