@@ -112,8 +112,8 @@ namespace Retail.Main.BackOffice
 
                 nudAmount.Text = ConvertUtil.Instance.RoundAmount(decAmount, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 // The amount is converted to the foreign currency by dividing it by the exchange
-                // rate, for example 1,000 / 25 = 40. An exchange rate of zero would throw here.
-                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(decAmount / ucCurrency1.ExchangeRate), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                // rate, for example 1,000 / 25 = 40. An exchange rate of zero leaves it as it is.
+                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(ucCurrency1.ExchangeRate == 0 ? decAmount : decAmount / ucCurrency1.ExchangeRate), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 nudTax.Text = ConvertUtil.Instance.RoundAmount(decTax, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 lblQuantity.Text = ConvertUtil.Instance.RoundAmount(decQuantity, LoginSystem.Instance.QuantityPointCount, LoginSystem.Instance.RountType1);
                 // nudShipCost.EditValue must not be null at this point, or ToString throws.
@@ -183,7 +183,7 @@ namespace Retail.Main.BackOffice
                 decAmount -= decDiscountAmount;
 
                 nudAmount.Text = ConvertUtil.Instance.RoundAmount(decAmount, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
-                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(decAmount / ucCurrency1.ExchangeRate), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
+                nudCurrencyAmt.Text = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToString(ucCurrency1.ExchangeRate == 0 ? decAmount : decAmount / ucCurrency1.ExchangeRate), LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 nudTax.Text = ConvertUtil.Instance.RoundAmount(decTax, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
                 lblQuantity.Text = ConvertUtil.Instance.RoundAmount(decQuantity, LoginSystem.Instance.QuantityPointCount, LoginSystem.Instance.RountType1);
                 decimal shipCost = ConvertUtil.Instance.ToDecimal(this.nudShipCost.EditValue.ToString());
