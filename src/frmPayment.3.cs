@@ -249,6 +249,7 @@ namespace Retail.Main.BackOffice
 
         private void ucCommandBar1_onSaveEvent(object sender, EventArgs e)
         {
+            List<Action> restoreRemaining = new List<Action>();
             try
             {
                 if (!validateGridView())
@@ -296,6 +297,8 @@ namespace Retail.Main.BackOffice
                         posacount.ApplyCurrencyRate = ConvertUtil.Instance.ToDecimal(ConvertUtil.Instance.ToDecimal(this.ucCurrency1.ExchangeRate));
                         // The remaining balance is reduced by the amount paid now; that balance is
                         // saved on the detail line and decides the order status below.
+                        var oldRemaining = posacount.RemainingAmount;
+                        restoreRemaining.Add(() => posacount.RemainingAmount = oldRemaining);
                         posacount.RemainingAmount = ConvertUtil.Instance.ToDecimal(posacount.RemainingAmount) - ConvertUtil.Instance.ToDecimal(posacount.CurrencyAmount);
                         sdetails.RemainingAmount = posacount.RemainingAmount;
                         m_salesPayment.SalesPaymentDetailList.Add(sdetails);
@@ -420,6 +423,7 @@ namespace Retail.Main.BackOffice
             }
             catch (Exception ex)
             {
+                restoreRemaining.ForEach(r => r());
                 UMessageBox.NotifyErrorStatus(ex);
             }
         }
