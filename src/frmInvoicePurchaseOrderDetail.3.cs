@@ -191,7 +191,7 @@ namespace Retail.Main.BackOffice
                 {
                     // Adds up the rates of every tax line in the item's tax group. For example,
                     // lines of 5 and 3 give 8, and a group with no lines gives 0.
-                    Double TaxRate = StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).FirstOrDefault().TaxSalesDList.Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0).Sum();
+                    Double TaxRate = StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).Take(1).SelectMany(h => h.TaxSalesDList).Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0).Sum();
                     item.TaxRate = TaxRate.ToString();
                 });
 
