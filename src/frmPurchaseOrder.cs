@@ -603,9 +603,8 @@ namespace Retail.Main.BackOffice
 			m_PurchaseOrder.PurchaseOrderDetailList.ForEach(item =>
 			{
 				// Sums the rates of every tax in the item's tax group, e.g. rates 5 and 3 give 8;
-				// an empty group gives 0. FirstOrDefault on the header list returns null when no
-				// group matches the code, so the chained call then throws.
-				var taxCode = StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).FirstOrDefault().TaxSalesDList.Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0d).Sum();
+				// an empty group, or a code that matches no group, gives 0.
+				var taxCode = StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).Take(1).SelectMany(h => h.TaxSalesDList).Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0d).Sum();
 
 				item.TaxRate = taxCode.ToString();
 			});
