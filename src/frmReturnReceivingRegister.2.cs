@@ -572,9 +572,8 @@ namespace Retail.Main.BackOffice
                     m_BLThis.PurchaseBill.ConvertPrintFormat();
                     m_BLThis.PurchaseBill.PurchaseBillDetailList.ForEach(item => {
                         // A line's tax rate is the sum of all rates in its tax group, e.g. 5% and
-                        // 2% give 7. A code with no matching group makes FirstOrDefault return
-                        // null and throws, which aborts printing.
-                        var rate = StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).FirstOrDefault().TaxSalesDList.Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty().Sum();
+                        // 2% give 7. A code with no matching group gives 0.
+                        var rate = StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).Take(1).SelectMany(h => h.TaxSalesDList).Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty().Sum();
                         item.TaxRate = rate.ToString();
                     });
                     //打印处理
