@@ -979,7 +979,7 @@ namespace Retail.Main.BackOffice
             m_PurchaseOrder.posdList.ForEach(item =>
             {
                 // tax불러올때 tax이 상위 hcode밑에 붙음.
-                var rate = StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).FirstOrDefault().TaxSalesDList.Select(m => m.Tax).Select(m => Util.ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty().Sum();
+                var rate = StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).Take(1).SelectMany(h => h.TaxSalesDList).Select(m => m.Tax).Select(m => Util.ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty().Sum();
 
                 //TaxRate 가 POSD's 콜럼에 Exists를 하지 않음 인쇄 양식 이쁘게 하려면
                 item.TaxRate = rate.ToString();
