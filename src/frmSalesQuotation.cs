@@ -684,7 +684,7 @@ namespace Retail.Main.BackOffice
             {
                 // The tax rate is the sum of all rates under the line's TaxSalesH_CODE, for
                 // example 5 + 2.5 = 7.5. If that code has no rate entries, the rate is 0.
-                double rsSum = ((StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).FirstOrDefault().TaxSalesDList
+                double rsSum = ((StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).Take(1).SelectMany(h => h.TaxSalesDList)
                     .Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0)).Sum());
                 
                 item.TaxRate = rsSum.ToString();
@@ -730,7 +730,7 @@ namespace Retail.Main.BackOffice
             m_PurchaseOrder = new DLQuotationPurchaseOrder().GetData(m_PurchaseOrder, "21");
             m_PurchaseOrder.PurchaseOrderDetailList.ForEach(item =>
             {
-                double rsSum = ((StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).FirstOrDefault().TaxSalesDList
+                double rsSum = ((StoreTax.Instance.TaxSalesHList.Where(m => m.TaxSalesH_CODE == item.TaxSalesH_CODE).Take(1).SelectMany(h => h.TaxSalesDList)
                     .Select(m => m.Tax).Select(m => ConvertUtil.Instance.ToDouble(m.Rate)).DefaultIfEmpty(0)).Sum());
 
                 item.TaxRate = rsSum.ToString();
