@@ -313,9 +313,10 @@ namespace Retail.Main.BackOffice
             }
             catch
             {
-                // On any failure the form's DialogResult is set to Cancel before the exception is
-                // passed on, so the caller does not read a failed save as a success.
-                DialogResult = DialogResult.Cancel;
+                // On any failure the form's DialogResult is reset to None before the exception is
+                // passed on, so the form stays open and the caller does not read a failed save as
+                // a success.
+                DialogResult = DialogResult.None;
                 throw;
             }
         }
