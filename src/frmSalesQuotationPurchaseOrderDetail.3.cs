@@ -564,9 +564,9 @@ namespace Retail.Main.BackOffice
             }
             catch
             {
-                // If saving fails, the dialog result is set to Cancel before the exception is
-                // passed on to the caller.
-                DialogResult = DialogResult.Cancel;
+                // If saving fails, the dialog result is reset to None before the exception is
+                // passed on to the caller, so the form stays open.
+                DialogResult = DialogResult.None;
                 throw;
             }
         }
