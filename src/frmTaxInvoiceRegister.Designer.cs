@@ -1375,7 +1375,7 @@ namespace Retail.Main.BackOffice
             this.ucCommandBarExt1.UserButton1Text = "바코드 스캐너";
             this.ucCommandBarExt1.UserButton1Visible = true;
             this.ucCommandBarExt1.UserButton2Image = null;
-            this.ucCommandBarExt1.UserButton2LanguageCode = "5130";
+            this.ucCommandBarExt1.UserButton2LanguageCode = null;
             this.ucCommandBarExt1.UserButton2Position = 2;
             this.ucCommandBarExt1.UserButton2Text = "전환";
             this.ucCommandBarExt1.UserButton2Visible = true;
