@@ -107,7 +107,7 @@ namespace Retail.Main.BackOffice
             {
                 // A store must be chosen before loading. Only store "1000" may be queried, which
                 // matches the store code fixed on the category search in Control_Init.
-                if (ucCommandBarExt1.StoreCode == "" || ucCommandBarExt1.StoreCode.Equals(null))
+                if (ucCommandBarExt1.StoreCode == null || ucCommandBarExt1.StoreCode == "")
                 {
                     throw new UTongException(LoginLanguage.Instance.GetValue("6435"));
                 }
