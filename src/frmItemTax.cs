@@ -179,7 +179,7 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                if (ucCommandBarExt1.StoreCode == string.Empty || ucCommandBarExt1.StoreCode.Equals(null))
+                if (ucCommandBarExt1.StoreCode == null || ucCommandBarExt1.StoreCode == string.Empty)
                 {
                     throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6435"));
                 }
