@@ -117,7 +117,7 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                if (ucCommandBarExt1.StoreCode == "" || ucCommandBarExt1.StoreCode.Equals(null))
+                if (ucCommandBarExt1.StoreCode == null || ucCommandBarExt1.StoreCode == "")
                 {
                     throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6435"));
                 }
