@@ -525,6 +525,7 @@ namespace Retail.Main.BackOffice
                         // The finished month total is folded into the running cumulative total
                         // before both are listed.
                         this.AddSubTotal(totalSubObject, totalMonthObject);
+                        totalMonthObject.Balance = totalSubObject.Balance;
                         results.Add(totalMonthObject);
                         results.Add(totalSubObject);     // 누계 Add
 
