@@ -464,8 +464,8 @@ namespace Retail.Main.BackOffice
                 });
                 this.nudAmount.Text = Retail.Util.ConvertUtil.Instance.RoundAmount(amount, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
                 // The foreign-currency value is the amount divided by the exchange rate, e.g. 1000
-                // at a rate of 8 gives 125, rounded the same way as the amount.
-                this.nudCurrencyAmt.Text = Retail.Util.ConvertUtil.Instance.RoundAmount(Retail.Util.ConvertUtil.Instance.ToString((amount / this.ucCurrency1.ExchangeRate)), Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
+                // at a rate of 8 gives 125, rounded the same way as the amount. A rate of zero leaves it as it is.
+                this.nudCurrencyAmt.Text = Retail.Util.ConvertUtil.Instance.RoundAmount(Retail.Util.ConvertUtil.Instance.ToString(this.ucCurrency1.ExchangeRate == 0 ? amount : amount / this.ucCurrency1.ExchangeRate), Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
                 this.nudTax.Text = Retail.Util.ConvertUtil.Instance.RoundAmount(tax, Retail.Object.LoginSystem.Instance.AmountPointCount, Retail.Object.LoginSystem.Instance.RountType1);
                 this.lblQuantity.Text = Retail.Util.ConvertUtil.Instance.RoundAmount(quantity, Retail.Object.LoginSystem.Instance.QuantityPointCount, Retail.Object.LoginSystem.Instance.RountType1);
                 // The grand total is amount plus tax plus shipping cost, e.g. 100 + 8 + 5 = 113,
