@@ -321,15 +321,7 @@ namespace Retail.Main.BackOffice
 
                 // Calling the click handler again refreshes the panel so the row fields show the
                 // moved position.
-                m_bPanelRefresh = true;
-                try
-                {
-                    ucReceiptLabelLayout_OnObjectClick(m_uReceiptLabel, null);
-                }
-                finally
-                {
-                    m_bPanelRefresh = false;
-                }
+                RefreshObjectPanel();
             }
             catch (Exception exception)
             {
@@ -357,15 +349,7 @@ namespace Retail.Main.BackOffice
                 }
 
                 // The panel is refreshed again after a resize, as it is after a move.
-                m_bPanelRefresh = true;
-                try
-                {
-                    ucReceiptLabelLayout_OnObjectClick(m_uReceiptLabel, null);
-                }
-                finally
-                {
-                    m_bPanelRefresh = false;
-                }
+                RefreshObjectPanel();
             }
             catch (Exception exception)
             {
@@ -525,6 +509,23 @@ namespace Retail.Main.BackOffice
         #region 함수
 
         private bool m_bPanelRefresh = false;
+
+        /// <summary>
+        /// Shows the moved or resized element's position in the panel again, without taking the
+        /// refresh for a pick of a grouping row bound.
+        /// </summary>
+        private void RefreshObjectPanel()
+        {
+            m_bPanelRefresh = true;
+            try
+            {
+                ucReceiptLabelLayout_OnObjectClick(m_uReceiptLabel, null);
+            }
+            finally
+            {
+                m_bPanelRefresh = false;
+            }
+        }
 
         private Boolean CanDeleteObject(ReceiptLabel receiptLabel)
         {

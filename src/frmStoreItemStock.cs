@@ -198,14 +198,7 @@ namespace Retail.Main.BackOffice
 
                 // Whether or not the row was already Modified, it is only hidden through
                 // SetHideValue, so RestoreHIDE can bring it back.
-                if (pStoreItem.RowState == E_RowState.Modified)
-                {
-                    this.gvStoreItemList.SetHideValue(pStoreItem, true);
-                }
-                else
-                {
-                    this.gvStoreItemList.SetHideValue(pStoreItem, true);
-                }
+                this.gvStoreItemList.SetHideValue(pStoreItem, true);
 
                 // The row object stays in m_StoreItemList after hiding. HIDE = "1" is
                 // what a later save sends for it.
