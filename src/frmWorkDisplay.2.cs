@@ -62,8 +62,8 @@ namespace Retail.Main.BackOffice
                 cboGridLayout.AddItem("Type3", "Retail.Component.Extend.ucPOSMainGrid3");
                 cboGridLayout.AddItem("Type4", "Retail.Component.Extend.ucPOSMainGrid4");
                 cboGridLayout.AddItem("Type5", "Retail.Component.Extend.ucPOSMainGrid5");
-                cboGridLayout.AddItem("Type6", "Retail.Component.Extend.ucPOSMainGridNew");
-                cboGridLayout.AddItem("GridNew", "Retail.Component.Extend.ucPOSMainGrid6");
+                cboGridLayout.AddItem("Type6", "Retail.Component.Extend.ucPOSMainGrid6");
+                cboGridLayout.AddItem("GridNew", "Retail.Component.Extend.ucPOSMainGridNew");
 
                 cboBarcodeLayout.ClearItems();
                 cboBarcodeLayout.AddItem("Type1", "Retail.Component.Extend.ucPOSMainBarcode1");
@@ -121,6 +121,7 @@ namespace Retail.Main.BackOffice
                 if (pOSMainControlLayout.MainAssembly == string.Empty) return;
 
                 LoadPOSMain(pOSMainControlLayout.MainAssembly);
+                if (m_POSMain == null) return;
 
                 foreach (POSMainControl item in pOSMainControlLayout.MainControlList)
                 {

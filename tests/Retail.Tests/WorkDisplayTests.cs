@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using Retail.Component.Base;
 using Retail.Component.Extend;
@@ -56,6 +58,31 @@ namespace Retail.Tests
             {
                 App.Run(() => screen.Close());
                 Db.Execute("DELETE FROM PB_POSWorkDisplay WHERE DisplayName = 'T901 display'");
+            }
+        }
+
+        [Fact]
+        public void WorkDisplay_GridPickedByItsLabel_PreviewShowsThatGrid()
+        {
+            UForm screen = App.Open<UForm>("101127");
+            try
+            {
+                string grid = App.Run(() =>
+                {
+                    App.Call(screen, "ucCmdBar_onNewEvent", null, EventArgs.Empty);
+                    ApplyMain(screen, "ucPOSMain11");
+                    ucPOSMainBase main = (ucPOSMainBase)App.Field(screen, "m_POSMain");
+                    App.Call(screen, "POSMainChild_Click", main.Controls.Find("lvItems", true)[0], EventArgs.Empty);
+                    UComboBox grids = (UComboBox)App.Field(screen, "cboGridLayout");
+                    grids.SelectedItem = grids.Properties.Items.Cast<ImageComboBoxItem>().Single(i => i.Description == "Type6");
+                    App.Call(screen, "btnApply_Click", null, EventArgs.Empty);
+                    return ((ucPOSMainBase)App.Field(screen, "m_POSMain")).Controls.Find("ucGrid", true)[0].ToString();
+                });
+                Assert.Equal(Extend + "ucPOSMainGrid6", grid);
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
             }
         }
 
