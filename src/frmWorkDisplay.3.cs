@@ -169,8 +169,8 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // A row that has never been saved has nothing to delete.
-                if (this.m_POSWorkDisplay.RowState == E_RowState.Insert)
+                // With no display selected, or one never saved, there is nothing to delete.
+                if (this.m_POSWorkDisplay == null || this.m_POSWorkDisplay.RowState == E_RowState.Insert)
                 {
                     return;
                 }
