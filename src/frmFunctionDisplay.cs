@@ -599,9 +599,9 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                // Delete hides the record and saves it rather than removing the row; a record
-                // never saved has nothing to hide, so nothing happens.
-                if (m_POSWorkDisplay.RowState == E_RowState.New)
+                // Delete hides the record and saves it rather than removing the row; with no
+                // record selected, or one never saved, there is nothing to hide, so nothing happens.
+                if (m_POSWorkDisplay == null || m_POSWorkDisplay.RowState == E_RowState.New)
                     return;
                 LoginSystem.Instance.SetHide(m_POSWorkDisplay);
                 this.SaveData();
