@@ -204,7 +204,7 @@ namespace Retail.Tests
         }
 
         [Fact]
-        public void ReportCashInOut_RunsTheBalanceOverTheEntries_AndAddsTheDaysCashSalesOnRequest()
+        public void ReportCashInOut_RunsTheBalanceOverTheEntries_AndAddsTheDaysCashSalesOnRequest_ADayWithoutEntriesClearsIt()
         {
             Setup();
             Account(9521, "11", "TK2", "", "D", 100);
@@ -223,29 +223,6 @@ namespace Retail.Tests
                     ((UCheckBox)App.Field(screen, "chkPOSSalesInclude")).Checked = true;
                     App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
                     Assert.Equal(new[] { "TK float|100|0|100", "TK rent|0|30|70", "POS Sales|45|0|115", "|145|-30|115" }, Rows(view, "AccountName", "DEBIT", "Credit", "Balance"));
-                });
-            }
-            finally
-            {
-                App.Run(() => screen.Close());
-                Clear();
-            }
-        }
-
-        [Fact]
-        public void ReportCashInOut_ADayWithoutEntries_ClearsTheEarlierResult()
-        {
-            Setup();
-            Account(9524, "11", "TK2", "", "D", 100);
-            UForm screen = Open<UForm>("frmReportCashInOut");
-            try
-            {
-                App.Run(() =>
-                {
-                    SetDates(screen, "ucDateBetween2");
-                    UGridView view = (UGridView)App.Field(screen, "gvCashInOut");
-                    App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
-                    Assert.NotEmpty(Rows(view, "AccountName"));
 
                     ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween2");
                     dates.mcStart.DateTime = dates.mcEnd.DateTime = Day.AddDays(-1);
