@@ -1,8 +1,0 @@
-using Retail.Component.Base;
-
-namespace Retail.Main.BackOffice
-{
-    public partial class frmDeleteDataRestore : UForm
-    {
-    }
-}
