@@ -782,7 +782,7 @@ namespace Retail.Tests
                 .Rows.Cast<DataRow>().Select(r => r[0] + ":" + Amount(r[1]) + ":" + Amount(r[2]) + ":" + Amount(r[3]))));
             CleanItems();
         }
-        // Beside the item search row, "Apply to All Months" keeps its room (issue 35) and its whole caption (issue 42) in the program's
+        // Beside the item search row, "Apply to All Months" keeps its room and its whole caption in the program's
         // smallest main window, the screen opened in it.
         [Fact]
         public void InventoryOptimalLevel_ApplyToAllMonthsInView()

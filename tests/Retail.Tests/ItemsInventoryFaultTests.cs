@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Retail.Tests
 {
-    /// <summary>The item and inventory screens' faults of issue 15, on items the test writes (codes starting TQ).</summary>
+    /// <summary>The item and inventory screens' faults, on items the test writes (codes starting TQ).</summary>
     [Collection("App")]
     public class ItemsInventoryFaultTests
     {
@@ -209,8 +209,8 @@ namespace Retail.Tests
         }
 
         // The quick search's "Standard" choice finds the items of that standard on each screen that offers it; in a 1024 x 768 main
-        // window the search row takes the room its table leaves beside the other cells, more than half the table (issue 39), and the
-        // "F4" hint beside it only what the row leaves, none there (issue 42).
+        // window the search row takes the room its table leaves beside the other cells, more than half the table, and the
+        // "F4" hint beside it only what the row leaves, none there.
         [Fact]
         public void ItemScreens_QuickSearchByStandard()
         {

@@ -107,7 +107,7 @@ namespace Retail.Tests
         }
 
         /// <summary>New, Delete and Save show in their strip under the list; a layout made with New and Save is kept, and a label is
-        /// printed with it at the size, positions and bar height designed, in the printer's dots at the density chosen (issue 51 item 11).</summary>
+        /// printed with it at the size, positions and bar height designed, in the printer's dots at the density chosen.</summary>
         [Fact]
         public void BarcodeSlip_LabelLayoutSaved_AndALabelPrintedWithIt()
         {
@@ -188,7 +188,7 @@ namespace Retail.Tests
             DeleteSlip();
         }
 
-        /// <summary>Label sizes in another unit (issue 48 item 6): a template clicked while the unit is mm shows its saved pixels, and
+        /// <summary>Label sizes in another unit: a template clicked while the unit is mm shows its saved pixels, and
         /// in mm or inches its size to two places; a width typed in mm or a size typed in inches is stored as those pixels, the
         /// untouched height as it was.</summary>
         [Fact]
@@ -216,7 +216,7 @@ namespace Retail.Tests
                     App.Call(App.AllControls((Control)App.Field(screen, "BarcodeSlipGrd")).OfType<DataGridView>().First(), "OnClick", EventArgs.Empty);
                 };
 
-                // a new template saved while another's row was focused is the one the next Save stores onto (issue 54 item 7)
+                // a new template saved while another's row was focused is the one the next Save stores onto
                 foreach (string name in new[] { "TD label 43", "TD label 44" })
                 {
                     ((UButton)App.Field(screen, "btnNew")).PerformClick();
@@ -247,7 +247,7 @@ namespace Retail.Tests
                 look();
 
                 // after New a template clicked and edited is stored onto itself; after a Delete the editor holds the focused
-                // template, so a Save stores it as it is (issue 57 item 7)
+                // template, so a Save stores it as it is
                 ((UButton)App.Field(screen, "btnNew")).PerformClick();
                 click();
                 height.Text = "90";

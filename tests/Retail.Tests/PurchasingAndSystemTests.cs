@@ -280,7 +280,7 @@ namespace Retail.Tests
 
         /// <summary>The supplier report sums the item's receivings (8) and sales (3) on tab 1 and lists the movements by day on tab 2,
         /// leaving out what is unticked; the settlement report shows the payment of 50 against the 88 owed. The supplier report's
-        /// period shows its label, switched on as the screen loads (issue 39).</summary>
+        /// period shows its label, switched on as the screen loads.</summary>
         [Fact]
         public void VendorReports_InOutByVendor_AndPurchaseAccount()
         {

@@ -466,7 +466,7 @@ namespace Retail.Tests
 
         // Sold Qty. counts what the sales reports count: a quotation TBI1 x 3 + TBI2 x 2 made on frmSalesQuotation and a receipt of
         // TBI1 x 5 still Status '0' are no sale; approved, the quotation's invoice is sold once, and so is a line of TBI1 x 2 closed on a
-        // sales bill made on frmSalesBill (issue 69 item 3). Beginning Qty is the stock less them.
+        // sales bill made on frmSalesBill. Beginning Qty is the stock less them.
         [Fact]
         public void ItemInformation_SoldQtyLeavesOutQuotationsAndUnfinishedReceipts_AndCountsTheInvoiceOnceAndAClosedSalesBillLine()
         {
@@ -568,7 +568,7 @@ namespace Retail.Tests
         }
 
         // The search row fits the cell the screen docks it in: its quick search is in view in the program's smallest main window too;
-        // the "F4" hint beside it takes only what the row leaves, none in either window (issue 42).
+        // the "F4" hint beside it takes only what the row leaves, none in either window.
         [Fact]
         public void ItemInformation_TheSearchRowsQuickSearchInView()
         {

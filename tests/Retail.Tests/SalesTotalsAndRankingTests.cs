@@ -446,8 +446,8 @@ namespace Retail.Tests
             }
         }
 
-        // The item search row asks an auto-size column only for its least width, so the choices beside it stay in view (issue 35), and
-        // frmItemBestWorst's "Show total item qty." keeps its whole caption, the screen opened in a main window of either size (issue 42).
+        // The item search row asks an auto-size column only for its least width, so the choices beside it stay in view, and
+        // frmItemBestWorst's "Show total item qty." keeps its whole caption, the screen opened in a main window of either size.
         [Fact]
         public void ItemBestWorstAndItemSalesAnalysis_TheChoicesBesideTheItemSearchRowInView()
         {
@@ -477,7 +477,7 @@ namespace Retail.Tests
             Assert.Equal("TH02", vendors.Rows.Cast<DataRow>().Single()["Item_CODE"]);
         }
 
-        // "Show total item qty." counts TH01, made a child of TH02, on TH02's row, which carries TH02's own name (issue 39) and
+        // "Show total item qty." counts TH01, made a child of TH02, on TH02's row, which carries TH02's own name and
         // the family's stock (TH01 5 + TH02 2).
         [Fact]
         public void ItemRankings_ByParent_TheParentsRowCarriesItsOwnName()
