@@ -170,7 +170,7 @@ namespace Retail.Tests
             App.Run(() =>
             {
                 CommandParameter parameter = new CommandParameter("sp_PB_LanguagePack_by_UserSelection");
-                parameter.AddParameter("@LanguageFieldName", ((Employee)LoginEmployee.Instance).UseLanguageField);
+                parameter.AddParameter("@LanguageFieldName", LoginEmployee.Instance.UseLanguageField);
                 LoginLanguage.Instance.Refresh(VarDataLayer.AccessBackoffice.GetProc(ref parameter).Tables[0]);
             });
         }

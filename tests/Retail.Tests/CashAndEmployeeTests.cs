@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using Retail.Component.Base;
 using Retail.Component.Extend;
 using Retail.DataLayer;
@@ -415,7 +414,7 @@ namespace Retail.Tests
             UForm closed = Open<UForm>("frmHoldCreditPointUseReport");
             App.Run(() =>
             {
-                ((BandedGridColumn)((ucPOSHList)App.Field(closed, "ucPOSHList1")).gvList.Columns["Cost"]).ColVIndex = 0;
+                ((ucPOSHList)App.Field(closed, "ucPOSHList1")).gvList.Columns["Cost"].ColVIndex = 0;
                 Assert.Equal("Cost", first(closed));
                 App.CloseByTab(closed);
             });

@@ -330,7 +330,7 @@ namespace Retail.Tests
         private static void SheetRow(DataRow[] rows, int number, string caption, decimal? first, decimal? second, decimal total, string figure = "Amount")
         {
             DataRow row = rows.Single(r => Convert.ToInt32(r["RowNumber"]) == number);
-            Func<string, decimal?> value = column => row[column] is DBNull ? (decimal?)null : Convert.ToDecimal(row[column]);
+            Func<string, decimal?> value = column => row[column] is DBNull ? null : Convert.ToDecimal(row[column]);
             Assert.Equal(caption, row["CategoryName"]);
             Assert.Equal(new[] { first, second, total }, new[] { value(figure + "1"), value(figure + "2"), value(figure == "Amount" ? "TotalAmount" : "TotalQty") });
         }

@@ -28,7 +28,7 @@ namespace Retail.Tests
             Db.Execute("DELETE FROM PB_WareHouse WHERE Store_CODE IN ('T9E1', 'T9E2')");
             Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME, HIDE) VALUES ('T9E1', 'S', 'Test store', '0'), ('T9E2', 'S', 'Closed store', '1')");
             Db.Execute("INSERT INTO PB_WareHouse (Store_CODE, Warehouse_CODE, WareHouseName) VALUES ('T9E1', 'E9X', 'Test store warehouse')");
-            Employee employee = (Employee)LoginEmployee.Instance;
+            Employee employee = LoginEmployee.Instance;
             Store loginStore = VarObject.g_StoreInfo.m_LoginStore;
             try
             {

@@ -85,7 +85,7 @@ namespace Retail.Tests
                 rows.Value = 1;
                 App.Call(screen, "btnApply_Click", null, EventArgs.Empty);
                 Assert.Single(App.Dialogs);
-                Assert.Equal(new[] { 2m, 2m }, new[] { rows.Value, (decimal)labels.RowLayout });
+                Assert.Equal(new[] { 2m, 2m }, new[] { rows.Value, labels.RowLayout });
 
                 rows.Value = 5;
                 App.Call(screen, "btnApply_Click", null, EventArgs.Empty);

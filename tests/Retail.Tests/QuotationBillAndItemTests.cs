@@ -68,7 +68,7 @@ namespace Retail.Tests
                     App.Call(bill, "gvSalesBillDetail_ValidatingEditor", lines, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(i == 0 ? "3" : "2"));
                 }
                 App.Call(bill, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
-                Assert.True(((frmSalesBillDetail)bill).IsRefresh);
+                Assert.True(bill.IsRefresh);
                 Assert.Equal(10m, Stock(store, "TBI1"));
                 App.Call(bill, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty);
                 bill.Close();
