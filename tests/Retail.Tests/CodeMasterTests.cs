@@ -46,8 +46,7 @@ namespace Retail.Tests
             {
                 UGridView grid = (UGridView)App.Field(screen, "gvTax");
                 App.Call(screen, "BtnTaxLRefresh_click", null, EventArgs.Empty);
-                int handle = Enumerable.Range(0, grid.RowCount).Single(h => ((Tax)grid.GetRow(h)).Tax_Code == "T91");
-                grid.FocusedRowHandle = handle;
+                grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => ((Tax)grid.GetRow(h)).Tax_Code == "T91");
                 App.Call(screen, "BtnTaxDelete_click", null, EventArgs.Empty);
                 screen.Close();
             });

@@ -256,8 +256,7 @@ namespace Retail.Tests
             Clean();
             Db.Execute("UPDATE PB_Item SET ItemType = 'I0101', SerialMultiSection = '1' WHERE Item_CODE = 'T16I3'");
             Db.Execute("UPDATE PB_Item SET expiryAddReceiving = '1' WHERE Item_CODE = 'T16I2'");
-            List<string> shown = new List<string>();
-            Func<Form, DialogResult> pick = PickItems(shown, "T16I1:2", "T16I2:3", "T16I3:0");
+            Func<Form, DialogResult> pick = PickItems(new List<string>(), "T16I1:2", "T16I2:3", "T16I3:0");
             App.Main.ToString();
             App.Dialogs.Clear();
             App.DialogAnswer = f =>

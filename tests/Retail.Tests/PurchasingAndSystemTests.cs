@@ -51,8 +51,7 @@ namespace Retail.Tests
         /// sales in January 2045, Finish.</summary>
         private static DialogResult DriveWizard(Form wizard, int storeOption, int itemOption, string choice)
         {
-            RadioGroup stores = (RadioGroup)App.Field(wizard, "rdoStoreOption");
-            stores.EditValue = storeOption;
+            ((RadioGroup)App.Field(wizard, "rdoStoreOption")).EditValue = storeOption;
             ((RadioGroup)App.Field(wizard, "rdoItemOption")).EditValue = itemOption;
             CheckedListBoxControl storeList = (CheckedListBoxControl)App.Field(wizard, "checkedStoreList");
             foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in storeList.Items)
@@ -63,8 +62,7 @@ namespace Retail.Tests
             ucDateBetween period = (ucDateBetween)App.Field(wizard, "periodSales");
             period.StartDate = "20450101";
             period.EndDate = "20450131";
-            CancelEventArgs finish = new CancelEventArgs();
-            App.Call(wizard, "wizardPurchase_FinishClick", null, finish);
+            App.Call(wizard, "wizardPurchase_FinishClick", null, new CancelEventArgs());
             return DialogResult.OK;
         }
 
