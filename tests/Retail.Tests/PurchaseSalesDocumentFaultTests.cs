@@ -197,7 +197,7 @@ namespace Retail.Tests
             App.Main.ToString();
             App.Dialogs.Clear();
             UForm list = App.Open<UForm>("101182");
-            Func<object, bool> t16 = o => ((PurchaseOrder)o).Customer_CODE == "T16V";
+            Func<object, bool> theOrder = o => ((PurchaseOrder)o).Customer_CODE == "T16V";
             Func<string> stored = () => Convert.ToString(Db.Scalar("SELECT CONCAT(Status, '|', Note) FROM PB_PurchaseOrder WHERE Customer_CODE = 'T16V'"));
             try
             {
@@ -213,13 +213,13 @@ namespace Retail.Tests
                 App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
                 Assert.Equal("O|", stored());
 
-                OpenFromList(list, t16, f =>
+                OpenFromList(list, theOrder, f =>
                 {
                     ((Control)App.Field(f, "rtbMemo")).Text = "T16 reopened";
                     App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 });
                 Assert.Equal("O|T16 reopened", stored());
-                OpenFromList(list, t16, f => App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty));
+                OpenFromList(list, theOrder, f => App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty));
                 Assert.Equal("A|T16 reopened", stored());
 
                 // received in part: a receiving of the order that leaves out its second line
@@ -237,7 +237,7 @@ namespace Retail.Tests
                 }) : g is frmHelpPurchaseOrder ? pickOrder(g) : DialogResult.Yes;
                 App.Run(() => { App.Call(receiving, "ucCommandBar1_onNewEvent", null, EventArgs.Empty); receiving.Close(); });
                 Assert.Equal("P|T16 reopened", stored());
-                OpenFromList(list, t16, f => App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty));
+                OpenFromList(list, theOrder, f => App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty));
                 Assert.Equal("T|T16 reopened", stored());
             }
             finally
@@ -613,7 +613,7 @@ namespace Retail.Tests
             App.Main.ToString();
             App.Dialogs.Clear();
             UForm list = App.Open<UForm>("101212");
-            Func<object, bool> t16 = o => ((SaleOrder)o).Customer_CODE == "T16C";
+            Func<object, bool> theOrder = o => ((SaleOrder)o).Customer_CODE == "T16C";
             Func<string> stored = () => Convert.ToString(Db.Scalar("SELECT CONCAT(h.Status, '|', h.Note, '|', GROUP_CONCAT(d.Status ORDER BY d.INO)) FROM PB_SaleOrder h " +
                 "JOIN PB_SaleOrderDetail d ON d.Store_CODE = h.Store_CODE AND d.HDATE = h.HDATE AND d.HNO = h.HNO WHERE h.Customer_CODE = 'T16C' GROUP BY h.Status, h.Note"));
             try
@@ -631,13 +631,13 @@ namespace Retail.Tests
                 App.Run(() => App.Call(list, "ucCommandBar1_onNewEvent", null, EventArgs.Empty));
                 Assert.Equal("O||O,O", stored());
 
-                OpenFromList(list, t16, f =>
+                OpenFromList(list, theOrder, f =>
                 {
                     ((Control)App.Field(f, "rtbMemo")).Text = "T16 reopened";
                     App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
                 });
                 Assert.Equal("O|T16 reopened|O,O", stored());
-                OpenFromList(list, t16, f => App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty));
+                OpenFromList(list, theOrder, f => App.Call(f, "ucCommandBarExt1_onbtnUser2Event", null, EventArgs.Empty));
                 Assert.Equal("A|T16 reopened|A,A", stored());
             }
             finally
