@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Retail.Tests
 {
-    /// <summary>The inventory, vendor/member and plan screens of the helper's part, opened from the main menu on data the test
+    /// <summary>The inventory, vendor/member and plan screens, opened from the main menu on data the test
     /// writes (codes starting TF, dates in 2046).</summary>
     [Collection("App")]
     public class InventoryMemberPlanTests
