@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Retail.Tests
 {
-    /// <summary>Sales reports with no test of their own before: the discount report's promotion dates, and a member's ledger
+    /// <summary>Sales reports: the discount report's promotion dates, and a member's ledger
     /// with a balance on account opened from the member balances.</summary>
     [Collection("App")]
     public class SalesReportFaultTests
