@@ -346,7 +346,7 @@ namespace Retail.DataLayer
             {
                 if (DateTime.TryParseExact(text, new[] { "yyyyMMdd", "yyyyMMddHHmmss", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd" },
                         CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime parsed)) return parsed;
-                return DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed) ? (object)parsed : null;
+                return DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out parsed) ? parsed : null;
             }
             if (text.Length == 0) return null;
             if (target.IsPrimitive || target == typeof(decimal))

@@ -56,7 +56,7 @@ namespace Retail.Util
 
         public double ToDouble(object value)
         {
-            return (double)this.ToDecimalOrDouble(value);
+            return this.ToDecimalOrDouble(value);
         }
 
         private double ToDecimalOrDouble(object value)

@@ -188,7 +188,7 @@ namespace Retail.DataLayer
         /// <summary>The clock's "no time" (1900-01-01 or unset) is stored as NULL.</summary>
         private static object ToDbTime(DateTime time)
         {
-            return time <= s_NoTime ? (object)DBNull.Value : time;
+            return time <= s_NoTime ? DBNull.Value : time;
         }
     }
 }

@@ -316,7 +316,7 @@ namespace Retail.DataLayer
             {
                 object value = typeof(POSH).GetProperty(name).GetValue(posh, null);
                 if (value is decimal number) param.AddParameter("@" + name, number);
-                else param.AddParameter("@" + name, isUpdate && string.IsNullOrEmpty((string)value) ? null : (object)ToNumber((string)value));
+                else param.AddParameter("@" + name, isUpdate && string.IsNullOrEmpty((string)value) ? null : ToNumber((string)value));
             }
             param.AddParameter("@Reg_Employee", LoginEmployee.Instance.Employee_CODE);
             return param;
