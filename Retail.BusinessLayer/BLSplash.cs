@@ -53,8 +53,7 @@ namespace Retail.BusinessLayer
                 VarObject.g_CategoryInfo.m_ItemCategoryList = (List<ItemCategory>)dlCategory.FillData(category);
                 VarObject.g_CategoryInfo.m_CategoryItemList = (List<CategoryItem>)dlCategory.FillData(categoryItem);
 
-                Store loginStore = VarObject.g_StoreInfo.m_LoginStore;
-                ObjectUtil.Instance.CopyObjectValue(loginStore, LoginStore.Instance);
+                ObjectUtil.Instance.CopyObjectValue(VarObject.g_StoreInfo.m_LoginStore, LoginStore.Instance);
                 CommandParameter wareHouses = new DLWareHouse().Param_Select(LoginStore.Instance.Store_CODE);
                 LoginStore.Instance.WareHouseList = (List<WareHouse>)new DLWareHouse().FillData(new CDataLayerBase().GetProc(ref wareHouses).Tables[0]);
 

@@ -133,8 +133,7 @@ namespace Retail.DataAccess
         {
             try
             {
-                List<CommandParameter> list = new List<CommandParameter> { param };
-                this.Run(list, CommandType.StoredProcedure, true);
+                this.Run(new List<CommandParameter> { param }, CommandType.StoredProcedure, true);
                 return param.DataSet;
             }
             catch { throw; }
