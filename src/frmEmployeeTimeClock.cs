@@ -608,7 +608,7 @@ namespace Retail.Main.BackOffice
                 ethtimebreak.HDATE = ethtimeclock.HDATE;
                 ethtimebreak.BillSerialNo = ethtimeclock.BillSerialNo;
                 ethtimebreak.ModifyEmployee = LoginEmployee.Instance.Employee_CODE;
-                ethtimebreak.ModifyEmployeeName = ((Customer)LoginEmployee.Instance).Name;
+                ethtimebreak.ModifyEmployeeName = LoginEmployee.Instance.Name;
                 // A break added by hand gets 1900-01-01 for its recorded times and the entry's
                 // working time (recorded and applied) for its applied times. Only the applied times are editable.
                 ethtimebreak.HolidayStartTime = DateTime.Parse("1900-01-01");
