@@ -520,7 +520,7 @@ namespace Retail.Main.BackOffice
        
 
         private POSH posh_m { get; set; }
-#if OTHER_OBJECT_MODEL // written against classes this program does not have (POSHBiz, POSBiz, POSH.PrimaryKey, DLSytem); the DLPOSH saves in .5 stand for it
+#if OTHER_OBJECT_MODEL // written against classes this program does not have (POSHBiz, POSBiz, POSH.PrimaryKey, DLSytem); the DLPOSH save in WaitPOSHSave_MasterAsync stands for it
         private async Task Payment_v2(string orderStatus = "")
         {
             posh_m = new POSH();
@@ -671,7 +671,7 @@ namespace Retail.Main.BackOffice
             return inPrice;
         }
 
-#if OTHER_OBJECT_MODEL // written against classes this program does not have (POSHBiz, POSBiz, POSH.PrimaryKey, DLSytem); the DLPOSH saves in .5 stand for it
+#if OTHER_OBJECT_MODEL // written against classes this program does not have (POSHBiz, POSBiz, POSH.PrimaryKey, DLSytem); the DLPOSH save in POSHSave_MasterAsync stands for it
         private async Task Payment(string billType = "22", string invoice_number = "")
         {
             posh_m = new POSH();
