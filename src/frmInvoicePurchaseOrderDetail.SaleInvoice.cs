@@ -32,7 +32,7 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                decimal num;
+                decimal itemCost;
                 DLPOSH _poshDataLayer = new DLPOSH();
                 POSH data = new POSH()
                 {
@@ -50,13 +50,13 @@ namespace Retail.Main.BackOffice
                 List<POSD> posdList = new List<POSD>();
                 List<POSTAX> postaxList = new List<POSTAX>();
                 List<CommandParameter> cmdParamList = new List<CommandParameter>();
-                num = 0M;
+                itemCost = 0M;
                 // The item cost sums each item's InPrice multiplied by its quantity.
-                this.puchaseItemsList.ForEach(item1 =>
+                this.puchaseItemsList.ForEach(purchaseItem =>
                 {
-                    num += ConvertUtil.Instance.ToDecimal(item1.InPrice) * ConvertUtil.Instance.ToDecimal(item1.Quantity);
+                    itemCost += ConvertUtil.Instance.ToDecimal(purchaseItem.InPrice) * ConvertUtil.Instance.ToDecimal(purchaseItem.Quantity);
                 });
-                data.ItemCost = ConvertUtil.Instance.ToString(num);
+                data.ItemCost = ConvertUtil.Instance.ToString(itemCost);
                 data.Note = this.rtbMemo.Text;
                 data.OrderStatus = POSH.UnitCodeOrderStatus.Pending.Value;
                 int number = 1;
@@ -81,29 +81,29 @@ namespace Retail.Main.BackOffice
                         Warehouse_CODE = Warehouse_Code,
                         TaxSalesH_CODE = item.Tax_Code
                     };
-                    string s = item.OutPrice;
-                    string str2 = item.DiscountAmount;
-                    string str3 = item.Quantity;
+                    string outPrice = item.OutPrice;
+                    string discountAmount = item.DiscountAmount;
+                    string quantity = item.Quantity;
                     // Per-unit discount, rounded half away from zero to AmountPointCount places.
                     // Example: discount 10, quantity 3, two places gives 3.33. A zero quantity
                     // makes this division throw.
-                    decimal d = Math.Round((decimal)(ConvertUtil.Instance.ToDecimal(str2) / ConvertUtil.Instance.ToDecimal(str3)), LoginSystem.Instance.AmountPointCount, MidpointRounding.AwayFromZero);
+                    decimal unitDiscount = Math.Round(ConvertUtil.Instance.ToDecimal(discountAmount) / ConvertUtil.Instance.ToDecimal(quantity), LoginSystem.Instance.AmountPointCount, MidpointRounding.AwayFromZero);
                     // Line total before tax is price times quantity less the whole line discount.
                     // Example: 5 × 3 − 10 = 5. This is computed in double, unlike the per-unit
                     // value above, which uses decimal.
-                    double num2 = ConvertUtil.Instance.ToDouble(s) * ConvertUtil.Instance.ToDouble(str3);
-                    num2 -= ConvertUtil.Instance.ToDouble(str2);
-                    row.Quantity = str3;
+                    double lineAmount = ConvertUtil.Instance.ToDouble(outPrice) * ConvertUtil.Instance.ToDouble(quantity);
+                    lineAmount -= ConvertUtil.Instance.ToDouble(discountAmount);
+                    row.Quantity = quantity;
                     row.Cost = item.InPrice;
-                    row.DefaultPrice = s;
-                    row.DiscountAmount = str2;
-                    row.DiscountBeforeAmount = ConvertUtil.Instance.ToString(num2);
+                    row.DefaultPrice = outPrice;
+                    row.DiscountAmount = discountAmount;
+                    row.DiscountBeforeAmount = ConvertUtil.Instance.ToString(lineAmount);
                     // The sales price is the unit out price less the rounded per-unit discount, so
                     // summing it over the quantity can differ from the line total by the rounding.
-                    row.SalesPrice = ConvertUtil.Instance.RoundAmount((decimal)(ConvertUtil.Instance.ToDecimal(s) - d), LoginSystem.Instance.AmountPointCount, 0);
+                    row.SalesPrice = ConvertUtil.Instance.RoundAmount(ConvertUtil.Instance.ToDecimal(outPrice) - unitDiscount, LoginSystem.Instance.AmountPointCount, 0);
                     // The full price adds the item tax to the discounted line total, and the line
                     // amount takes the same value.
-                    row.SalesFullPrice = ConvertUtil.Instance.ToString((double)(ConvertUtil.Instance.ToDouble(item.Tax) + num2));
+                    row.SalesFullPrice = ConvertUtil.Instance.ToString(ConvertUtil.Instance.ToDouble(item.Tax) + lineAmount);
                     row.Amount = row.SalesFullPrice;
                     row.LINK_ID = data.BillNumber;
                     row.StandardCost = item.InPrice;
