@@ -119,20 +119,20 @@ namespace Retail.Main.BackOffice
                         break;
                     case "DCValue":
                         purchaseBillDetail.DCValue = ConvertUtil.Instance.ToString(e.Value);
-                        decimal num = 0;
-                        decimal num2 = ConvertUtil.Instance.ToDecimal(purchaseBillDetail.Price);
-                        decimal num3 = ConvertUtil.Instance.ToDecimal(purchaseBillDetail.DCValue);
+                        decimal discount = 0;
+                        decimal price = ConvertUtil.Instance.ToDecimal(purchaseBillDetail.Price);
+                        decimal dcValue = ConvertUtil.Instance.ToDecimal(purchaseBillDetail.DCValue);
                         // DCGubun "0" is a percentage: price 1000 with DCValue 10 gives 1000 - 100
                         // = 900. DCGubun "1" subtracts the amount directly: 1000 with 50 gives
                         // 950. Any other DCGubun leaves NettAmount unchanged.
                         if (purchaseBillDetail.DCGubun == "0")//퍼센트 계산
                         {
-                            num = num2 * num3 / 100;
-                            purchaseBillDetail.NettAmount = ConvertUtil.Instance.ToString(num2 - num);
+                            discount = price * dcValue / 100;
+                            purchaseBillDetail.NettAmount = ConvertUtil.Instance.ToString(price - discount);
                         }
                         else if (purchaseBillDetail.DCGubun == "1")//금액
                         {
-                            purchaseBillDetail.NettAmount = ConvertUtil.Instance.ToString(num2 - num3);
+                            purchaseBillDetail.NettAmount = ConvertUtil.Instance.ToString(price - dcValue);
                         }
                         break;
                     case "NettAmount":
