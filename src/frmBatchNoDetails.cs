@@ -198,20 +198,20 @@ namespace Retail.Main.BackOffice
             {
                 UGridPrintSetting uGridPrintSetting = base.GetGridPrintSetting();
                 uGridPrintSetting.AddHeaderNewLine();
-                string text1 = string.Format("{0} ~ {1}", ucDateBetween1.StartDateTime.ToShortDateString(), ucDateBetween1.EndDateTime.ToShortDateString());
-                string text2 = "";
+                string period = string.Format("{0} ~ {1}", ucDateBetween1.StartDateTime.ToShortDateString(), ucDateBetween1.EndDateTime.ToShortDateString());
+                string itemCondition = "";
                 // The right-hand print header depends on the search mode; for any other mode it
                 // stays empty.
                 switch (ucItemCategorySearch1.SearchType)
                 {
                     case E_ItemSearchType.BarCode:
-                        text2 = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("2448"), ucItemCategorySearch1.Caption);
+                        itemCondition = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("2448"), ucItemCategorySearch1.Caption);
                         break;
                     case E_ItemSearchType.Item_CODE:
-                        text2 = string.Format("{0} : {1}/{2}/{3}", LoginLanguage.Instance.GetValue("4162"), ucItemCategorySearch1.LargeCategoryName, ucItemCategorySearch1.MiddleCategoryName, ucItemCategorySearch1.SmallCategoryName);
+                        itemCondition = string.Format("{0} : {1}/{2}/{3}", LoginLanguage.Instance.GetValue("4162"), ucItemCategorySearch1.LargeCategoryName, ucItemCategorySearch1.MiddleCategoryName, ucItemCategorySearch1.SmallCategoryName);
                         break;
                 }
-                uGridPrintSetting.AddHeaderMsgEachSide(text1, text2);
+                uGridPrintSetting.AddHeaderMsgEachSide(period, itemCondition);
                 uGridPrintSetting.IsRandscape = true;
                 return uGridPrintSetting;
             }

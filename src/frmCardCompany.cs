@@ -221,11 +221,11 @@ namespace Retail.Main.BackOffice
             {
                 UGridPrintSetting setting = base.GetGridPrintSetting();
                 setting.AddHeaderNewLine();
-                string str2 = string.Format("{0} ~ {1}", this.ucDateBetween1.StartDateTime.ToShortDateString(), this.ucDateBetween1.EndDateTime.ToShortDateString());
-                setting.AddHeaderMsg(str2, StringAlignment.Near, StringAlignment.Near);
+                string period = string.Format("{0} ~ {1}", this.ucDateBetween1.StartDateTime.ToShortDateString(), this.ucDateBetween1.EndDateTime.ToShortDateString());
+                setting.AddHeaderMsg(period, StringAlignment.Near, StringAlignment.Near);
                 string header = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("4175"), this.cboApprovaltype.Text);
-                string str3 = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("5929"), this.cboCardBrand.Text);
-                setting.AddHeaderMsgEachSide(header, str3);
+                string rightHeader = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("5929"), this.cboCardBrand.Text);
+                setting.AddHeaderMsgEachSide(header, rightHeader);
                 // The process-type and entry filters are printed only when the system national
                 // language is Korean. Other locales get a header with just the date, approval and
                 // brand lines.
@@ -234,8 +234,8 @@ namespace Retail.Main.BackOffice
                     header = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("2561"), choProcessType.CheckGetText());
                     // The "Entry" caption is hard-coded, not looked up by language code, matching
                     // uLabel4, which has no LanguageCode.
-                    str3 = string.Format("Entry : {0}", cboEntry.Text);
-                    setting.AddHeaderMsgEachSide(header, str3);
+                    rightHeader = string.Format("Entry : {0}", cboEntry.Text);
+                    setting.AddHeaderMsgEachSide(header, rightHeader);
                 }
                 // The property name "IsRandscape" is kept as the print-setting type declares it.
                 // Setting it to true prints in landscape.

@@ -154,13 +154,13 @@ namespace Retail.Main.BackOffice
                 us.AddHeaderNewLine();
                 // The printed header shows the chosen date range on its own line, above the
                 // supplier and item captions.
-                string text1 = string.Format("{0} ~ {1}", this.ucDateBetween1.StartDateTime.ToShortDateString(), this.ucDateBetween1.EndDateTime.ToShortDateString());
-                us.AddHeaderMsg(text1, System.Drawing.StringAlignment.Near, System.Drawing.StringAlignment.Near);
+                string period = string.Format("{0} ~ {1}", this.ucDateBetween1.StartDateTime.ToShortDateString(), this.ucDateBetween1.EndDateTime.ToShortDateString());
+                us.AddHeaderMsg(period, System.Drawing.StringAlignment.Near, System.Drawing.StringAlignment.Near);
 
-                string text2 = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("4905"), this.ucCustomerSearch1.CustomerName);
-                string text3 = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("2448"), this.ucItemSearch1.Caption);
+                string supplier = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("4905"), this.ucCustomerSearch1.CustomerName);
+                string item = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("2448"), this.ucItemSearch1.Caption);
 
-                us.AddHeaderMsgEachSide(text2, text3);
+                us.AddHeaderMsgEachSide(supplier, item);
                 // The report is printed in landscape to fit the wide row of amount columns.
                 us.IsRandscape = true;
 

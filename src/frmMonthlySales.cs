@@ -935,9 +935,9 @@ namespace Retail.Main.BackOffice {
                 // For the current month the range ends today. For any other month it ends on the
                 // last day, for example February 2024 ends on the 29th.
                 DateTime toTime = (DateTime.Now.Year != uMonthCalender1.DateTime.Year || DateTime.Now.Month != uMonthCalender1.DateTime.Month) ? new DateTime(fromTime.Year, fromTime.Month, DateTime.DaysInMonth(fromTime.Year, fromTime.Month)) : new DateTime(fromTime.Year, fromTime.Month, DateTime.Now.Day);
-                string str1 = $"{ uLabel1.Text } : { DateUtil.Instance.GetFormatString(uMonthCalender1.DateTime, DateUtil.DateTimeFormat.MonthYear) }";
-                string str2 = $"{ uLabel1.Text } : { fromTime.ToShortDateString() } ~ { toTime.ToShortDateString() }";               
-                gps.AddHeaderMsg(str1 + "\n" + str2, StringAlignment.Near, StringAlignment.Near);
+                string monthHeader = $"{ uLabel1.Text } : { DateUtil.Instance.GetFormatString(uMonthCalender1.DateTime, DateUtil.DateTimeFormat.MonthYear) }";
+                string periodHeader = $"{ uLabel1.Text } : { fromTime.ToShortDateString() } ~ { toTime.ToShortDateString() }";               
+                gps.AddHeaderMsg(monthHeader + "\n" + periodHeader, StringAlignment.Near, StringAlignment.Near);
                 gps.IsRandscape = true;
                 gps.IsShowBandCaption = true;
                 return gps;

@@ -223,16 +223,16 @@ namespace Retail.Main.BackOffice
                 UGridPrintSetting gridpr = base.GetGridPrintSetting();
 
                 gridpr.AddHeaderNewLine();
-                string str1 = string.Format("{0} ~ {1}",
+                string period = string.Format("{0} ~ {1}",
                         ucDateBetween1.StartDateTime.ToShortDateString(),
                         ucDateBetween1.EndDateTime.ToShortDateString());
-                gridpr.AddHeaderMsg(str1, StringAlignment.Near, StringAlignment.Near);
+                gridpr.AddHeaderMsg(period, StringAlignment.Near, StringAlignment.Near);
 
                 // The header shows the supplier name, or nothing if no supplier is chosen, and the
                 // chosen sort order's display text.
-                string str2 = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("4905"), ucCustomerSearch1.CustomerName);
-                string str3 = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("2682"), cboSortAmtQty.Text);
-                gridpr.AddHeaderMsgEachSide(str2, str3);
+                string supplier = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("4905"), ucCustomerSearch1.CustomerName);
+                string sortOrder = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("2682"), cboSortAmtQty.Text);
+                gridpr.AddHeaderMsgEachSide(supplier, sortOrder);
 
                 // The report prints in landscape because the grid has many columns.
                 gridpr.IsRandscape = true;

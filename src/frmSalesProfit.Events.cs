@@ -111,8 +111,8 @@ namespace Retail.Main.BackOffice
                 setting.AddHeaderNewLine();
                 // The print header shows the period exactly as the calendar currently displays it,
                 // either a year or a month and year, depending on the tab.
-                string text1 = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("4050"), this.uMonthCalender1.Text);
-                setting.AddHeaderMsg(text1, StringAlignment.Near, StringAlignment.Near);
+                string period = string.Format("{0} : {1}", LoginLanguage.Instance.GetValue("4050"), this.uMonthCalender1.Text);
+                setting.AddHeaderMsg(period, StringAlignment.Near, StringAlignment.Near);
                 // The report is printed in landscape to fit the wide payment columns.
                 setting.IsRandscape = true;
                 return setting;

@@ -194,11 +194,11 @@ namespace Retail.Main.BackOffice
                 // picked in the range control.
                 string headerMessage = $"{this.ucDateBetween1.StartDateTime.ToShortDateString()} ~ {this.ucDateBetween1.EndDateTime.ToShortDateString()}";
                 uGridPrintSetting.AddHeaderMsg(headerMessage, StringAlignment.Near, StringAlignment.Near);
-                string str2 = $"{this.ucQuickFindPOS1.LabelString} : {this.ucQuickFindPOS1.Text}";
-                string str3 = $"{this.ucCustomerSearch1.LabelText} : {this.ucCustomerSearch1.CustomerName}";
+                string posHeader = $"{this.ucQuickFindPOS1.LabelString} : {this.ucQuickFindPOS1.Text}";
+                string employeeHeader = $"{this.ucCustomerSearch1.LabelText} : {this.ucCustomerSearch1.CustomerName}";
                 // The POS filter is printed on the left and the employee filter on the right. If
                 // no employee is chosen, only the label prints.
-                uGridPrintSetting.AddHeaderMsgEachSide(str2, str3);
+                uGridPrintSetting.AddHeaderMsgEachSide(posHeader, employeeHeader);
                 // Landscape is set because the grid has many amount columns. Band captions are
                 // hidden to match the screen, where bands are not shown.
                 uGridPrintSetting.IsRandscape = true;
