@@ -121,36 +121,36 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                int value2 = 0;
-                int value1 = 0;
-                int value3 = 0;
-                int value4 = 0;
-                int value5 = 0;
+                int top = 0;
+                int left = 0;
+                int height = 0;
+                int width = 0;
+                int windowState = 0;
 
                 try
                 {
-                    value2 = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "Top", LoginSystem.Instance.ConfigFile));
-                    value1 = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "Left", LoginSystem.Instance.ConfigFile));
-                    value3 = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "Height", LoginSystem.Instance.ConfigFile));
-                    value4 = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "Width", LoginSystem.Instance.ConfigFile));
-                    value5 = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "WindowState", LoginSystem.Instance.ConfigFile));
+                    top = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "Top", LoginSystem.Instance.ConfigFile));
+                    left = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "Left", LoginSystem.Instance.ConfigFile));
+                    height = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "Height", LoginSystem.Instance.ConfigFile));
+                    width = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "Width", LoginSystem.Instance.ConfigFile));
+                    windowState = ConvertUtil.Instance.ToInt32(FileUtil.Instance.ReadIniFile(this.Name, "WindowState", LoginSystem.Instance.ConfigFile));
 
                     // Saved sizes are raised to at least 800x600. A read or conversion error
                     // leaves the 1024x768 set in Control_Init.
-                    if (value4 < 800)
-                        value4 = 800;
-                    if (value3 < 600)
-                        value3 = 600;
+                    if (width < 800)
+                        width = 800;
+                    if (height < 600)
+                        height = 600;
                 }
                 catch
                 {
                     return;
                 }
 
-                this.Size = new Size(value4, value3);
-                this.Location = new Point(value1, value2);
+                this.Size = new Size(width, height);
+                this.Location = new Point(left, top);
                 // Only Maximized is restored. A saved Minimized state opens as Normal.
-                if (value5 == (int)FormWindowState.Maximized)
+                if (windowState == (int)FormWindowState.Maximized)
                     this.WindowState = FormWindowState.Maximized;
             }
             catch { throw; }
