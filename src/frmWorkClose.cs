@@ -296,18 +296,18 @@ namespace Retail.Main.BackOffice
                 change.BussinessSection = "1";
                 change.ProcessType = "1";
                 WorkChange tar = new WorkChange();
-                DLWORKChange change3 = new DLWORKChange();
+                DLWORKChange dlWorkChange = new DLWORKChange();
                 List<CasherCash> list = new List<CasherCash>();
-                DLCasherCash change4 = new DLCasherCash();
+                DLCasherCash dlCasherCash = new DLCasherCash();
                 // The header lookup uses store, POS and date, with "1","1" matching the
                 // BussinessSection and ProcessType set above. The cash lookup below also needs
                 // INO, so each of the four key columns must stay in the grid's data.
-                CommandParameter pm = change3.sp_WorkChange_Get(change.Store_CODE, change.POS_CODE, change.HDATE, "1", "1");
+                CommandParameter pm = dlWorkChange.sp_WorkChange_Get(change.Store_CODE, change.POS_CODE, change.HDATE, "1", "1");
                 new CDataLayerBase(VarDataLayer.AccessBackoffice).GetDataSetProc(ref pm);
-                tar = (WorkChange) change3.FillData(pm);
-                CommandParameter parameter2 = change4.sp_CasherCash_Get(change.Store_CODE, change.POS_CODE, change.HDATE, change.INO);
-                new CDataLayerBase(VarDataLayer.AccessBackoffice).GetDataSetProc(ref parameter2);
-                list = change4.FillData(parameter2);
+                tar = (WorkChange) dlWorkChange.FillData(pm);
+                CommandParameter cashParam = dlCasherCash.sp_CasherCash_Get(change.Store_CODE, change.POS_CODE, change.HDATE, change.INO);
+                new CDataLayerBase(VarDataLayer.AccessBackoffice).GetDataSetProc(ref cashParam);
+                list = dlCasherCash.FillData(cashParam);
                 // The cash list must be attached before MakeReceipt, because the preview renders
                 // from this one object.
                 tar.CasherCashList = list;
