@@ -277,11 +277,11 @@ namespace Retail.Main.BackOffice
                 // double-click does nothing.
                 if (owner == null)
                     return;
-                UForm form1       = owner.MDISubMenuExcute("100537", argument, true, currentOption);
-                form1.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+                UForm detailForm  = owner.MDISubMenuExcute("100537", argument, true, currentOption);
+                detailForm.WindowState = System.Windows.Forms.FormWindowState.Maximized;
                 // The store name is appended to the title so several detail windows can be told
                 // apart.
-                form1.Text        = form1.Text + (string.Format("[{0}]",storeName));
+                detailForm.Text        = detailForm.Text + (string.Format("[{0}]",storeName));
             }
             catch (System.Exception ex)
             {
