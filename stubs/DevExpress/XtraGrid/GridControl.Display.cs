@@ -430,8 +430,7 @@ namespace DevExpress.XtraGrid
             }
             if (vr.Kind != VisualKind.Data) return;
             object value = view.GetRowCellValue(vr.Handle, col);
-            decimal dummy;
-            if (value != null && !(value is string) && !(value is bool) && ColumnView.TryDecimal(value, out dummy)) st.Alignment = DataGridViewContentAlignment.MiddleRight;
+            if (value != null && !(value is string) && !(value is bool) && ColumnView.TryDecimal(value, out _)) st.Alignment = DataGridViewContentAlignment.MiddleRight;
             if (gv != null)
             {
                 ApplyAppearance(st, gv.Appearance.Row, true);
@@ -831,7 +830,7 @@ namespace DevExpress.XtraGrid
             if (vi < 0 || ci < 0) return;
             if (!view.RaiseShowingEditor()) return;
             RepositoryItem ri = view.GetRowCellRepositoryItem(h, col);
-            BaseEdit editor = ri != null ? ri.CreateEditor() : (IsCheckColumn(view, col) ? (BaseEdit)new CheckEdit() : new TextEdit());
+            BaseEdit editor = ri != null ? ri.CreateEditor() : (IsCheckColumn(view, col) ? new CheckEdit() : new TextEdit());
             editor.InplaceType = true;
             object value = view.GetRowCellValue(h, col);
             editor.EditValue = value;
