@@ -191,8 +191,8 @@ namespace Retail.Component.Extend
                 this.Enabled = b != null;
                 m_txtText.Text = b == null ? string.Empty : b.ButtonText;
                 m_btnFont.Text = b == null ? "..." : string.Format("{0}, {1}pt", b.GetFont().Name, b.GetFont().Size);
-                m_cboTextAlign.SelectedItem = b == null ? (object)null : b.TextHAlign;
-                m_cboImageAlign.SelectedItem = b == null ? (object)null : b.ImageLocation;
+                m_cboTextAlign.SelectedItem = b == null ? null : b.TextHAlign;
+                m_cboImageAlign.SelectedItem = b == null ? null : b.ImageLocation;
                 m_colBackColor.Color = b == null ? Color.Empty : b.BackColor;
                 m_colBackColor2.Color = b == null ? Color.Empty : b.BackColor2;
                 m_colForeColor.Color = b == null ? Color.Empty : b.ForeColor;

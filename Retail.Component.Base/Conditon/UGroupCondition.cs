@@ -91,7 +91,7 @@ namespace Retail.Component.Base.Conditon
                         case SummaryItemType.Count: e.TotalValue = total.Count; break;
                         case SummaryItemType.Min: e.TotalValue = total.Min; break;
                         case SummaryItemType.Max: e.TotalValue = total.Max; break;
-                        case SummaryItemType.Average: e.TotalValue = total.Count == 0 ? (object)null : total.Sum / total.Count; break;
+                        case SummaryItemType.Average: e.TotalValue = total.Count == 0 ? null : total.Sum / total.Count; break;
                         case SummaryItemType.None: e.TotalValue = null; break;
                         default: e.TotalValue = total.Sum; break;
                     }

@@ -236,7 +236,7 @@ namespace DevExpress.XtraGrid
         {
             decimal d;
             if (v is TimeSpan) return (decimal)((TimeSpan)v).TotalDays;
-            return Views.Base.ColumnView.TryDecimal(v, out d) ? d : (decimal?)null;
+            return Views.Base.ColumnView.TryDecimal(v, out d) ? d : null;
         }
 
         private static object Arith(char op, object l, object r)
@@ -253,8 +253,8 @@ namespace DevExpress.XtraGrid
                 case '+': return a.Value + b.Value;
                 case '-': return a.Value - b.Value;
                 case '*': return a.Value * b.Value;
-                case '/': return b.Value == 0 ? (object)null : a.Value / b.Value;
-                default: return b.Value == 0 ? (object)null : a.Value % b.Value;
+                case '/': return b.Value == 0 ? null : a.Value / b.Value;
+                default: return b.Value == 0 ? null : a.Value % b.Value;
             }
         }
     }

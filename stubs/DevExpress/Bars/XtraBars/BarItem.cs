@@ -180,7 +180,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateView(StripKind kind, bool inDropDown)
         {
-            ToolStripDropDownItem view = inDropDown || kind == StripKind.Menu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            ToolStripDropDownItem view = inDropDown || kind == StripKind.Menu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             view.DropDownItems.AddRange(CreateViews(ItemLinks, kind, true));
             return view;
         }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateView(StripKind kind, bool inDropDown)
         {
-            ToolStripDropDownItem view = inDropDown || kind == StripKind.Menu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            ToolStripDropDownItem view = inDropDown || kind == StripKind.Menu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             foreach (GalleryItemGroup group in Gallery.Groups)
             {
                 if (view.DropDownItems.Count > 0) view.DropDownItems.Add(new ToolStripSeparator());

@@ -280,7 +280,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal static object RowKey(object item)
         {
             DataRowView drv = item as DataRowView;
-            return drv != null ? (object)drv.Row : item;
+            return drv != null ? drv.Row : item;
         }
 
         public virtual void RebuildRows()
@@ -902,7 +902,7 @@ namespace DevExpress.XtraGrid.Views.Base
             switch (type)
             {
                 case SummaryItemType.Sum: return sum;
-                case SummaryItemType.Average: return n == 0 ? (object)null : sum / n;
+                case SummaryItemType.Average: return n == 0 ? null : sum / n;
                 case SummaryItemType.Min: return min;
                 case SummaryItemType.Max: return max;
             }
