@@ -114,8 +114,7 @@ namespace Retail.Component.Extend
         private void Select(string code)
         {
             if (!m_Loaded && !this.DesignMode && code.Length > 0) this.FillAccounts();
-            AccountItem item = m_cboAccount.Items.OfType<AccountItem>().FirstOrDefault(p => p.Code == code);
-            m_cboAccount.SelectedItem = item;
+            m_cboAccount.SelectedItem = m_cboAccount.Items.OfType<AccountItem>().FirstOrDefault(p => p.Code == code);
         }
 
         private void FillAccounts()

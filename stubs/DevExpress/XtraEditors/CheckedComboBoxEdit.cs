@@ -131,8 +131,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnLayout(LayoutEventArgs e)
         {
-            int b = BorderWidth;
-            Padding = new Padding(b);
+            Padding = new Padding(BorderWidth);
             base.OnLayout(e);
         }
 

@@ -832,8 +832,7 @@ namespace DevExpress.XtraGrid
             RepositoryItem ri = view.GetRowCellRepositoryItem(h, col);
             BaseEdit editor = ri != null ? ri.CreateEditor() : (IsCheckColumn(view, col) ? new CheckEdit() : new TextEdit());
             editor.InplaceType = true;
-            object value = view.GetRowCellValue(h, col);
-            editor.EditValue = value;
+            editor.EditValue = view.GetRowCellValue(h, col);
             editor.IsModified = false;
             m_Grid.FirstDisplayedScrollingColumnIndex = Math.Max(0, Math.Min(m_Grid.FirstDisplayedScrollingColumnIndex < 0 ? 0 : m_Grid.FirstDisplayedScrollingColumnIndex, ci));
             Rectangle r = m_Grid.GetCellDisplayRectangle(ci, vi, false);

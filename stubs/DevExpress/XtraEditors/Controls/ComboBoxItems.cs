@@ -208,8 +208,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public int Add(object value)
         {
-            CheckedListBoxItem item = value as CheckedListBoxItem ?? new CheckedListBoxItem(value);
-            return base.Add(item);
+            return base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
         }
         public int Add(object value, bool isChecked) { return base.Add(new CheckedListBoxItem(value, isChecked)); }
         public int Add(object value, string description) { return base.Add(new CheckedListBoxItem(value, description)); }

@@ -69,8 +69,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public override bool TryParseText(string text, out object value)
         {
-            IList rows = GetRows();
-            foreach (object row in rows)
+            foreach (object row in GetRows())
             {
                 if (string.Equals(Convert.ToString(GetRowValue(row, m_DisplayMember), CultureInfo.CurrentCulture), text, StringComparison.CurrentCultureIgnoreCase))
                 {
