@@ -172,9 +172,7 @@ namespace Retail.Main.BackOffice
                 // Trade count is formatted with the quantity precision, not the amount precision,
                 // since it is a count.
                 gvList.ShowGrandTotal(colTradeCount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.QuantityPoint));
-                // TenderAmount uses Max rather than Sum, so its footer shows the largest single
-                // row, not a total. Changing it to Sum changes what the grand total means.
-                gvList.ShowGrandTotal(colTenderAmount, DevExpress.Data.SummaryItemType.Max, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
+                gvList.ShowGrandTotal(colTenderAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 gvList.ShowGrandTotal(colCreditAmount, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 gvList.ShowGrandTotal(colRoundOff, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));
                 gvList.ShowGrandTotal(colTotal, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", LoginSystem.Instance.AmountPoint));

@@ -182,6 +182,22 @@ namespace Retail.Tests
             });
         }
 
+        // Receipt 9704 of 40 by employee 0002 beside 0001's 99: the tender amount's grand total is 139.
+        [Fact]
+        public void DetailSalesReportByEmployee_TenderAmountGrandTotalSumsTheEmployees()
+        {
+            Search("frmDetailSalesReportByEmployee", "RefreshData", screen =>
+            {
+                Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, SalesType, Employee_CODE, ItemAmount, Amount, Total, TenderAmount) " +
+                           "VALUES ('1000', '01', '20470305', '1', 9704, 'TG9704', '', '0002', 40, 40, 40, 40)");
+                SetDates(screen, Day1, Day1);
+            }, screen =>
+            {
+                Assert.Equal(2, Rows(screen, "gridList").Length);
+                Assert.Equal(139m, Convert.ToDecimal(((DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colTenderAmount")).SummaryItem.SummaryValue));
+            });
+        }
+
         [Fact]
         public void DetailSalesReportByEmployee_TheEmployeesReceiptsAndPayments()
         {
