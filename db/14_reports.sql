@@ -202,10 +202,10 @@ BEGIN
        AND (IFNULL(IncludeBO, '1') = '1' OR r.IsBO = '0');
 END //
 
--- One row a day, store and POS: the receipts' amounts and payments.
+-- One row a day, store and POS: the receipts' amounts and payments. Table 1: the totals.
 DROP PROCEDURE IF EXISTS spView_PB_DailySalesSummary //
 CREATE PROCEDURE spView_PB_DailySalesSummary(IN Store_CODE VARCHAR(4000), IN Start_Date VARCHAR(8), IN End_Date VARCHAR(8),
-    IN LanguageField VARCHAR(20), IN IncludeBO VARCHAR(1))
+    IN POS_CODE VARCHAR(4000), IN LanguageField VARCHAR(20), IN IncludeBO VARCHAR(1))
 BEGIN
     SELECT r.SaleDate, r.StoreName, r.POSName, SUM(r.ItemAmount - r.DiscountAmount) AS SalesPrice, SUM(r.Tax) AS Tax,
            SUM(r.Total) AS TotalAmt, SUM(r.DiscountAmount) AS DiscountAmount, SUM(r.ShipAmount) AS ShipAmount,
@@ -219,9 +219,23 @@ BEGIN
            MAX(r.AccountName) AS AccountName
       FROM PB_vwRptReceipt r
      WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN Start_Date AND End_Date
+       AND PB_fnRptIn(r.POS_CODE, POS_CODE) = 1
        AND (IFNULL(IncludeBO, '1') = '1' OR r.IsBO = '0')
      GROUP BY r.HDATE, r.SaleDate, r.Store_CODE, r.StoreName, r.POS_CODE, r.POSName
      ORDER BY r.HDATE, r.Store_CODE, r.POS_CODE;
+
+    SELECT SUM(r.Total) AS TotalAmt, SUM(r.DiscountAmount) AS DiscountAmount, SUM(r.ShipAmount) AS ShipAmount,
+           SUM(r.PaymentCash) AS PaymentCash, SUM(r.PaymentCard) AS PaymentCard, SUM(r.PaymentCardTotal) AS PaymentCardTotal,
+           SUM(r.PaymentCheck) AS PaymentCheck, SUM(r.PaymentDebit) AS PaymentDebit, SUM(r.PaymentHouseAcct) AS PaymentHouseAcct,
+           SUM(r.PaymentStoreCredit) AS PaymentStoreCredit, SUM(r.PaymentPoint) AS PaymentPoint, SUM(r.PaymentGift) AS PaymentGift,
+           SUM(r.PaymentEBT) AS PaymentEBT, SUM(r.PaymentBank) AS PaymentBank, SUM(r.PaymentExtra) AS PaymentExtra,
+           SUM(r.PaymentOfflineCredit) AS PaymentOfflineCredit, SUM(r.PaymentETC) AS PaymentETC,
+           SUM(r.CreditAmount) AS CreditAmount, SUM(r.VoucherAmount) AS VoucherAmount,
+           SUM(r.StoreCreditPayment) AS StoreCreditPayment, SUM(r.Deposit) AS DEPOSIT
+      FROM PB_vwRptReceipt r
+     WHERE PB_fnRptIn(r.Store_CODE, Store_CODE) = 1 AND r.HDATE BETWEEN Start_Date AND End_Date
+       AND PB_fnRptIn(r.POS_CODE, POS_CODE) = 1
+       AND (IFNULL(IncludeBO, '1') = '1' OR r.IsBO = '0');
 END //
 
 -- Each day (Day: dd, the screen adds the day caption) of a month (yyyyMM): direct sales (vendors that sell to the shop) and fee

@@ -133,9 +133,9 @@ namespace Retail.Main.BackOffice
         }
 
         /// <summary>
-        /// Loads the summary for the command bar's store, the date range, the login language and
-        /// the back-office checkbox. The Receipt No., Employee and till fields are not sent as
-        /// parameters.
+        /// Loads the summary for the command bar's store, the date range, the till, the login
+        /// language and the back-office checkbox. The Receipt No. and Employee fields are not sent
+        /// as parameters.
         /// </summary>
         private void RefreshData()
 
@@ -157,6 +157,8 @@ namespace Retail.Main.BackOffice
 
                 Parameter.AddParameter("@End_Date", this.ucDateBetween1.EndDate);
 
+                Parameter.AddParameter("@POS_CODE", this.ucQuickFindPOS1.POSUnitCode);
+
                 Parameter.AddParameter("@LanguageField", LoginEmployee.Instance.UseLanguageField);
 
                 // The checkbox goes to the procedure as a boolean string, not as a bool parameter.
@@ -171,9 +173,8 @@ namespace Retail.Main.BackOffice
                 {
 
                     this.gridDailySalesDetail.DataBinding(DS.Tables[0]);
-                    // Row zero is passed as the source of the grand totals, so the footer figures
-                    // depend on what the procedure puts in its first row.
-                    SubGroupSummary(DS.Tables[0].Rows[0]);
+                    // The procedure's second table holds the grand totals of the period.
+                    SubGroupSummary(DS.Tables[1].Rows[0]);
                     // The date format is set on the column after binding, so every search writes
                     // it again. "G" shows the short date and the long time of the current culture.
                     colSaleDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
@@ -350,7 +351,7 @@ namespace Retail.Main.BackOffice
         }
         /// <summary>
         /// Puts the procedure's totals into the grid footers in place of the grid's own Sum, so the
-        /// footers show the figures from the first returned row, not a sum over the visible rows.
+        /// footers show the figures from the totals row, not a sum over the visible rows.
         /// RefreshData only calls this when the first table has at least one row.
         /// </summary>
         private void SubGroupSummary(DataRow dr)

@@ -170,6 +170,20 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void DailySalesSummary_FooterTotalsThePeriod_AndTheChosenTillFilters()
+        {
+            Search("frmDailySalesSummary", "RefreshData", Day1, Day1.AddDays(2), screen =>
+            {
+                Assert.Equal(2, Rows(screen, "gridDailySalesDetail").Length);
+                Assert.Equal(249m, Convert.ToDecimal(((DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colTotalAmt")).SummaryText));
+
+                ((UCheckBox)App.Field(screen, "chkIncludeBO")).Checked = true;
+                ((ucQuickFindPOS)App.Field(screen, "ucQuickFindPOS1")).POSUnitCode = "00";
+                Assert.Equal(50m, Dec(Rows(screen, "gridDailySalesDetail").Single(), "TotalAmt"));
+            });
+        }
+
+        [Fact]
         public void PeriodCategoryTotal_SplitsTheCategorysSalesByPayment()
         {
             Search("frmPeriodCategoryTotal", "RefrashData", Day1, Day1.AddDays(1), screen =>
