@@ -44,7 +44,7 @@ namespace Retail.Main.BackOffice
             {
                 CreateEvent();
 
-                this.uMonthCalender1.DateTimeFormat = DateUtil.DateTimeFormat.YEARONLY;
+                this.uMonthCalender1.DateTimeFormat = DateUtil.DateTimeFormat.YearMonth;
                 // The calendar starts on today's date, so the first search covers the current
                 // month.
                 this.uMonthCalender1.DateTime = DateTime.Now;

@@ -153,6 +153,28 @@ namespace Retail.Tests
             });
         }
 
+        // May 2044 typed into the month box as the user does: the box shows that month and the search covers it.
+        [Fact]
+        public void BalanceByMember_TheMonthTypedIsShownAndSearched()
+        {
+            WriteReceipts();
+            UForm screen = App.Open<UForm>(App.MenuOf("frmBalanceByMember"));
+            App.Run(() =>
+            {
+                try
+                {
+                    UMonthCalender month = (UMonthCalender)App.Field(screen, "uMonthCalender1");
+                    month.Text = "2044-05";
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).SearchButton.PerformClick();
+                    Assert.Equal("2044-05", month.Text);
+                    UGridView members = (UGridView)App.Field(screen, "gvBalanceByMember");
+                    int row = Enumerable.Range(0, members.RowCount).Single(h => Convert.ToString(members.GetRowCellValue(h, "Customer_CODE")) == "T18M1");
+                    Assert.Equal(50m, Convert.ToDecimal(members.GetRowCellValue(row, "Balance")));
+                }
+                finally { screen.Close(); }
+            });
+        }
+
         [Fact]
         public void CustomerHouseAccountReport_OpensTheMembersLedger()
         {
