@@ -671,6 +671,13 @@ namespace Retail.Main.BackOffice
                 // every step after this works on the edited data.
                 this.SaveValidate();
 
+                // The edited shared flag and managing store must pass the same check.
+                if (!VarObject.g_StoreInfo.m_LoginStore.Store_CODE.Equals("1000") && (m_Vendor.PublicCHK.Equals("0") || !m_Vendor.AdminStore.Equals(VarObject.g_StoreInfo.m_LoginStore.Store_CODE)))
+                {
+                    UMessageBox.ErrorMessage("3118");
+                    return;
+                }
+
                 // Runs after SaveValidate, so it receives the edited customer that SaveData is
                 // about to write.
                 LoginSystem.Instance.HideRevertCheck(m_Vendor, true);
