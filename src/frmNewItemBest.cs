@@ -60,12 +60,14 @@ namespace Retail.Main.BackOffice
                 // trigger a write back to the ini file.
                 Create_Events();
                 SetColumnFormatTotal();
-                // These run after ReadInIValue, so the saved sort options are overwritten on every
-                // load: the grid always opens ranked best by amount. Because Create_Events has
-                // already run, each move can fire iniValue_Changed and write these defaults back
-                // to the ini file.
-                cboSortAmtQty.MovebyValue("1", true);
-                cboSortBestWorst.MovebyValue("0", true);
+                // With no saved sort options the grid opens ranked best by amount. Because
+                // Create_Events has already run, each move can fire iniValue_Changed and write
+                // these defaults to the ini file.
+                if (string.Compare(FileUtil.Instance.ReadIniFile(Name, "SortOpt1", LoginSystem.Instance.ConfigFile), "", false) == 0)
+                {
+                    cboSortAmtQty.MovebyValue("1", true);
+                    cboSortBestWorst.MovebyValue("0", true);
+                }
             }
             catch (Exception)
             {

@@ -88,9 +88,10 @@ namespace Retail.Main.BackOffice
 				SetNumericUpDown();
 
 				ucCustomerSearch1.StoreCode = ucCommandBarExt1.StoreCode;
-				// Selects the "1" (Amount) item after the handlers are wired, so this selection
-				// also goes through iniValue_Changed and is saved as SortOpt1.
-				cboSortAmtQty.MovebyValue("1", true);
+				// With no saved sort option, selects the "1" (Amount) item after the handlers are
+				// wired, so this selection also goes through iniValue_Changed and is saved as SortOpt1.
+				if (string.Compare(FileUtil.Instance.ReadIniFile(this.Name, "SortOpt1", LoginSystem.Instance.ConfigFile), string.Empty) == 0)
+					cboSortAmtQty.MovebyValue("1", true);
 
 				// IsArg is true only when the four-argument constructor was used, so a form opened
 				// with preset filters runs its query as soon as it loads.

@@ -73,9 +73,9 @@ namespace Retail.Main.BackOffice
                 // This sets the initial store limit for the supplier search, which OnStoreChanged
                 // keeps in step afterwards.
                 ucCustomerSearch1.StoreCode = ucCommandBarExt1.StoreCode;
-                // This moves the sort option back to amount right after the saved value was
-                // loaded, so the saved sort order shown on screen is overwritten here.
-                cboSortAmtQty.MovebyValue("0", true);
+                // With no saved sort option, the sort starts on amount.
+                if (string.Compare(FileUtil.Instance.ReadIniFile(Name, "SortOpt1", LoginSystem.Instance.ConfigFile), string.Empty, false) == 0)
+                    cboSortAmtQty.MovebyValue("0", true);
             }
             catch
             {

@@ -59,9 +59,11 @@ namespace Retail.Main.BackOffice
 
                 SetNumericUpDown();
 
-                // This runs after Create_Events, so any change of selection it makes fires
-                // iniValue_Changed and writes both options to the config file.
-                cboSortAmtQty.MovebyValue("1", true);
+                // With no saved sort option, the sort starts on amount. This runs after
+                // Create_Events, so any change of selection it makes fires iniValue_Changed and
+                // writes both options to the config file.
+                if (string.Compare(FileUtil.Instance.ReadIniFile(this.Name, "SortOpt1", LoginSystem.Instance.ConfigFile), string.Empty, false) == 0)
+                    cboSortAmtQty.MovebyValue("1", true);
 
                 this.ucCommandBarExt1.StoreCode = "";
                 this.ucCommandBarExt1.StoreName = "";

@@ -79,10 +79,11 @@ namespace Retail.Main.BackOffice
                 SetCostColumn();
                 SetNumericUpDown();
 
-                // This runs after Create_Events, so the combo's change handler fires and writes
-                // this sort value and the current row count back to the ini file. Saved settings
-                // therefore do not outlive this line.
-                cboSortAmtQty.MovebyValue("1", true);
+                // With no saved sort option, the sort starts on amount. This runs after
+                // Create_Events, so the combo's change handler fires and writes this sort value
+                // and the current row count to the ini file.
+                if (string.Compare(FileUtil.Instance.ReadIniFile(this.Name, "SortOpt1", LoginSystem.Instance.ConfigFile), string.Empty, false) == 0)
+                    cboSortAmtQty.MovebyValue("1", true);
             }
             catch
             {

@@ -622,6 +622,28 @@ namespace Retail.Tests
             Assert.Equal("TH01", items.Rows.Cast<DataRow>().Single()["Item_CODE"]);
         }
 
+        // A sort the user picks (one other than the screen's first default) is saved, and the screen opened again shows it;
+        // the default is picked again after.
+        [Theory]
+        [InlineData("frmNewItemBest", "cboSortAmtQty", "0", "1")]
+        [InlineData("frmNewItemBest", "cboSortBestWorst", "1", "0")]
+        [InlineData("frmReturnByItemBest", "cboSortAmtQty", "0", "1")]
+        [InlineData("frmReturnByReasonBest", "cboSortAmtQty", "1", "0")]
+        [InlineData("frmReturnByStoreBest", "cboSortAmtQty", "0", "1")]
+        [InlineData("frmReturnByVendorBest", "cboSortAmtQty", "0", "1")]
+        public void BestScreens_TheSortPicked_IsShownWhenOpenedAgain(string form, string combo, string picked, string standard)
+        {
+            Func<string, string> pickThenReopen = value =>
+            {
+                UForm screen = App.Open<UForm>(App.MenuOf(form));
+                App.Run(() => { Set(screen, combo, value); screen.Close(); });
+                UForm again = App.Open<UForm>(App.MenuOf(form));
+                return App.Run(() => { try { return Convert.ToString(((UComboBox)App.Field(again, combo)).EditValue); } finally { again.Close(); } });
+            };
+            try { Assert.Equal(picked, pickThenReopen(picked)); }
+            finally { pickThenReopen(standard); }
+        }
+
         [Fact]
         public void CategoryFeeTotal_SalesLessTheFee()
         {
