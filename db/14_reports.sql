@@ -975,12 +975,12 @@ BEGIN
 END //
 
 -- Returns of a period by their reason (the return line's Memo, a code of PB_ReasonCodeManage's group E, the reasons goods go
--- back to stock with), ranked as spView_PB_ReturnByItemBest.
+-- back to stock with), ranked as spView_PB_ReturnByItemBest but by amount (OrderQtyAmt '0', as its screen names it) or quantity ('1').
 DROP PROCEDURE IF EXISTS spView_PB_ReturnByReasonBest //
 CREATE PROCEDURE spView_PB_ReturnByReasonBest(IN Store_CODE VARCHAR(4000), IN VendorCode VARCHAR(4000), IN StartDate VARCHAR(8), IN EndDate VARCHAR(8), IN OrderQtyAmt VARCHAR(1), IN RowCount INT, IN Language VARCHAR(20))
 BEGIN
     SELECT y.* FROM (
-    SELECT ROW_NUMBER() OVER (ORDER BY IF(IFNULL(OrderQtyAmt, '0') = '1', x.TotalSales, x.Quantity) DESC, x.ReasonCode) AS Rank, x.*,
+    SELECT ROW_NUMBER() OVER (ORDER BY IF(IFNULL(OrderQtyAmt, '0') = '0', x.TotalSales, x.Quantity) DESC, x.ReasonCode) AS Rank, x.*,
            SUM(x.Quantity) OVER () AS TotalQty, SUM(x.NetSales) OVER () AS TotalAmt,
            PB_fnRptRate(x.Quantity, SUM(x.Quantity) OVER ()) AS QtyShare, PB_fnRptRate(x.NetSales, SUM(x.NetSales) OVER ()) AS AmtShare
       FROM (SELECT l.Memo AS ReasonCode, IFNULL(MAX(rc.CodeName), l.Memo) AS ReasonName,

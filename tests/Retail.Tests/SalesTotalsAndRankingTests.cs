@@ -590,6 +590,30 @@ namespace Retail.Tests
             Assert.Equal(49.5m, Dec(row, "TotalSales"));
         }
 
+        // This screen's Amount is "0": reason 001 (one TH01, 49.5) ranks before 002 (receipt 9803 returns two TH02 for 10).
+        [Fact]
+        public void ReturnByReasonBest_ByAmount_TheLargerReturnFirst()
+        {
+            Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9803 AND HDATE LIKE '2048%'");
+            Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9803 AND HDATE LIKE '2048%'");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, Customer_CODE, ItemAmount, DiscountAmount, Amount, Tax, Total, TenderAmount) " +
+                       "VALUES ('1000', '01', '20480406', '10', 9803, '', -10, 0, -10, 0, -10, -10)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Direction, Quantity, SalesPrice, Amount, " +
+                       "DiscountAmount, Tax, Total, Cost, AvgCost, StandardCost, CommissionAmount, Memo) VALUES " +
+                       "('1000', '01', '20480406', '10', 9803, 1, 'TH02', -1, 2, 5, 10, 0, 0, 10, 10, 12, 11, 0, '002')");
+            try
+            {
+                DataTable rows = Search("frmReturnByReasonBest", "gridList", s => { Set(s, "cboSortAmtQty", "0"); Set(s, "numTopRow", 10m); },
+                    start: new DateTime(2048, 4, 1), end: new DateTime(2048, 4, 30));
+                Assert.Equal(new[] { "001", "002" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["ReasonCode"]).ToArray());
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_POSD WHERE HNO = 9803 AND HDATE LIKE '2048%'");
+                Db.Execute("DELETE FROM PB_POSH WHERE HNO = 9803 AND HDATE LIKE '2048%'");
+            }
+        }
+
         [Fact]
         public void ReturnByStoreBest_ReturnsByStore_AndTheStoresReturnedItems()
         {
