@@ -457,9 +457,9 @@ namespace Retail.Main.BackOffice
                     return;
                 
                 EmployeeTimeClock ethtimeclock = (EmployeeTimeClock)this.gvEmployeeTimeClock.GetFocusedRow();
-                // The detail row handle is used directly as the index into EmployeeTimeBreakList,
-                // so the detail view's rows must keep the list's order.
-                EmployeeTimeBreak ethtimebreak = ethtimeclock.EmployeeTimeBreakList[view.FocusedRowHandle];
+                // The detail row handle is turned into its index in EmployeeTimeBreakList, as
+                // breaks marked Delete stay in the list but are filtered out of the view.
+                EmployeeTimeBreak ethtimebreak = ethtimeclock.EmployeeTimeBreakList[view.GetFocusedDataSourceRowIndex()];
                 switch (view.FocusedColumn.FieldName)
                 {
                     case "ApplyHolidayStartTime":
@@ -623,7 +623,7 @@ namespace Retail.Main.BackOffice
                 // shows up. Focus then moves to it as the last item in the list.
                 this.gvEmployeeTimeClock.ReLoadData(ethtimeclock);
                 view.RefreshData();
-                view.FocusedRowHandle = ethtimeclock.EmployeeTimeBreakList.Count - 1;
+                view.FocusedRowHandle = view.GetRowHandle(ethtimeclock.EmployeeTimeBreakList.Count - 1);
             }
             catch (Exception ex)
             {
@@ -732,7 +732,7 @@ namespace Retail.Main.BackOffice
                     return;
 
                 EmployeeTimeClock ethtimeclock = (EmployeeTimeClock)this.gvEmployeeTimeClock.GetFocusedRow();
-                DeleteTimeBreak(view.FocusedRowHandle, ethtimeclock);
+                DeleteTimeBreak(view.GetFocusedDataSourceRowIndex(), ethtimeclock);
 
                 view.RefreshData();
             }
@@ -783,7 +783,7 @@ namespace Retail.Main.BackOffice
                     
                         
                         EmployeeTimeClock ethtimeclock = (EmployeeTimeClock)this.gvEmployeeTimeClock.GetFocusedRow();
-                        DeleteTimeBreak(view.FocusedRowHandle, ethtimeclock);
+                        DeleteTimeBreak(view.GetFocusedDataSourceRowIndex(), ethtimeclock);
                         view.RefreshData();
 
                    

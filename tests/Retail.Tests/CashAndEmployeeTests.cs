@@ -641,6 +641,50 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void EmployeeTimeClock_AfterASavedBreakIsDeleted_EditsAndDeletesTheBreaksStillListed()
+        {
+            Setup();
+            WriteTimeClock();
+            Db.Execute("INSERT INTO PB_EmployeeTimeBreak (BillSerialNo, SerialNo, HDATE, HolidayStartTime, HolidayEndTime, ApplyHolidayStartTime, ApplyHolidayEndtime) VALUES " +
+                       "('TKC1', 2, '20410305', '2041-03-05 14:00', '2041-03-05 14:30', '2041-03-05 14:00', '2041-03-05 14:30'), " +
+                       "('TKC1', 3, '20410305', '2041-03-05 15:00', '2041-03-05 15:30', '2041-03-05 15:00', '2041-03-05 15:30')");
+            UForm screen = Open<UForm>("frmEmployeeTimeClock");
+            try
+            {
+                App.Run(() =>
+                {
+                    SetClockDates(screen);
+                    App.Call(screen, "ucCmdBar_onRefreshEvent", null, EventArgs.Empty);
+                    UGridView clock = (UGridView)App.Field(screen, "gvEmployeeTimeClock");
+                    clock.FocusedRowHandle = Enumerable.Range(0, clock.RowCount).Single(h => (string)clock.GetRowCellValue(h, "BillSerialNo") == "TKC1");
+                    clock.SetMasterRowExpanded(clock.FocusedRowHandle, true);
+                    UGridView breaks = (UGridView)App.Field(screen, "gvEmployeeTimeBreak");
+
+                    // Break 1 deleted (Yes) leaves the grid; then break 2, now first, gets the start 14:10 and break 3 is deleted.
+                    breaks.FocusedRowHandle = 0;
+                    App.Call(screen, "gvEmployeeTimeBreak_KeyDown", breaks, new KeyEventArgs(Keys.Delete));
+                    Assert.Equal(new[] { "2", "3" }, Rows(breaks, "SerialNo"));
+                    breaks.FocusedRowHandle = 0;
+                    breaks.FocusedColumn = (DevExpress.XtraGrid.Columns.GridColumn)App.Field(screen, "colApplyHolidayStartTime");
+                    breaks.ShowEditor();
+                    breaks.EditingValue = new DateTime(2041, 3, 5, 14, 10, 0);
+                    if (!breaks.PostEditor()) breaks.HideEditor();
+                    breaks.CloseEditor();
+                    breaks.FocusedRowHandle = 1;
+                    App.Call(screen, "gvEmployeeTimeBreak_KeyDown", breaks, new KeyEventArgs(Keys.Delete));
+                    App.Call(screen, "ucCmdBar_onSaveEvent", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "2|14:10|14:30" }, StoredBreaks("TKC1"));
+            }
+            finally
+            {
+                App.Run(() => screen.Close());
+                ClearTimeClock();
+                Clear();
+            }
+        }
+
+        [Fact]
         public void EmployeeTimeClockList_ShowsTheChosenEmployeesDays_AndAddsADayThroughTheAdjustmentDialog_AndChangesOne_AndASavedBreak()
         {
             Setup();
