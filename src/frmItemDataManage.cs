@@ -186,9 +186,9 @@ namespace Retail.Main.BackOffice
 
                 cmd.AddParameter("@Item_CODE", this.ucItemSearch1.Text);
                 cmd.AddParameter("@Customer_CODE", this.ucCustomerSearch1.CustomerCode);
-                // This is always "In" and never read from uRadioButton1, so switching the radio
-                // choice does not change the query.
-                cmd.AddParameter("@Section", "In");
+                // The first radio choice (or none) asks for the incoming rows, the other choices for
+                // the outgoing ones.
+                cmd.AddParameter("@Section", this.uRadioButton1.SelectedIndex > 0 ? "Out" : "In");
 
                 cmd.AddParameter("@Start_Date", ucDateBetween1.StartDate);
                 cmd.AddParameter("@End_Date", ucDateBetween1.EndDate);

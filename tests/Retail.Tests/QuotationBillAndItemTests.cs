@@ -444,6 +444,37 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void ItemDataManage_OutChosen_ListsTheSalesOfTheItem_NotItsReceipts()
+        {
+            Clean();
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Customer_CODE LIKE 'TB%'");
+            Db.Execute("INSERT INTO PB_PurchaseBill (Store_CODE, HDATE, HNO, Bill_Type, Customer_CODE, HIDE) VALUES ('1000', '20420310', 9901, '0', 'TBC1', '0')");
+            Db.Execute("INSERT INTO PB_PurchaseBillDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, InQty, Price, Note) VALUES ('1000', '20420310', 9901, 1, 'TBI1', 6, 4, 'TB note')");
+            Db.Execute("INSERT INTO PB_POSH (Store_CODE, POS_CODE, HDATE, BillType, HNO, BillNumber, Customer_CODE, Total, TenderAmount) VALUES ('1000', '01', '20420312', '10', 9801, 'TB9801', 'TBC1', 33, 33)");
+            Db.Execute("INSERT INTO PB_POSD (Store_CODE, POS_CODE, HDATE, BillType, HNO, SNO, Item_CODE, Quantity, SalesPrice, Amount) VALUES ('1000', '01', '20420312', '10', 9801, 1, 'TBI1', 3, 11, 33)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmItemDataManage"));
+            App.Run(() =>
+            {
+                ucDateBetween dates = (ucDateBetween)App.Field(screen, "ucDateBetween1");
+                dates.StartDate = "2042-03-01";
+                dates.EndDate = "2042-03-31";
+                ((ucCustomerSearchBase)App.Field(screen, "ucCustomerSearch1")).SetObjectValue("TBC1", "TB customer");
+                ((Control)App.Field(screen, "ucItemSearch1")).Text = "TBI1";
+                ((Control)App.Field(screen, "uRadioButton1")).Controls.OfType<RadioButton>().Single(b => b.Text == "Out").Checked = true;
+                App.Call(screen, "ucCommandBar1_onRefreshEvent", null, EventArgs.Empty);
+                DataRow row = ((DataSet)App.Field(screen, "m_DataSet")).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("20420312", row["HDATE"]);
+                Assert.Equal(3m, Convert.ToDecimal(row["Quantity"]));
+                Assert.Equal(11m, Convert.ToDecimal(row["Price"]));
+                screen.Close();
+            });
+            Db.Execute("DELETE FROM PB_PurchaseBillDetail WHERE Item_CODE LIKE 'TB%'");
+            Db.Execute("DELETE FROM PB_PurchaseBill WHERE Customer_CODE LIKE 'TB%'");
+            Clean();
+        }
+
+        [Fact]
         public void ItemInformation_ListsTheItem_AndDeletingATickedItemHidesIt()
         {
             Clean();
