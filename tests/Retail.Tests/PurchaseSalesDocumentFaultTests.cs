@@ -169,6 +169,38 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>A rate of 0 typed into a sale order's currency box leaves the line prices as they are, with no error.</summary>
+        [Fact]
+        public void SaleOrder_ZeroRateTyped_PricesKeptWithoutError()
+        {
+            Clean();
+            Db.Execute("REPLACE INTO PB_Customer (CUSTOMER_CODE, CustomerType, NAME) VALUES ('T16C', 'C', 'T16 customer')");
+            App.Main.ToString();
+            App.Dialogs.Clear();
+            App.DialogAnswer = PickItems(new List<string>(), "T16I2:2");
+            try
+            {
+                string amount = App.Run(() =>
+                {
+                    Form detail = new frmSaleOrderDetail(new SaleOrder { Store_CODE = "1000", Status = "O", RowState = E_RowState.Insert }, false);
+                    detail.Show();
+                    ((ucCustomerSearchBase)App.Field(detail, "ucVendor")).SetObjectValue("T16C", "T16 customer");
+                    App.Call(detail, "ucVendor_OnTextValueChanged", null, EventArgs.Empty);
+                    App.Call(detail, "ucCommandBarExt1_onSearchEvent", null, EventArgs.Empty);
+                    ((NumericUpDown)Find((Control)App.Field(detail, "ucCurrency1"), "nudRate")).Value = 0;
+                    string text = ((Control)App.Field(detail, "nudAmount")).Text;
+                    detail.Close();
+                    return text;
+                });
+                Assert.False(App.Dialogs.Any(d => d.StartsWith("Error")), string.Join("\n", App.Dialogs));
+                Assert.Equal(60m, decimal.Parse(amount));
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+        }
+
         /// <summary>Opens the focused order of a list in its detail and runs the user's steps in it; the detail ends when they close it.</summary>
         private static void OpenFromList(UForm list, Func<object, bool> match, Action<Form> steps)
         {
