@@ -608,14 +608,15 @@ namespace Retail.Main.BackOffice
                 }
 
                 // An existing transaction cannot switch between bundle ("I") and tear-off ("O").
-                // The kit row's stored IOType must match the sign of the current quantity.
+                // The kit row is always stored as "I", so the sign of the stored kit quantity
+                // must match the sign of the current quantity.
                 if (!m_IsNewInven)
                 {
                     InventoryTransDetail detail = m_InventoryTrans.InventoryTransDetailList.Find(d => d.ItemType == "I0102");
 
                     if (detail == null) return false;
 
-                    if (!detail.IOType.Equals(grbStatus.Tag))
+                    if (!(ConvertUtil.Instance.ToDecimal(m_InventoryTrans.ApplyQty) < 0 ? "O" : "I").Equals(grbStatus.Tag))
                     {
                         throw new Exception(Retail.Object.LoginLanguage.Instance.GetValue("4507")); //"입,출고의 상태를 변경할수 없습니다.");
                     }

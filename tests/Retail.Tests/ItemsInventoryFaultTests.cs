@@ -308,5 +308,52 @@ namespace Retail.Tests
                     .Select(r => r["Item_CODE"] + ":" + r["IOType"] + ":" + Amount(r["ApplyQty"])));
             Clean();
         }
+
+        /// <summary>A tear-off slip of two TQK1 sets (one TQ01, three TQ02) is saved, then changed to three sets and saved again.</summary>
+        [Fact]
+        public void InventoryKIT_ATearOffSlipIsSavedAgainWithANewQuantity()
+        {
+            WriteItems();
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, InPrice) VALUES ('TQK1', 'TQ set', 'I0102', 'TQBK1', 20)");
+            Db.Execute("INSERT INTO PB_SetItem (Item_CODE, MemberItem_CODE, MemberQty, MemberPrice) VALUES ('TQK1', 'TQ01', 1, 4), ('TQK1', 'TQ02', 3, 2)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryKIT"));
+            HashSet<Form> driven = new HashSet<Form>();
+            App.Dialogs.Clear();
+            App.DialogAnswer = f =>
+            {
+                if (!(f is frmInventoryKITDetail)) return DialogResult.Yes;
+                return Drive(f, driven, () =>
+                {
+                    ((ucQuickFindWarehouse)App.Field(f, "ucWarehouse")).WarehouseCode = "001";
+                    ucItemSearch search = (ucItemSearch)App.Field(f, "ucItemSearch1");
+                    TextBox code = (TextBox)App.Field(search, "m_txtCode");
+                    code.Text = "TQK1";
+                    App.Call(search, "txtCode_KeyDown", code, new KeyEventArgs(Keys.Enter));
+                    ((UNumericUpDown)App.Field(f, "uNumericUpDown1")).EditValue = -2m;
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    ((UNumericUpDown)App.Field(f, "uNumericUpDown1")).EditValue = -3m;
+                    App.Call(f, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                });
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                    App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error") || d.Contains(LoginLanguage.Instance.GetValue("4507")));
+            Assert.Equal(new[] { "TQ01:O:-3", "TQ02:O:-9", "TQK1:I:-3" },
+                Db.Query("SELECT d.Item_CODE, d.IOType, d.ApplyQty FROM PB_InventoryTransDetail d JOIN PB_InventoryTrans h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE " +
+                         "AND h.HNO = d.HNO WHERE h.BillSection = '80' AND d.Item_CODE LIKE 'TQ%' AND d.HIDE = '0' ORDER BY d.Item_CODE").Rows.Cast<DataRow>()
+                    .Select(r => r["Item_CODE"] + ":" + r["IOType"] + ":" + Amount(r["ApplyQty"])));
+            Clean();
+        }
     }
 }
