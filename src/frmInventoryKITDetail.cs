@@ -194,9 +194,11 @@ namespace Retail.Main.BackOffice
                     if (dialog.ShowDialog() == DialogResult.OK)
                     {
                         selectvo.SerialItemTransactionList = dialog.GetSerialItem();
-                        // CheckInventory is set to the count of serials not marked deleted. It
-                        // keeps the serial count for this row as text.
-                        selectvo.CheckInventory = selectvo.SerialItemTransactionList.FindAll(s => s.RowState != E_RowState.Deleted).Count.ToString();
+                        // CheckInventory keeps the member quantity for one kit, so the count of
+                        // serials not marked deleted, which covers every kit, is divided by the kit
+                        // quantity. With no kit quantity yet it stays as it is.
+                        decimal kitQty = Math.Abs(ConvertUtil.Instance.ToDecimal(uNumericUpDown1.EditValue));
+                        if (kitQty != 0) selectvo.CheckInventory = (selectvo.SerialItemTransactionList.FindAll(s => s.RowState != E_RowState.Deleted).Count / kitQty).ToString();
 
                         // Only rows that already exist in storage move to Updated. Inserted and
                         // Deleted rows keep their state, or a new row would be written as an

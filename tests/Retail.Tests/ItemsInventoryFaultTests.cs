@@ -355,5 +355,64 @@ namespace Retail.Tests
                     .Select(r => r["Item_CODE"] + ":" + r["IOType"] + ":" + Amount(r["ApplyQty"])));
             Clean();
         }
+
+        /// <summary>Set TQK1 holds two of the serial item TQ01. On a slip of two sets the four serials are entered for TQ01; three sets
+        /// then take six of it.</summary>
+        [Fact]
+        public void InventoryKIT_SerialsEntered_ThenTheSetQuantityChanged_MembersFollowTheSet()
+        {
+            WriteItems();
+            Db.Execute("UPDATE PB_Item SET ItemType = 'I0101', SerialMultiSection = '1' WHERE Item_CODE = 'TQ01'");
+            Db.Execute("INSERT INTO PB_Item (Item_CODE, ItemName, ItemType, Barcode, InPrice) VALUES ('TQK1', 'TQ set', 'I0102', 'TQBK1', 20)");
+            Db.Execute("INSERT INTO PB_SetItem (Item_CODE, MemberItem_CODE, MemberQty, MemberPrice) VALUES ('TQK1', 'TQ01', 2, 4)");
+            UForm screen = App.Open<UForm>(App.MenuOf("frmInventoryKIT"));
+            string[] lines = null;
+            HashSet<Form> driven = new HashSet<Form>();
+            App.Dialogs.Clear();
+            App.DialogAnswer = f =>
+            {
+                if (f is frmSerailItemRegister)
+                {
+                    UTextBox serial = (UTextBox)App.Field(f, "txtSN1");
+                    foreach (string no in new[] { "TQS1", "TQS2", "TQS3", "TQS4" })
+                    {
+                        serial.Text = no;
+                        App.Call(f, "txtSN1_KeyPress", serial, new KeyPressEventArgs('\r'));
+                    }
+                    return DialogResult.OK;
+                }
+                if (!(f is frmInventoryKITDetail)) return DialogResult.Yes;
+                return Drive(f, driven, () =>
+                {
+                    ((ucQuickFindWarehouse)App.Field(f, "ucWarehouse")).WarehouseCode = "001";
+                    ucItemSearch search = (ucItemSearch)App.Field(f, "ucItemSearch1");
+                    TextBox code = (TextBox)App.Field(search, "m_txtCode");
+                    code.Text = "TQK1";
+                    App.Call(search, "txtCode_KeyDown", code, new KeyEventArgs(Keys.Enter));
+                    ((UNumericUpDown)App.Field(f, "uNumericUpDown1")).EditValue = 2m;
+                    ((UGridView)App.Field(f, "gvInvenKITDetail")).FocusedRowHandle = 0;
+                    App.Call(f, "gvInvenTransDetail_DoubleClick", null, EventArgs.Empty);
+                    ((UNumericUpDown)App.Field(f, "uNumericUpDown1")).EditValue = 3m;
+                    lines = ((InventoryTrans)App.Field(f, "m_InventoryTrans")).InventoryTransDetailList
+                        .Select(d => d.Item_CODE + ":" + Amount(d.CheckInventory) + ":" + Amount(d.ApplyQty) + ":" + d.SerialItemTransactionList.Count).ToArray();
+                });
+            };
+            try
+            {
+                App.Run(() =>
+                {
+                    ((ucCommandBarExt)App.Field(screen, "ucCommandBarExt1")).StoreCode = "1000";
+                    App.Call(screen, "ucCommandBarExt1_onNewEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+            }
+            finally
+            {
+                App.DialogAnswer = f => DialogResult.Yes;
+            }
+            Assert.DoesNotContain(App.Dialogs, d => d.StartsWith("Error"));
+            Assert.Equal(new[] { "TQK1:0:0:0", "TQ01:2:6:4" }, lines);
+            Clean();
+        }
     }
 }
