@@ -350,12 +350,9 @@ namespace Retail.Main.BackOffice
                 GetSelectedScale();
                 if (scale != null)
                 {
-                    // The stored items are loaded only when nothing was loaded yet, so earlier
-                    // refreshed data is reused. GetItems throws when no store is chosen.
-                    if (itemsList == null || itemsList.Count == 0)
-                    {
-                        GetItems();
-                    }
+                    // The stored items are loaded again on every import, so scale products are
+                    // matched only to saved items. GetItems throws when no store is chosen.
+                    GetItems();
                     long autobarcode = ConvertUtil.Instance.ToInt64(new BLItem().CreateAutoBarcode());
 
                     List<Item> readedItems = scale.GetItemsFromScale();

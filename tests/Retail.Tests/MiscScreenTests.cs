@@ -211,6 +211,47 @@ namespace Retail.Tests
             }
         }
 
+        /// <summary>Scale .10 holds the stored item T9M06, scale .11 holds T9M06 and T9M07; both are imported one after the other and
+        /// then saved.</summary>
+        [Fact]
+        public void ItemScaleSync_TwoImportsWithoutSaving_MatchTheStoredItems()
+        {
+            Db.Execute("DELETE FROM PB_Item WHERE ItemName LIKE 'Test scale item%'");
+            Db.Execute("REPLACE INTO PB_Item (Item_CODE, ItemName, ItemType, WeightType, WeightCode, OutPrice) VALUES " +
+                       "('T9M06', 'Test scale item A', 'I0108', '0', '24', 2), ('T9M07', 'Test scale item B', 'I0108', '0', '25', 3)");
+            UForm screen = App.Open<UForm>("101143");
+            App.Dialogs.Clear();
+            try
+            {
+                App.Run(() =>
+                {
+                    Retail.Component.Extend.WeightScales.ucWeightSync sync = (Retail.Component.Extend.WeightScales.ucWeightSync)App.Field(screen, "ucWeightSync1");
+                    ((System.Windows.Forms.ComboBox)App.Field(sync, "m_cboModel")).SelectedIndex = 0;
+                    ((System.Windows.Forms.ComboBox)App.Field(sync, "m_cboConnect")).SelectedIndex = 0;
+                    App.Call(screen, "ucCommandBarExt1_onRefreshEvent", null, EventArgs.Empty);
+                    foreach (string[] scale in new[] { new[] { "127.0.0.10", "T9M06" }, new[] { "127.0.0.11", "T9M06", "T9M07" } })
+                    {
+                        sync.txtIP.Text = scale[0];
+                        foreach (System.Windows.Forms.DataGridViewRow row in ((System.Windows.Forms.DataGridView)App.Field(sync, "m_Grid")).Rows)
+                            row.Cells[0].Value = scale.Contains(((Item)row.Tag).Item_CODE);
+                        App.Call(screen, "ucCommandBarExt1_onExportClick", null, EventArgs.Empty);
+                    }
+                    sync.txtIP.Text = "127.0.0.10";
+                    App.Call(screen, "ucCommandBarExt1_onImportClick", null, EventArgs.Empty);
+                    sync.txtIP.Text = "127.0.0.11";
+                    App.Call(screen, "ucCommandBarExt1_onImportClick", null, EventArgs.Empty);
+                    App.Call(screen, "ucCommandBarExt1_onSaveEvent", null, EventArgs.Empty);
+                    screen.Close();
+                });
+                Assert.Equal(new[] { "T9M06", "T9M07" },
+                    Db.Query("SELECT Item_CODE FROM PB_Item WHERE ItemName LIKE 'Test scale item%' ORDER BY Item_CODE").Rows.Cast<DataRow>().Select(r => (string)r["Item_CODE"]));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM PB_Item WHERE ItemName LIKE 'Test scale item%'");
+            }
+        }
+
         private static void DeletePromotions()
         {
             foreach (string table in new[] { "PB_PromotionPrice", "PB_PromotionApplyStore", "PB_PromotionApplyCustomer", "PB_PromotionApplyCycle" })
