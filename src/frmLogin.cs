@@ -29,8 +29,6 @@ namespace Retail.Main.BackOffice
         bool m_MSRCheck;
 
         string msrCardNo = "";
-        string username = "sa";
-        string password = "<DB_PASSWORD>";
         string serverInstance = "RPOPS";
         #endregion
 
@@ -176,8 +174,7 @@ namespace Retail.Main.BackOffice
                 TxtIP.Text = TxtIP.Text.Trim();
                 TxtDataBase.Text = TxtDataBase.Text.Trim();
 
-                TxtAcUser.Text = username;
-                TxtAcPWD.Text = password;
+                TxtAcUser.Text = TxtAcUser.Text.Trim();
 
                 TxtMiddleWareIP.Text = TxtMiddleWareIP.Text.Trim();
                 txtWebServiceToken.Text = txtWebServiceToken.Text.Trim();
@@ -282,8 +279,8 @@ namespace Retail.Main.BackOffice
                 VarDataLayer.BackofficeSet.DatabaseInfo.Server = TxtIP.Text.Trim();
                 VarDataLayer.BackofficeSet.DatabaseInfo.ServerInstance = Retail.Util.ConvertUtil.Instance.ToString(TxtIP.Tag);
                 VarDataLayer.BackofficeSet.DatabaseInfo.Database = TxtDataBase.Text.Trim();
-                VarDataLayer.BackofficeSet.DatabaseInfo.User = EncryptUtil.Instance.EncryptString(username);
-                VarDataLayer.BackofficeSet.DatabaseInfo.Password = EncryptUtil.Instance.EncryptString(password);
+                VarDataLayer.BackofficeSet.DatabaseInfo.User = EncryptUtil.Instance.EncryptString(TxtAcUser.Text);
+                VarDataLayer.BackofficeSet.DatabaseInfo.Password = EncryptUtil.Instance.EncryptString(TxtAcPWD.Text);
 
                 WebServiceInfo iInfo = new WebServiceInfo()
                 {
@@ -432,8 +429,8 @@ namespace Retail.Main.BackOffice
                 TxtIP.Tag = VarDataLayer.BackofficeSet.DatabaseInfo.ServerInstance;
 
                 TxtDataBase.Text = VarDataLayer.BackofficeSet.DatabaseInfo.Database;
-                TxtAcUser.Text = EncryptUtil.Instance.DecryptString(username);
-                TxtAcPWD.Text = EncryptUtil.Instance.DecryptString(password);
+                TxtAcUser.Text = EncryptUtil.Instance.DecryptString(VarDataLayer.BackofficeSet.DatabaseInfo.User);
+                TxtAcPWD.Text = EncryptUtil.Instance.DecryptString(VarDataLayer.BackofficeSet.DatabaseInfo.Password);
 
                 if (VarDataLayer.BackofficeSet.ConnectMethod == ServiceSetting.Method.Web)
                 {

@@ -68,6 +68,38 @@ namespace Retail.Tests
         }
 
         [Fact]
+        public void SignIn_DatabaseAccountOfSettingsFile_WrongPasswordShowsConnectionFail()
+        {
+            frmMain main = App.Main;
+            string file = LoginSystem.Instance.BackofficeSetFile;
+            string saved = File.ReadAllText(file);
+            App.Dialogs.Clear();
+            try
+            {
+                File.WriteAllText(file, System.Text.RegularExpressions.Regex.Replace(saved, "<Password>[^<]*</Password>", "<Password>wrong</Password>"));
+                App.Run(() =>
+                {
+                    using (frmLogin login = new frmLogin())
+                    {
+                        login.Show();
+                        ((Control)App.Field(login, "txtUserID")).Text = App.UserID;
+                        ((Control)App.Field(login, "txtUserPwd")).Text = App.Password;
+                        App.Call(login, "btnLogin_Click", null, EventArgs.Empty);
+
+                        Assert.True(login.Visible);
+                        Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                    }
+                });
+                Assert.Contains(App.Dialogs, d => d.Contains("Connection Fail"));
+            }
+            finally
+            {
+                File.WriteAllText(file, saved);
+                App.Run(() => new frmLogin(new[] { App.UserID, App.Password }).Dispose());
+            }
+        }
+
+        [Fact]
         public void SignIn_EmptyID_KeepsFocusOnID()
         {
             App.Dialogs.Clear();
