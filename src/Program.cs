@@ -427,7 +427,7 @@ namespace Retail.Main.BackOffice
         {
             try
             {
-                string args = $"{id} {password} {(checkduplicate ? LoginSystem.E_ProcessCheck.All : LoginSystem.E_ProcessCheck.Nocheck)}";
+                string args = $"{(checkduplicate ? LoginSystem.E_ProcessCheck.All : LoginSystem.E_ProcessCheck.Nocheck)}";
 
                 Process.Start(new ProcessStartInfo(Application.ExecutablePath, args) { WorkingDirectory = LoginSystem.Instance.AppPath });
                 Exit();
